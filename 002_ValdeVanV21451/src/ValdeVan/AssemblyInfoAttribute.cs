@@ -1,0 +1,11 @@
+using System;
+
+namespace ValdeVan
+{
+    class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class PcitureStreamReferenceSet
+	{
+		protected internal static readonly PcitureStreamReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class PcitureTreeReferenceSet
+	{
+		protected internal static readonly PcitureTreeReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class PluginOptionsReferenceSet
+	{
+		protected internal static readonly PluginOptionsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class PluginProviderReferenceSet
+	{
+		protected internal static readonly PluginProviderReferenceSet childQuery;
+	}
+}

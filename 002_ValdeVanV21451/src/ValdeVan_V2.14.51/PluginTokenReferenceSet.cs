@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class PluginTokenReferenceSet
+	{
+		protected internal static readonly PluginTokenReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProcessAttributeReferenceSet
+	{
+		internal static readonly ProcessAttributeReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProcessCollectionReferenceSet
+	{
+		protected internal static readonly ProcessCollectionReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProcessDictionaryReferenceSet
+	{
+		internal static readonly ProcessDictionaryReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProcessSetReferenceSet
+	{
+		protected internal static readonly ProcessSetReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProcessStackReferenceSet
+	{
+		protected internal static readonly ProcessStackReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProjectAttributeReferenceSet
+	{
+		internal static readonly ProjectAttributeReferenceSet childQuery;
+	}
+}

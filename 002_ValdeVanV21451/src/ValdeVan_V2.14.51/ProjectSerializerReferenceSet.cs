@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProjectSerializerReferenceSet
+	{
+		protected internal static readonly ProjectSerializerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProjectSiteReferenceSet
+	{
+		protected internal static readonly ProjectSiteReferenceSet childQuery;
+	}
+}

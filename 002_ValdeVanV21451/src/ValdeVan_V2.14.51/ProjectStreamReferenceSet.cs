@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ProjectStreamReferenceSet
+	{
+		protected internal static readonly ProjectStreamReferenceSet childQuery;
+	}
+}

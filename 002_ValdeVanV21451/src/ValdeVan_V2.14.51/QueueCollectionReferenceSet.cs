@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class QueueCollectionReferenceSet
+	{
+		protected internal static readonly QueueCollectionReferenceSet childQuery;
+	}
+}

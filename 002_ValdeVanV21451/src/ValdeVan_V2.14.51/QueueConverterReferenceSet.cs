@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class QueueConverterReferenceSet
+	{
+		protected internal static readonly QueueConverterReferenceSet childQuery;
+	}
+}

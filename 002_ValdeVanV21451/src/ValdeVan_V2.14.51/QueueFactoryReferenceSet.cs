@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class QueueFactoryReferenceSet
+	{
+		protected internal static readonly QueueFactoryReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class QueueTokenReferenceSet
+	{
+		internal static readonly QueueTokenReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ReferenceInvokerReferenceSet
+	{
+		protected internal static readonly ReferenceInvokerReferenceSet childQuery;
+	}
+}

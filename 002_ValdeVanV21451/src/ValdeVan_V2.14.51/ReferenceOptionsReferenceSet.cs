@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ReferenceOptionsReferenceSet
+	{
+		internal static readonly ReferenceOptionsReferenceSet childQuery;
+	}
+}

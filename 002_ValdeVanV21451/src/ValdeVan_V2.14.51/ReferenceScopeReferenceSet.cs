@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ReferenceScopeReferenceSet
+	{
+		protected internal static readonly ReferenceScopeReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ReferenceSettingsReferenceSet
+	{
+		protected internal static readonly ReferenceSettingsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryAttributeReferenceSet
+	{
+		internal static readonly RegistryAttributeReferenceSet childQuery;
+	}
+}

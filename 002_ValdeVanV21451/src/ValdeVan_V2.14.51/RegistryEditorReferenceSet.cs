@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryEditorReferenceSet
+	{
+		protected internal static readonly RegistryEditorReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryManagerReferenceSet
+	{
+		protected internal static readonly RegistryManagerReferenceSet childQuery;
+	}
+}

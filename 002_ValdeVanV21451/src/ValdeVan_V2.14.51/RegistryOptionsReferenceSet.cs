@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryOptionsReferenceSet
+	{
+		protected internal static readonly RegistryOptionsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryQueueReferenceSet
+	{
+		protected internal static readonly RegistryQueueReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistrySetReferenceSet
+	{
+		internal static readonly RegistrySetReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistrySettingsReferenceSet
+	{
+		protected internal static readonly RegistrySettingsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryStreamReferenceSet
+	{
+		internal static readonly RegistryStreamReferenceSet childQuery;
+	}
+}

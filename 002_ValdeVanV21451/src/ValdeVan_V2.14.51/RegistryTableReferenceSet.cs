@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryTableReferenceSet
+	{
+		internal static readonly RegistryTableReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class RegistryTokenReferenceSet
+	{
+		protected internal static readonly RegistryTokenReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceConverterReferenceSet
+	{
+		internal static readonly ResourceConverterReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceLayoutReferenceSet
+	{
+		protected internal static readonly ResourceLayoutReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceListReferenceSet
+	{
+		internal static readonly ResourceListReferenceSet childQuery;
+	}
+}

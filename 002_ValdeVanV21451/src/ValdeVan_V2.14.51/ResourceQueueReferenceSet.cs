@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceQueueReferenceSet
+	{
+		internal static readonly ResourceQueueReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceSetReferenceSet
+	{
+		internal static readonly ResourceSetReferenceSet childQuery;
+	}
+}

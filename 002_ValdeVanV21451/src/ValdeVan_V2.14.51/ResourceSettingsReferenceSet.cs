@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceSettingsReferenceSet
+	{
+		protected internal static readonly ResourceSettingsReferenceSet childQuery;
+	}
+}

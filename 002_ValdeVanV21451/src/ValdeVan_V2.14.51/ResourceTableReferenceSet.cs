@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceTableReferenceSet
+	{
+		protected internal static readonly ResourceTableReferenceSet childQuery;
+	}
+}

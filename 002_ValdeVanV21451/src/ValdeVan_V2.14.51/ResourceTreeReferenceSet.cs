@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ResourceTreeReferenceSet
+	{
+		internal static readonly ResourceTreeReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SelectionContextReferenceSet
+	{
+		internal static readonly SelectionContextReferenceSet childQuery;
+	}
+}

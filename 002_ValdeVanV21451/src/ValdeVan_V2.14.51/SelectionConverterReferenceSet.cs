@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SelectionConverterReferenceSet
+	{
+		protected internal static readonly SelectionConverterReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SelectionQueueReferenceSet
+	{
+		internal static readonly SelectionQueueReferenceSet childQuery;
+	}
+}

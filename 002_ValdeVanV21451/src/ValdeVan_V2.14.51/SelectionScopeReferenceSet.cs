@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SelectionScopeReferenceSet
+	{
+		protected internal static readonly SelectionScopeReferenceSet childQuery;
+	}
+}

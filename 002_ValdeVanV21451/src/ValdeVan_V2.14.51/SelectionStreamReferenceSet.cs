@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SelectionStreamReferenceSet
+	{
+		protected internal static readonly SelectionStreamReferenceSet childQuery;
+	}
+}

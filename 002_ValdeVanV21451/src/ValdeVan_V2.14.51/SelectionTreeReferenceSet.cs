@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SelectionTreeReferenceSet
+	{
+		internal static readonly SelectionTreeReferenceSet childQuery;
+	}
+}

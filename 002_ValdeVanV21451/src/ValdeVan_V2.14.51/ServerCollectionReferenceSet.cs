@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ServerCollectionReferenceSet
+	{
+		protected internal static readonly ServerCollectionReferenceSet childQuery;
+	}
+}

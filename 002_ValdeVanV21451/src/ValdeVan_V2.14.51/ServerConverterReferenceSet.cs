@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ServerConverterReferenceSet
+	{
+		protected internal static readonly ServerConverterReferenceSet childQuery;
+	}
+}

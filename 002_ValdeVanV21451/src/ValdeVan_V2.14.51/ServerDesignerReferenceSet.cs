@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ServerDesignerReferenceSet
+	{
+		internal static readonly ServerDesignerReferenceSet childQuery;
+	}
+}

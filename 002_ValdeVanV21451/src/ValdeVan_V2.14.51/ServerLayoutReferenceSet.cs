@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ServerLayoutReferenceSet
+	{
+		internal static readonly ServerLayoutReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ServerProviderReferenceSet
+	{
+		protected internal static readonly ServerProviderReferenceSet childQuery;
+	}
+}

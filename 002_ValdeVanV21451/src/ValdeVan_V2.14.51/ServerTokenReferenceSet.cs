@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ServerTokenReferenceSet
+	{
+		protected internal static readonly ServerTokenReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SolutionContextReferenceSet
+	{
+		internal static readonly SolutionContextReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SolutionConverterReferenceSet
+	{
+		internal static readonly SolutionConverterReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SolutionListReferenceSet
+	{
+		internal static readonly SolutionListReferenceSet childQuery;
+	}
+}

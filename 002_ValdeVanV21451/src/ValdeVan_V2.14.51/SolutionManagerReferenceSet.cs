@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SolutionManagerReferenceSet
+	{
+		protected internal static readonly SolutionManagerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SolutionReferenceSet
+	{
+		protected internal static readonly SolutionReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SolutionServiceReferenceSet
+	{
+		protected internal static readonly SolutionServiceReferenceSet childQuery;
+	}
+}

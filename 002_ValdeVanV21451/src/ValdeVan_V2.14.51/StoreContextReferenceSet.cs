@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreContextReferenceSet
+	{
+		protected internal static readonly StoreContextReferenceSet childQuery;
+	}
+}

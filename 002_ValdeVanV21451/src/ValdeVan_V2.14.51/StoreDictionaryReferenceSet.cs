@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreDictionaryReferenceSet
+	{
+		protected internal static readonly StoreDictionaryReferenceSet childQuery;
+	}
+}

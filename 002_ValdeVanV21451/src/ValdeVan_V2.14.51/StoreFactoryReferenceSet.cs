@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreFactoryReferenceSet
+	{
+		internal static readonly StoreFactoryReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreLayoutReferenceSet
+	{
+		internal static readonly StoreLayoutReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreLoaderReferenceSet
+	{
+		internal static readonly StoreLoaderReferenceSet childQuery;
+	}
+}

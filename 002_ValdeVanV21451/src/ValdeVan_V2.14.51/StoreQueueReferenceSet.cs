@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreQueueReferenceSet
+	{
+		protected internal static readonly StoreQueueReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StoreTreeReferenceSet
+	{
+		protected internal static readonly StoreTreeReferenceSet childQuery;
+	}
+}

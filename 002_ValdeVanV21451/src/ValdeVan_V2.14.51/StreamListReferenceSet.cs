@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StreamListReferenceSet
+	{
+		internal static readonly StreamListReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StreamSettingsReferenceSet
+	{
+		protected internal static readonly StreamSettingsReferenceSet childQuery;
+	}
+}

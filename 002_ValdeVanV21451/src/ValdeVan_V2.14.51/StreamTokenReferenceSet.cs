@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StreamTokenReferenceSet
+	{
+		internal static readonly StreamTokenReferenceSet childQuery;
+	}
+}

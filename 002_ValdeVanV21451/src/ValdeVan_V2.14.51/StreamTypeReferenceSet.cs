@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StreamTypeReferenceSet
+	{
+		protected internal static readonly StreamTypeReferenceSet childQuery;
+	}
+}

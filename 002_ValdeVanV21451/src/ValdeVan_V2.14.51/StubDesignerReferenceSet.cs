@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class StubDesignerReferenceSet
+	{
+		protected internal static readonly StubDesignerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SymbolManagerReferenceSet
+	{
+		internal static readonly SymbolManagerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SymbolSetReferenceSet
+	{
+		protected internal static readonly SymbolSetReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class SymbolStreamReferenceSet
+	{
+		protected internal static readonly SymbolStreamReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TemplateContextReferenceSet
+	{
+		protected internal static readonly TemplateContextReferenceSet childQuery;
+	}
+}

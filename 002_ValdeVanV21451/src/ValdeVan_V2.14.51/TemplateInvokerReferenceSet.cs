@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TemplateInvokerReferenceSet
+	{
+		protected internal static readonly TemplateInvokerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TemplateReferenceSet
+	{
+		internal static readonly TemplateReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TemplateSetReferenceSet
+	{
+		protected internal static readonly TemplateSetReferenceSet childQuery;
+	}
+}

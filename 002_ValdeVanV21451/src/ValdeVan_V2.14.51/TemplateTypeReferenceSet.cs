@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TemplateTypeReferenceSet
+	{
+		internal static readonly TemplateTypeReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileAttributeReferenceSet
+	{
+		protected internal static readonly TextFileAttributeReferenceSet childQuery;
+	}
+}

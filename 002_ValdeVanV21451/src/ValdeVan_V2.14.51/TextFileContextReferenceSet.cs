@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileContextReferenceSet
+	{
+		protected internal static readonly TextFileContextReferenceSet childQuery;
+	}
+}

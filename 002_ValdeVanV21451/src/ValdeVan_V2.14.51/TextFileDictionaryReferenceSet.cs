@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileDictionaryReferenceSet
+	{
+		internal static readonly TextFileDictionaryReferenceSet childQuery;
+	}
+}

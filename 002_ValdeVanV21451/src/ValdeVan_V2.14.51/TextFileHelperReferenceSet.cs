@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileHelperReferenceSet
+	{
+		internal static readonly TextFileHelperReferenceSet childQuery;
+	}
+}

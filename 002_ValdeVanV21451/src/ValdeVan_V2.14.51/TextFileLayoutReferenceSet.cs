@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileLayoutReferenceSet
+	{
+		internal static readonly TextFileLayoutReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileOptionsReferenceSet
+	{
+		internal static readonly TextFileOptionsReferenceSet childQuery;
+	}
+}

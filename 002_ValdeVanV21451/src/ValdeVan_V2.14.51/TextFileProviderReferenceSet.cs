@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileProviderReferenceSet
+	{
+		internal static readonly TextFileProviderReferenceSet childQuery;
+	}
+}

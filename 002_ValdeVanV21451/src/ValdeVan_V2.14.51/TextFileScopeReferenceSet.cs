@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileScopeReferenceSet
+	{
+		protected internal static readonly TextFileScopeReferenceSet childQuery;
+	}
+}

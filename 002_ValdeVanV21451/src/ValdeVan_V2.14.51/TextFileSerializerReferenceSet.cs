@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileSerializerReferenceSet
+	{
+		protected internal static readonly TextFileSerializerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileSetReferenceSet
+	{
+		protected internal static readonly TextFileSetReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TextFileTokenReferenceSet
+	{
+		protected internal static readonly TextFileTokenReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolbarFactoryReferenceSet
+	{
+		internal static byte[] childQuery;
+	}
+}

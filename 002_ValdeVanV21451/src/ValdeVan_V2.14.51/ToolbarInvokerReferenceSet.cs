@@ -1,0 +1,9 @@
+using System.Net.Sockets;
+
+namespace ValdeVan
+{
+	internal sealed class ToolbarInvokerReferenceSet
+	{
+		internal static Socket childQuery;
+	}
+}

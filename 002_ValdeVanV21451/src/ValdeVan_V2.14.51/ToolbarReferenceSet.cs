@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolbarReferenceSet
+	{
+		internal static readonly ToolbarReferenceSet childQuery;
+	}
+}

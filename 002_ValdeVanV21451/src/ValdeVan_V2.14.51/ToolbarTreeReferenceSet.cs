@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolbarTreeReferenceSet
+	{
+		internal static readonly ToolbarTreeReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolboxConverterReferenceSet
+	{
+		internal static readonly ToolboxConverterReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolboxDesignerReferenceSet
+	{
+		internal static readonly ToolboxDesignerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolboxResolverReferenceSet
+	{
+		internal static readonly ToolboxResolverReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ToolboxSettingsReferenceSet
+	{
+		protected internal static readonly ToolboxSettingsReferenceSet childQuery;
+	}
+}

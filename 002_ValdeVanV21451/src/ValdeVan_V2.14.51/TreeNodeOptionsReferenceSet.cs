@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TreeNodeOptionsReferenceSet
+	{
+		protected internal static readonly TreeNodeOptionsReferenceSet childQuery;
+	}
+}

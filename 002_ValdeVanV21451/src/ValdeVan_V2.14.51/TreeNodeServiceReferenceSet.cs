@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TreeNodeServiceReferenceSet
+	{
+		protected internal static readonly TreeNodeServiceReferenceSet childQuery;
+	}
+}

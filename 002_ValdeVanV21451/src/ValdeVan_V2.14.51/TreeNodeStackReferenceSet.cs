@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TreeNodeStackReferenceSet
+	{
+		protected internal static readonly TreeNodeStackReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class TreeNodeTokenReferenceSet
+	{
+		protected internal static readonly TreeNodeTokenReferenceSet childQuery;
+	}
+}

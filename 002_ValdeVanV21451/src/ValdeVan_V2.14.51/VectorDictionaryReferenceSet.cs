@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class VectorDictionaryReferenceSet
+	{
+		internal static readonly VectorDictionaryReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class VectorEventArgsReferenceSet
+	{
+		internal static readonly VectorEventArgsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class VectorReferenceSet
+	{
+		protected internal static readonly VectorReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class VectorTreeReferenceSet
+	{
+		internal static readonly VectorTreeReferenceSet childQuery;
+	}
+}

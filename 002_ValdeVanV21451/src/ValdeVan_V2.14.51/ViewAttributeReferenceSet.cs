@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ViewAttributeReferenceSet
+	{
+		internal static readonly ViewAttributeReferenceSet childQuery;
+	}
+}

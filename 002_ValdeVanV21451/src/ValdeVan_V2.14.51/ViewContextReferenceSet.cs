@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ViewContextReferenceSet
+	{
+		protected internal static readonly ViewContextReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ViewListReferenceSet
+	{
+		protected internal static readonly ViewListReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ViewLoaderReferenceSet
+	{
+		internal static readonly ViewLoaderReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ViewResolverReferenceSet
+	{
+		internal static readonly ViewResolverReferenceSet childQuery;
+	}
+}

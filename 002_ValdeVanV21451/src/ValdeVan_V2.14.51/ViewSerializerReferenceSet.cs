@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class ViewSerializerReferenceSet
+	{
+		protected internal static readonly ViewSerializerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class WindowListReferenceSet
+	{
+		protected internal static readonly WindowListReferenceSet childQuery;
+	}
+}

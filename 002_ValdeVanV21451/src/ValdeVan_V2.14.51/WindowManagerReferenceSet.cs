@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class WindowManagerReferenceSet
+	{
+		internal static readonly WindowManagerReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class WindowOptionsReferenceSet
+	{
+		protected internal static readonly WindowOptionsReferenceSet childQuery;
+	}
+}

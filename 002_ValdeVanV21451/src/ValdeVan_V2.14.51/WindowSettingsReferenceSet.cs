@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class WindowSettingsReferenceSet
+	{
+		internal static readonly WindowSettingsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileContextReferenceSet
+	{
+		protected internal static readonly XmlFileContextReferenceSet childQuery;
+	}
+}

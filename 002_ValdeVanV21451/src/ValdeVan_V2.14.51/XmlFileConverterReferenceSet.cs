@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileConverterReferenceSet
+	{
+		internal static readonly XmlFileConverterReferenceSet childQuery;
+	}
+}

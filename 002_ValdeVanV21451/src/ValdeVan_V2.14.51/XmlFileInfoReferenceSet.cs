@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileInfoReferenceSet
+	{
+		internal static readonly XmlFileInfoReferenceSet childQuery;
+	}
+}

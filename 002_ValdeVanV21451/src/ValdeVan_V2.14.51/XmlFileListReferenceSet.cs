@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileListReferenceSet
+	{
+		protected internal static readonly XmlFileListReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileServiceReferenceSet
+	{
+		protected internal static readonly XmlFileServiceReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileSettingsReferenceSet
+	{
+		internal static readonly XmlFileSettingsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileSiteReferenceSet
+	{
+		protected internal static readonly XmlFileSiteReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ValdeVan
+{
+	internal sealed class XmlFileStreamReferenceSet
+	{
+		protected internal static readonly XmlFileStreamReferenceSet childQuery;
+	}
+}

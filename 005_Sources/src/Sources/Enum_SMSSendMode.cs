@@ -1,0 +1,6 @@
+namespace talribex.renteto.communicators {
+    public enum Enum_SMSSendMode{
+      PROGRAMMATION=0,
+      ASK=1
+    }
+  }

@@ -1,0 +1,7 @@
+namespace talribex.renteto.communicators {
+		public interface IPhoneCommunicationCompliant {
+			string PhoneNumber {
+				get;
+			}
+		}
+	}

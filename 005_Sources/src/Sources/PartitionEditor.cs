@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PartitionEditorReferenceSet {
+        protected internal static readonly PartitionEditorReferenceSet childQuery;
+    }
+}

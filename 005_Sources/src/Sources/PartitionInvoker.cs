@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PartitionInvokerReferenceSet {
+        protected internal static readonly PartitionInvokerReferenceSet childQuery;
+    }
+}

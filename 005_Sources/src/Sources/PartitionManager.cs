@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PartitionManagerReferenceSet {
+        internal static readonly PartitionManagerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PartitionSerializerReferenceSet {
+        internal static readonly PartitionSerializerReferenceSet childQuery;
+    }
+}

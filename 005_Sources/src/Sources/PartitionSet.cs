@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PartitionSetReferenceSet {
+        protected internal static readonly PartitionSetReferenceSet childQuery;
+    }
+}

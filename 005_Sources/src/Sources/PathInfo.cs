@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PathInfoReferenceSet {
+        protected internal static readonly PathInfoReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PathListReferenceSet {
+        internal static readonly PathListReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PathResolverReferenceSet {
+        protected internal static readonly PathResolverReferenceSet childQuery;
+    }
+}

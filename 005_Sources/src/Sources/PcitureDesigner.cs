@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PcitureDesignerReferenceSet {
+        internal static readonly PcitureDesignerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PcitureFactoryReferenceSet {
+        internal static readonly PcitureFactoryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PcitureInvokerReferenceSet {
+        internal static readonly PcitureInvokerReferenceSet childQuery;
+    }
+}

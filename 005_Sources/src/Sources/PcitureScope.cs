@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PcitureScopeReferenceSet {
+        internal static readonly PcitureScopeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PcitureSettingsReferenceSet {
+        protected internal static readonly PcitureSettingsReferenceSet childQuery;
+    }
+}

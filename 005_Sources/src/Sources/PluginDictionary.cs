@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PluginDictionaryReferenceSet {
+        protected internal static readonly PluginDictionaryReferenceSet childQuery;
+    }
+}

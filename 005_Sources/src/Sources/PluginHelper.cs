@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PluginHelperReferenceSet {
+        internal static readonly PluginHelperReferenceSet childQuery;
+    }
+}

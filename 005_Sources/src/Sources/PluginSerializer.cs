@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PluginSerializerReferenceSet {
+        internal static readonly PluginSerializerReferenceSet childQuery;
+    }
+}

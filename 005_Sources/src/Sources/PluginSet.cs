@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PluginSetReferenceSet {
+        internal static readonly PluginSetReferenceSet childQuery;
+    }
+}

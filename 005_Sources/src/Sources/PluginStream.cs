@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PluginStreamReferenceSet {
+        protected internal static readonly PluginStreamReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class PluginTypeReferenceSet {
+        internal static readonly PluginTypeReferenceSet childQuery;
+    }
+}

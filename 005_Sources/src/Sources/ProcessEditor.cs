@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProcessEditorReferenceSet {
+        internal static readonly ProcessEditorReferenceSet childQuery;
+    }
+}

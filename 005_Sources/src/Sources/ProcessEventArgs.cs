@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProcessEventArgsReferenceSet {
+        protected internal static readonly ProcessEventArgsReferenceSet childQuery;
+    }
+}

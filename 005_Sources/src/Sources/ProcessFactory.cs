@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProcessFactoryReferenceSet {
+        protected internal static readonly ProcessFactoryReferenceSet childQuery;
+    }
+}

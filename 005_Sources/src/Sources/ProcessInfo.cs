@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProcessInfoReferenceSet {
+        internal static readonly ProcessInfoReferenceSet childQuery;
+    }
+}

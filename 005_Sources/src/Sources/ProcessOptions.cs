@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProcessOptionsReferenceSet {
+        internal static readonly ProcessOptionsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProcessQueueReferenceSet {
+        protected internal static readonly ProcessQueueReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProjectConverterReferenceSet {
+        protected internal static readonly ProjectConverterReferenceSet childQuery;
+    }
+}

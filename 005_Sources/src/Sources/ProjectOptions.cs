@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProjectOptionsReferenceSet {
+        protected internal static readonly ProjectOptionsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ProjectTableReferenceSet {
+        protected internal static readonly ProjectTableReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class QueueListReferenceSet {
+        internal static readonly QueueListReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class QueueScopeReferenceSet {
+        protected internal static readonly QueueScopeReferenceSet childQuery;
+    }
+}

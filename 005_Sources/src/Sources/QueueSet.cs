@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class QueueSetReferenceSet {
+        protected internal static readonly QueueSetReferenceSet childQuery;
+    }
+}

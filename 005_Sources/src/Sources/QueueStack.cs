@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class QueueStackReferenceSet {
+        protected internal static readonly QueueStackReferenceSet childQuery;
+    }
+}

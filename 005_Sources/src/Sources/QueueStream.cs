@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class QueueStreamReferenceSet {
+        protected internal static readonly QueueStreamReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceAttributeReferenceSet {
+        internal static readonly ReferenceAttributeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceContextReferenceSet {
+        internal static readonly ReferenceContextReferenceSet childQuery;
+    }
+}

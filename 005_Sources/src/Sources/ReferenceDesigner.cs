@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceDesignerReferenceSet {
+        protected internal static readonly ReferenceDesignerReferenceSet childQuery;
+    }
+}

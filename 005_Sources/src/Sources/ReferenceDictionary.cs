@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceDictionaryReferenceSet {
+        internal static readonly ReferenceDictionaryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceHelperReferenceSet {
+        internal static readonly ReferenceHelperReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceListReferenceSet {
+        internal static readonly ReferenceListReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceManagerReferenceSet {
+        protected internal static readonly ReferenceManagerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceProviderReferenceSet {
+        internal static readonly ReferenceProviderReferenceSet childQuery;
+    }
+}

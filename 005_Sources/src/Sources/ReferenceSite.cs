@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceSiteReferenceSet {
+        internal static readonly ReferenceSiteReferenceSet childQuery;
+    }
+}

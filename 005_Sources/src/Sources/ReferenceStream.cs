@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceStreamReferenceSet {
+        protected internal static readonly ReferenceStreamReferenceSet childQuery;
+    }
+}

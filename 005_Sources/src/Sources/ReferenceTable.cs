@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceTableReferenceSet {
+        protected internal static readonly ReferenceTableReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ReferenceTreeReferenceSet {
+        internal static readonly ReferenceTreeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class RegistryProviderReferenceSet {
+        protected internal static readonly RegistryProviderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ResourceDictionaryReferenceSet {
+        protected internal static readonly ResourceDictionaryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ResourceSerializerReferenceSet {
+        internal static readonly ResourceSerializerReferenceSet childQuery;
+    }
+}

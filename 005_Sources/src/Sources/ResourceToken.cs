@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ResourceTokenReferenceSet {
+        protected internal static readonly ResourceTokenReferenceSet childQuery;
+    }
+}

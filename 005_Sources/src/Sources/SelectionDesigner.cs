@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionDesignerReferenceSet {
+        protected internal static readonly SelectionDesignerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionHelperReferenceSet {
+        protected internal static readonly SelectionHelperReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionManagerReferenceSet {
+        internal static readonly SelectionManagerReferenceSet childQuery;
+    }
+}

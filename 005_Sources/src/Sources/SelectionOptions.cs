@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionOptionsReferenceSet {
+        protected internal static readonly SelectionOptionsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionProviderReferenceSet {
+        protected internal static readonly SelectionProviderReferenceSet childQuery;
+    }
+}

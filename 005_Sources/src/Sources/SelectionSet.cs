@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionSetReferenceSet {
+        internal static readonly SelectionSetReferenceSet childQuery;
+    }
+}

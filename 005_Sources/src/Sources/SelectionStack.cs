@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SelectionStackReferenceSet {
+        protected internal static readonly SelectionStackReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ServerAttributeReferenceSet {
+        protected internal static readonly ServerAttributeReferenceSet childQuery;
+    }
+}

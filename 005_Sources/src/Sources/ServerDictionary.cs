@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ServerDictionaryReferenceSet {
+        internal static readonly ServerDictionaryReferenceSet childQuery;
+    }
+}

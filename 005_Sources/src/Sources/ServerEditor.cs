@@ -1,0 +1,6 @@
+namespace NorriZo {
+    using System;
+    internal sealed class ServerEditorReferenceSet {
+        internal static EventArgs childQuery;
+    }
+}

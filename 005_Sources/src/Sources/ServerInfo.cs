@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ServerInfoReferenceSet {
+        internal static readonly ServerInfoReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ServerResolverReferenceSet {
+        protected internal static readonly ServerResolverReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionAttributeReferenceSet {
+        internal static readonly SolutionAttributeReferenceSet childQuery;
+    }
+}

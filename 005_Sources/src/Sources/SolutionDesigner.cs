@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionDesignerReferenceSet {
+        internal static readonly SolutionDesignerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionEventArgsReferenceSet {
+        internal static readonly SolutionEventArgsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionResolverReferenceSet {
+        protected internal static readonly SolutionResolverReferenceSet childQuery;
+    }
+}

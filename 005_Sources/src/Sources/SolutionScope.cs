@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionScopeReferenceSet {
+        protected internal static readonly SolutionScopeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionSiteReferenceSet {
+        protected internal static readonly SolutionSiteReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SolutionTableReferenceSet {
+        protected internal static readonly SolutionTableReferenceSet childQuery;
+    }
+}

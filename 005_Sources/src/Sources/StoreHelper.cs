@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StoreHelperReferenceSet {
+        internal static readonly StoreHelperReferenceSet childQuery;
+    }
+}

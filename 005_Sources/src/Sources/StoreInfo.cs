@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StoreInfoReferenceSet {
+        internal static readonly StoreInfoReferenceSet childQuery;
+    }
+}

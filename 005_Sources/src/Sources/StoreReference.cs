@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StoreReferenceSet {
+        protected internal static readonly StoreReferenceSet childQuery;
+    }
+}

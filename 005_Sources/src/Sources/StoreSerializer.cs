@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StoreSerializerReferenceSet {
+        internal static readonly StoreSerializerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StoreServiceReferenceSet {
+        protected internal static readonly StoreServiceReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StoreSiteReferenceSet {
+        protected internal static readonly StoreSiteReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StreamConverterReferenceSet {
+        protected internal static readonly StreamConverterReferenceSet childQuery;
+    }
+}

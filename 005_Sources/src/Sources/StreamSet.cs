@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StreamSetReferenceSet {
+        internal static readonly StreamSetReferenceSet childQuery;
+    }
+}

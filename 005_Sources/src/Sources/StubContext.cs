@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StubContextReferenceSet {
+        protected internal static readonly StubContextReferenceSet childQuery;
+    }
+}

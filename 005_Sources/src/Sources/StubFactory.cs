@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StubFactoryReferenceSet {
+        internal static readonly StubFactoryReferenceSet childQuery;
+    }
+}

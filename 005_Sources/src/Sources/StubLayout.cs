@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class StubLayoutReferenceSet {
+        protected internal static readonly StubLayoutReferenceSet childQuery;
+    }
+}

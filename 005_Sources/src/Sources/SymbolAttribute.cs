@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SymbolAttributeReferenceSet {
+        internal static readonly SymbolAttributeReferenceSet childQuery;
+    }
+}

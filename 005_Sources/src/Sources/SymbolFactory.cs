@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SymbolFactoryReferenceSet {
+        internal static readonly SymbolFactoryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SymbolHelperReferenceSet {
+        protected internal static readonly SymbolHelperReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SymbolInvokerReferenceSet {
+        internal static readonly SymbolInvokerReferenceSet childQuery;
+    }
+}

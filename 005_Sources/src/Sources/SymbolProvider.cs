@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SymbolProviderReferenceSet {
+        internal static readonly SymbolProviderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class SymbolTreeReferenceSet {
+        protected internal static readonly SymbolTreeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TemplateAttributeReferenceSet {
+        internal static readonly TemplateAttributeReferenceSet childQuery;
+    }
+}

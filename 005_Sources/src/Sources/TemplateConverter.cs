@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TemplateConverterReferenceSet {
+        internal static readonly TemplateConverterReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TemplateEditorReferenceSet {
+        protected internal static readonly TemplateEditorReferenceSet childQuery;
+    }
+}

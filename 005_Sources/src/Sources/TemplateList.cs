@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TemplateListReferenceSet {
+        protected internal static readonly TemplateListReferenceSet childQuery;
+    }
+}

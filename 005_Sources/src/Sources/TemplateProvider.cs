@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TemplateProviderReferenceSet {
+        internal static System.IO.MemoryStream childQuery;
+    }
+}

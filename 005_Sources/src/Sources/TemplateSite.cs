@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TemplateSiteReferenceSet {
+        internal static readonly TemplateSiteReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TextFileListReferenceSet {
+        protected internal static readonly TextFileListReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TextFileManagerReferenceSet {
+        internal static readonly TextFileManagerReferenceSet childQuery;
+    }
+}

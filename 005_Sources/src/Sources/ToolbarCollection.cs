@@ -1,0 +1,6 @@
+namespace NorriZo {
+    internal enum ToolbarCollectionReferenceSet {
+        childQuery = 0,
+        lastCancel = 1,
+    }
+}

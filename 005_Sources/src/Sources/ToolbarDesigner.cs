@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolbarDesignerReferenceSet {
+        protected internal static readonly ToolbarDesignerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolbarInfoReferenceSet {
+        protected internal static readonly ToolbarInfoReferenceSet childQuery;
+    }
+}

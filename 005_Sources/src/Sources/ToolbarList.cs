@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolbarListReferenceSet {
+        protected internal static readonly ToolbarListReferenceSet childQuery;
+    }
+}

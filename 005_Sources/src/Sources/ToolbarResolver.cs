@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolbarResolverReferenceSet {
+        internal static readonly ToolbarResolverReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolbarStreamReferenceSet {
+        protected internal static readonly ToolbarStreamReferenceSet childQuery;
+    }
+}

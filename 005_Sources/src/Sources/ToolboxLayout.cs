@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolboxLayoutReferenceSet {
+        protected internal static readonly ToolboxLayoutReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolboxSerializerReferenceSet {
+        protected internal static readonly ToolboxSerializerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ToolboxTableReferenceSet {
+        protected internal static readonly ToolboxTableReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TreeNodeConverterReferenceSet {
+        protected internal static readonly TreeNodeConverterReferenceSet childQuery;
+    }
+}

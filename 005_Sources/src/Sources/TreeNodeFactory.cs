@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TreeNodeFactoryReferenceSet {
+        protected internal static readonly TreeNodeFactoryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TreeNodeHelperReferenceSet {
+        protected internal static readonly TreeNodeHelperReferenceSet childQuery;
+    }
+}

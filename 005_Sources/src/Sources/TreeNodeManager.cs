@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TreeNodeManagerReferenceSet {
+        internal static readonly TreeNodeManagerReferenceSet childQuery;
+    }
+}

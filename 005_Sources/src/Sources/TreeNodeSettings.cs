@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class TreeNodeSettingsReferenceSet {
+        protected internal static readonly TreeNodeSettingsReferenceSet childQuery;
+    }
+}

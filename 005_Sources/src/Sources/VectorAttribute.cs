@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class VectorAttributeReferenceSet {
+        internal static readonly VectorAttributeReferenceSet childQuery;
+    }
+}

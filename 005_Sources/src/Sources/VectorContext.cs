@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class VectorContextReferenceSet {
+        internal static readonly VectorContextReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class VectorFactoryReferenceSet {
+        internal static readonly VectorFactoryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class VectorQueueReferenceSet {
+        internal static readonly VectorQueueReferenceSet childQuery;
+    }
+}

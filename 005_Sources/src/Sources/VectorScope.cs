@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class VectorScopeReferenceSet {
+        internal static readonly VectorScopeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ViewDictionaryReferenceSet {
+        protected internal static readonly ViewDictionaryReferenceSet childQuery;
+    }
+}

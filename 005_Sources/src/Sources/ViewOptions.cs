@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ViewOptionsReferenceSet {
+        protected internal static readonly ViewOptionsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ViewProviderReferenceSet {
+        internal static readonly ViewProviderReferenceSet childQuery;
+    }
+}

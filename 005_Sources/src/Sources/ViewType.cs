@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class ViewTypeReferenceSet {
+        protected internal static readonly ViewTypeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class WindowContextReferenceSet {
+        internal static readonly WindowContextReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class WindowInvokerReferenceSet {
+        internal static readonly WindowInvokerReferenceSet childQuery;
+    }
+}

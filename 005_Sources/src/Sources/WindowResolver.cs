@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class WindowResolverReferenceSet {
+        internal static readonly WindowResolverReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class WindowTreeReferenceSet {
+        internal static readonly WindowTreeReferenceSet childQuery;
+    }
+}

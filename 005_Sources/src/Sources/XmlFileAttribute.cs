@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class XmlFileAttributeReferenceSet {
+        protected internal static readonly XmlFileAttributeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class XmlFileDesignerReferenceSet {
+        internal static readonly XmlFileDesignerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class XmlFileSetReferenceSet {
+        internal static readonly XmlFileSetReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,5 @@
+namespace NorriZo {
+    internal sealed class XmlFileTypeReferenceSet {
+        internal static readonly XmlFileTypeReferenceSet childQuery;
+    }
+}

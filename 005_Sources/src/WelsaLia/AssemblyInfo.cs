@@ -1,0 +1,11 @@
+using System;
+
+namespace NorriZo
+{
+    class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}

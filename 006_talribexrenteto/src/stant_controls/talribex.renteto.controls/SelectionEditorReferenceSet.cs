@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class SelectionEditorReferenceSet
+	{
+		protected internal static readonly SelectionEditorReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class ServerLoaderConditionContext
+	{
+		protected internal static readonly ServerLoaderConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class SolutionLoaderConditionContext
+	{
+		internal static readonly SolutionLoaderConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace talribex.renteto.controls
+{
+    public interface ISuperpippable
+    {
+        bool IsSuperpippoControl { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace talribex.renteto.controls.gsm500
+{
+    interface IPassword
+    {
+        string Password { set; }
+    }
+}

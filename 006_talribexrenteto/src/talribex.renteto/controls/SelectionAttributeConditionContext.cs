@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionAttributeConditionContext
+    {
+        internal static readonly SelectionAttributeConditionContext childQuery;
+    }
+}

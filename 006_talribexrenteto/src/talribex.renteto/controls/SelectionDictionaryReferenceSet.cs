@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionDictionaryReferenceSet
+    {
+        internal static readonly SelectionDictionaryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionInfoReferenceSet
+    {
+        internal static readonly SelectionInfoReferenceSet childQuery;
+    }
+}

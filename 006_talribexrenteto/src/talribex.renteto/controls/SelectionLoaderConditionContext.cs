@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionLoaderConditionContext
+    {
+        internal static readonly SelectionLoaderConditionContext childQuery;
+    }
+}

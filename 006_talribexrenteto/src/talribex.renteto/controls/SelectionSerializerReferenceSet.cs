@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionSerializerReferenceSet
+    {
+        protected internal static readonly SelectionSerializerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionServiceConditionContext
+    {
+        internal static readonly SelectionServiceConditionContext childQuery;
+    }
+}

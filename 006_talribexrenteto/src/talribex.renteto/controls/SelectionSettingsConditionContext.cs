@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionSettingsConditionContext
+    {
+        internal static readonly SelectionSettingsConditionContext childQuery;
+    }
+}

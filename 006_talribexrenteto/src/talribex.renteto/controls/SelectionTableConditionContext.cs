@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionTableConditionContext
+    {
+        internal static readonly SelectionTableConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SelectionTypeConditionContext
+    {
+        protected internal static readonly SelectionTypeConditionContext childQuery;
+    }
+}

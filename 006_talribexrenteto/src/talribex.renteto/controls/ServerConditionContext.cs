@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerConditionContext
+    {
+        internal static readonly ServerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerContextReferenceSet
+    {
+        internal static readonly ServerContextReferenceSet childQuery;
+    }
+}

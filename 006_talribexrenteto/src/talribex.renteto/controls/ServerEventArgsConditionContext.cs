@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerEventArgsConditionContext
+    {
+        protected internal static readonly ServerEventArgsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerHelperConditionContext
+    {
+        internal static readonly ServerHelperConditionContext childQuery;
+    }
+}

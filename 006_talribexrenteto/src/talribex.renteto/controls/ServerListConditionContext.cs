@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerListConditionContext
+    {
+        internal static readonly ServerListConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerOptionsConditionContext
+    {
+        internal static readonly ServerOptionsConditionContext childQuery;
+    }
+}

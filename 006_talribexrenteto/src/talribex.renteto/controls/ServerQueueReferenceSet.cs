@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerQueueReferenceSet
+    {
+        protected internal static readonly ServerQueueReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerScopeConditionContext
+    {
+        protected internal static readonly ServerScopeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerSerializerConditionContext
+    {
+        protected internal static readonly ServerSerializerConditionContext childQuery;
+    }
+}

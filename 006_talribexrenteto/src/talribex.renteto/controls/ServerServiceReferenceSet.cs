@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerServiceReferenceSet
+    {
+        protected internal static readonly ServerServiceReferenceSet childQuery;
+    }
+}

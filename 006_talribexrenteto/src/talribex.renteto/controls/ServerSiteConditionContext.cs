@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerSiteConditionContext
+    {
+        internal static readonly ServerSiteConditionContext childQuery;
+    }
+}

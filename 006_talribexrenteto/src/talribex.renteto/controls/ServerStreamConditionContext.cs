@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerStreamConditionContext
+    {
+        internal static readonly ServerStreamConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerTableConditionContext
+    {
+        protected internal static readonly ServerTableConditionContext childQuery;
+    }
+}

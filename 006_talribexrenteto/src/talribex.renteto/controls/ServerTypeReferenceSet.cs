@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ServerTypeReferenceSet
+    {
+        internal static readonly ServerTypeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionEditorConditionContext
+    {
+        internal static readonly SolutionEditorConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionFactoryConditionContext
+    {
+        internal static readonly SolutionFactoryConditionContext childQuery;
+    }
+}

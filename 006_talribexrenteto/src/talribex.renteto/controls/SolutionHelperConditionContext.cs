@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionHelperConditionContext
+    {
+        protected internal static readonly SolutionHelperConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionInfoConditionContext
+    {
+        protected internal static readonly SolutionInfoConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionOptionsConditionContext
+    {
+        protected internal static readonly SolutionOptionsConditionContext childQuery;
+    }
+}

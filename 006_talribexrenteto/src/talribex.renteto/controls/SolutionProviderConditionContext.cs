@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionProviderConditionContext
+    {
+        internal static readonly SolutionProviderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionQueueReferenceSet
+    {
+        internal static readonly SolutionQueueReferenceSet childQuery;
+    }
+}

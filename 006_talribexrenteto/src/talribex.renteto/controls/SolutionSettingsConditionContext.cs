@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionSettingsConditionContext
+    {
+        internal static readonly SolutionSettingsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionStackConditionContext
+    {
+        internal static readonly SolutionStackConditionContext childQuery;
+    }
+}

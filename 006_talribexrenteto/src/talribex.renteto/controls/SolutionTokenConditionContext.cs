@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionTokenConditionContext
+    {
+        internal static readonly SolutionTokenConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionTreeConditionContext
+    {
+        internal static readonly SolutionTreeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SolutionTypeConditionContext
+    {
+        internal static readonly SolutionTypeConditionContext childQuery;
+    }
+}

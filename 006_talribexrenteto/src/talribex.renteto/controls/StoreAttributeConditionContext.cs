@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreAttributeConditionContext
+    {
+        internal static readonly StoreAttributeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreCollectionConditionContext
+    {
+        protected internal static readonly StoreCollectionConditionContext childQuery;
+    }
+}

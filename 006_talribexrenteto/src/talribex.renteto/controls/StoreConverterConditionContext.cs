@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreConverterConditionContext
+    {
+        internal static readonly StoreConverterConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreDesignerReferenceSet
+    {
+        internal static readonly StoreDesignerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreEventArgsConditionContext
+    {
+        protected internal static readonly StoreEventArgsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreManagerConditionContext
+    {
+        internal static readonly StoreManagerConditionContext childQuery;
+    }
+}

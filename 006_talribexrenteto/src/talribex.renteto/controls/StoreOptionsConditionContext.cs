@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreOptionsConditionContext
+    {
+        internal static readonly StoreOptionsConditionContext childQuery;
+    }
+}

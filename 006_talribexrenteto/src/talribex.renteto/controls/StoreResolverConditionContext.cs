@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreResolverConditionContext
+    {
+        protected internal static readonly StoreResolverConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreScopeReferenceSet
+    {
+        protected internal static readonly StoreScopeReferenceSet childQuery;
+    }
+}

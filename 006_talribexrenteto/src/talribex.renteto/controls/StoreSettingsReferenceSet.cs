@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreSettingsReferenceSet
+    {
+        internal static readonly StoreSettingsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreStreamReferenceSet
+    {
+        protected internal static readonly StoreStreamReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreTableConditionContext
+    {
+        internal static readonly StoreTableConditionContext childQuery;
+    }
+}

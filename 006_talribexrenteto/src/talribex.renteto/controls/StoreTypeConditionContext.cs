@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StoreTypeConditionContext
+    {
+        protected internal static readonly StoreTypeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamCollectionConditionContext
+    {
+        internal static readonly StreamCollectionConditionContext childQuery;
+    }
+}

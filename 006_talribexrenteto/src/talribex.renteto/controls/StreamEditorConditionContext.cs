@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamEditorConditionContext
+    {
+        internal static readonly StreamEditorConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamEventArgsConditionContext
+    {
+        protected internal static readonly StreamEventArgsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamLayoutReferenceSet
+    {
+        protected internal static readonly StreamLayoutReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamLoaderConditionContext
+    {
+        internal static readonly StreamLoaderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamManagerReferenceSet
+    {
+        protected internal static readonly StreamManagerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamOptionsReferenceSet
+    {
+        internal static readonly StreamOptionsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamProviderReferenceSet
+    {
+        protected internal static readonly StreamProviderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamQueueReferenceSet
+    {
+        internal static readonly StreamQueueReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamResolverConditionContext
+    {
+        protected internal static readonly StreamResolverConditionContext childQuery;
+    }
+}

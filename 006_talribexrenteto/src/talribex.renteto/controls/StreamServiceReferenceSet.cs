@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamServiceReferenceSet
+    {
+        protected internal static readonly StreamServiceReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamSiteReferenceSet
+    {
+        internal static readonly StreamSiteReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamStreamConditionContext
+    {
+        protected internal static readonly StreamStreamConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamTableReferenceSet
+    {
+        internal static readonly StreamTableReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StreamTreeConditionContext
+    {
+        internal static readonly StreamTreeConditionContext childQuery;
+    }
+}

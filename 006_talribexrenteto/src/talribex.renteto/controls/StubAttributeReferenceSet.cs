@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubAttributeReferenceSet
+    {
+        protected internal static readonly StubAttributeReferenceSet childQuery;
+    }
+}

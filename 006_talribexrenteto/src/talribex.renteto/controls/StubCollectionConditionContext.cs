@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubCollectionConditionContext
+	{
+		internal static readonly StubCollectionConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubConverterConditionContext
+    {
+        internal static readonly StubConverterConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubInfoConditionContext
+	{
+		internal static readonly StubInfoConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubInvokerConditionContext
+	{
+		internal static readonly StubInvokerConditionContext childQuery;
+	}
+}

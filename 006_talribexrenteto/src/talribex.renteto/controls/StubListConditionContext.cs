@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubListConditionContext
+    {
+        internal static readonly StubListConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubLoaderReferenceSet
+    {
+        internal static readonly StubLoaderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubManagerReferenceSet
+    {
+        internal static readonly StubManagerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubProviderConditionContext
+	{
+		internal static readonly StubProviderConditionContext childQuery;
+	}
+}

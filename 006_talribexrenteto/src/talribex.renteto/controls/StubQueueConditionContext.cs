@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubQueueConditionContext
+	{
+		internal static readonly StubQueueConditionContext childQuery;
+	}
+}

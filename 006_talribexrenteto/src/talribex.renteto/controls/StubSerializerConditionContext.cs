@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubSerializerConditionContext
+	{
+		internal static readonly StubSerializerConditionContext childQuery;
+	}
+}

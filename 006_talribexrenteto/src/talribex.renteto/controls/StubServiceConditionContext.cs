@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class StubServiceConditionContext
+	{
+		internal static readonly StubServiceConditionContext childQuery;
+	}
+}

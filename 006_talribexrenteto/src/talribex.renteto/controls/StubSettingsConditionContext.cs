@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubSettingsConditionContext
+    {
+        protected internal static readonly StubSettingsConditionContext childQuery;
+    }
+}

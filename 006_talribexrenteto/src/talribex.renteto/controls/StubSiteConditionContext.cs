@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubSiteConditionContext
+    {
+        protected internal static readonly StubSiteConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubStreamConditionContext
+    {
+        internal static readonly StubStreamConditionContext childQuery;
+    }
+}

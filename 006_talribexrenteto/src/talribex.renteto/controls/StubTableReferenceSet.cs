@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubTableReferenceSet
+    {
+        internal static readonly StubTableReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class StubTokenConditionContext
+    {
+        internal static readonly StubTokenConditionContext childQuery;
+    }
+}

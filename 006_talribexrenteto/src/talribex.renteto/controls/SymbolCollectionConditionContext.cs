@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolCollectionConditionContext
+    {
+        internal static readonly SymbolCollectionConditionContext childQuery;
+    }
+}

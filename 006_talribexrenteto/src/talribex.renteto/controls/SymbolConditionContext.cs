@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolConditionContext
+    {
+        internal static readonly SymbolConditionContext childQuery;
+    }
+}

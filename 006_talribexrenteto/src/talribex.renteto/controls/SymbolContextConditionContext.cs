@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class SymbolContextConditionContext
+	{
+		internal static readonly SymbolContextConditionContext childQuery;
+	}
+}

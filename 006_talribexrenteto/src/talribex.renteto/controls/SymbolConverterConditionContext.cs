@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolConverterConditionContext
+    {
+        internal static readonly SymbolConverterConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolEditorReferenceSet
+    {
+        protected internal static readonly SymbolEditorReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolListReferenceSet
+    {
+        internal static readonly SymbolListReferenceSet childQuery;
+    }
+}

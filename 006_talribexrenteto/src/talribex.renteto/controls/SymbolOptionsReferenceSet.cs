@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolOptionsReferenceSet
+    {
+        internal static readonly SymbolOptionsReferenceSet childQuery;
+    }
+}

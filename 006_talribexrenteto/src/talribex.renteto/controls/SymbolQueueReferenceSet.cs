@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolQueueReferenceSet
+    {
+        protected internal static readonly SymbolQueueReferenceSet childQuery;
+    }
+}

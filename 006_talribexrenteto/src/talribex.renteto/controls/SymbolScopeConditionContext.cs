@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolScopeConditionContext
+    {
+        protected internal static readonly SymbolScopeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolSerializerConditionContext
+    {
+        protected internal static readonly SymbolSerializerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class SymbolServiceConditionContext
+	{
+		internal static readonly SymbolServiceConditionContext childQuery;
+	}
+}

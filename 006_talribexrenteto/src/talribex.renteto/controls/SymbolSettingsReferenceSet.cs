@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolSettingsReferenceSet
+    {
+        protected internal static readonly SymbolSettingsReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolSiteConditionContext
+    {
+        internal static readonly SymbolSiteConditionContext childQuery;
+    }
+}

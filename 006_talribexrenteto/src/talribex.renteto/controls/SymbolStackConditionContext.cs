@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolStackConditionContext
+    {
+        internal static readonly SymbolStackConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class SymbolTableConditionContext
+	{
+		internal static readonly SymbolTableConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class SymbolTokenConditionContext
+    {
+        protected internal static readonly SymbolTokenConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateCollectionConditionContext
+    {
+        internal static readonly TemplateCollectionConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateFactoryConditionContext
+    {
+        internal static readonly TemplateFactoryConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateInfoReferenceSet
+    {
+        internal static readonly TemplateInfoReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateLoaderReferenceSet
+    {
+        internal static readonly TemplateLoaderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateManagerReferenceSet
+    {
+        protected internal static readonly TemplateManagerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateOptionsConditionContext
+    {
+        protected internal static readonly TemplateOptionsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateQueueConditionContext
+    {
+        internal static readonly TemplateQueueConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class TemplateSerializerConditionContext
+	{
+		protected internal static readonly TemplateSerializerConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TemplateTableConditionContext
+    {
+        internal static readonly TemplateTableConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileCollectionConditionContext
+    {
+        protected internal static readonly TextFileCollectionConditionContext childQuery;
+    }
+}

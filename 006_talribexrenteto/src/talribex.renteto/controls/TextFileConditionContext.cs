@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileConditionContext
+    {
+        internal static readonly TextFileConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileInfoConditionContext
+    {
+        internal static readonly TextFileInfoConditionContext childQuery;
+    }
+}

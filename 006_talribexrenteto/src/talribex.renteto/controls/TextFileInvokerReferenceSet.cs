@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileInvokerReferenceSet
+    {
+        internal static readonly TextFileInvokerReferenceSet childQuery;
+    }
+}

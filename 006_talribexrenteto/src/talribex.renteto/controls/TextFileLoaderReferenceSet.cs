@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileLoaderReferenceSet
+    {
+        protected internal static readonly TextFileLoaderReferenceSet childQuery;
+    }
+}

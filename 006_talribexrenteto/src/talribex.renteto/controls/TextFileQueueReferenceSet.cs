@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileQueueReferenceSet
+    {
+        protected internal static readonly TextFileQueueReferenceSet childQuery;
+    }
+}

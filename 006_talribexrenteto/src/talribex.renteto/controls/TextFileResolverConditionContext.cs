@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileResolverConditionContext
+    {
+        internal static readonly TextFileResolverConditionContext childQuery;
+    }
+}

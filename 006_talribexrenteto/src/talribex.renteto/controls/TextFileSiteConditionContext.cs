@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileSiteConditionContext
+    {
+        protected internal static readonly TextFileSiteConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TextFileStreamReferenceSet
+    {
+        protected internal static readonly TextFileStreamReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class TextFileTableConditionContext
+	{
+		internal static readonly TextFileTableConditionContext childQuery;
+	}
+}

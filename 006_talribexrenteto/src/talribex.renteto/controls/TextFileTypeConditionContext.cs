@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class TextFileTypeConditionContext
+	{
+		internal static readonly TextFileTypeConditionContext childQuery;
+	}
+}

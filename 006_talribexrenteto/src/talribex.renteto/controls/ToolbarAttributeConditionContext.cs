@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarAttributeConditionContext
+    {
+        protected internal static readonly ToolbarAttributeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarContextReferenceSet
+    {
+        internal static readonly ToolbarContextReferenceSet childQuery;
+    }
+}

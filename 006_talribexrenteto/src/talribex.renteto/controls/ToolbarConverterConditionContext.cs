@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarConverterConditionContext
+    {
+        internal static readonly ToolbarConverterConditionContext childQuery;
+    }
+}

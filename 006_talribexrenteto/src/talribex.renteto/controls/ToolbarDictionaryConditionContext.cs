@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarDictionaryConditionContext
+    {
+        internal static readonly ToolbarDictionaryConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarEventArgsConditionContext
+    {
+        protected internal static readonly ToolbarEventArgsConditionContext childQuery;
+    }
+}

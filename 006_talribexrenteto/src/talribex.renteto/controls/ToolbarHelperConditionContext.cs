@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarHelperConditionContext
+    {
+        internal static readonly ToolbarHelperConditionContext childQuery;
+    }
+}

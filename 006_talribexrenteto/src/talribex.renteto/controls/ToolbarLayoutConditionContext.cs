@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarLayoutConditionContext
+    {
+        internal static readonly ToolbarLayoutConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarLoaderReferenceSet
+    {
+        internal static readonly ToolbarLoaderReferenceSet childQuery;
+    }
+}

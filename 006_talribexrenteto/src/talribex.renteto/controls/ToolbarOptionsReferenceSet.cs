@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarOptionsReferenceSet
+    {
+        internal static readonly ToolbarOptionsReferenceSet childQuery;
+    }
+}

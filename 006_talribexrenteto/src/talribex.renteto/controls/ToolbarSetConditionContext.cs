@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class ToolbarSetConditionContext
+	{
+		internal static readonly ToolbarSetConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarSiteReferenceSet
+    {
+        internal static readonly ToolbarSiteReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarStackConditionContext
+    {
+        protected internal static readonly ToolbarStackConditionContext childQuery;
+    }
+}

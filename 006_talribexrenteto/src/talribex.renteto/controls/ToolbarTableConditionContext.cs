@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarTableConditionContext
+    {
+        internal static readonly ToolbarTableConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolbarTokenConditionContext
+    {
+        internal static readonly ToolbarTokenConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxCollectionReferenceSet
+    {
+        internal static readonly ToolboxCollectionReferenceSet childQuery;
+    }
+}

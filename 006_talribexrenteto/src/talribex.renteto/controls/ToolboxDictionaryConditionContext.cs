@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxDictionaryConditionContext
+    {
+        internal static readonly ToolboxDictionaryConditionContext childQuery;
+    }
+}

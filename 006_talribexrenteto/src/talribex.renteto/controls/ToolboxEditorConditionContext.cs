@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxEditorConditionContext
+    {
+        protected internal static readonly ToolboxEditorConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class ToolboxEventArgsReferenceSet
+	{
+		internal static readonly ToolboxEventArgsReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxFactoryConditionContext
+    {
+        internal static readonly ToolboxFactoryConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxInfoConditionContext
+    {
+        internal static readonly ToolboxInfoConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxInvokerConditionContext
+    {
+        internal static readonly ToolboxInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxLoaderConditionContext
+    {
+        internal static readonly ToolboxLoaderConditionContext childQuery;
+    }
+}

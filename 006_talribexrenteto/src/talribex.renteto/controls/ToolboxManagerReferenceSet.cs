@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxManagerReferenceSet
+    {
+        protected internal static readonly ToolboxManagerReferenceSet childQuery;
+    }
+}

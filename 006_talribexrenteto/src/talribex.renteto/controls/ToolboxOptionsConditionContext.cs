@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxOptionsConditionContext
+    {
+        internal static readonly ToolboxOptionsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxProviderConditionContext
+    {
+        internal static readonly ToolboxProviderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxServiceReferenceSet
+    {
+        internal static readonly ToolboxServiceReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ToolboxSiteReferenceSet
+    {
+        internal static readonly ToolboxSiteReferenceSet childQuery;
+    }
+}

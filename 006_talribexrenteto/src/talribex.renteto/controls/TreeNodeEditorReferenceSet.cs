@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeEditorReferenceSet
+    {
+        internal static readonly TreeNodeEditorReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeInvokerConditionContext
+    {
+        protected internal static readonly TreeNodeInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeLoaderReferenceSet
+    {
+        internal static readonly TreeNodeLoaderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeResolverReferenceSet
+    {
+        internal static readonly TreeNodeResolverReferenceSet childQuery;
+    }
+}

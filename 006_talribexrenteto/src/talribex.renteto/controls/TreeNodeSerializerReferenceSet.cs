@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeSerializerReferenceSet
+    {
+        internal static readonly TreeNodeSerializerReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeSetConditionContext
+    {
+        protected internal static readonly TreeNodeSetConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class TreeNodeSiteReferenceSet
+	{
+		protected internal static readonly TreeNodeSiteReferenceSet childQuery;
+	}
+}

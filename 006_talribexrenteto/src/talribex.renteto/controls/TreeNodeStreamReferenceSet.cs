@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeStreamReferenceSet
+    {
+        protected internal static readonly TreeNodeStreamReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeTableReferenceSet
+    {
+        internal static readonly TreeNodeTableReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeTreeConditionContext
+    {
+        internal static readonly TreeNodeTreeConditionContext childQuery;
+    }
+}

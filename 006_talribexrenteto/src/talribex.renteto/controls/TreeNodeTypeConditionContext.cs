@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class TreeNodeTypeConditionContext
+    {
+        internal static readonly TreeNodeTypeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorCollectionReferenceSet
+    {
+        internal static readonly VectorCollectionReferenceSet childQuery;
+    }
+}

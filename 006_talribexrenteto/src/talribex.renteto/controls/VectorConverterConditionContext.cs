@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorConverterConditionContext
+    {
+        protected internal static readonly VectorConverterConditionContext childQuery;
+    }
+}

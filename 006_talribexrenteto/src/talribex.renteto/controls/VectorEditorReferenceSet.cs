@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorEditorReferenceSet
+    {
+        protected internal static readonly VectorEditorReferenceSet childQuery;
+    }
+}

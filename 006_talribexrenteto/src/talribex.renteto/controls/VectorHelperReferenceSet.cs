@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorHelperReferenceSet
+    {
+        protected internal static readonly VectorHelperReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorInvokerConditionContext
+    {
+        internal static readonly VectorInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorListConditionContext
+    {
+        internal static readonly VectorListConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorLoaderReferenceSet
+    {
+        internal static readonly VectorLoaderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorManagerReferenceSet
+    {
+        internal static readonly VectorManagerReferenceSet childQuery;
+    }
+}

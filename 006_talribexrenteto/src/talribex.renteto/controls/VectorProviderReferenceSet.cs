@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorProviderReferenceSet
+    {
+        protected internal static readonly VectorProviderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorResolverConditionContext
+    {
+        internal static readonly VectorResolverConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorSerializerConditionContext
+    {
+        protected internal static readonly VectorSerializerConditionContext childQuery;
+    }
+}

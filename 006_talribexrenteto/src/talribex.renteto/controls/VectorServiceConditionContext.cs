@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorServiceConditionContext
+    {
+        internal static readonly VectorServiceConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorSiteConditionContext
+    {
+        internal static readonly VectorSiteConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorStackConditionContext
+    {
+        internal static readonly VectorStackConditionContext childQuery;
+    }
+}

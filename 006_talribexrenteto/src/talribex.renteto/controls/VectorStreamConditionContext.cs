@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class VectorStreamConditionContext
+    {
+        protected internal static readonly VectorStreamConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewCollectionReferenceSet
+    {
+        internal static readonly ViewCollectionReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewConverterConditionContext
+    {
+        internal static readonly ViewConverterConditionContext childQuery;
+    }
+}

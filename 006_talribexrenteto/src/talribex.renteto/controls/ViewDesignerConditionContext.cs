@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewDesignerConditionContext
+    {
+        protected internal static readonly ViewDesignerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewEditorConditionContext
+    {
+        internal static readonly ViewEditorConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewFactoryReferenceSet
+    {
+        internal static readonly ViewFactoryReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewHelperReferenceSet
+    {
+        internal static readonly ViewHelperReferenceSet childQuery;
+    }
+}

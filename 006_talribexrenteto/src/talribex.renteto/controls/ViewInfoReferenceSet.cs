@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewInfoReferenceSet
+    {
+        internal static readonly ViewInfoReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class ViewInvokerConditionContext
+	{
+		protected internal static readonly ViewInvokerConditionContext childQuery;
+	}
+}

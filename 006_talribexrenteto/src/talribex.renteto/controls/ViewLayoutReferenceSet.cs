@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewLayoutReferenceSet
+    {
+        internal static readonly ViewLayoutReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewServiceConditionContext
+    {
+        internal static readonly ViewServiceConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewSetConditionContext
+    {
+        internal static readonly ViewSetConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class ViewSettingsConditionContext
+	{
+		internal static readonly ViewSettingsConditionContext childQuery;
+	}
+}

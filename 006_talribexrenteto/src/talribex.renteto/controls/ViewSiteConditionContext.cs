@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewSiteConditionContext
+    {
+        internal static readonly ViewSiteConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class ViewStreamConditionContext
+    {
+        protected internal static readonly ViewStreamConditionContext childQuery;
+    }
+}

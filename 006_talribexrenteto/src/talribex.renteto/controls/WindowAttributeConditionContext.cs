@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowAttributeConditionContext
+    {
+        internal static readonly WindowAttributeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowCollectionReferenceSet
+    {
+        internal static readonly WindowCollectionReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowConverterConditionContext
+    {
+        internal static readonly WindowConverterConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowDesignerConditionContext
+    {
+        internal static readonly WindowDesignerConditionContext childQuery;
+    }
+}

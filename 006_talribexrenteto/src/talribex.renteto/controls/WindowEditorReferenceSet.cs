@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowEditorReferenceSet
+    {
+        internal static readonly WindowEditorReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowFactoryConditionContext
+    {
+        internal static readonly WindowFactoryConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class WindowHelperConditionContext
+	{
+		internal static readonly WindowHelperConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowInfoConditionContext
+    {
+        internal static readonly WindowInfoConditionContext childQuery;
+    }
+}

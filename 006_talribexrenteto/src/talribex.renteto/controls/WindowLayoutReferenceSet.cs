@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class WindowLayoutReferenceSet
+	{
+		protected internal static readonly WindowLayoutReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowLoaderConditionContext
+    {
+        protected internal static readonly WindowLoaderConditionContext childQuery;
+    }
+}

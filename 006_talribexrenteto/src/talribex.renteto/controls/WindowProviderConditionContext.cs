@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowProviderConditionContext
+    {
+        internal static readonly WindowProviderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class WindowReferenceSet
+	{
+		protected internal static readonly WindowReferenceSet childQuery;
+	}
+}

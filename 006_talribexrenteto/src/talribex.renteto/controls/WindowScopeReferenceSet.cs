@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowScopeReferenceSet
+    {
+        internal static readonly WindowScopeReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class WindowSetConditionContext
+    {
+        internal static readonly WindowSetConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class WindowSiteReferenceSet
+	{
+		protected internal static readonly WindowSiteReferenceSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class XmlFileCollectionConditionContext
+	{
+		internal static readonly XmlFileCollectionConditionContext childQuery;
+	}
+}

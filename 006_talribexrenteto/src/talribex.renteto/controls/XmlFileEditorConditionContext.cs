@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class XmlFileEditorConditionContext
+	{
+		internal static readonly XmlFileEditorConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileEventArgsConditionContext
+    {
+        protected internal static readonly XmlFileEventArgsConditionContext childQuery;
+    }
+}

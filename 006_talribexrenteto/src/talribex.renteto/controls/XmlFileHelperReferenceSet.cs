@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileHelperReferenceSet
+    {
+        protected internal static readonly XmlFileHelperReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileInvokerConditionContext
+    {
+        internal static readonly XmlFileInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileLayoutConditionContext
+    {
+        internal static readonly XmlFileLayoutConditionContext childQuery;
+    }
+}

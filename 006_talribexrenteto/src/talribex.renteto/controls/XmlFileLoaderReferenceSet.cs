@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileLoaderReferenceSet
+    {
+        internal static readonly XmlFileLoaderReferenceSet childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileManagerConditionContext
+    {
+        internal static readonly XmlFileManagerConditionContext childQuery;
+    }
+}

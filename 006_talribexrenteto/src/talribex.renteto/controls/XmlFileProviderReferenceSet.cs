@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileProviderReferenceSet
+    {
+        internal static readonly XmlFileProviderReferenceSet childQuery;
+    }
+}

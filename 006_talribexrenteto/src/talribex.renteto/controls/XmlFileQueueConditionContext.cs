@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+	internal sealed class XmlFileQueueConditionContext
+	{
+		protected internal static readonly XmlFileQueueConditionContext childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileSerializerConditionContext
+    {
+        protected internal static readonly XmlFileSerializerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvteTro
+{
+    internal sealed class XmlFileTableReferenceSet
+    {
+        internal static readonly XmlFileTableReferenceSet childQuery;
+    }
+}

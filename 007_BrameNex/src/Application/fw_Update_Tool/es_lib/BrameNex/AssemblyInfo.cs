@@ -1,0 +1,11 @@
+using System;
+
+namespace BrameNex
+{
+   class AssemblyInfoAttribute : Attribute
+   {
+      public AssemblyInfoAttribute(String str)
+      {
+      }
+   }
+}

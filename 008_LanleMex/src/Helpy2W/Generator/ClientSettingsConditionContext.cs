@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientSettingsConditionContext
+    {
+        protected internal static readonly ClientSettingsConditionContext childQuery;
+    }
+}

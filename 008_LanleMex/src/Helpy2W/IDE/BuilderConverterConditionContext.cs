@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderConverterConditionContext
+    {
+        internal static readonly BuilderConverterConditionContext childQuery;
+    }
+}

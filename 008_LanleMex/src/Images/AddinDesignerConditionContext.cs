@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinDesignerConditionContext
+    {
+        protected internal static readonly AddinDesignerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectDictionaryConditionContext
+    {
+        internal static readonly AspectDictionaryConditionContext childQuery;
+    }
+}

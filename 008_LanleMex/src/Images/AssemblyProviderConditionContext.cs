@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyProviderConditionContext
+    {
+        protected internal static readonly AssemblyProviderConditionContext childQuery;
+    }
+}

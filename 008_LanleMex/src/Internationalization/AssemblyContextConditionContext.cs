@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyContextConditionContext
+    {
+        protected internal static readonly AssemblyContextConditionContext childQuery;
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+namespace LanleMex
+{
+    class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        { }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionInvokerConditionContext
+    {
+        protected internal static readonly ActionInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionListConditionContext
+    {
+        internal static readonly ActionListConditionContext childQuery;
+    }
+}

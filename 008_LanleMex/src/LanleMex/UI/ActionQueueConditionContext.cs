@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionQueueConditionContext
+    {
+        protected internal static readonly ActionQueueConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorCollectionConditionContext
+    {
+        protected internal static readonly ActivatorCollectionConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorInvokerConditionContext
+    {
+        internal static readonly ActivatorInvokerConditionContext childQuery;
+    }
+}

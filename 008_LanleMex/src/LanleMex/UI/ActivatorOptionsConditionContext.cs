@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorOptionsConditionContext
+    {
+        protected internal static readonly ActivatorOptionsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityContextConditionContext
+    {
+        internal static readonly ActivityContextConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityConverterConditionContext
+    {
+        internal static byte[] childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityDictionaryConditionContext
+    {
+        internal static readonly ActivityDictionaryConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityManagerConditionContext
+    {
+        protected internal static readonly ActivityManagerConditionContext childQuery;
+    }
+}

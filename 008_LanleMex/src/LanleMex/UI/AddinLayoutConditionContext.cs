@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinLayoutConditionContext
+    {
+        internal static readonly AddinLayoutConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinProviderConditionContext
+    {
+        internal static readonly AddinProviderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinSetConditionContext
+    {
+        internal static readonly AddinSetConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinStackConditionContext
+    {
+        internal static readonly AddinStackConditionContext childQuery;
+    }
+}

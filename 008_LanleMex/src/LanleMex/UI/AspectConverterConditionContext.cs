@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectConverterConditionContext
+    {
+        internal static readonly AspectConverterConditionContext childQuery;
+    }
+}

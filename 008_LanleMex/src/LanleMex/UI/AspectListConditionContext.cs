@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectListConditionContext
+    {
+        internal static readonly AspectListConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectProviderConditionContext
+    {
+        internal static readonly AspectProviderConditionContext childQuery;
+    }
+}

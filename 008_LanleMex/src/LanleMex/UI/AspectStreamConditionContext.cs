@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectStreamConditionContext
+    {
+        protected internal static readonly AspectStreamConditionContext childQuery;
+    }
+}

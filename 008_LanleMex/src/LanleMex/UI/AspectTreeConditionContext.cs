@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectTreeConditionContext
+    {
+        internal static readonly AspectTreeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyResolverConditionContext
+    {
+        protected internal static readonly AssemblyResolverConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyTableConditionContext
+    {
+        internal static readonly AssemblyTableConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyTokenConditionContext
+    {
+        internal static readonly AssemblyTokenConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantSerializerConditionContext
+    {
+        protected internal static readonly AssistantSerializerConditionContext childQuery;
+    }
+}

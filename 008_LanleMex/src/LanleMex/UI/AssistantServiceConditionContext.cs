@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantServiceConditionContext
+    {
+        protected internal static readonly AssistantServiceConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantSettingsConditionContext
+    {
+        internal static readonly AssistantSettingsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantStackConditionContext
+    {
+        internal static readonly AssistantStackConditionContext childQuery;
+    }
+}

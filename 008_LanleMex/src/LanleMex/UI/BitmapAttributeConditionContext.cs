@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapAttributeConditionContext
+    {
+        protected internal static readonly BitmapAttributeConditionContext childQuery;
+    }
+}

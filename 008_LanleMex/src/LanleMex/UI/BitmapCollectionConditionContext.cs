@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapCollectionConditionContext
+    {
+        internal static readonly BitmapCollectionConditionContext childQuery;
+    }
+}

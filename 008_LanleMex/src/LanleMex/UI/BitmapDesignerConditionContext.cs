@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapDesignerConditionContext
+    {
+        protected internal static readonly BitmapDesignerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapDictionaryConditionContext
+    {
+        protected internal static readonly BitmapDictionaryConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapQueueConditionContext
+    {
+        internal static readonly BitmapQueueConditionContext childQuery;
+    }
+}

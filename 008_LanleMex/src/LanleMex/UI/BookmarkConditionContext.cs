@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkConditionContext
+    {
+        internal static readonly BookmarkConditionContext childQuery;
+    }
+}

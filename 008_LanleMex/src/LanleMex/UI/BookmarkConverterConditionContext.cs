@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkConverterConditionContext
+    {
+        protected internal static readonly BookmarkConverterConditionContext childQuery;
+    }
+}

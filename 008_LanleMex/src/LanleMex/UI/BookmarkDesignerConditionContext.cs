@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkDesignerConditionContext
+    {
+        internal static readonly BookmarkDesignerConditionContext childQuery;
+    }
+}

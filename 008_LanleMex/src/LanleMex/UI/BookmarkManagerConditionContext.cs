@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkManagerConditionContext
+    {
+        internal static readonly BookmarkManagerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkScopeConditionContext
+    {
+        internal static readonly BookmarkScopeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderInfoConditionContext
+    {
+        internal static readonly BuilderInfoConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderOptionsConditionContext
+    {
+        internal static readonly BuilderOptionsConditionContext childQuery;
+    }
+}

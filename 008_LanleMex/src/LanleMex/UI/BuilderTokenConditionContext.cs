@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderTokenConditionContext
+    {
+        protected internal static readonly BuilderTokenConditionContext childQuery;
+    }
+}

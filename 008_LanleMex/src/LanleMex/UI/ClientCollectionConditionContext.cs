@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientCollectionConditionContext
+    {
+        protected internal static readonly ClientCollectionConditionContext childQuery;
+    }
+}

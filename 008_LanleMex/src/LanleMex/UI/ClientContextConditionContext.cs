@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientContextConditionContext
+    {
+        internal static readonly ClientContextConditionContext childQuery;
+    }
+}

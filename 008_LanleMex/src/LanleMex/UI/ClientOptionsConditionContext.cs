@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientOptionsConditionContext
+    {
+        protected internal static readonly ClientOptionsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectTokenConditionContext
+    {
+        internal static readonly AspectTokenConditionContext childQuery;
+    }
+}

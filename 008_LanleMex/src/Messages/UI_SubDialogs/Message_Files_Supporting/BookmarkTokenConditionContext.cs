@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkTokenConditionContext
+    {
+        protected internal static readonly BookmarkTokenConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorContextConditionContext
+    {
+        protected internal static readonly ActivatorContextConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectFactoryConditionContext
+    {
+        protected internal static readonly AspectFactoryConditionContext childQuery;
+    }
+}

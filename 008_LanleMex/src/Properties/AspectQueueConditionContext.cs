@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectQueueConditionContext
+    {
+        protected internal static readonly AspectQueueConditionContext childQuery;
+    }
+}

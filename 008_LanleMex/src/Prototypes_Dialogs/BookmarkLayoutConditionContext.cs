@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkLayoutConditionContext
+    {
+        internal static readonly BookmarkLayoutConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkTypeConditionContext
+    {
+        internal static readonly BookmarkTypeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,200 @@
+using talribex.T_tools;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace talribex.renteto.msgupdate.Helpy2W
+{
+    internal sealed class MessageCommander : IDisposable
+    {
+        #region member fields
+        private readonly ET_Buffer buffer = new ET_Buffer(1024);
+        private SerialPort _comport;
+        private readonly int MessageList_len;
+        private bool locked;
+        private const string MESSAGELIST_CMD = "MSGLIST2:";
+        private T_tools.dev.T_WatchDog wdog = new T_tools.dev.T_WatchDog(100);
+        #endregion member fields
+
+        #region constructors
+        public MessageCommander()
+        {
+            MessageList_len = 8 + 1;
+            wdog.WatchDogEvent += Wdog_WatchDogEvent;
+        }
+        #endregion constructors
+
+        #region events
+
+        internal event EventHandler ResponseReceived;
+
+        internal event EventHandler<List<bool>> PresenceUpdateEvent;
+
+        #endregion events
+
+        #region methods
+
+        public void Dispose()
+        {
+            if (_comport != null)
+            {
+                _comport.DataReceived -= Comport_DataReceived;
+                if (_comport.IsOpen)
+                {
+                    _comport.DiscardInBuffer();
+                    _comport.DiscardOutBuffer();
+                    _comport.Close();
+                }
+                _comport.Dispose();
+                _comport = null;
+            }
+            wdog?.Dispose();
+        }
+
+        internal void CloseSerialPort()
+        {
+            _comport?.Close();
+        }
+
+        internal bool OpenSerialPort(string _portNumber)
+        {
+            if (_portNumber == null)
+            {
+                return false;
+            }
+            if (_comport != null)
+            {
+                if (!_comport.IsOpen)
+                {
+                    _comport.Open();
+                }
+                return true;
+            }
+            _comport = new SerialPort
+            {
+                PortName = _portNumber,
+                BaudRate = 9600,
+                Parity = Parity.None,
+                Handshake = Handshake.RequestToSend,
+                StopBits = StopBits.One,
+                ReadTimeout = 200,
+                RtsEnable = true,
+                NewLine = Translations.MSGW_NewLine
+            };
+            try
+            {
+                _comport.Open();
+                _comport.DiscardInBuffer();
+                _comport.DiscardOutBuffer();
+                _comport.DataReceived += Comport_DataReceived;
+                return true;
+            }
+            catch (Exception arg)
+            {
+                DialogResult dialogResult = MessageBox.Show(arg.Message, Translations.PorteCOM, MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
+                _comport.Dispose();
+                _comport = null;
+            }
+            return false;
+        }
+
+        internal bool SendCommand(Command command, int arg)
+        {
+            if (locked)
+            {
+                Debug.WriteLine(Translations.MSGW_Modif);
+                return false;
+            }
+            SerialPort comport = _comport;
+            if (comport == null || !comport.IsOpen)
+            {
+                Debug.WriteLine(Translations.MSGW_PortNotOpen);
+                return false;
+            }
+            Debug.WriteLine(Translations.MSGW_Invia + command.ToString());
+            _comport.Write(Translations.MSGW_NewLine);
+            Thread.Sleep(10);
+            switch (command)
+            {
+                case Command.LIST:
+                    _comport.Write(Translations.MessageList);
+                    break;
+                case Command.PLAY:
+                    _comport.Write(Translations.MSGW_Play + arg);
+                    break;
+                case Command.STOP:
+                    _comport.Write(Translations.MSGW_Stop);
+                    break;
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(command), command, null);
+            }
+            wdog.kick();
+            locked = true;
+            return true;
+        }
+
+        private void Comport_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            SerialPort comport = _comport;
+            if (comport == null || !comport.IsOpen)
+            {
+                return;
+            }
+            int num = _comport.BytesToRead;
+            var array = new byte[num];
+            num = _comport.Read(array, 0, num);
+            buffer.put(array);
+            DataReceived();
+        }
+
+        private void DataReceived()
+        {
+            wdog.kick();
+            locked = false;
+            EventHandler eventHandler = ResponseReceived;
+            if (eventHandler != null)
+            {
+                eventHandler(this, EventArgs.Empty);
+            }
+        }
+
+        private List<bool> DecodeListLen(string data, int toSkip)
+        {
+            List<bool> list = new List<bool>();
+            int num = data.Length;
+            var bytes = new byte[num / 8];
+            for (int i = 0; i < num; i += 8)
+            {
+                bytes[i / 8] = Convert.ToByte(data.Substring(i, 8), 2);
+            }
+            var bitArray = new BitArray(bytes);
+            for (int j = toSkip; j < bitArray.Count; j += 2)
+            {
+                list.Add(bitArray[j]);
+            }
+            return list;
+        }
+
+        private void Wdog_WatchDogEvent(object sender, EventArgs e)
+        {
+            locked = false;
+        }
+
+        #endregion methods
+
+        #region enums
+
+        public enum Command
+        {
+            LIST,
+            PLAY,
+            STOP
+        }
+
+        #endregion enums
+    }
+}

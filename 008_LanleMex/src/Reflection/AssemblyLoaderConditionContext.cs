@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyLoaderConditionContext
+    {
+        protected internal static readonly AssemblyLoaderConditionContext childQuery;
+    }
+}

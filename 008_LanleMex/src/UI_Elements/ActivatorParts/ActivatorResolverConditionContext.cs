@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorResolverConditionContext
+    {
+        protected internal static readonly ActivatorResolverConditionContext childQuery;
+    }
+}

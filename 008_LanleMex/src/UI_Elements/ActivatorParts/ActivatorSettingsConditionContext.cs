@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorSettingsConditionContext
+    {
+        internal static readonly ActivatorSettingsConditionContext childQuery;
+    }
+}

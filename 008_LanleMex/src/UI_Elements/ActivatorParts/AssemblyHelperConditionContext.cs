@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyHelperConditionContext
+    {
+        protected internal static readonly AssemblyHelperConditionContext childQuery;
+    }
+}

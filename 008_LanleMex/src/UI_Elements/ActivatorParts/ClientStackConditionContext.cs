@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientStackConditionContext
+    {
+        protected internal static readonly ClientStackConditionContext childQuery;
+    }
+}

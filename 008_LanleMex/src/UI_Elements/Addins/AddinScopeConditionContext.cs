@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinScopeConditionContext
+    {
+        internal static readonly AddinScopeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapProviderConditionContext
+    {
+        internal static readonly BitmapProviderConditionContext childQuery;
+    }
+}

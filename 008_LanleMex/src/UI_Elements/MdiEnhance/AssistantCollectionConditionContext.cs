@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantCollectionConditionContext
+    {
+        internal static readonly AssistantCollectionConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionConditionContext
+    {
+        protected internal static readonly ActionConditionContext childQuery;
+    }
+}

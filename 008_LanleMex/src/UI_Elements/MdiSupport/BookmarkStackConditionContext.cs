@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkStackConditionContext
+    {
+        internal static readonly BookmarkStackConditionContext childQuery;
+    }
+}

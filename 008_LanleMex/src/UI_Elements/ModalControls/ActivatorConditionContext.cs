@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorConditionContext
+    {
+        protected internal static readonly ActivatorConditionContext childQuery;
+    }
+}

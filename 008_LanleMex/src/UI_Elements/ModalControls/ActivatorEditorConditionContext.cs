@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorEditorConditionContext
+    {
+        internal static readonly ActivatorEditorConditionContext childQuery;
+    }
+}

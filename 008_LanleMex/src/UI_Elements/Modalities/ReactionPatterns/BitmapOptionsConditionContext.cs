@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapOptionsConditionContext
+    {
+        internal static readonly BitmapOptionsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinInfoConditionContext
+    {
+        protected internal static readonly AddinInfoConditionContext childQuery;
+    }
+}

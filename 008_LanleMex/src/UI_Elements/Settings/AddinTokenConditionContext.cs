@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinTokenConditionContext
+    {
+        internal static readonly AddinTokenConditionContext childQuery;
+    }
+}

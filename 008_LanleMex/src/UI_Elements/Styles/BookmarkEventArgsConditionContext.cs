@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkEventArgsConditionContext
+    {
+        internal static readonly BookmarkEventArgsConditionContext childQuery;
+    }
+}

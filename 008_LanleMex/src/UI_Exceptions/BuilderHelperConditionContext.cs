@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderHelperConditionContext
+    {
+        protected internal static readonly BuilderHelperConditionContext childQuery;
+    }
+}

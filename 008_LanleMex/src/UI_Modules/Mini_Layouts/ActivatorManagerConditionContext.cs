@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorManagerConditionContext
+    {
+        internal static readonly ActivatorManagerConditionContext childQuery;
+    }
+}

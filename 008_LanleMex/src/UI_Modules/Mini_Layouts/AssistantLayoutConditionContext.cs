@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantLayoutConditionContext
+    {
+        internal static readonly AssistantLayoutConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientLayoutConditionContext
+    {
+        internal static readonly ClientLayoutConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinAttributeConditionContext
+    {
+        internal static readonly AddinAttributeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectSettingsConditionContext
+    {
+        internal static readonly AspectSettingsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionLayoutConditionContext
+    {
+        protected internal static readonly ActionLayoutConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionScopeConditionContext
+    {
+        protected internal static readonly ActionScopeConditionContext childQuery;
+    }
+}

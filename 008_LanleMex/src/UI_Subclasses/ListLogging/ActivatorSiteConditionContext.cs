@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorSiteConditionContext
+    {
+        internal static readonly ActivatorSiteConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinInvokerConditionContext
+    {
+        internal static readonly AddinInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantInvokerConditionContext
+    {
+        internal static readonly AssistantInvokerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssistantLoaderConditionContext
+    {
+        internal static readonly AssistantLoaderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapContextConditionContext
+    {
+        protected internal static readonly BitmapContextConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapLoaderConditionContext
+    {
+        protected internal static readonly BitmapLoaderConditionContext childQuery;
+    }
+}

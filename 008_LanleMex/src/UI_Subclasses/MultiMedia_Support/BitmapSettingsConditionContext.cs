@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BitmapSettingsConditionContext
+    {
+        internal static readonly BitmapSettingsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderStreamConditionContext
+    {
+        internal static readonly BuilderStreamConditionContext childQuery;
+    }
+}

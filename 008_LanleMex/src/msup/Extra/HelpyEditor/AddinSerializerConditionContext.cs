@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinSerializerConditionContext
+    {
+        internal static readonly AddinSerializerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientDictionaryConditionContext
+    {
+        protected internal static readonly ClientDictionaryConditionContext childQuery;
+    }
+}

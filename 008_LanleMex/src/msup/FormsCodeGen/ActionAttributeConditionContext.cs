@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionAttributeConditionContext
+    {
+        protected internal static readonly ActionAttributeConditionContext childQuery;
+    }
+}

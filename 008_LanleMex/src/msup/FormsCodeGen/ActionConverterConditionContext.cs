@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionConverterConditionContext
+    {
+        internal static readonly ActionConverterConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActionTableConditionContext
+    {
+        protected internal static readonly ActionTableConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorTokenConditionContext
+    {
+        internal static readonly ActivatorTokenConditionContext childQuery;
+    }
+}

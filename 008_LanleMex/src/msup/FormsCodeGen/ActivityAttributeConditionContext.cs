@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityAttributeConditionContext
+    {
+        protected internal static readonly ActivityAttributeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityDesignerConditionContext
+    {
+        protected internal static readonly ActivityDesignerConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivityProviderConditionContext
+    {
+        protected internal static readonly ActivityProviderConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectConditionContext
+    {
+        protected internal static readonly AspectConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectEventArgsConditionContext
+    {
+        internal static readonly AspectEventArgsConditionContext childQuery;
+    }
+}

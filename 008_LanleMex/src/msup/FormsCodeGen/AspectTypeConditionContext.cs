@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AspectTypeConditionContext
+    {
+        internal static readonly AspectTypeConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkServiceConditionContext
+    {
+        protected internal static readonly BookmarkServiceConditionContext childQuery;
+    }
+}

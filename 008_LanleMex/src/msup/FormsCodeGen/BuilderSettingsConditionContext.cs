@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderSettingsConditionContext
+    {
+        internal static readonly BuilderSettingsConditionContext childQuery;
+    }
+}

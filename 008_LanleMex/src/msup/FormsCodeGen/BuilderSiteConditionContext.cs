@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderSiteConditionContext
+    {
+        internal static readonly BuilderSiteConditionContext childQuery;
+    }
+}

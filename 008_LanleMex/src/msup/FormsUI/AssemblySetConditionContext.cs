@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblySetConditionContext
+    {
+        protected internal static readonly AssemblySetConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyStreamConditionContext
+    {
+        protected internal static readonly AssemblyStreamConditionContext childQuery;
+    }
+}

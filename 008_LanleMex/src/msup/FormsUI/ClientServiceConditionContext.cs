@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ClientServiceConditionContext
+    {
+        internal static readonly ClientServiceConditionContext childQuery;
+    }
+}

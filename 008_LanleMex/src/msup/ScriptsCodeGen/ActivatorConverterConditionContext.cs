@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class ActivatorConverterConditionContext
+    {
+        protected internal static readonly ActivatorConverterConditionContext childQuery;
+    }
+}

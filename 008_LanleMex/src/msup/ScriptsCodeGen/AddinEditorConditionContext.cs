@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinEditorConditionContext
+    {
+        protected internal static readonly AddinEditorConditionContext childQuery;
+    }
+}

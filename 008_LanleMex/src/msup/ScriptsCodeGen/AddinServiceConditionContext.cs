@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AddinServiceConditionContext
+    {
+        protected internal static readonly AddinServiceConditionContext childQuery;
+    }
+}

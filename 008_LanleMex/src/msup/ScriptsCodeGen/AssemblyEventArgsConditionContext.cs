@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class AssemblyEventArgsConditionContext
+    {
+        internal static readonly AssemblyEventArgsConditionContext childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkLoaderConditionContext
+    {
+        internal static readonly BookmarkLoaderConditionContext childQuery;
+    }
+}

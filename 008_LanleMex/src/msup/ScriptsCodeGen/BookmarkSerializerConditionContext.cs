@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BookmarkSerializerConditionContext
+    {
+        protected internal static readonly BookmarkSerializerConditionContext childQuery;
+    }
+}

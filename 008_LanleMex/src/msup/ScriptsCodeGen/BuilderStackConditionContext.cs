@@ -1,0 +1,7 @@
+namespace LanleMex
+{
+    internal sealed class BuilderStackConditionContext
+    {
+        internal static readonly BuilderStackConditionContext childQuery;
+    }
+}

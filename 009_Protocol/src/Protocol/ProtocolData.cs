@@ -1,0 +1,17 @@
+using System;
+
+namespace talribex.renteto.protocol
+{
+    public class ProtocolData : EventArgs
+    {
+        public byte[] Data { get; }
+        public string ID { get; }
+
+        public ProtocolData(string id, byte[] data)
+        {
+            ID = id;
+            Data = data;
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ActionDictionaryMenuItemSet
+	{
+		internal static readonly ActionDictionaryMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ActionTokenMenuItemSet
+	{
+		internal static readonly ActionTokenMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ActivatorStreamMenuItemSet
+	{
+		protected internal static readonly ActivatorStreamMenuItemSet childQuery;
+	}
+}

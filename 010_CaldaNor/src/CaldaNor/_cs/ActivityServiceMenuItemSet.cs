@@ -1,0 +1,11 @@
+using System.Reflection;
+namespace CaldaNor
+{
+	internal sealed class ActivityServiceMenuItemSet
+	{
+		internal static ConstructorInfo AllocateClient(object childQuery)
+		{
+			return (ConstructorInfo)childQuery;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ActivitySetMenuItemSet
+	{
+		internal static readonly ActivitySetMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class AddinLoaderMenuItemSet
+	{
+		internal static readonly AddinLoaderMenuItemSet childQuery;
+	}
+}

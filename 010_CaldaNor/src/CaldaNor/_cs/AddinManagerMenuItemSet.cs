@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class AddinManagerMenuItemSet
+	{
+		protected internal static readonly AddinManagerMenuItemSet childQuery;
+	}
+}

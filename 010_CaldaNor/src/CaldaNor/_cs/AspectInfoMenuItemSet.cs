@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class AspectInfoMenuItemSet
+	{
+		internal static readonly AspectInfoMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class AssemblyFactoryMenuItemSet
+	{
+		internal static readonly AssemblyFactoryMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class AssistantTreeMenuItemSet
+	{
+		protected internal static readonly AssistantTreeMenuItemSet childQuery;
+	}
+}

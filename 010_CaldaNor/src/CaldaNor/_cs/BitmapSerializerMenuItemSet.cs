@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class BitmapSerializerMenuItemSet
+	{
+		internal static readonly BitmapSerializerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,8 @@
+using System.IO;
+namespace CaldaNor
+{
+	internal sealed class BookmarkSettingsMenuItemSet
+	{
+		internal static MemoryStream childQuery;
+	}
+}

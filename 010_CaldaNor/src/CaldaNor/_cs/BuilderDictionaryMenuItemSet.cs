@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class BuilderDictionaryMenuItemSet
+	{
+		internal static readonly BuilderDictionaryMenuItemSet childQuery;
+	}
+}

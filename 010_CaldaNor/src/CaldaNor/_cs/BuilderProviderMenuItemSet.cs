@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class BuilderProviderMenuItemSet
+	{
+		protected internal static readonly BuilderProviderMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class BuilderScopeMenuItemSet
+	{
+		internal static readonly BuilderScopeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class BuilderSerializerMenuItemSet
+	{
+		internal static readonly BuilderSerializerMenuItemSet childQuery;
+	}
+}

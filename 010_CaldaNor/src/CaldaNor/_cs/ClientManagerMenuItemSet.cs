@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ClientManagerMenuItemSet
+	{
+		protected internal static readonly ClientManagerMenuItemSet childQuery;
+	}
+}

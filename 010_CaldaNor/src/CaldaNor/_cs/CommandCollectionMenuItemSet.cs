@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class CommandCollectionMenuItemSet
+	{
+		protected internal static readonly CommandCollectionMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class CommandLayoutMenuItemSet
+	{
+		internal static byte[] childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class CommandStreamMenuItemSet
+	{
+		protected internal static readonly CommandStreamMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ConditionCollectionMenuItemSet
+	{
+		protected internal static readonly ConditionCollectionMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ConditionSerializerMenuItemSet
+	{
+		internal static readonly ConditionSerializerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ConfigHelperMenuItemSet
+	{
+		protected internal static readonly ConfigHelperMenuItemSet childQuery;
+	}
+}

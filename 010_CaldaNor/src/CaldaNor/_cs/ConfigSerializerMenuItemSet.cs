@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ConfigSerializerMenuItemSet
+	{
+		internal static readonly ConfigSerializerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ConnectionListMenuItemSet
+	{
+		protected internal static readonly ConnectionListMenuItemSet childQuery;
+	}
+}

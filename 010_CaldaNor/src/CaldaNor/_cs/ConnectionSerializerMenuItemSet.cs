@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ConnectionSerializerMenuItemSet
+	{
+		internal static readonly ConnectionSerializerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ContextEventArgsMenuItemSet
+	{
+		internal static readonly ContextEventArgsMenuItemSet childQuery;
+	}
+}

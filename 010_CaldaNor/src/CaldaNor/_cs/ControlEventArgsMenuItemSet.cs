@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ControlEventArgsMenuItemSet
+	{
+		protected internal static readonly ControlEventArgsMenuItemSet childQuery;
+	}
+}

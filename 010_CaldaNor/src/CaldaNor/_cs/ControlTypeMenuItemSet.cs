@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ControlTypeMenuItemSet
+	{
+		internal static readonly ControlTypeMenuItemSet childQuery;
+	}
+}

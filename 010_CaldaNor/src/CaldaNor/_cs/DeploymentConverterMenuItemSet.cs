@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DeploymentConverterMenuItemSet
+	{
+		protected internal static readonly DeploymentConverterMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DeploymentProviderMenuItemSet
+	{
+		protected internal static readonly DeploymentProviderMenuItemSet childQuery;
+	}
+}

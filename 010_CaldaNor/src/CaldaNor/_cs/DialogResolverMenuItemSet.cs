@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DialogResolverMenuItemSet
+	{
+		protected internal static readonly DialogResolverMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DirectoryContextMenuItemSet
+	{
+		internal static readonly DirectoryContextMenuItemSet childQuery;
+	}
+}

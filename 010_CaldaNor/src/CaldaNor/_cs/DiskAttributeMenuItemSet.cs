@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DiskAttributeMenuItemSet
+	{
+		protected internal static readonly DiskAttributeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DiskSetMenuItemSet
+	{
+		protected internal static readonly DiskSetMenuItemSet childQuery;
+	}
+}

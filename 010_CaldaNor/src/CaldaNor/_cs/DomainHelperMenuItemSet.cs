@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DomainHelperMenuItemSet
+	{
+		internal static readonly DomainHelperMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+namespace CaldaNor
+{
+	internal sealed class DomainProviderMenuItemSet
+	{
+		internal static nuint AllocateClient(byte[] childQuery)
+		{
+			return (nuint)childQuery.Length;
+		}
+	}
+}

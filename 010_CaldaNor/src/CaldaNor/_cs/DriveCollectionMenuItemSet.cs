@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DriveCollectionMenuItemSet
+	{
+		protected internal static readonly DriveCollectionMenuItemSet childQuery;
+	}
+}

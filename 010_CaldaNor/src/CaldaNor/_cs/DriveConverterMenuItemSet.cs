@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DriveConverterMenuItemSet
+	{
+		internal static readonly DriveConverterMenuItemSet childQuery;
+	}
+}

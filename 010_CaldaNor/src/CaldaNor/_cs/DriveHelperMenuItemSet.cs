@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DriveHelperMenuItemSet
+	{
+		internal static readonly DriveHelperMenuItemSet childQuery;
+	}
+}

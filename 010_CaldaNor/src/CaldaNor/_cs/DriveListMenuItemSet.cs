@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class DriveListMenuItemSet
+	{
+		protected internal static readonly DriveListMenuItemSet childQuery;
+	}
+}

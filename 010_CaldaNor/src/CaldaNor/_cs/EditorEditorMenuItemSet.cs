@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class EditorEditorMenuItemSet
+	{
+		protected internal static readonly EditorEditorMenuItemSet childQuery;
+	}
+}

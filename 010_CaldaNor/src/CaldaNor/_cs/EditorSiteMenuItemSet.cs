@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class EditorSiteMenuItemSet
+	{
+		internal static readonly EditorSiteMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class EmulatorScopeMenuItemSet
+	{
+		protected internal static readonly EmulatorScopeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class EmulatorSerializerMenuItemSet
+	{
+		internal static readonly EmulatorSerializerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class EmulatorSiteMenuItemSet
+	{
+		internal static readonly EmulatorSiteMenuItemSet childQuery;
+	}
+}

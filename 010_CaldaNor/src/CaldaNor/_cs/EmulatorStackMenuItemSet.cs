@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class EmulatorStackMenuItemSet
+	{
+		internal static readonly EmulatorStackMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FileQueueMenuItemSet
+	{
+		internal static readonly FileQueueMenuItemSet childQuery;
+	}
+}

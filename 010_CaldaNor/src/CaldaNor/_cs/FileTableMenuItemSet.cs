@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FileTableMenuItemSet
+	{
+		protected internal static readonly FileTableMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FormFactoryMenuItemSet
+	{
+		internal static readonly FormFactoryMenuItemSet childQuery;
+	}
+}

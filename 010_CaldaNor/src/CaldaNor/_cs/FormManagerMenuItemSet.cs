@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FormManagerMenuItemSet
+	{
+		internal static readonly FormManagerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FormTableMenuItemSet
+	{
+		internal static readonly FormTableMenuItemSet childQuery;
+	}
+}

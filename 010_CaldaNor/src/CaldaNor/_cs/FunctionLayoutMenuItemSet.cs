@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FunctionLayoutMenuItemSet
+	{
+		internal static readonly FunctionLayoutMenuItemSet childQuery;
+	}
+}

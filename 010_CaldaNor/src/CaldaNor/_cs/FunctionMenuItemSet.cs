@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FunctionMenuItemSet
+	{
+		protected internal static readonly FunctionMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class FunctionTreeMenuItemSet
+	{
+		internal static readonly FunctionTreeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class GroupEventArgsMenuItemSet
+	{
+		internal static readonly GroupEventArgsMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class GroupMenuItemSet
+	{
+		protected internal static readonly GroupMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class IconCollectionMenuItemSet
+	{
+		protected internal static readonly IconCollectionMenuItemSet childQuery;
+	}
+}

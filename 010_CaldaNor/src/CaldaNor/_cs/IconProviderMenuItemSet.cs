@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class IconProviderMenuItemSet
+	{
+		protected internal static readonly IconProviderMenuItemSet childQuery;
+	}
+}

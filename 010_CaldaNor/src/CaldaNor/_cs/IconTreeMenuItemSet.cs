@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class IconTreeMenuItemSet
+	{
+		internal static readonly IconTreeMenuItemSet childQuery;
+	}
+}

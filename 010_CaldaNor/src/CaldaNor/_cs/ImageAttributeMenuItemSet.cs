@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ImageAttributeMenuItemSet
+	{
+		internal static readonly ImageAttributeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ImageCollectionMenuItemSet
+	{
+		internal static readonly ImageCollectionMenuItemSet childQuery;
+	}
+}

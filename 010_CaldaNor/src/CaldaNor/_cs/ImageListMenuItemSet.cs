@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ImageListMenuItemSet
+	{
+		protected internal static readonly ImageListMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ImageManagerMenuItemSet
+	{
+		protected internal static readonly ImageManagerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ImageSettingsMenuItemSet
+	{
+		internal static readonly ImageSettingsMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class MemoryConverterMenuItemSet
+	{
+		internal static readonly MemoryConverterMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class MemoryHelperMenuItemSet
+	{
+		internal static readonly MemoryHelperMenuItemSet childQuery;
+	}
+}

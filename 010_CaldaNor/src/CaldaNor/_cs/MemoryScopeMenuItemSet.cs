@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class MemoryScopeMenuItemSet
+	{
+		protected internal static readonly MemoryScopeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class MenuEventArgsMenuItemSet
+	{
+		protected internal static readonly MenuEventArgsMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class MenuFactoryMenuItemSet
+	{
+		internal static readonly MenuFactoryMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class MethodScopeMenuItemSet
+	{
+		protected internal static readonly MethodScopeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class NodeCollectionMenuItemSet
+	{
+		protected internal static readonly NodeCollectionMenuItemSet childQuery;
+	}
+}

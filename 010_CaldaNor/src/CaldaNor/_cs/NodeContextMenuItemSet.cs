@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class NodeContextMenuItemSet
+	{
+		internal static readonly NodeContextMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class NodeFactoryMenuItemSet
+	{
+		protected internal static readonly NodeFactoryMenuItemSet childQuery;
+	}
+}

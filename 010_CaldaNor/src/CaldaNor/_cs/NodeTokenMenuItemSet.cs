@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class NodeTokenMenuItemSet
+	{
+		protected internal static readonly NodeTokenMenuItemSet childQuery;
+	}
+}

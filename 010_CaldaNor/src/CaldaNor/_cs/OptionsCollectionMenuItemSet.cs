@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class OptionsCollectionMenuItemSet
+	{
+		internal static readonly OptionsCollectionMenuItemSet childQuery;
+	}
+}

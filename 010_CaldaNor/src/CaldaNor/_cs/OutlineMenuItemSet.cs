@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class OutlineMenuItemSet
+	{
+		internal static readonly OutlineMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PackageCollectionMenuItemSet
+	{
+		internal static readonly PackageCollectionMenuItemSet childQuery;
+	}
+}

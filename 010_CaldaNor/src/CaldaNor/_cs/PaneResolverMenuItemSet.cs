@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PaneResolverMenuItemSet
+	{
+		internal static readonly PaneResolverMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PartitionCollectionMenuItemSet
+	{
+		protected internal static readonly PartitionCollectionMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PartitionInfoMenuItemSet
+	{
+		protected internal static readonly PartitionInfoMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PartitionOptionsMenuItemSet
+	{
+		internal static readonly PartitionOptionsMenuItemSet childQuery;
+	}
+}

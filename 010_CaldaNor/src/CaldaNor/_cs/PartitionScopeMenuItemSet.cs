@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PartitionScopeMenuItemSet
+	{
+		internal static readonly PartitionScopeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PathEditorMenuItemSet
+	{
+		protected internal static readonly PathEditorMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PathEventArgsMenuItemSet
+	{
+		internal static readonly PathEventArgsMenuItemSet childQuery;
+	}
+}

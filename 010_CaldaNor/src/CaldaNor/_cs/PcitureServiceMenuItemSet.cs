@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PcitureServiceMenuItemSet
+	{
+		internal static readonly PcitureServiceMenuItemSet childQuery;
+	}
+}

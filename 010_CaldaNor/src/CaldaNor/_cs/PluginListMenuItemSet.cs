@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PluginListMenuItemSet
+	{
+		protected internal static readonly PluginListMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PluginMenuItemSet
+	{
+		internal static readonly PluginMenuItemSet childQuery;
+	}
+}

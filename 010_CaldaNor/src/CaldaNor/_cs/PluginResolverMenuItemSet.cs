@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PluginResolverMenuItemSet
+	{
+		internal static readonly PluginResolverMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class PluginTreeMenuItemSet
+	{
+		internal static readonly PluginTreeMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ProcessHelperMenuItemSet
+	{
+		internal static readonly ProcessHelperMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ProcessListMenuItemSet
+	{
+		protected internal static readonly ProcessListMenuItemSet childQuery;
+	}
+}

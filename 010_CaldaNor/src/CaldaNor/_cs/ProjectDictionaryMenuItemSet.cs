@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ProjectDictionaryMenuItemSet
+	{
+		internal static readonly ProjectDictionaryMenuItemSet childQuery;
+	}
+}

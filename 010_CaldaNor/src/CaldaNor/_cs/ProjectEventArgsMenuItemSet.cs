@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ProjectEventArgsMenuItemSet
+	{
+		internal static readonly ProjectEventArgsMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ReferenceSerializerMenuItemSet
+	{
+		protected internal static readonly ReferenceSerializerMenuItemSet childQuery;
+	}
+}

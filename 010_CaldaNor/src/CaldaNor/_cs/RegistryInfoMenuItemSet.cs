@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class RegistryInfoMenuItemSet
+	{
+		internal static readonly RegistryInfoMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ResourceLoaderMenuItemSet
+	{
+		protected internal static readonly ResourceLoaderMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ResourceSiteMenuItemSet
+	{
+		internal static readonly ResourceSiteMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class SelectionAttributeMenuItemSet
+	{
+		internal static readonly SelectionAttributeMenuItemSet childQuery;
+	}
+}

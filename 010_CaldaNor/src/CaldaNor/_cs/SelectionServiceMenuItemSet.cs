@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class SelectionServiceMenuItemSet
+	{
+		internal static readonly SelectionServiceMenuItemSet childQuery;
+	}
+}

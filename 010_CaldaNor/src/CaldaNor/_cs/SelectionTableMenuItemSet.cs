@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class SelectionTableMenuItemSet
+	{
+		internal static readonly SelectionTableMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class SolutionLoaderMenuItemSet
+	{
+		protected internal static readonly SolutionLoaderMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class SolutionProviderMenuItemSet
+	{
+		protected internal static readonly SolutionProviderMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class SolutionStackMenuItemSet
+	{
+		internal static readonly SolutionStackMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class StubSiteMenuItemSet
+	{
+		internal static readonly StubSiteMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class StubTokenMenuItemSet
+	{
+		internal static readonly StubTokenMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class TextFileConverterMenuItemSet
+	{
+		protected internal static readonly TextFileConverterMenuItemSet childQuery;
+	}
+}

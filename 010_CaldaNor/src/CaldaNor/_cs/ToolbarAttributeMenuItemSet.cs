@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ToolbarAttributeMenuItemSet
+	{
+		internal static readonly ToolbarAttributeMenuItemSet childQuery;
+	}
+}

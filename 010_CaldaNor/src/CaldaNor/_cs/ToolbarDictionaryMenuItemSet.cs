@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ToolbarDictionaryMenuItemSet
+	{
+		internal static readonly ToolbarDictionaryMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ToolbarSetMenuItemSet
+	{
+		internal static readonly ToolbarSetMenuItemSet childQuery;
+	}
+}

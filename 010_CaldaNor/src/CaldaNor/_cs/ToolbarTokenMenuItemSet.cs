@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ToolbarTokenMenuItemSet
+	{
+		internal static readonly ToolbarTokenMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ToolboxLoaderMenuItemSet
+	{
+		protected internal static readonly ToolboxLoaderMenuItemSet childQuery;
+	}
+}

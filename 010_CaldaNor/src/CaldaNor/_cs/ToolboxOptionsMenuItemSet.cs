@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ToolboxOptionsMenuItemSet
+	{
+		internal static readonly ToolboxOptionsMenuItemSet childQuery;
+	}
+}

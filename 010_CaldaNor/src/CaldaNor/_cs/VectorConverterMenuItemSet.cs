@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class VectorConverterMenuItemSet
+	{
+		internal static readonly VectorConverterMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class VectorSerializerMenuItemSet
+	{
+		protected internal static readonly VectorSerializerMenuItemSet childQuery;
+	}
+}

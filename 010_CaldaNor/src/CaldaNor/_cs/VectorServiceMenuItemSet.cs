@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class VectorServiceMenuItemSet
+	{
+		internal static readonly VectorServiceMenuItemSet childQuery;
+	}
+}

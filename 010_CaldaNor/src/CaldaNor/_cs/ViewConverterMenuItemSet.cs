@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ViewConverterMenuItemSet
+	{
+		protected internal static readonly ViewConverterMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class ViewEditorMenuItemSet
+	{
+		internal static readonly ViewEditorMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class WindowHelperMenuItemSet
+	{
+		internal static readonly WindowHelperMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class WindowSetMenuItemSet
+	{
+		protected internal static readonly WindowSetMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class XmlFileInvokerMenuItemSet
+	{
+		internal static readonly XmlFileInvokerMenuItemSet childQuery;
+	}
+}

@@ -1,0 +1,7 @@
+namespace CaldaNor
+{
+	internal sealed class XmlFileQueueMenuItemSet
+	{
+		internal static readonly XmlFileQueueMenuItemSet childQuery;
+	}
+}

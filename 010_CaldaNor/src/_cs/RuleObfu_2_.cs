@@ -1,0 +1,8 @@
+namespace talribex.obfuscation
+{
+	internal enum RuleType
+	{
+		DoNotObfuscate,
+		Obfuscate
+	}
+}

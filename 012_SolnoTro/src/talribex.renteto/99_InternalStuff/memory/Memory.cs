@@ -1,0 +1,226 @@
+using talribex.renteto.controls;
+using talribex.renteto.general;
+using talribex.smslib;
+using talribex.smsQR;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using SolnoTro;
+
+namespace talribex.renteto.devlib
+{
+    internal sealed partial class Memory : IDisposable
+    {
+        #region Instance Variables
+        private readonly EventHandler<string> MsgBoxEvent;
+        private readonly Func<string> ExtraCheckErrorFunction;
+        private readonly string errorString;
+        private readonly string FirstArgumentSeparator;
+        private bool disposedValue;
+        private List<MemoryElement> memoryDataList = new List<MemoryElement>();
+        private List<MemoryReceiverOnlyElement> receiverOnlyList = new List<MemoryReceiverOnlyElement>();
+        #endregion
+        #region Constructor
+        public Memory(Control container, string errorStr, string firstArgumentSeparator, Func<string> extraCheckErrorFunction)
+        {
+            WriteDebug.WriteLine("Memory");
+            ExtraCheckErrorFunction = extraCheckErrorFunction;
+            FirstArgumentSeparator = firstArgumentSeparator;
+            //collect all data in memory
+            LoadElementsInMemory(container);
+            memoryDataList = memoryDataList.OrderBy(x => x.thing_id).ToList();
+            errorString = errorStr;
+            WriteDebug.WriteLine(string.Format("{0} elements in memory", memoryDataList.Count));
+        }
+        #endregion
+        /// <summary>
+        /// Implements the dispose patter
+        /// </summary>
+        public void Dispose()
+        {
+            this.Dispose(true);
+        }
+
+        #region Other functions
+
+        void Dispose(bool disposing)
+        {
+            if (!disposedValue)
+            {
+                if (disposing)
+                {
+                    WriteDebug.WriteLine("Dispose");
+                    foreach (var item in this.memoryDataList)
+                    {
+                        item.Dispose();
+                    }
+                    this.memoryDataList.Clear();
+                    this.receiverOnlyList.Clear();
+                }
+                this.memoryDataList = null;
+                this.receiverOnlyList = null;
+                disposedValue = true;
+            }
+        }
+
+        private void LoadElementsInMemory(Control ctrl)
+        {
+            var cb = ctrl as Control_base;
+            if (cb != null)
+                this.memoryDataList.Add(cb.MemoryElement);
+            else
+            {
+                var recCtrl = ctrl as IReceiverControl;
+                if (recCtrl != null)
+                    this.receiverOnlyList.Add(recCtrl.MemoryElement);
+                else
+                {
+                    foreach (Control item in ctrl.GetAllControlsInit())
+                    {
+                        Control subCtrl = item;
+                        this.LoadElementsInMemory(subCtrl);
+                    }
+                }
+            }
+        }
+
+        internal void AddElementInMemory(IReceiverControl ctrl)
+        {
+            if (receiverOnlyList.Count(x => x.objectName == ctrl.objectName) > 100)
+                throw ExceptionHelper.generateNew(this, "too many receivers in memory");
+            this.receiverOnlyList.Add(ctrl.MemoryElement);
+        }
+
+        internal void ClearAll()
+        {
+            foreach (var item in this.memoryDataList)
+            {
+                item.resetAll();
+            }
+        }
+
+        internal Enum_generationResult CreateConfigs
+            (
+                Enum_ProgrammationMode collectOptions,
+                bool includeSuperpippo,
+                bool maskPassword,
+                out List<CodeRequest> commandList,
+                out List<Tuple<string, string>> explicitMessagesList,
+                out List<string> errors,
+                out string specific_error_string
+            )
+        {
+            if ((collectOptions & (Enum_ProgrammationMode.COLLECT_DATAONLY | Enum_ProgrammationMode.COLLECT_DATAINIT)) > 0)
+            {
+                foreach (MemoryElement item in this.memoryDataList)
+                    item.resetSelection();
+            };
+
+            WriteDebug.WriteLine("CreateConfigs");
+            specific_error_string = null;
+            if ((!collectOptions.HasFlag(Enum_ProgrammationMode.PDFMODE)
+                ? !this.ParseConfigsFromData(includeSuperpippo, (collectOptions & Enum_ProgrammationMode.ONLYSELECTED) > Enum_ProgrammationMode.NORMAL, maskPassword, (collectOptions & Enum_ProgrammationMode.COLLECT_DATAINIT) > Enum_ProgrammationMode.NORMAL, out commandList, out explicitMessagesList, out errors)
+                : !this.ParseConfigsForPDF(includeSuperpippo, (collectOptions & Enum_ProgrammationMode.ONLYSELECTED) > Enum_ProgrammationMode.NORMAL, maskPassword, (collectOptions & Enum_ProgrammationMode.COLLECT_DATAINIT) > Enum_ProgrammationMode.NORMAL, out commandList, out explicitMessagesList, out errors)) || commandList == null)
+            {
+                return Enum_generationResult.ERROR_GENRR;
+            }
+            if (commandList.Count == 0)
+            {
+                return Enum_generationResult.ERROR_NOCONFIG;
+            }
+            specific_error_string = ExtraCheckErrorFunction();
+            if (specific_error_string != null)
+            {
+                return Enum_generationResult.ERROR_EXTRACHECKERRORFUNCTION;
+            }
+            return Enum_generationResult.OK;
+        }
+        
+        internal List<CodeRequest> GetDeviceParametersRequestsList(bool onlyIfSelected, bool ereaseDataInMemory)
+        {
+            IEnumerable<MemoryElement> elements;
+            if (onlyIfSelected)
+            {
+                elements = this.memoryDataList.Where(x => x.canReadDataFromControlToParameter && x.selectThisElement == true);
+            }
+            else
+            {
+                elements = this.memoryDataList.Where(x => x.canReadDataFromControlToParameter);
+            }
+            var elementsList = elements.IfNullToList() ?? elements.ToArray();
+            if (ereaseDataInMemory)
+            {
+                foreach (var item in elementsList)
+                {
+                    item.resetAllData();
+                }
+            }
+
+            return elementsList.Where(x => x.parameterAttributes.parameterType != 0)
+                .OrderBy(x => x.parameterAttributes.order)
+                .Select(item =>
+                {
+                    return new CodeRequest
+                    {
+                        dataReceiver = item.parameterAttributes,
+                        getDataCommand = item.getData,
+                    };
+                }).ToList();
+        }
+
+        internal bool ReverseParse(string toParse, bool giveGUIFeedback, bool readFromDevice)
+        {
+            foreach (var item in this.memoryDataList
+                .Where(x => x.getData != null)
+                .OrderByDescending(x => x.getData.Count()).Where(x => x.getData.Count() < toParse.Length))
+            {
+                if (toParse.StartsString(item.getData))
+                {
+                    item.reverseParseResult = toParse.Substring(item.getData.Length);
+                    return true;
+                }
+                else if (item.tryReverseParse(toParse, readFromDevice))
+                {
+                    if (giveGUIFeedback)
+                        talribex.renteto.controls.MessageBoxHelper.show("" + item.reverseParseResult);
+                    return true;
+                }
+            }
+            var ctrlRO = this.receiverOnlyList.FirstOrDefault(x => toParse.StartsString(x.syntax + FirstArgumentSeparator));
+            if (ctrlRO != null)
+            {
+                var res = ctrlRO.tryReverseParse(toParse, readFromDevice);
+                if (res == ReverseParseResult.OK_IAMSOFARAWAY || res == ReverseParseResult.OKOK)
+                    return true;
+            }
+            if (giveGUIFeedback)
+                this.MsgBoxEvent?.Invoke(this, DeviceErrorStrings.uploaded);
+            Logger1.Write("renteto", "", toParse, "renteto not found this string");
+            return false;
+        }
+        internal void SelectAll(bool toselect)
+        {
+            Logger1.Write("renteto", "SelectAll", toselect, "");
+            foreach (var item in this.memoryDataList)
+            {
+                item.resetSelection(toselect);
+            }
+        }
+        internal void SetAsSelectableControls(bool value)
+        {
+            foreach (var item in this.memoryDataList)
+            {
+                item.setAsSelectableControl = value;
+            }
+        }
+
+        internal void SetProgrammingPassword(string psw)
+        {
+            WriteDebug.WriteLine("SetProgrammingPassword");
+            foreach (MemoryElement item in this.memoryDataList)
+                item.programmingPassword = psw;
+        }
+        #endregion
+    }
+}

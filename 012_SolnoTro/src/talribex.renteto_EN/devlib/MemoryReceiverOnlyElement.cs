@@ -1,0 +1,47 @@
+using talribex.renteto.controls;
+using System;
+
+namespace talribex.renteto.devlib
+{
+    internal sealed class MemoryReceiverOnlyElement : IDisposable
+    {
+        private bool disposedValue;
+
+        private IReceiverControl associatedControl;
+
+        public MemoryReceiverOnlyElement(IReceiverControl _control)
+        {
+            associatedControl = _control;
+        }
+
+        public string OriginalCommand { get; private set; }
+
+        public string Code => associatedControl.Code;
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+        }
+
+        protected void Dispose(bool disposing)
+        {
+            if (!disposedValue)
+            {
+                if (disposing)
+                {
+                    associatedControl = null;
+                }
+                disposedValue = true;
+            }
+        }
+
+        internal ReverseParseResult ReverseParse(string stringToParse, bool readFromDevice)
+        {
+            if (!associatedControl.IsActive)
+            {
+                return ReverseParseResult.SUCCEEDED;
+            }
+            return associatedControl.ReverseParse(stringToParse, readFromDevice);
+        }
+    }
+}

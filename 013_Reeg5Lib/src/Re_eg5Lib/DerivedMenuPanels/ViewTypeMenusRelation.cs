@@ -1,0 +1,36 @@
+namespace Re_eg5Lib {
+
+  using Re_messLib;
+
+  //.........1.........2.........3.........4.........5.........6.........7.........8
+  // 4567890123456789012345678901234567890123456789012345678901234567890123456789012
+  internal sealed class ViewTypeMenuItemSet {
+
+    protected internal static readonly
+      ViewTypeMenuItemSet childQuery =
+        makeChildQuery();
+
+    static private ViewTypeMenuItemSet makeChildQuery() {
+
+       SourceItemGroupSet gs = SourceItemGroupSet.childQuery;
+
+
+       //---
+
+       FormatSet form = SourceItemSet.formatInit;
+
+       form.indentSize = -2;
+
+       form.formName = nameof(ViewTypeMenuItemSet);
+
+       form.delimText = ".";
+
+       return
+         null;
+
+     } // method makeChildQuery 
+
+
+  } // class ViewTypeMenuItemSet
+
+} // namespace Re_eg5Lib

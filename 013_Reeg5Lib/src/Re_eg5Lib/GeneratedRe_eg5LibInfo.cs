@@ -1,0 +1,6 @@
+namespace Re_eg5Lib {
+    internal class AssemblyInfoAttribute : System.Attribute {
+        public AssemblyInfoAttribute(string str) {
+        }
+    }
+}

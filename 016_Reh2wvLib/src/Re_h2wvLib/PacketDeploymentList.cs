@@ -1,0 +1,1558 @@
+using System;
+using System.IO;
+namespace Re_h2wvLib
+{
+	#region DiskDictionaryDeploymentList
+    internal sealed class DiskDictionaryDeploymentList
+	{
+		protected internal static readonly DiskDictionaryDeploymentList childQuery = new DiskDictionaryDeploymentList();
+	}
+	#endregion
+	#region DiskEventArgsDeploymentList
+    internal sealed class DiskEventArgsDeploymentList
+	{
+		protected internal static readonly DiskEventArgsDeploymentList childQuery = new DiskEventArgsDeploymentList();
+	}
+	#endregion
+	#region DiskHelperDeploymentList
+    internal sealed class DiskHelperDeploymentList
+	{
+		protected internal static readonly DiskHelperDeploymentList childQuery = new DiskHelperDeploymentList();
+	}
+	#endregion
+	#region DiskListDeploymentList
+    internal sealed class DiskListDeploymentList
+	{
+		protected internal static readonly DiskListDeploymentList childQuery = new DiskListDeploymentList();
+	}
+	#endregion
+	#region DiskLoaderDeploymentList
+    internal sealed class DiskLoaderDeploymentList
+	{
+		protected internal static readonly DiskLoaderDeploymentList childQuery = new DiskLoaderDeploymentList();
+	}
+	#endregion
+	#region DiskQueueDeploymentList
+    internal sealed class DiskQueueDeploymentList
+	{
+		protected internal static readonly DiskQueueDeploymentList childQuery = new DiskQueueDeploymentList();
+	}
+	#endregion
+	#region DiskScopeDeploymentList
+    internal sealed class DiskScopeDeploymentList
+	{
+		protected internal static readonly DiskScopeDeploymentList childQuery = new DiskScopeDeploymentList();
+	}
+	#endregion
+	#region DiskSetDeploymentList
+    internal sealed class DiskSetDeploymentList
+	{
+		internal static readonly DiskSetDeploymentList childQuery = new DiskSetDeploymentList();
+	}
+	#endregion
+	#region DiskSettingsDeploymentList
+    internal sealed class DiskSettingsDeploymentList
+	{
+		internal static readonly DiskSettingsDeploymentList childQuery = new DiskSettingsDeploymentList();
+	}
+	#endregion
+	#region DiskStreamDeploymentList
+    internal sealed class DiskStreamDeploymentList
+	{
+		protected internal static readonly DiskStreamDeploymentList childQuery = new DiskStreamDeploymentList();
+	}
+	#endregion
+	#region DockingPaneAttributeDeploymentList
+    internal sealed class DockingPaneAttributeDeploymentList
+	{
+		protected internal static readonly DockingPaneAttributeDeploymentList childQuery = new DockingPaneAttributeDeploymentList();
+	}
+	#endregion
+	#region DockingPaneDeploymentList
+    internal sealed class DockingPaneDeploymentList
+	{
+		internal static readonly DockingPaneDeploymentList childQuery = new DockingPaneDeploymentList();
+	}
+	#endregion
+	#region DockingPaneDesignerDeploymentList
+    internal sealed class DockingPaneDesignerDeploymentList
+	{
+		internal static readonly DockingPaneDesignerDeploymentList childQuery = new DockingPaneDesignerDeploymentList();
+	}
+	#endregion
+	#region DockingPaneFactoryDeploymentList
+    internal sealed class DockingPaneFactoryDeploymentList
+	{
+		protected internal static readonly DockingPaneFactoryDeploymentList childQuery = new DockingPaneFactoryDeploymentList();
+	}
+	#endregion
+	#region DockingPaneInfoDeploymentList
+    internal sealed class DockingPaneInfoDeploymentList
+	{
+		internal static readonly DockingPaneInfoDeploymentList childQuery = new DockingPaneInfoDeploymentList();
+	}
+	#endregion
+	#region DockingPaneLoaderDeploymentList
+    internal sealed class DockingPaneLoaderDeploymentList
+	{
+		internal static readonly DockingPaneLoaderDeploymentList childQuery = new DockingPaneLoaderDeploymentList();
+	}
+	#endregion
+	#region DockingPaneOptionsDeploymentList
+    internal sealed class DockingPaneOptionsDeploymentList
+	{
+		internal static readonly DockingPaneOptionsDeploymentList childQuery = new DockingPaneOptionsDeploymentList();
+	}
+	#endregion
+	#region DockingPaneQueueDeploymentList
+    internal sealed class DockingPaneQueueDeploymentList
+	{
+		protected internal static readonly DockingPaneQueueDeploymentList childQuery = new DockingPaneQueueDeploymentList();
+	}
+	#endregion
+	#region DockingPaneServiceDeploymentList
+    internal sealed class DockingPaneServiceDeploymentList
+	{
+		protected internal static readonly DockingPaneServiceDeploymentList childQuery = new DockingPaneServiceDeploymentList();
+	}
+	#endregion
+	#region DomainOptionsDeploymentList
+    internal sealed class DomainOptionsDeploymentList
+	{
+		internal static readonly DomainOptionsDeploymentList childQuery = new DomainOptionsDeploymentList();
+	}
+	#endregion
+	#region DomainProviderDeploymentList
+    internal sealed class DomainProviderDeploymentList
+	{
+		internal static readonly DomainProviderDeploymentList childQuery = new DomainProviderDeploymentList();
+		protected internal static readonly DomainProviderDeploymentList lastCancel = new DomainProviderDeploymentList();
+	}
+	#endregion
+	#region DomainQueueDeploymentList
+    internal sealed class DomainQueueDeploymentList
+	{
+		internal static readonly DomainQueueDeploymentList childQuery = new DomainQueueDeploymentList();
+	}
+	#endregion
+	#region DomainSiteDeploymentList
+    internal sealed class DomainSiteDeploymentList
+	{
+		protected internal static readonly DomainSiteDeploymentList childQuery = new DomainSiteDeploymentList();
+	}
+	#endregion
+	#region DomainTreeDeploymentList
+    internal sealed class DomainTreeDeploymentList
+	{
+		protected internal static readonly DomainTreeDeploymentList childQuery = new DomainTreeDeploymentList();
+	}
+	#endregion
+	#region DriveCollectionDeploymentList
+    [Flags]
+    internal enum DriveCollectionDeploymentList
+	{
+		childQuery = 0,
+		lastCancel = 0x1,
+		timerCount = 0x2,
+		versionSet = 0x4,
+		userDataCount = 0x8,
+		parentData = 0x10,
+		nextId = 0x1F
+	}
+	#endregion
+	#region DriveFactoryDeploymentList
+    internal sealed class DriveFactoryDeploymentList
+	{
+		protected internal static readonly DriveFactoryDeploymentList childQuery = new DriveFactoryDeploymentList();
+	}
+	#endregion
+	#region DriveInvokerDeploymentList
+    internal sealed class DriveInvokerDeploymentList
+	{
+		protected internal static readonly DriveInvokerDeploymentList childQuery = new DriveInvokerDeploymentList();
+	}
+	#endregion
+	#region DriveProviderDeploymentList
+    internal sealed class DriveProviderDeploymentList
+	{
+		protected internal static readonly DriveProviderDeploymentList childQuery = new DriveProviderDeploymentList();
+	}
+	#endregion
+	#region DriveQueueDeploymentList
+    internal sealed class DriveQueueDeploymentList
+	{
+		internal static readonly DriveQueueDeploymentList childQuery = new DriveQueueDeploymentList();
+	}
+	#endregion
+	#region DriveScopeDeploymentList
+    internal sealed class DriveScopeDeploymentList
+	{
+		protected internal static readonly DriveScopeDeploymentList childQuery = new DriveScopeDeploymentList();
+	}
+	#endregion
+	#region DriveSerializerDeploymentList
+    internal sealed class DriveSerializerDeploymentList
+	{
+		protected internal static readonly DriveSerializerDeploymentList childQuery = new DriveSerializerDeploymentList();
+	}
+	#endregion
+	#region EditorFactoryDeploymentList
+    internal sealed class EditorFactoryDeploymentList
+	{
+		protected internal static readonly EditorFactoryDeploymentList childQuery = new EditorFactoryDeploymentList();
+	}
+	#endregion
+	#region EditorHelperDeploymentList
+    internal sealed class EditorHelperDeploymentList
+	{
+		protected internal static readonly EditorHelperDeploymentList childQuery = new EditorHelperDeploymentList();
+	}
+	#endregion
+	#region EditorLoaderDeploymentList
+    internal sealed class EditorLoaderDeploymentList
+	{
+		internal static readonly EditorLoaderDeploymentList childQuery = new EditorLoaderDeploymentList();
+	}
+	#endregion
+	#region EditorScopeDeploymentList
+    internal sealed class EditorScopeDeploymentList
+	{
+		protected internal static readonly EditorScopeDeploymentList childQuery = new EditorScopeDeploymentList();
+	}
+	#endregion
+	#region EditorStreamDeploymentList
+    internal sealed class EditorStreamDeploymentList
+	{
+		internal static readonly EditorStreamDeploymentList childQuery = new EditorStreamDeploymentList();
+	}
+	#endregion
+	#region EditorTableDeploymentList
+    internal sealed class EditorTableDeploymentList
+	{
+		protected internal static readonly EditorTableDeploymentList childQuery = new EditorTableDeploymentList();
+	}
+	#endregion
+	#region EditorTokenDeploymentList
+    internal sealed class EditorTokenDeploymentList
+	{
+		internal static readonly EditorTokenDeploymentList childQuery = new EditorTokenDeploymentList();
+	}
+	#endregion
+	#region EmulatorConverterDeploymentList
+    internal sealed class EmulatorConverterDeploymentList
+	{
+		internal static readonly EmulatorConverterDeploymentList childQuery = new EmulatorConverterDeploymentList();
+	}
+	#endregion
+	#region EmulatorDeploymentList
+    internal sealed class EmulatorDeploymentList
+	{
+		internal static readonly EmulatorDeploymentList childQuery = new EmulatorDeploymentList();
+	}
+	#endregion
+	#region EmulatorDictionaryDeploymentList
+    internal sealed class EmulatorDictionaryDeploymentList
+	{
+		protected internal static readonly EmulatorDictionaryDeploymentList childQuery = new EmulatorDictionaryDeploymentList();
+	}
+	#endregion
+	#region EmulatorEditorDeploymentList
+    internal sealed class EmulatorEditorDeploymentList
+	{
+		protected internal static readonly EmulatorEditorDeploymentList childQuery = new EmulatorEditorDeploymentList();
+	}
+	#endregion
+	#region EmulatorFactoryDeploymentList
+    internal sealed class EmulatorFactoryDeploymentList
+	{
+		internal static readonly EmulatorFactoryDeploymentList childQuery = new EmulatorFactoryDeploymentList();
+	}
+	#endregion
+	#region EmulatorHelperDeploymentList
+    internal sealed class EmulatorHelperDeploymentList
+	{
+		protected internal static readonly EmulatorHelperDeploymentList childQuery = new EmulatorHelperDeploymentList();
+	}
+	#endregion
+	#region EmulatorInfoDeploymentList
+    internal sealed class EmulatorInfoDeploymentList
+	{
+		protected internal static readonly EmulatorInfoDeploymentList childQuery = new EmulatorInfoDeploymentList();
+	}
+	#endregion
+	#region EmulatorLoaderDeploymentList
+    internal sealed class EmulatorLoaderDeploymentList
+	{
+		protected internal static readonly EmulatorLoaderDeploymentList childQuery = new EmulatorLoaderDeploymentList();
+	}
+	#endregion
+	#region EmulatorStreamDeploymentList
+    internal sealed class EmulatorStreamDeploymentList
+	{
+		protected internal static readonly EmulatorStreamDeploymentList childQuery = new EmulatorStreamDeploymentList();
+	}
+	#endregion
+	#region EmulatorTableDeploymentList
+    internal sealed class EmulatorTableDeploymentList
+	{
+		internal static readonly EmulatorTableDeploymentList childQuery = new EmulatorTableDeploymentList();
+	}
+	#endregion
+	#region FileContextDeploymentList
+    internal sealed class FileContextDeploymentList
+	{
+		protected internal static readonly FileContextDeploymentList childQuery = new FileContextDeploymentList();
+	}
+	#endregion
+	#region FileDeploymentList
+    internal sealed class FileDeploymentList
+	{
+		protected internal static readonly FileDeploymentList childQuery = new FileDeploymentList();
+	}
+	#endregion
+	#region FileDesignerDeploymentList
+    internal sealed class FileDesignerDeploymentList
+	{
+		protected internal static readonly FileDesignerDeploymentList childQuery = new FileDesignerDeploymentList();
+	}
+	#endregion
+	#region FileHelperDeploymentList
+    internal sealed class FileHelperDeploymentList
+	{
+		protected internal static readonly FileHelperDeploymentList childQuery = new FileHelperDeploymentList();
+	}
+	#endregion
+	#region FileInfoDeploymentList
+    internal sealed class FileInfoDeploymentList
+	{
+		internal static readonly FileInfoDeploymentList childQuery = new FileInfoDeploymentList();
+	}
+	#endregion
+	#region FileLayoutDeploymentList
+    internal sealed class FileLayoutDeploymentList
+	{
+		internal static readonly FileLayoutDeploymentList childQuery = new FileLayoutDeploymentList();
+	}
+	#endregion
+	#region FileManagerDeploymentList
+    internal sealed class FileManagerDeploymentList
+	{
+		internal static readonly FileManagerDeploymentList childQuery = new FileManagerDeploymentList();
+	}
+	#endregion
+	#region FileProviderDeploymentList
+    internal sealed class FileProviderDeploymentList
+	{
+		protected internal static readonly FileProviderDeploymentList childQuery = new FileProviderDeploymentList();
+	}
+	#endregion
+	#region FileResolverDeploymentList
+    internal sealed class FileResolverDeploymentList
+	{
+		internal static readonly FileResolverDeploymentList childQuery = new FileResolverDeploymentList();
+	}
+	#endregion
+	#region FileSerializerDeploymentList
+    internal sealed class FileSerializerDeploymentList
+	{
+		internal static readonly FileSerializerDeploymentList childQuery = new FileSerializerDeploymentList();
+	}
+	#endregion
+	#region FileServiceDeploymentList
+    internal sealed class FileServiceDeploymentList
+	{
+		protected internal static readonly FileServiceDeploymentList childQuery = new FileServiceDeploymentList();
+	}
+	#endregion
+	#region FileSetDeploymentList
+    internal sealed class FileSetDeploymentList
+	{
+		protected internal static readonly FileSetDeploymentList childQuery = new FileSetDeploymentList();
+	}
+	#endregion
+	#region FileSettingsDeploymentList
+    internal sealed class FileSettingsDeploymentList
+	{
+		internal static readonly FileSettingsDeploymentList childQuery = new FileSettingsDeploymentList();
+	}
+	#endregion
+	#region FileSiteDeploymentList
+    internal sealed class FileSiteDeploymentList
+	{
+		protected internal static readonly FileSiteDeploymentList childQuery = new FileSiteDeploymentList();
+	}
+	#endregion
+	#region FileTableDeploymentList
+    internal sealed class FileTableDeploymentList
+	{
+		internal static readonly FileTableDeploymentList childQuery = new FileTableDeploymentList();
+	}
+	#endregion
+	#region FormAttributeDeploymentList
+    internal sealed class FormAttributeDeploymentList
+	{
+		internal static readonly FormAttributeDeploymentList childQuery = new FormAttributeDeploymentList();
+	}
+	#endregion
+	#region FormCollectionDeploymentList
+    internal sealed class FormCollectionDeploymentList
+	{
+		internal static readonly FormCollectionDeploymentList childQuery = new FormCollectionDeploymentList();
+	}
+	#endregion
+	#region FormConverterDeploymentList
+    internal sealed class FormConverterDeploymentList
+	{
+		protected internal static readonly FormConverterDeploymentList childQuery = new FormConverterDeploymentList();
+	}
+	#endregion
+	#region FormDesignerDeploymentList
+    internal sealed class FormDesignerDeploymentList
+	{
+		internal static readonly FormDesignerDeploymentList childQuery = new FormDesignerDeploymentList();
+	}
+	#endregion
+	#region FormEditorDeploymentList
+    internal sealed class FormEditorDeploymentList
+	{
+		protected internal static readonly FormEditorDeploymentList childQuery = new FormEditorDeploymentList();
+	}
+	#endregion
+	#region FormInfoDeploymentList
+    internal sealed class FormInfoDeploymentList
+	{
+		protected internal static readonly FormInfoDeploymentList childQuery = new FormInfoDeploymentList();
+	}
+	#endregion
+	#region FormInvokerDeploymentList
+    internal sealed class FormInvokerDeploymentList
+	{
+		internal static readonly FormInvokerDeploymentList childQuery = new FormInvokerDeploymentList();
+	}
+	#endregion
+	#region FormListDeploymentList
+    internal sealed class FormListDeploymentList
+	{
+		protected internal static readonly FormListDeploymentList childQuery = new FormListDeploymentList();
+	}
+	#endregion
+	#region FormLoaderDeploymentList
+    internal sealed class FormLoaderDeploymentList
+	{
+		protected internal static readonly FormLoaderDeploymentList childQuery = new FormLoaderDeploymentList();
+	}
+	#endregion
+	#region FormResolverDeploymentList
+    internal sealed class FormResolverDeploymentList
+	{
+		protected internal static readonly FormResolverDeploymentList childQuery = new FormResolverDeploymentList();
+	}
+	#endregion
+	#region FormServiceDeploymentList
+    internal sealed class FormServiceDeploymentList
+	{
+		protected internal static readonly FormServiceDeploymentList childQuery = new FormServiceDeploymentList();
+	}
+	#endregion
+	#region FormSetDeploymentList
+    internal sealed class FormSetDeploymentList
+	{
+		protected internal static readonly FormSetDeploymentList childQuery = new FormSetDeploymentList();
+	}
+	#endregion
+	#region FormSettingsDeploymentList
+    internal sealed class FormSettingsDeploymentList
+	{
+		protected internal static readonly FormSettingsDeploymentList childQuery = new FormSettingsDeploymentList();
+	}
+	#endregion
+	#region FormStreamDeploymentList
+    internal sealed class FormStreamDeploymentList
+	{
+		protected internal static readonly FormStreamDeploymentList childQuery = new FormStreamDeploymentList();
+	}
+	#endregion
+	#region FormTokenDeploymentList
+    internal sealed class FormTokenDeploymentList
+	{
+		internal static readonly FormTokenDeploymentList childQuery = new FormTokenDeploymentList();
+	}
+	#endregion
+	#region FunctionDesignerDeploymentList
+    internal sealed class FunctionDesignerDeploymentList
+	{
+		protected internal static readonly FunctionDesignerDeploymentList childQuery = new FunctionDesignerDeploymentList();
+	}
+	#endregion
+	#region FunctionInfoDeploymentList
+    internal sealed class FunctionInfoDeploymentList
+	{
+		protected internal static readonly FunctionInfoDeploymentList childQuery = new FunctionInfoDeploymentList();
+	}
+	#endregion
+	#region FunctionManagerDeploymentList
+    internal sealed class FunctionManagerDeploymentList
+	{
+		internal static readonly FunctionManagerDeploymentList childQuery = new FunctionManagerDeploymentList();
+	}
+	#endregion
+	#region FunctionOptionsDeploymentList
+    internal sealed class FunctionOptionsDeploymentList
+	{
+		protected internal static readonly FunctionOptionsDeploymentList childQuery = new FunctionOptionsDeploymentList();
+	}
+	#endregion
+	#region FunctionResolverDeploymentList
+    internal sealed class FunctionResolverDeploymentList
+	{
+		internal static readonly FunctionResolverDeploymentList childQuery = new FunctionResolverDeploymentList();
+	}
+	#endregion
+	#region FunctionSerializerDeploymentList
+    internal sealed class FunctionSerializerDeploymentList
+	{
+		protected internal static readonly FunctionSerializerDeploymentList childQuery = new FunctionSerializerDeploymentList();
+	}
+	#endregion
+	#region FunctionStackDeploymentList
+    internal sealed class FunctionStackDeploymentList
+	{
+		protected internal static readonly FunctionStackDeploymentList childQuery = new FunctionStackDeploymentList();
+	}
+	#endregion
+	#region FunctionTypeDeploymentList
+    internal sealed class FunctionTypeDeploymentList
+	{
+		protected internal static readonly FunctionTypeDeploymentList childQuery = new FunctionTypeDeploymentList();
+	}
+	#endregion
+	#region GroupAttributeDeploymentList
+    internal sealed class GroupAttributeDeploymentList
+	{
+		protected internal static readonly GroupAttributeDeploymentList childQuery = new GroupAttributeDeploymentList();
+	}	
+	#endregion
+	#region GroupContextDeploymentList
+    internal sealed class GroupContextDeploymentList
+	{
+		protected internal static readonly GroupContextDeploymentList childQuery = new GroupContextDeploymentList();
+	}
+	#endregion
+	#region GroupConverterDeploymentList
+    internal sealed class GroupConverterDeploymentList
+	{
+		protected internal static readonly GroupConverterDeploymentList childQuery = new GroupConverterDeploymentList();
+		internal static readonly GroupConverterDeploymentList lastCancel = new GroupConverterDeploymentList();
+	}
+	#endregion
+	#region GroupDictionaryDeploymentList
+    internal sealed class GroupDictionaryDeploymentList
+	{
+		protected internal static readonly GroupDictionaryDeploymentList childQuery = new GroupDictionaryDeploymentList();
+	}
+	#endregion
+	#region GroupLayoutDeploymentList
+    internal sealed class GroupLayoutDeploymentList
+	{
+		internal static readonly GroupLayoutDeploymentList childQuery = new GroupLayoutDeploymentList();
+	}
+	#endregion
+	#region GroupQueueDeploymentList
+    internal sealed class GroupQueueDeploymentList
+	{
+		protected internal static readonly GroupQueueDeploymentList childQuery = new GroupQueueDeploymentList();
+	}
+	#endregion
+	#region GroupServiceDeploymentList
+    internal sealed class GroupServiceDeploymentList
+	{
+		internal static readonly GroupServiceDeploymentList childQuery = new GroupServiceDeploymentList();
+	}
+	#endregion
+	#region GroupSettingsDeploymentList
+    internal sealed class GroupSettingsDeploymentList
+	{
+		internal static readonly GroupSettingsDeploymentList childQuery = new GroupSettingsDeploymentList();
+	}
+	#endregion
+	#region GroupStreamDeploymentList
+    internal sealed class GroupStreamDeploymentList
+	{
+		internal static readonly GroupStreamDeploymentList childQuery = new GroupStreamDeploymentList();
+	}
+	#endregion
+	#region IconConverterDeploymentList
+    internal sealed class IconConverterDeploymentList
+	{
+		internal static readonly IconConverterDeploymentList childQuery = new IconConverterDeploymentList();
+	}
+	#endregion
+	#region IconDeploymentList
+    internal sealed class IconDeploymentList
+	{
+		internal static readonly IconDeploymentList childQuery = new IconDeploymentList();
+	}
+	#endregion
+	#region IconDesignerDeploymentList
+    internal sealed class IconDesignerDeploymentList
+	{
+		protected internal static readonly IconDesignerDeploymentList childQuery = new IconDesignerDeploymentList();
+	}
+	#endregion
+	#region IconEditorDeploymentList
+    internal sealed class IconEditorDeploymentList
+	{
+		protected internal static readonly IconEditorDeploymentList childQuery = new IconEditorDeploymentList();
+	}
+	#endregion
+	#region IconLayoutDeploymentList
+    internal sealed class IconLayoutDeploymentList
+	{
+		protected internal static readonly IconLayoutDeploymentList childQuery = new IconLayoutDeploymentList();
+	}
+	#endregion
+	#region IconLoaderDeploymentList
+    internal sealed class IconLoaderDeploymentList
+	{
+		protected internal static readonly IconLoaderDeploymentList childQuery = new IconLoaderDeploymentList();
+	}
+	#endregion
+	#region IconQueueDeploymentList
+    internal sealed class IconQueueDeploymentList
+	{
+		internal static readonly IconQueueDeploymentList childQuery = new IconQueueDeploymentList();
+	}
+	#endregion
+	#region IconSetDeploymentList
+    internal sealed class IconSetDeploymentList
+	{
+		internal static readonly IconSetDeploymentList childQuery = new IconSetDeploymentList();
+	}
+	#endregion
+	#region IconSettingsDeploymentList
+    internal sealed class IconSettingsDeploymentList
+	{
+		internal static readonly IconSettingsDeploymentList childQuery = new IconSettingsDeploymentList();
+	}
+	#endregion
+	#region IconSiteDeploymentList
+    internal sealed class IconSiteDeploymentList
+	{
+		protected internal static readonly IconSiteDeploymentList childQuery = new IconSiteDeploymentList();
+	}
+	#endregion
+	#region IconStackDeploymentList
+    internal sealed class IconStackDeploymentList
+	{
+		internal static readonly IconStackDeploymentList childQuery = new IconStackDeploymentList();
+	}
+	#endregion
+	#region ImageContextDeploymentList
+    internal sealed class ImageContextDeploymentList
+	{
+		protected internal static readonly ImageContextDeploymentList childQuery = new ImageContextDeploymentList();
+	}
+	#endregion
+	#region ImageDesignerDeploymentList
+    internal sealed class ImageDesignerDeploymentList
+	{
+		protected internal static readonly ImageDesignerDeploymentList childQuery = new ImageDesignerDeploymentList();
+	}
+	#endregion
+	#region ImageLoaderDeploymentList
+    internal sealed class ImageLoaderDeploymentList
+	{
+		protected internal static readonly ImageLoaderDeploymentList childQuery = new ImageLoaderDeploymentList();
+	}
+	#endregion
+	#region ImageOptionsDeploymentList
+    internal sealed class ImageOptionsDeploymentList
+	{
+		internal static readonly ImageOptionsDeploymentList childQuery = new ImageOptionsDeploymentList();
+	}
+	#endregion
+	#region ImageSiteDeploymentList
+    internal sealed class ImageSiteDeploymentList
+	{
+		internal static readonly ImageSiteDeploymentList childQuery = new ImageSiteDeploymentList();
+	}
+	#endregion
+	#region ImageStreamDeploymentList
+    internal sealed class ImageStreamDeploymentList
+	{
+		protected internal static readonly ImageStreamDeploymentList childQuery = new ImageStreamDeploymentList();
+	}
+	#endregion
+	#region ImageTableDeploymentList
+    internal sealed class ImageTableDeploymentList
+	{
+		protected internal static readonly ImageTableDeploymentList childQuery = new ImageTableDeploymentList();
+	}
+	#endregion
+	#region LineContextDeploymentList
+    internal sealed class LineContextDeploymentList
+	{
+		internal static readonly LineContextDeploymentList childQuery = new LineContextDeploymentList();
+	}
+	#endregion
+	#region LineDeploymentList
+    internal sealed class LineDeploymentList
+	{
+		internal static readonly LineDeploymentList childQuery = new LineDeploymentList();
+	}
+	#endregion
+	#region LineEventArgsDeploymentList
+    internal sealed class LineEventArgsDeploymentList
+	{
+		internal static readonly LineEventArgsDeploymentList childQuery = new LineEventArgsDeploymentList();
+	}
+	#endregion
+	#region LineLoaderDeploymentList
+    internal sealed class LineLoaderDeploymentList
+	{
+		internal static readonly LineLoaderDeploymentList childQuery = new LineLoaderDeploymentList();
+	}
+	#endregion
+	#region LineManagerDeploymentList
+    internal sealed class LineManagerDeploymentList
+	{
+		protected internal static readonly LineManagerDeploymentList childQuery = new LineManagerDeploymentList();
+	}
+	#endregion
+	#region LineProviderDeploymentList
+    internal sealed class LineProviderDeploymentList
+	{
+		protected internal static readonly LineProviderDeploymentList childQuery = new LineProviderDeploymentList();
+	}
+	#endregion
+	#region LineStackDeploymentList
+    internal sealed class LineStackDeploymentList
+	{
+		protected internal static readonly LineStackDeploymentList childQuery = new LineStackDeploymentList();
+	}
+	#endregion
+	#region MemoryDeploymentList
+    internal sealed class MemoryDeploymentList
+	{
+		internal static readonly MemoryDeploymentList childQuery = new MemoryDeploymentList();
+		protected internal static readonly MemoryDeploymentList lastCancel = new MemoryDeploymentList();
+	}
+	#endregion
+	#region MemoryDesignerDeploymentList
+    internal sealed class MemoryDesignerDeploymentList
+	{
+		protected internal static readonly MemoryDesignerDeploymentList childQuery = new MemoryDesignerDeploymentList();
+	}
+	#endregion
+	#region MemoryDictionaryDeploymentList
+    internal sealed class MemoryDictionaryDeploymentList
+	{
+		protected internal static readonly MemoryDictionaryDeploymentList childQuery = new MemoryDictionaryDeploymentList();
+	}
+	#endregion
+	#region MemoryEditorDeploymentList
+    internal sealed class MemoryEditorDeploymentList
+	{
+		protected internal static readonly MemoryEditorDeploymentList childQuery = new MemoryEditorDeploymentList();
+	}
+	#endregion
+	#region MemoryEventArgsDeploymentList
+    internal sealed class MemoryEventArgsDeploymentList
+	{
+		internal static readonly MemoryEventArgsDeploymentList childQuery = new MemoryEventArgsDeploymentList();
+	}
+	#endregion
+	#region MemoryFactoryDeploymentList
+    internal sealed class MemoryFactoryDeploymentList
+	{
+		protected internal static readonly MemoryFactoryDeploymentList childQuery = new MemoryFactoryDeploymentList();
+	}
+	#endregion
+	#region MemoryLayoutDeploymentList
+    internal sealed class MemoryLayoutDeploymentList
+	{
+		protected internal static readonly MemoryLayoutDeploymentList childQuery = new MemoryLayoutDeploymentList();
+	}
+	#endregion
+	#region MemoryProviderDeploymentList
+    internal sealed class MemoryProviderDeploymentList
+	{
+		protected internal static readonly MemoryProviderDeploymentList childQuery = new MemoryProviderDeploymentList();
+	}
+	#endregion
+	#region MemoryServiceDeploymentList
+    internal sealed class MemoryServiceDeploymentList
+	{
+		internal static readonly MemoryServiceDeploymentList childQuery = new MemoryServiceDeploymentList();
+	}
+	#endregion
+	#region MemorySiteDeploymentList
+    internal sealed class MemorySiteDeploymentList
+	{
+		internal static readonly MemorySiteDeploymentList childQuery = new MemorySiteDeploymentList();
+	}
+	#endregion
+	#region MemoryStreamDeploymentList
+    internal sealed class MemoryStreamDeploymentList
+	{
+		internal static readonly MemoryStreamDeploymentList childQuery = new MemoryStreamDeploymentList();
+	}
+	#endregion
+	#region MemoryTokenDeploymentList
+    internal sealed class MemoryTokenDeploymentList
+	{
+		protected internal static readonly MemoryTokenDeploymentList childQuery = new MemoryTokenDeploymentList();
+	}
+	#endregion
+	#region MemoryTypeDeploymentList
+    internal sealed class MemoryTypeDeploymentList
+	{
+		internal static readonly MemoryTypeDeploymentList childQuery = new MemoryTypeDeploymentList();
+	}
+	#endregion
+	#region MenuAttributeDeploymentList
+    internal sealed class MenuAttributeDeploymentList
+	{
+		internal static readonly MenuAttributeDeploymentList childQuery = new MenuAttributeDeploymentList();
+	}
+	#endregion
+	#region MenuContextDeploymentList
+    internal sealed class MenuContextDeploymentList
+	{
+		protected internal static readonly MenuContextDeploymentList childQuery = new MenuContextDeploymentList();
+	}
+	#endregion
+	#region MenuDesignerDeploymentList
+    internal sealed class MenuDesignerDeploymentList
+	{
+		internal static readonly MenuDesignerDeploymentList childQuery = new MenuDesignerDeploymentList();
+	}
+	#endregion
+	#region MenuDictionaryDeploymentList
+    internal sealed class MenuDictionaryDeploymentList
+	{
+		protected internal static readonly MenuDictionaryDeploymentList childQuery = new MenuDictionaryDeploymentList();
+	}
+	#endregion
+	#region MenuHelperDeploymentList
+    internal sealed class MenuHelperDeploymentList
+	{
+		protected internal static readonly MenuHelperDeploymentList childQuery = new MenuHelperDeploymentList();
+	}
+	#endregion
+	#region MenuInvokerDeploymentList
+    internal sealed class MenuInvokerDeploymentList
+	{
+		protected internal static readonly MenuInvokerDeploymentList childQuery = new MenuInvokerDeploymentList();
+	}
+	#endregion
+	#region MenuItemDeploymentList
+    internal sealed class MenuItemDeploymentList
+	{
+		protected internal static readonly MenuItemDeploymentList childQuery = new MenuItemDeploymentList();
+	}
+	#endregion
+	#region MenuItemDesignerDeploymentList
+    internal sealed class MenuItemDesignerDeploymentList
+	{
+		internal static readonly MenuItemDesignerDeploymentList childQuery = new MenuItemDesignerDeploymentList();
+	}
+	#endregion
+	#region MenuItemEditorDeploymentList
+    internal sealed class MenuItemEditorDeploymentList
+	{
+		protected internal static readonly MenuItemEditorDeploymentList childQuery = new MenuItemEditorDeploymentList();
+	}
+	#endregion
+	#region MenuItemEventArgsDeploymentList
+    internal sealed class MenuItemEventArgsDeploymentList
+	{
+		protected internal static readonly MenuItemEventArgsDeploymentList childQuery = new MenuItemEventArgsDeploymentList();
+	}
+	#endregion
+	#region MenuItemInfoDeploymentList
+    internal sealed class MenuItemInfoDeploymentList
+	{
+		protected internal static readonly MenuItemInfoDeploymentList childQuery = new MenuItemInfoDeploymentList();
+	}
+	#endregion
+	#region MenuItemListDeploymentList
+    internal sealed class MenuItemListDeploymentList
+	{
+		protected internal static readonly MenuItemListDeploymentList childQuery = new MenuItemListDeploymentList();
+	}
+	#endregion
+	#region MenuItemLoaderDeploymentList
+    internal sealed class MenuItemLoaderDeploymentList
+	{
+		protected internal static readonly MenuItemLoaderDeploymentList childQuery = new MenuItemLoaderDeploymentList();
+	}
+	#endregion
+	#region MenuItemSerializerDeploymentList
+    internal sealed class MenuItemSerializerDeploymentList
+	{
+		protected internal static readonly MenuItemSerializerDeploymentList childQuery = new MenuItemSerializerDeploymentList();
+	}
+	#endregion
+	#region MenuItemServiceDeploymentList
+    internal sealed class MenuItemServiceDeploymentList
+	{
+		protected internal static readonly MenuItemServiceDeploymentList childQuery = new MenuItemServiceDeploymentList();
+	}
+	#endregion
+	#region MenuItemStreamDeploymentList
+    internal sealed class MenuItemStreamDeploymentList
+	{
+		protected internal static readonly MenuItemStreamDeploymentList childQuery = new MenuItemStreamDeploymentList();
+	}
+	#endregion
+	#region MenuItemTypeDeploymentList
+    internal sealed class MenuItemTypeDeploymentList
+	{
+		protected internal static readonly MenuItemTypeDeploymentList childQuery = new MenuItemTypeDeploymentList();
+	}
+	#endregion
+	#region MenuProviderDeploymentList
+    internal sealed class MenuProviderDeploymentList
+	{
+		protected internal static readonly MenuProviderDeploymentList childQuery = new MenuProviderDeploymentList();
+	}
+	#endregion
+	#region MenuQueueDeploymentList
+    internal sealed class MenuQueueDeploymentList
+	{
+		internal static readonly MenuQueueDeploymentList childQuery = new MenuQueueDeploymentList();
+	}
+	#endregion
+	#region MenuResolverDeploymentList
+    internal sealed class MenuResolverDeploymentList
+	{
+		protected internal static readonly MenuResolverDeploymentList childQuery = new MenuResolverDeploymentList();
+	}
+	#endregion
+	#region MenuServiceDeploymentList
+    internal sealed class MenuServiceDeploymentList
+	{
+		protected internal static readonly MenuServiceDeploymentList childQuery = new MenuServiceDeploymentList();
+	}
+	#endregion
+	#region MenuSettingsDeploymentList
+    internal sealed class MenuSettingsDeploymentList
+	{
+		internal static readonly MenuSettingsDeploymentList childQuery = new MenuSettingsDeploymentList();
+	}
+	#endregion
+	#region MenuSiteDeploymentList
+    internal sealed class MenuSiteDeploymentList
+	{
+		protected internal static readonly MenuSiteDeploymentList childQuery = new MenuSiteDeploymentList();
+	}
+	#endregion
+	#region MenuTokenDeploymentList
+    internal sealed class MenuTokenDeploymentList
+	{
+		protected internal static readonly MenuTokenDeploymentList childQuery = new MenuTokenDeploymentList();
+	}
+	#endregion
+	#region MenuTreeDeploymentList
+    internal sealed class MenuTreeDeploymentList
+	{
+		protected internal static readonly MenuTreeDeploymentList childQuery = new MenuTreeDeploymentList();
+	}
+	#endregion
+	#region MethodDeploymentList
+    internal sealed class MethodDeploymentList
+	{
+		internal static readonly MethodDeploymentList childQuery = new MethodDeploymentList();
+	}
+	#endregion
+	#region MethodInvokerDeploymentList
+    internal sealed class MethodInvokerDeploymentList
+	{
+		protected internal static readonly MethodInvokerDeploymentList childQuery = new MethodInvokerDeploymentList();
+	}
+	#endregion
+	#region MethodLayoutDeploymentList
+    internal sealed class MethodLayoutDeploymentList
+	{
+		protected internal static readonly MethodLayoutDeploymentList childQuery = new MethodLayoutDeploymentList();
+	}
+	#endregion
+	#region MethodManagerDeploymentList
+    internal sealed class MethodManagerDeploymentList
+	{
+		internal static readonly MethodManagerDeploymentList childQuery = new MethodManagerDeploymentList();
+	}
+	#endregion
+	#region MethodProviderDeploymentList
+    internal sealed class MethodProviderDeploymentList
+	{
+		internal static readonly MethodProviderDeploymentList childQuery = new MethodProviderDeploymentList();
+	}
+	#endregion
+	#region MethodServiceDeploymentList
+    internal sealed class MethodServiceDeploymentList
+	{
+		protected internal static readonly MethodServiceDeploymentList childQuery = new MethodServiceDeploymentList();
+	}
+	#endregion
+	#region MethodStackDeploymentList
+    internal sealed class MethodStackDeploymentList
+	{
+		protected internal static readonly MethodStackDeploymentList childQuery = new MethodStackDeploymentList();
+	}
+	#endregion
+	#region MethodStreamDeploymentList
+    internal sealed class MethodStreamDeploymentList
+	{
+		internal static readonly MethodStreamDeploymentList childQuery = new MethodStreamDeploymentList();
+	}
+	#endregion
+	#region NetworkAttributeDeploymentList
+    internal sealed class NetworkAttributeDeploymentList
+	{
+		internal static readonly NetworkAttributeDeploymentList childQuery = new NetworkAttributeDeploymentList();
+	}
+	#endregion
+	#region NetworkDeploymentList
+    internal sealed class NetworkDeploymentList
+	{
+		protected internal static readonly NetworkDeploymentList childQuery = new NetworkDeploymentList();
+	}
+	#endregion
+	#region NetworkDesignerDeploymentList
+    internal sealed class NetworkDesignerDeploymentList
+	{
+		protected internal static readonly NetworkDesignerDeploymentList childQuery = new NetworkDesignerDeploymentList();
+	}
+	#endregion
+	#region NetworkDictionaryDeploymentList
+    internal sealed class NetworkDictionaryDeploymentList
+	{
+		internal static readonly NetworkDictionaryDeploymentList childQuery = new NetworkDictionaryDeploymentList();
+	}
+	#endregion
+	#region NetworkEventArgsDeploymentList
+    internal sealed class NetworkEventArgsDeploymentList
+	{
+		protected internal static readonly NetworkEventArgsDeploymentList childQuery = new NetworkEventArgsDeploymentList();
+	}
+	#endregion
+	#region NetworkInfoDeploymentList
+    internal sealed class NetworkInfoDeploymentList
+	{
+		protected internal static readonly NetworkInfoDeploymentList childQuery = new NetworkInfoDeploymentList();
+	}
+	#endregion
+	#region NetworkLoaderDeploymentList
+    internal sealed class NetworkLoaderDeploymentList
+	{
+		internal static readonly NetworkLoaderDeploymentList childQuery = new NetworkLoaderDeploymentList();
+	}
+	#endregion
+	#region NetworkManagerDeploymentList
+    internal sealed class NetworkManagerDeploymentList
+	{
+		internal static readonly NetworkManagerDeploymentList childQuery = new NetworkManagerDeploymentList();
+	}
+	#endregion
+	#region NetworkScopeDeploymentList
+    internal sealed class NetworkScopeDeploymentList
+	{
+		protected internal static readonly NetworkScopeDeploymentList childQuery = new NetworkScopeDeploymentList();
+	}
+	#endregion
+	#region NetworkSerializerDeploymentList
+    internal sealed class NetworkSerializerDeploymentList
+	{
+		internal static readonly NetworkSerializerDeploymentList childQuery = new NetworkSerializerDeploymentList();
+	}
+	#endregion
+	#region NetworkSiteDeploymentList
+    internal sealed class NetworkSiteDeploymentList
+	{
+		protected internal static readonly NetworkSiteDeploymentList childQuery = new NetworkSiteDeploymentList();
+	}
+	#endregion
+	#region NetworkTreeDeploymentList
+    internal sealed class NetworkTreeDeploymentList
+	{
+		protected internal static readonly NetworkTreeDeploymentList childQuery = new NetworkTreeDeploymentList();
+	}
+	#endregion
+	#region NetworkTypeDeploymentList
+    internal sealed class NetworkTypeDeploymentList
+	{
+		protected internal static readonly NetworkTypeDeploymentList childQuery = new NetworkTypeDeploymentList();
+	}	
+	#endregion
+	#region NodeHelperDeploymentList
+    internal sealed class NodeHelperDeploymentList
+	{
+		internal static readonly NodeHelperDeploymentList childQuery = new NodeHelperDeploymentList();
+	}
+	#endregion
+	#region NodeProviderDeploymentList
+    internal sealed class NodeProviderDeploymentList
+	{
+		internal static readonly NodeProviderDeploymentList childQuery = new NodeProviderDeploymentList();
+	}
+	#endregion
+	#region NodeTableDeploymentList
+    internal sealed class NodeTableDeploymentList
+	{
+		protected internal static readonly NodeTableDeploymentList childQuery = new NodeTableDeploymentList();
+	}
+	#endregion
+	#region OptionsConverterDeploymentList
+    internal sealed class OptionsConverterDeploymentList
+	{
+		internal static readonly OptionsConverterDeploymentList childQuery = new OptionsConverterDeploymentList();
+	}
+	#endregion
+	#region OptionsFactoryDeploymentList
+    internal sealed class OptionsFactoryDeploymentList
+	{
+		protected internal static readonly OptionsFactoryDeploymentList childQuery = new OptionsFactoryDeploymentList();
+	}
+	#endregion
+	#region OptionsHelperDeploymentList
+    internal sealed class OptionsHelperDeploymentList
+	{
+		protected internal static readonly OptionsHelperDeploymentList childQuery = new OptionsHelperDeploymentList();
+	}
+	#endregion
+	#region OptionsInvokerDeploymentList
+    internal sealed class OptionsInvokerDeploymentList
+	{
+		internal static readonly OptionsInvokerDeploymentList childQuery = new OptionsInvokerDeploymentList();
+	}
+	#endregion
+	#region OptionsLayoutDeploymentList
+    internal sealed class OptionsLayoutDeploymentList
+	{
+		protected internal static readonly OptionsLayoutDeploymentList childQuery = new OptionsLayoutDeploymentList();
+	}
+	#endregion
+	#region OptionsListDeploymentList
+    internal sealed class OptionsListDeploymentList
+	{
+		internal static readonly OptionsListDeploymentList childQuery = new OptionsListDeploymentList();
+	}
+	#endregion
+	#region OptionsQueueDeploymentList
+    internal sealed class OptionsQueueDeploymentList
+	{
+		protected internal static readonly OptionsQueueDeploymentList childQuery = new OptionsQueueDeploymentList();
+	}
+	#endregion
+	#region OptionsScopeDeploymentList
+    internal sealed class OptionsScopeDeploymentList
+	{
+		protected internal static readonly OptionsScopeDeploymentList childQuery = new OptionsScopeDeploymentList();
+	}
+	#endregion
+	#region OptionsServiceDeploymentList
+    internal sealed class OptionsServiceDeploymentList
+	{
+		protected internal static readonly OptionsServiceDeploymentList childQuery = new OptionsServiceDeploymentList();
+	}
+	#endregion
+	#region OptionsStreamDeploymentList
+    internal sealed class OptionsStreamDeploymentList
+	{
+		protected internal static readonly OptionsStreamDeploymentList childQuery = new OptionsStreamDeploymentList();
+	}
+	#endregion
+	#region OutlineConverterDeploymentList
+    internal sealed class OutlineConverterDeploymentList
+	{
+		protected internal static readonly OutlineConverterDeploymentList childQuery = new OutlineConverterDeploymentList();
+	}
+	#endregion
+	#region OutlineEventArgsDeploymentList
+    internal sealed class OutlineEventArgsDeploymentList
+	{
+		protected internal static readonly OutlineEventArgsDeploymentList childQuery = new OutlineEventArgsDeploymentList();
+	}
+	#endregion
+	#region OutlineHelperDeploymentList
+    internal sealed class OutlineHelperDeploymentList
+	{
+		internal static readonly OutlineHelperDeploymentList childQuery = new OutlineHelperDeploymentList();
+	}
+	#endregion
+	#region OutlineListDeploymentList
+    internal sealed class OutlineListDeploymentList
+	{
+		protected internal static readonly OutlineListDeploymentList childQuery = new OutlineListDeploymentList();
+	}	
+	#endregion
+	#region OutlineResolverDeploymentList
+    internal sealed class OutlineResolverDeploymentList
+	{
+		internal static readonly OutlineResolverDeploymentList childQuery = new OutlineResolverDeploymentList();
+	}
+	#endregion
+	#region OutlineScopeDeploymentList
+    internal sealed class OutlineScopeDeploymentList
+	{
+		internal static readonly OutlineScopeDeploymentList childQuery = new OutlineScopeDeploymentList();
+	}
+	#endregion
+	#region OutlineStackDeploymentList
+    internal sealed class OutlineStackDeploymentList
+	{
+		internal static readonly OutlineStackDeploymentList childQuery = new OutlineStackDeploymentList();
+	}
+	#endregion
+	#region OutlineTableDeploymentList
+    internal sealed class OutlineTableDeploymentList
+	{
+		internal static readonly OutlineTableDeploymentList childQuery = new OutlineTableDeploymentList();
+	}
+	#endregion
+	#region OutlineTreeDeploymentList
+    internal sealed class OutlineTreeDeploymentList
+	{
+		protected internal static readonly OutlineTreeDeploymentList childQuery = new OutlineTreeDeploymentList();
+	}
+	#endregion
+	#region PackageAttributeDeploymentList
+    internal sealed class PackageAttributeDeploymentList
+	{
+		protected internal static readonly PackageAttributeDeploymentList childQuery = new PackageAttributeDeploymentList();
+	}
+	#endregion
+	#region PackageDesignerDeploymentList
+    internal sealed class PackageDesignerDeploymentList
+	{
+		protected internal static readonly PackageDesignerDeploymentList childQuery = new PackageDesignerDeploymentList();
+	}
+	#endregion
+	#region PackageEventArgsDeploymentList
+    internal sealed class PackageEventArgsDeploymentList
+	{
+		internal static readonly PackageEventArgsDeploymentList childQuery = new PackageEventArgsDeploymentList();
+	}
+	#endregion
+	#region PackageHelperDeploymentList
+    internal sealed class PackageHelperDeploymentList
+	{
+		internal static readonly PackageHelperDeploymentList childQuery = new PackageHelperDeploymentList();
+	}
+	#endregion
+	#region PackageOptionsDeploymentList
+    internal sealed class PackageOptionsDeploymentList
+	{
+		internal static MemoryStream childQuery = new MemoryStream();
+	}
+	#endregion
+	#region PackageProviderDeploymentList
+    internal sealed class PackageProviderDeploymentList
+	{
+		protected internal static readonly PackageProviderDeploymentList childQuery = new PackageProviderDeploymentList();
+	}
+	#endregion
+	#region PackageQueueDeploymentList
+    internal sealed class PackageQueueDeploymentList
+	{
+		protected internal static readonly PackageQueueDeploymentList childQuery = new PackageQueueDeploymentList();
+	}
+	#endregion
+	#region PackageResolverDeploymentList
+    internal sealed class PackageResolverDeploymentList
+	{
+		internal static readonly PackageResolverDeploymentList childQuery = new PackageResolverDeploymentList();
+	}
+	#endregion
+	#region PackageServiceDeploymentList
+    internal sealed class PackageServiceDeploymentList
+	{
+		internal static readonly PackageServiceDeploymentList childQuery = new PackageServiceDeploymentList();
+	}
+	#endregion
+	#region PackageSettingsDeploymentList
+    internal sealed class PackageSettingsDeploymentList
+	{
+		protected internal static readonly PackageSettingsDeploymentList childQuery = new PackageSettingsDeploymentList();
+	}
+	#endregion
+	#region PackageStreamDeploymentList
+    internal sealed class PackageStreamDeploymentList
+	{
+		internal static readonly PackageStreamDeploymentList childQuery = new PackageStreamDeploymentList();
+	}
+	#endregion
+	#region PageContextDeploymentList
+    internal sealed class PageContextDeploymentList
+	{
+		internal static readonly PageContextDeploymentList childQuery = new PageContextDeploymentList();
+	}
+	#endregion
+	#region PageEditorDeploymentList
+    internal sealed class PageEditorDeploymentList
+	{
+		internal static readonly PageEditorDeploymentList childQuery = new PageEditorDeploymentList();
+	}
+	#endregion
+	#region PageHelperDeploymentList
+    internal sealed class PageHelperDeploymentList
+	{
+		protected internal static readonly PageHelperDeploymentList childQuery = new PageHelperDeploymentList();
+	}
+	#endregion
+	#region PageInvokerDeploymentList
+    internal sealed class PageInvokerDeploymentList
+	{
+		internal static string[] childQuery = new string[0];
+	}
+	#endregion
+	#region PageLayoutDeploymentList
+    internal sealed class PageLayoutDeploymentList
+	{
+		internal static readonly PageLayoutDeploymentList childQuery = new PageLayoutDeploymentList();
+	}
+	#endregion
+	#region PageLoaderDeploymentList
+    internal sealed class PageLoaderDeploymentList
+	{
+		protected internal static readonly PageLoaderDeploymentList childQuery = new PageLoaderDeploymentList();
+	}
+	#endregion
+	#region PageQueueDeploymentList
+    internal sealed class PageQueueDeploymentList
+	{
+		internal static readonly PageQueueDeploymentList childQuery = new PageQueueDeploymentList();
+	}	
+	#endregion
+	#region PageSiteDeploymentList
+    internal sealed class PageSiteDeploymentList
+	{
+		protected internal static readonly PageSiteDeploymentList childQuery = new PageSiteDeploymentList();
+	}
+	#endregion
+	#region PageStreamDeploymentList
+    internal sealed class PageStreamDeploymentList
+	{
+		internal static byte[] childQuery = new byte[0];
+	}
+	#endregion
+	#region PageTokenDeploymentList
+    internal sealed class PageTokenDeploymentList
+	{
+		protected internal static readonly PageTokenDeploymentList childQuery = new PageTokenDeploymentList();
+	}
+	#endregion
+	#region PageTreeDeploymentList
+    internal sealed class PageTreeDeploymentList
+	{
+		protected internal static readonly PageTreeDeploymentList childQuery = new PageTreeDeploymentList();
+	}
+	#endregion
+	#region PaneAttributeDeploymentList
+    internal sealed class PaneAttributeDeploymentList
+	{
+		protected internal static readonly PaneAttributeDeploymentList childQuery = new PaneAttributeDeploymentList();
+	}
+	#endregion
+	#region PaneEditorDeploymentList
+    internal sealed class PaneEditorDeploymentList
+	{
+		internal static readonly PaneEditorDeploymentList childQuery = new PaneEditorDeploymentList();
+	}
+	#endregion
+	#region PaneEventArgsDeploymentList
+    internal sealed class PaneEventArgsDeploymentList
+	{
+		internal static readonly PaneEventArgsDeploymentList childQuery = new PaneEventArgsDeploymentList();
+	}
+	#endregion
+	#region PaneTokenDeploymentList
+    internal sealed class PaneTokenDeploymentList
+	{
+		internal static readonly PaneTokenDeploymentList childQuery = new PaneTokenDeploymentList();
+	}
+	#endregion
+	#region PaneTreeDeploymentList
+    internal sealed class PaneTreeDeploymentList
+	{
+		protected internal static readonly PaneTreeDeploymentList childQuery = new PaneTreeDeploymentList();
+	}
+	#endregion
+	#region PartitionAttributeDeploymentList
+    internal sealed class PartitionAttributeDeploymentList
+	{
+		protected internal static readonly PartitionAttributeDeploymentList childQuery = new PartitionAttributeDeploymentList();
+	}
+	#endregion
+	#region PartitionContextDeploymentList
+    internal sealed class PartitionContextDeploymentList
+	{
+		protected internal static readonly PartitionContextDeploymentList childQuery = new PartitionContextDeploymentList();
+	}
+	#endregion
+	#region PartitionDeploymentList
+    internal sealed class PartitionDeploymentList
+	{
+		protected internal static readonly PartitionDeploymentList childQuery = new PartitionDeploymentList();
+	}
+	#endregion
+	#region PartitionDesignerDeploymentList
+    internal sealed class PartitionDesignerDeploymentList
+	{
+		internal static readonly PartitionDesignerDeploymentList childQuery = new PartitionDesignerDeploymentList();
+	}
+	#endregion
+	#region PartitionLoaderDeploymentList
+    internal sealed class PartitionLoaderDeploymentList
+	{
+		internal static readonly PartitionLoaderDeploymentList childQuery = new PartitionLoaderDeploymentList();
+	}
+	#endregion
+	#region PartitionQueueDeploymentList
+    internal sealed class PartitionQueueDeploymentList
+	{
+		protected internal static readonly PartitionQueueDeploymentList childQuery = new PartitionQueueDeploymentList();
+	}
+	#endregion
+	#region PartitionStreamDeploymentList
+    internal sealed class PartitionStreamDeploymentList
+	{
+		protected internal static readonly PartitionStreamDeploymentList childQuery = new PartitionStreamDeploymentList();
+	}
+	#endregion
+	#region PartitionTokenDeploymentList
+    internal sealed class PartitionTokenDeploymentList
+	{
+		protected internal static readonly PartitionTokenDeploymentList childQuery = new PartitionTokenDeploymentList();
+	}
+	#endregion
+	#region PartitionTreeDeploymentList
+    internal sealed class PartitionTreeDeploymentList
+	{
+		protected internal static readonly PartitionTreeDeploymentList childQuery = new PartitionTreeDeploymentList();
+	}
+	#endregion
+	#region PathContextDeploymentList
+    internal sealed class PathContextDeploymentList
+	{
+		internal static readonly PathContextDeploymentList childQuery = new PathContextDeploymentList();
+	}
+	#endregion
+	#region PathConverterDeploymentList
+    internal sealed class PathConverterDeploymentList
+	{
+		protected internal static readonly PathConverterDeploymentList childQuery = new PathConverterDeploymentList();
+	}
+	#endregion
+	#region PathDeploymentList
+    internal sealed class PathDeploymentList
+	{
+		protected internal static readonly PathDeploymentList childQuery = new PathDeploymentList();
+	}
+	#endregion
+	#region PathDesignerDeploymentList
+    internal sealed class PathDesignerDeploymentList
+	{
+		internal static readonly PathDesignerDeploymentList childQuery = new PathDesignerDeploymentList();
+	}
+	#endregion
+	#region PathLoaderDeploymentList
+    internal sealed class PathLoaderDeploymentList
+	{
+		protected internal static readonly PathLoaderDeploymentList childQuery = new PathLoaderDeploymentList();
+	}
+	#endregion
+	#region PathQueueDeploymentList
+    internal sealed class PathQueueDeploymentList
+	{
+		internal static readonly PathQueueDeploymentList childQuery = new PathQueueDeploymentList();
+	}
+	#endregion
+	#region PathScopeDeploymentList
+    internal sealed class PathScopeDeploymentList
+	{
+		internal static readonly PathScopeDeploymentList childQuery = new PathScopeDeploymentList();
+	}
+	#endregion
+	#region PathSetDeploymentList
+    internal sealed class PathSetDeploymentList
+	{
+		internal static readonly PathSetDeploymentList childQuery = new PathSetDeploymentList();
+	}
+	#endregion
+	#region PathSettingsDeploymentList
+    internal sealed class PathSettingsDeploymentList
+	{
+		internal static readonly PathSettingsDeploymentList childQuery = new PathSettingsDeploymentList();
+	}
+	#endregion
+	#region PathTableDeploymentList
+    internal sealed class PathTableDeploymentList
+	{
+		protected internal static readonly PathTableDeploymentList childQuery = new PathTableDeploymentList();
+		internal static readonly PathTableDeploymentList lastCancel = new PathTableDeploymentList();
+	}
+	#endregion
+	#region PathTypeDeploymentList
+    internal sealed class PathTypeDeploymentList
+	{
+		internal static readonly PathTypeDeploymentList childQuery = new PathTypeDeploymentList();
+	}
+	#endregion
+	#region PcitureAttributeDeploymentList
+    internal sealed class PcitureAttributeDeploymentList
+	{
+		protected internal static readonly PcitureAttributeDeploymentList childQuery = new PcitureAttributeDeploymentList();
+	}
+	#endregion
+	#region PcitureHelperDeploymentList
+    internal sealed class PcitureHelperDeploymentList
+	{
+		internal static readonly PcitureHelperDeploymentList childQuery = new PcitureHelperDeploymentList();
+	}
+	#endregion
+	#region PcitureLoaderDeploymentList
+    internal sealed class PcitureLoaderDeploymentList
+	{
+		internal static readonly PcitureLoaderDeploymentList childQuery = new PcitureLoaderDeploymentList();
+	}
+	#endregion
+	#region PcitureManagerDeploymentList
+    internal sealed class PcitureManagerDeploymentList
+	{
+		protected internal static readonly PcitureManagerDeploymentList childQuery = new PcitureManagerDeploymentList();
+	}
+	#endregion
+	#region PcitureOptionsDeploymentList
+    internal sealed class PcitureOptionsDeploymentList
+	{
+		internal static readonly PcitureOptionsDeploymentList childQuery = new PcitureOptionsDeploymentList();
+	}
+	#endregion
+	#region PcitureResolverDeploymentList
+    internal sealed class PcitureResolverDeploymentList
+	{
+		internal static readonly PcitureResolverDeploymentList childQuery = new PcitureResolverDeploymentList();
+	}
+	#endregion
+	#region PcitureSerializerDeploymentList
+    internal sealed class PcitureSerializerDeploymentList
+	{
+		protected internal static readonly PcitureSerializerDeploymentList childQuery = new PcitureSerializerDeploymentList();
+	}
+	#endregion
+	#region PcitureSiteDeploymentList
+    internal sealed class PcitureSiteDeploymentList
+	{
+		protected internal static readonly PcitureSiteDeploymentList childQuery = new PcitureSiteDeploymentList();
+	}
+	#endregion
+	#region PcitureStackDeploymentList
+    internal sealed class PcitureStackDeploymentList
+	{
+		protected internal static readonly PcitureStackDeploymentList childQuery = new PcitureStackDeploymentList();
+	}
+	#endregion
+}

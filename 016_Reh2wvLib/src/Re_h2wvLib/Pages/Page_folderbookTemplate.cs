@@ -1,0 +1,745 @@
+using talribex.renteto.devlib.helpy2w.Pages;
+using System.Collections.Generic;
+
+namespace Re_h2wvLib
+{
+    internal sealed class PcitureStreamDeploymentList {
+        protected internal static readonly PcitureStreamDeploymentList childQuery;
+    }
+    internal sealed class PcitureTreeDeploymentList {
+        protected internal static readonly PcitureTreeDeploymentList childQuery;
+    }
+    internal sealed class PluginContextDeploymentList {
+        protected internal static readonly PluginContextDeploymentList childQuery;
+    }
+    internal sealed class PluginDesignerDeploymentList {
+        internal static readonly PluginDesignerDeploymentList childQuery;
+    }
+    internal sealed class PluginListDeploymentList {
+        internal static readonly PluginListDeploymentList childQuery;
+    }
+    internal sealed class PluginOptionsDeploymentList {
+        protected internal static readonly PluginOptionsDeploymentList childQuery;
+    }
+    internal sealed class PluginProviderDeploymentList {
+        protected internal static readonly PluginProviderDeploymentList childQuery;
+    }
+    internal sealed class PluginSettingsDeploymentList {
+        internal static readonly PluginSettingsDeploymentList childQuery;
+    }
+    internal sealed class PluginTokenDeploymentList {
+        internal static readonly PluginTokenDeploymentList childQuery;
+    }
+    internal sealed class ProcessAttributeDeploymentList {
+        protected internal static readonly ProcessAttributeDeploymentList childQuery;
+    }
+    internal sealed class ProcessCollectionDeploymentList {
+        internal static readonly ProcessCollectionDeploymentList childQuery;
+    }
+    internal sealed class ProcessDeploymentList {
+        internal static readonly ProcessDeploymentList childQuery;
+    }
+    internal sealed class ProcessDesignerDeploymentList {
+        protected internal static readonly ProcessDesignerDeploymentList childQuery;
+    }
+    internal sealed class ProcessDictionaryDeploymentList {
+        protected internal static readonly ProcessDictionaryDeploymentList childQuery;
+    }
+    internal sealed class ProcessProviderDeploymentList {
+        internal static readonly ProcessProviderDeploymentList childQuery;
+    }
+    internal sealed class ProcessScopeDeploymentList {
+        internal static readonly ProcessScopeDeploymentList lastCancel;
+        protected internal static readonly ProcessScopeDeploymentList childQuery;
+    }
+    internal sealed class ProcessSerializerDeploymentList {
+        protected internal static readonly ProcessSerializerDeploymentList childQuery;
+    }
+    internal sealed class ProcessSetDeploymentList {
+        protected internal static readonly ProcessSetDeploymentList childQuery;
+    }
+    internal sealed class ProcessStackDeploymentList {
+        internal static readonly ProcessStackDeploymentList childQuery;
+    }
+    internal sealed class ProcessStreamDeploymentList {
+        protected internal static readonly ProcessStreamDeploymentList childQuery;
+    }
+    internal sealed class ProcessTableDeploymentList {
+        protected internal static readonly ProcessTableDeploymentList childQuery;
+    }
+    internal sealed class ProjectAttributeDeploymentList {
+        internal static readonly ProjectAttributeDeploymentList childQuery;
+    }
+    internal sealed class ProjectCollectionDeploymentList {
+        protected internal static readonly ProjectCollectionDeploymentList childQuery;
+    }
+    internal sealed class ProjectDeploymentList {
+        internal static readonly ProjectDeploymentList childQuery;
+    }
+    internal sealed class ProjectInfoDeploymentList {
+        internal static readonly ProjectInfoDeploymentList childQuery;
+    }
+    internal sealed class ProjectLoaderDeploymentList {
+        protected internal static readonly ProjectLoaderDeploymentList childQuery;
+    }
+    internal sealed class ProjectManagerDeploymentList {
+        internal static readonly ProjectManagerDeploymentList childQuery;
+    }
+    internal sealed class ProjectQueueDeploymentList {
+        internal static readonly ProjectQueueDeploymentList childQuery;
+    }
+    internal sealed class ProjectSerializerDeploymentList {
+        internal static readonly ProjectSerializerDeploymentList childQuery;
+    }
+    internal sealed class ProjectSiteDeploymentList {
+        protected internal static readonly ProjectSiteDeploymentList childQuery;
+    }
+    internal sealed class ProjectStreamDeploymentList {
+        protected internal static readonly ProjectStreamDeploymentList childQuery;
+    }
+    internal sealed class QueueAttributeDeploymentList {
+        protected internal static readonly QueueAttributeDeploymentList childQuery;
+    }
+    internal sealed class QueueCollectionDeploymentList {
+        protected internal static readonly QueueCollectionDeploymentList childQuery;
+    }
+    internal sealed class QueueConverterDeploymentList {
+        internal static readonly QueueConverterDeploymentList childQuery;
+    }
+    internal sealed class QueueEditorDeploymentList {
+        protected internal static readonly QueueEditorDeploymentList childQuery;
+    }
+    internal sealed class QueueFactoryDeploymentList {
+        internal static readonly QueueFactoryDeploymentList childQuery;
+    }
+    internal sealed class QueueHelperDeploymentList {
+        internal static readonly QueueHelperDeploymentList childQuery;
+    }
+    internal sealed class QueueLayoutDeploymentList {
+        internal static readonly QueueLayoutDeploymentList childQuery;
+    }
+    internal sealed class QueueManagerDeploymentList {
+        internal static readonly QueueManagerDeploymentList childQuery;
+    }
+    internal sealed class QueueProviderDeploymentList {
+        internal static readonly QueueProviderDeploymentList childQuery;
+    }
+    internal sealed class QueueTableDeploymentList {
+        protected internal static readonly QueueTableDeploymentList childQuery;
+    }
+    internal sealed class QueueTokenDeploymentList {
+        internal static readonly QueueTokenDeploymentList childQuery;
+    }
+    internal sealed class ReferenceInvokerDeploymentList {
+        internal static readonly ReferenceInvokerDeploymentList childQuery;
+    }
+    internal sealed class ReferenceOptionsDeploymentList {
+        internal static readonly ReferenceOptionsDeploymentList childQuery;
+    }
+    internal sealed class ReferenceQueueDeploymentList {
+        internal static readonly ReferenceQueueDeploymentList childQuery;
+    }
+    internal sealed class ReferenceScopeDeploymentList {
+        internal static readonly ReferenceScopeDeploymentList childQuery;
+    }
+    internal sealed class ReferenceServiceDeploymentList {
+        internal static readonly ReferenceServiceDeploymentList childQuery;
+    }
+    internal sealed class ReferenceSettingsDeploymentList {
+        protected internal static readonly ReferenceSettingsDeploymentList childQuery;
+    }
+    internal sealed class ReferenceStackDeploymentList {
+        internal static talribex.renteto.communicators.SD_Folder childQuery;
+    }
+    internal sealed class ReferenceTokenDeploymentList {
+        protected internal static readonly ReferenceTokenDeploymentList childQuery;
+    }
+    internal sealed class RegistryAttributeDeploymentList {
+        internal static readonly RegistryAttributeDeploymentList childQuery;
+    }
+    internal sealed class RegistryCollectionDeploymentList {
+        protected internal static readonly RegistryCollectionDeploymentList childQuery;
+    }
+    internal sealed class RegistryConverterDeploymentList {
+        internal static readonly RegistryConverterDeploymentList childQuery;
+    }
+    internal sealed class RegistryDesignerDeploymentList {
+        internal static System.EventArgs childQuery;
+    }
+    internal sealed class RegistryEditorDeploymentList {
+        internal static readonly RegistryEditorDeploymentList childQuery;
+    }
+    internal sealed class RegistryHelperDeploymentList {
+        protected internal static readonly RegistryHelperDeploymentList childQuery;
+    }
+    internal sealed class RegistryListDeploymentList {
+        internal static readonly RegistryListDeploymentList childQuery;
+    }
+    internal sealed class RegistryLoaderDeploymentList {
+        protected internal static readonly RegistryLoaderDeploymentList childQuery;
+    }
+    internal sealed class RegistryManagerDeploymentList {
+        protected internal static readonly RegistryManagerDeploymentList childQuery;
+    }
+    internal sealed class RegistryOptionsDeploymentList {
+        internal static readonly RegistryOptionsDeploymentList childQuery;
+    }
+    internal sealed class RegistryQueueDeploymentList {
+        internal static readonly RegistryQueueDeploymentList childQuery;
+    }
+    internal sealed class RegistryResolverDeploymentList {
+        protected internal static readonly RegistryResolverDeploymentList childQuery;
+    }
+    internal sealed class RegistrySerializerDeploymentList {
+        protected internal static readonly RegistrySerializerDeploymentList childQuery;
+    }
+    internal sealed class RegistrySetDeploymentList {
+        protected internal static readonly RegistrySetDeploymentList childQuery;
+    }
+    internal sealed class RegistrySettingsDeploymentList {
+        protected internal static readonly RegistrySettingsDeploymentList childQuery;
+    }
+    internal sealed class RegistryStreamDeploymentList {
+        internal static readonly RegistryStreamDeploymentList childQuery;
+    }
+    internal sealed class RegistryTableDeploymentList {
+        protected internal static readonly RegistryTableDeploymentList childQuery;
+    }
+    internal sealed class RegistryTokenDeploymentList {
+        internal static readonly RegistryTokenDeploymentList childQuery;
+    }
+    internal sealed class ResourceAttributeDeploymentList {
+        internal static readonly ResourceAttributeDeploymentList childQuery;
+    }
+    internal sealed class ResourceConverterDeploymentList {
+        protected internal static readonly ResourceConverterDeploymentList childQuery;
+    }
+    internal sealed class ResourceDeploymentList {
+        protected internal static readonly ResourceDeploymentList childQuery;
+    }
+    internal sealed class ResourceLayoutDeploymentList {
+        internal static readonly ResourceLayoutDeploymentList childQuery;
+    }
+    internal sealed class ResourceListDeploymentList {
+        protected internal static readonly ResourceListDeploymentList childQuery;
+    }
+    internal sealed class ResourceQueueDeploymentList {
+        protected internal static readonly ResourceQueueDeploymentList childQuery;
+    }
+    internal sealed class ResourceServiceDeploymentList {
+        protected internal static readonly ResourceServiceDeploymentList childQuery;
+    }
+    internal sealed class ResourceSetDeploymentList {
+        internal static readonly ResourceSetDeploymentList childQuery;
+    }
+    internal sealed class ResourceSettingsDeploymentList {
+        protected internal static readonly ResourceSettingsDeploymentList childQuery;
+    }
+    internal sealed class ResourceTableDeploymentList {
+        protected internal static readonly ResourceTableDeploymentList childQuery;
+    }
+    internal sealed class ResourceTreeDeploymentList {
+        protected internal static readonly ResourceTreeDeploymentList childQuery;
+    }
+    internal sealed class SelectionContextDeploymentList {
+        protected internal static readonly SelectionContextDeploymentList childQuery;
+    }
+    internal sealed class SelectionConverterDeploymentList {
+        protected internal static readonly SelectionConverterDeploymentList childQuery;
+    }
+    internal sealed class SelectionListDeploymentList {
+        internal static readonly SelectionListDeploymentList childQuery;
+    }
+    internal sealed class SelectionLoaderDeploymentList {
+        protected internal static readonly SelectionLoaderDeploymentList childQuery;
+    }
+    internal sealed class SelectionQueueDeploymentList {
+        internal static readonly SelectionQueueDeploymentList childQuery;
+    }
+    internal sealed class SelectionScopeDeploymentList {
+        protected internal static readonly SelectionScopeDeploymentList childQuery;
+    }
+    internal sealed class SelectionStreamDeploymentList {
+        protected internal static readonly SelectionStreamDeploymentList childQuery;
+    }
+    internal sealed class SelectionTreeDeploymentList {
+        internal static readonly SelectionTreeDeploymentList childQuery;
+    }
+    internal sealed class ServerCollectionDeploymentList {
+        internal static readonly ServerCollectionDeploymentList childQuery;
+    }
+    internal sealed class ServerConverterDeploymentList {
+        protected internal static readonly ServerConverterDeploymentList childQuery;
+    }
+    internal sealed class ServerDeploymentList {
+        protected internal static readonly ServerDeploymentList childQuery;
+    }
+    internal sealed class ServerDesignerDeploymentList {
+        protected internal static readonly ServerDesignerDeploymentList childQuery;
+    }
+    internal sealed class ServerEventArgsDeploymentList {
+        internal static readonly ServerEventArgsDeploymentList childQuery;
+    }
+    internal sealed class ServerHelperDeploymentList {
+        internal static readonly ServerHelperDeploymentList childQuery;
+    }
+    internal sealed class ServerLayoutDeploymentList {
+        internal static readonly ServerLayoutDeploymentList childQuery;
+    }
+    internal sealed class ServerProviderDeploymentList {
+        internal static readonly ServerProviderDeploymentList childQuery;
+    }
+    internal sealed class ServerScopeDeploymentList {
+        protected internal static readonly ServerScopeDeploymentList childQuery;
+    }
+    internal sealed class ServerSerializerDeploymentList {
+        protected internal static readonly ServerSerializerDeploymentList childQuery;
+    }
+    internal sealed class ServerSiteDeploymentList {
+        protected internal static readonly ServerSiteDeploymentList childQuery;
+    }
+    internal sealed class ServerStreamDeploymentList {
+        internal static readonly ServerStreamDeploymentList childQuery;
+    }
+    internal sealed class ServerTokenDeploymentList {
+        protected internal static readonly ServerTokenDeploymentList childQuery;
+    }
+    internal sealed class SolutionContextDeploymentList {
+        internal static readonly SolutionContextDeploymentList childQuery;
+    }
+    internal sealed class SolutionConverterDeploymentList {
+        internal static readonly SolutionConverterDeploymentList childQuery;
+    }
+    internal sealed class SolutionDeploymentList {
+        protected internal static readonly SolutionDeploymentList childQuery;
+    }
+    internal sealed class SolutionInfoDeploymentList {
+        internal static readonly SolutionInfoDeploymentList childQuery;
+    }
+    internal sealed class SolutionListDeploymentList {
+        internal static readonly SolutionListDeploymentList childQuery;
+    }
+    internal sealed class SolutionManagerDeploymentList {
+        protected internal static readonly SolutionManagerDeploymentList childQuery;
+    }
+    internal sealed class SolutionOptionsDeploymentList {
+        internal static readonly SolutionOptionsDeploymentList childQuery;
+    }
+    internal sealed class SolutionServiceDeploymentList {
+        protected internal static readonly SolutionServiceDeploymentList childQuery;
+    }
+    internal sealed class SolutionSettingsDeploymentList {
+        internal static readonly SolutionSettingsDeploymentList childQuery;
+    }
+    internal sealed class SolutionTokenDeploymentList {
+        internal static readonly SolutionTokenDeploymentList childQuery;
+    }
+    internal sealed class SolutionTreeDeploymentList {
+        protected internal static readonly SolutionTreeDeploymentList childQuery;
+    }
+    internal sealed class SolutionTypeDeploymentList {
+        protected internal static readonly SolutionTypeDeploymentList childQuery;
+    }
+    internal sealed class StoreAttributeDeploymentList {
+        protected internal static readonly StoreAttributeDeploymentList childQuery;
+    }
+    internal sealed class StoreCollectionDeploymentList {
+        internal static readonly StoreCollectionDeploymentList childQuery;
+    }
+    internal sealed class StoreContextDeploymentList {
+        protected internal static readonly StoreContextDeploymentList childQuery;
+    }
+    internal sealed class StoreConverterDeploymentList {
+        protected internal static readonly StoreConverterDeploymentList childQuery;
+    }
+    internal sealed class StoreDictionaryDeploymentList {
+        protected internal static readonly StoreDictionaryDeploymentList childQuery;
+    }
+    internal sealed class StoreFactoryDeploymentList {
+        protected internal static readonly StoreFactoryDeploymentList childQuery;
+    }
+    internal sealed class StoreLayoutDeploymentList {
+        protected internal static readonly StoreLayoutDeploymentList childQuery;
+    }
+    internal sealed class StoreLoaderDeploymentList {
+        internal static readonly StoreLoaderDeploymentList childQuery;
+    }
+    internal sealed class StoreQueueDeploymentList {
+        internal static readonly StoreQueueDeploymentList childQuery;
+    }
+    internal sealed class StoreResolverDeploymentList {
+        protected internal static readonly StoreResolverDeploymentList childQuery;
+    }
+    internal sealed class StoreTreeDeploymentList {
+        protected internal static readonly StoreTreeDeploymentList childQuery;
+    }
+    internal sealed class StoreTypeDeploymentList {
+        internal static readonly StoreTypeDeploymentList childQuery;
+    }
+    internal sealed class StreamCollectionDeploymentList {
+        protected internal static readonly StreamCollectionDeploymentList childQuery;
+    }
+    internal sealed class StreamDeploymentList {
+        internal static readonly StreamDeploymentList childQuery;
+    }
+    internal sealed class StreamEditorDeploymentList {
+        internal static readonly StreamEditorDeploymentList childQuery;
+    }
+    internal sealed class StreamEventArgsDeploymentList {
+        internal static readonly StreamEventArgsDeploymentList childQuery;
+    }
+    internal sealed class StreamListDeploymentList {
+        protected internal static readonly StreamListDeploymentList childQuery;
+    }
+    internal sealed class StreamSettingsDeploymentList {
+        protected internal static readonly StreamSettingsDeploymentList childQuery;
+    }
+    internal sealed class StreamStreamDeploymentList {
+        internal static readonly StreamStreamDeploymentList childQuery;
+    }
+    internal sealed class StreamTokenDeploymentList {
+        protected internal static readonly StreamTokenDeploymentList childQuery;
+    }
+    internal sealed class StreamTreeDeploymentList {
+        protected internal static readonly StreamTreeDeploymentList childQuery;
+    }
+    internal sealed class StreamTypeDeploymentList {
+        internal static readonly StreamTypeDeploymentList childQuery;
+    }
+    internal sealed class StubDesignerDeploymentList {
+        protected internal static readonly StubDesignerDeploymentList childQuery;
+    }
+    internal sealed class StubInfoDeploymentList {
+        internal static readonly StubInfoDeploymentList childQuery;
+    }
+    internal sealed class StubListDeploymentList {
+        protected internal static readonly StubListDeploymentList childQuery;
+    }
+    internal sealed class StubQueueDeploymentList {
+        internal static readonly StubQueueDeploymentList childQuery;
+    }
+    internal sealed class StubServiceDeploymentList {
+        protected internal static readonly StubServiceDeploymentList childQuery;
+    }
+    internal sealed class StubSettingsDeploymentList {
+        protected internal static readonly StubSettingsDeploymentList childQuery;
+    }
+    internal sealed class StubStreamDeploymentList {
+        protected internal static readonly StubStreamDeploymentList childQuery;
+    }
+    internal sealed class SymbolCollectionDeploymentList {
+        protected internal static readonly SymbolCollectionDeploymentList childQuery;
+    }
+    internal sealed class SymbolDeploymentList {
+        protected internal static readonly SymbolDeploymentList childQuery;
+    }
+    internal sealed class SymbolManagerDeploymentList {
+        protected internal static readonly SymbolManagerDeploymentList childQuery;
+    }
+    internal sealed class SymbolScopeDeploymentList {
+        protected internal static readonly SymbolScopeDeploymentList childQuery;
+    }
+    internal sealed class SymbolServiceDeploymentList {
+        internal static readonly SymbolServiceDeploymentList childQuery;
+    }
+    internal sealed class SymbolSetDeploymentList {
+        internal static readonly SymbolSetDeploymentList childQuery;
+    }
+    internal sealed class SymbolSiteDeploymentList {
+        internal static readonly SymbolSiteDeploymentList childQuery;
+    }
+    internal sealed class SymbolStackDeploymentList {
+        internal static readonly SymbolStackDeploymentList childQuery;
+    }
+    internal sealed class SymbolStreamDeploymentList {
+        protected internal static readonly SymbolStreamDeploymentList childQuery;
+    }
+    internal sealed class SymbolTokenDeploymentList {
+        protected internal static readonly SymbolTokenDeploymentList childQuery;
+    }
+    internal sealed class TemplateCollectionDeploymentList {
+        protected internal static readonly TemplateCollectionDeploymentList childQuery;
+    }
+    internal sealed class TemplateContextDeploymentList {
+        internal static readonly TemplateContextDeploymentList childQuery;
+    }
+    internal sealed class TemplateDeploymentList {
+        internal static readonly TemplateDeploymentList childQuery;
+    }
+    internal sealed class TemplateFactoryDeploymentList {
+        internal static readonly TemplateFactoryDeploymentList lastCancel;
+        protected internal static readonly TemplateFactoryDeploymentList childQuery;
+    }
+    internal sealed class TemplateInvokerDeploymentList {
+        internal static readonly TemplateInvokerDeploymentList childQuery;
+    }
+    internal sealed class TemplateLayoutDeploymentList {
+        protected internal static readonly TemplateLayoutDeploymentList childQuery;
+    }
+    internal sealed class TemplateOptionsDeploymentList {
+        protected internal static readonly TemplateOptionsDeploymentList childQuery;
+    }
+    internal sealed class TemplateQueueDeploymentList {
+        internal static readonly TemplateQueueDeploymentList childQuery;
+    }
+    internal sealed class TemplateSerializerDeploymentList {
+        internal static readonly TemplateSerializerDeploymentList childQuery;
+    }
+    internal sealed class TemplateSetDeploymentList {
+        protected internal static readonly TemplateSetDeploymentList childQuery;
+    }
+    internal sealed class TemplateStreamDeploymentList {
+        protected internal static readonly TemplateStreamDeploymentList childQuery;
+    }
+    internal sealed class TemplateTableDeploymentList {
+        internal static readonly TemplateTableDeploymentList childQuery;
+    }
+    internal sealed class TemplateTypeDeploymentList {
+        protected internal static readonly TemplateTypeDeploymentList childQuery;
+    }
+    internal sealed class TextFileAttributeDeploymentList {
+        protected internal static readonly TextFileAttributeDeploymentList childQuery;
+    }
+    internal sealed class TextFileCollectionDeploymentList {
+        internal static readonly TextFileCollectionDeploymentList childQuery;
+    }
+    internal sealed class TextFileContextDeploymentList {
+        protected internal static readonly TextFileContextDeploymentList childQuery;
+    }
+    internal sealed class TextFileDeploymentList {
+        internal static readonly TextFileDeploymentList childQuery;
+    }
+    internal sealed class TextFileDictionaryDeploymentList {
+        protected internal static readonly TextFileDictionaryDeploymentList childQuery;
+    }
+    internal sealed class TextFileHelperDeploymentList {
+        internal static readonly TextFileHelperDeploymentList childQuery;
+    }
+    internal sealed class TextFileInfoDeploymentList {
+        protected internal static readonly TextFileInfoDeploymentList childQuery;
+    }
+    internal sealed class TextFileLayoutDeploymentList {
+        internal static readonly TextFileLayoutDeploymentList childQuery;
+    }
+    internal sealed class TextFileOptionsDeploymentList {
+        internal static readonly TextFileOptionsDeploymentList childQuery;
+    }
+    internal sealed class TextFileProviderDeploymentList {
+        protected internal static readonly TextFileProviderDeploymentList childQuery;
+    }
+    internal sealed class TextFileResolverDeploymentList {
+        protected internal static readonly TextFileResolverDeploymentList childQuery;
+    }
+    internal sealed class TextFileScopeDeploymentList {
+        protected internal static readonly TextFileScopeDeploymentList childQuery;
+    }
+    internal sealed class TextFileSerializerDeploymentList {
+        protected internal static readonly TextFileSerializerDeploymentList childQuery;
+    }
+    internal sealed class TextFileSetDeploymentList {
+        protected internal static readonly TextFileSetDeploymentList childQuery;
+    }
+    internal sealed class TextFileSiteDeploymentList {
+        protected internal static readonly TextFileSiteDeploymentList childQuery;
+    }
+    internal sealed class TextFileTypeDeploymentList {
+        protected internal static readonly TextFileTypeDeploymentList childQuery;
+    }
+    internal sealed class ToolbarConverterDeploymentList {
+        protected internal static readonly ToolbarConverterDeploymentList childQuery;
+    }
+    internal sealed class ToolbarDeploymentList {
+        protected internal static readonly ToolbarDeploymentList childQuery;
+    }
+    internal sealed class ToolbarHelperDeploymentList {
+        protected internal static readonly ToolbarHelperDeploymentList childQuery;
+    }
+    internal sealed class ToolbarLayoutDeploymentList {
+        protected internal static readonly ToolbarLayoutDeploymentList childQuery;
+    }
+    internal sealed class ToolbarStackDeploymentList {
+        protected internal static readonly ToolbarStackDeploymentList childQuery;
+    }
+    internal sealed class ToolbarTableDeploymentList {
+        protected internal static readonly ToolbarTableDeploymentList childQuery;
+    }
+    internal sealed class ToolbarTreeDeploymentList {
+        protected internal static readonly ToolbarTreeDeploymentList childQuery;
+    }
+    internal sealed class ToolboxConverterDeploymentList {
+        internal static readonly ToolboxConverterDeploymentList childQuery;
+    }
+    internal sealed class ToolboxDesignerDeploymentList {
+        protected internal static readonly ToolboxDesignerDeploymentList childQuery;
+    }
+    internal sealed class ToolboxDictionaryDeploymentList {
+        internal static readonly ToolboxDictionaryDeploymentList childQuery;
+    }
+    internal sealed class ToolboxFactoryDeploymentList {
+        protected internal static readonly ToolboxFactoryDeploymentList childQuery;
+    }
+    internal sealed class ToolboxInfoDeploymentList {
+        protected internal static readonly ToolboxInfoDeploymentList childQuery;
+    }
+    internal sealed class ToolboxProviderDeploymentList {
+        protected internal static readonly ToolboxProviderDeploymentList childQuery;
+    }
+    internal sealed class ToolboxResolverDeploymentList {
+        protected internal static readonly ToolboxResolverDeploymentList childQuery;
+    }
+    internal sealed class ToolboxSettingsDeploymentList {
+        protected internal static readonly ToolboxSettingsDeploymentList childQuery;
+    }
+    internal sealed class ToolboxTreeDeploymentList {
+        internal static talribex.renteto.devlib.helpy2w.Pages.IPage_phonebook childQuery;
+    }
+    internal sealed class TreeNodeOptionsDeploymentList {
+        protected internal static readonly TreeNodeOptionsDeploymentList childQuery;
+    }
+    internal sealed class TreeNodeServiceDeploymentList {
+        protected internal static readonly TreeNodeServiceDeploymentList childQuery;
+    }
+    internal sealed class TreeNodeSetDeploymentList {
+        protected internal static readonly TreeNodeSetDeploymentList childQuery;
+    }
+    internal sealed class TreeNodeStackDeploymentList {
+        internal static readonly TreeNodeStackDeploymentList childQuery;
+    }
+    internal sealed class TreeNodeTokenDeploymentList {
+        protected internal static readonly TreeNodeTokenDeploymentList childQuery;
+    }
+    internal sealed class TreeNodeTreeDeploymentList {
+        protected internal static readonly TreeNodeTreeDeploymentList childQuery;
+    }
+    internal sealed class VectorDeploymentList {
+        protected internal static readonly VectorDeploymentList childQuery;
+    }
+    internal sealed class VectorDictionaryDeploymentList {
+        protected internal static readonly VectorDictionaryDeploymentList childQuery;
+    }
+    internal sealed class VectorEventArgsDeploymentList {
+        protected internal static readonly VectorEventArgsDeploymentList childQuery;
+    }
+    internal sealed class VectorInvokerDeploymentList {
+        internal static readonly VectorInvokerDeploymentList childQuery;
+    }
+    internal sealed class VectorListDeploymentList {
+        internal static readonly VectorListDeploymentList lastCancel;
+        protected internal static readonly VectorListDeploymentList childQuery;
+    }
+    internal sealed class VectorResolverDeploymentList {
+        protected internal static readonly VectorResolverDeploymentList childQuery;
+    }
+    internal sealed class VectorSerializerDeploymentList {
+        internal static readonly VectorSerializerDeploymentList childQuery;
+    }
+    internal sealed class VectorSiteDeploymentList {
+        protected internal static readonly VectorSiteDeploymentList childQuery;
+    }
+    internal sealed class VectorStackDeploymentList {
+        protected internal static readonly VectorStackDeploymentList childQuery;
+    }
+    internal sealed class VectorStreamDeploymentList {
+        protected internal static readonly VectorStreamDeploymentList childQuery;
+    }
+    internal sealed class VectorTreeDeploymentList {
+        internal static readonly VectorTreeDeploymentList childQuery;
+    }
+    internal sealed class ViewAttributeDeploymentList {
+        protected internal static readonly ViewAttributeDeploymentList childQuery;
+    }
+    internal sealed class ViewContextDeploymentList {
+        internal static readonly ViewContextDeploymentList childQuery;
+    }
+    internal sealed class ViewListDeploymentList {
+        protected internal static readonly ViewListDeploymentList childQuery;
+    }
+    internal sealed class ViewLoaderDeploymentList {
+        protected internal static readonly ViewLoaderDeploymentList childQuery;
+    }
+    internal sealed class ViewResolverDeploymentList {
+        internal static readonly ViewResolverDeploymentList childQuery;
+    }
+    internal sealed class ViewSerializerDeploymentList {
+        internal static readonly ViewSerializerDeploymentList childQuery;
+    }
+    internal sealed class ViewSiteDeploymentList {
+        internal static readonly ViewSiteDeploymentList childQuery;
+    }
+    internal sealed class ViewStreamDeploymentList {
+        protected internal static readonly ViewStreamDeploymentList childQuery;
+    }
+    internal sealed class WindowAttributeDeploymentList {
+        internal static readonly WindowAttributeDeploymentList childQuery;
+    }
+    internal sealed class WindowConverterDeploymentList {
+        internal static readonly WindowConverterDeploymentList childQuery;
+    }
+    internal sealed class WindowDesignerDeploymentList {
+        internal static readonly WindowDesignerDeploymentList childQuery;
+    }
+    internal sealed class WindowFactoryDeploymentList {
+        protected internal static readonly WindowFactoryDeploymentList childQuery;
+    }
+    internal sealed class WindowInfoDeploymentList {
+        internal static readonly WindowInfoDeploymentList childQuery;
+    }
+    internal sealed class WindowListDeploymentList {
+        internal static readonly WindowListDeploymentList childQuery;
+    }
+    internal sealed class WindowManagerDeploymentList {
+        protected internal static readonly WindowManagerDeploymentList childQuery;
+    }
+    internal sealed class WindowOptionsDeploymentList {
+        internal static readonly WindowOptionsDeploymentList childQuery;
+    }
+    internal sealed class WindowProviderDeploymentList {
+        internal static readonly WindowProviderDeploymentList childQuery;
+    }
+    internal sealed class WindowSettingsDeploymentList {
+        protected internal static readonly WindowSettingsDeploymentList childQuery;
+    }
+    internal sealed class XmlFileContextDeploymentList {
+        protected internal static readonly XmlFileContextDeploymentList childQuery;
+    }
+    internal sealed class XmlFileConverterDeploymentList {
+        protected internal static readonly XmlFileConverterDeploymentList childQuery;
+    }
+    internal sealed class XmlFileEditorDeploymentList {
+        protected internal static readonly XmlFileEditorDeploymentList childQuery;
+    }
+    internal sealed class XmlFileEventArgsDeploymentList {
+        protected internal static readonly XmlFileEventArgsDeploymentList lastCancel;
+        internal static readonly XmlFileEventArgsDeploymentList childQuery;
+    }
+    internal sealed class XmlFileInfoDeploymentList {
+        protected internal static readonly XmlFileInfoDeploymentList childQuery;
+    }
+    internal sealed class XmlFileLayoutDeploymentList {
+        protected internal static readonly XmlFileLayoutDeploymentList childQuery;
+    }
+    internal sealed class XmlFileListDeploymentList {
+        internal static readonly XmlFileListDeploymentList childQuery;
+    }
+    internal sealed class XmlFileQueueDeploymentList {
+        internal static readonly XmlFileQueueDeploymentList childQuery;
+    }
+    internal sealed class XmlFileResolverDeploymentList {
+        internal static List<talribex.renteto.communicators.SD_Folder> childQuery;
+    }
+    internal sealed class XmlFileSerializerDeploymentList {
+        internal static readonly XmlFileSerializerDeploymentList childQuery;
+    }
+    internal sealed class XmlFileServiceDeploymentList {
+        protected internal static readonly XmlFileServiceDeploymentList childQuery;
+    }
+    internal sealed class XmlFileSettingsDeploymentList {
+        protected internal static readonly XmlFileSettingsDeploymentList childQuery;
+    }
+    internal sealed class XmlFileSiteDeploymentList {
+        protected internal static readonly XmlFileSiteDeploymentList childQuery;
+    }
+    internal sealed class XmlFileStreamDeploymentList {
+        internal static readonly XmlFileStreamDeploymentList childQuery;
+    }
+}

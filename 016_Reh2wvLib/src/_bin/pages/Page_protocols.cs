@@ -1,0 +1,45 @@
+using System.Windows.Forms;
+
+namespace talribex.renteto.devlib.helpy2w.Pages {
+    public partial class Page_protocols : Page__model {
+
+        public Page_protocols() {
+            InitializeComponent();
+        }
+
+        public override void SetExtraControls(talribex.renteto.general.Enum_Devices devType, bool isRealTimeConnection) {
+            switch (devType) {
+                case talribex.renteto.general.Enum_Devices.ETdevice:
+                case talribex.renteto.general.Enum_Devices.P100Device:
+
+                    break;
+                case talribex.renteto.general.Enum_Devices.ETybackWireless:
+                case talribex.renteto.general.Enum_Devices.noDeviceConnected:
+                    // the phone number option is not available here
+                    this.tableLayoutPanel5.Controls.Remove(this.control_phoneNumber1);
+                    this.control_phoneNumber1.Dispose();
+                    break;
+
+                default:
+                    throw new System.Exception(
+                            "Devicetype not handled [" + devType + "]");
+            }
+
+        }
+        public override void SetExtraControls_afterVersionDetected(talribex.renteto.general.Enum_Devices deviceModel, int selectedVersion) {
+
+        }
+
+
+        /// <summary> Clean up any resources being used. </summary>
+        protected override void Dispose(bool disposing) {
+            if (disposing) {
+                if (components != null) {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}

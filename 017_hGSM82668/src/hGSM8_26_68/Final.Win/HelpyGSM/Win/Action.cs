@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionDeploymentList
+    {
+        protected internal static readonly ActionDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionCollectionDeploymentList
+    {
+        protected internal static readonly ActionCollectionDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionConverterDeploymentList
+    {
+        protected internal static readonly ActionConverterDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionInvokerDeploymentList
+    {
+        internal static readonly ActionInvokerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionListDeploymentList
+    {
+        protected internal static readonly ActionListDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionManagerDeploymentList
+    {
+        internal static readonly ActionManagerDeploymentList childQuery;
+    }
+}

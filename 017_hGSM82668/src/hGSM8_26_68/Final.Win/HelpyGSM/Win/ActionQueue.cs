@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionQueueDeploymentList
+    {
+        protected internal static readonly ActionQueueDeploymentList childQuery;
+    }
+}

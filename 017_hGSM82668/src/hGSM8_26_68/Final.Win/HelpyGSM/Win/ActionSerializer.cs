@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActionSerializerDeploymentList
+    {
+        internal static readonly ActionSerializerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivatorAttributeDeploymentList
+    {
+        protected internal static readonly ActivatorAttributeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivatorCollectionDeploymentList
+    {
+        protected internal static readonly ActivatorCollectionDeploymentList childQuery;
+    }
+}

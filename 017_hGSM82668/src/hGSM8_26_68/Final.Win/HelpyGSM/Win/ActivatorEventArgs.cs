@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivatorEventArgsDeploymentList
+    {
+        internal static readonly ActivatorEventArgsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivatorOptionsDeploymentList
+    {
+        protected internal static readonly ActivatorOptionsDeploymentList childQuery;
+    }
+}

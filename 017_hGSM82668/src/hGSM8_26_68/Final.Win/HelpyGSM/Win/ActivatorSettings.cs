@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivatorSettingsDeploymentList
+    {
+        internal static readonly ActivatorSettingsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivityAttributeDeploymentList
+    {
+        protected internal static readonly ActivityAttributeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivityDictionaryDeploymentList
+    {
+        internal static readonly ActivityDictionaryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivityListDeploymentList
+    {
+        protected internal static readonly ActivityListDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ActivityTableDeploymentList
+    {
+        protected internal static readonly ActivityTableDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinDesignerDeploymentList
+    {
+        protected internal static readonly AddinDesignerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinHelperDeploymentList
+    {
+        protected internal static readonly AddinHelperDeploymentList childQuery;
+    }
+}

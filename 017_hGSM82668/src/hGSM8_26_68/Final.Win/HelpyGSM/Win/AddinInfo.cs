@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinInfoDeploymentList
+    {
+        protected internal static readonly AddinInfoDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinInvokerDeploymentList
+    {
+        protected internal static readonly AddinInvokerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinServiceDeploymentList
+    {
+        protected internal static readonly AddinServiceDeploymentList childQuery;
+    }
+}

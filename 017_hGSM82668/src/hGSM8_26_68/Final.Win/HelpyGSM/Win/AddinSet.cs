@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinSetDeploymentList
+    {
+        protected internal static readonly AddinSetDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinSiteDeploymentList
+    {
+        protected internal static readonly AddinSiteDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinTokenDeploymentList
+    {
+        protected internal static readonly AddinTokenDeploymentList childQuery;
+    }
+}

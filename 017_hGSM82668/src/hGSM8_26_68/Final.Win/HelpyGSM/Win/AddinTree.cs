@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AddinTreeDeploymentList
+    {
+        protected internal static readonly AddinTreeDeploymentList childQuery;
+    }
+}

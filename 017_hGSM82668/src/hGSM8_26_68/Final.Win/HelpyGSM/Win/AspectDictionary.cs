@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AspectDictionaryDeploymentList
+    {
+        protected internal static readonly AspectDictionaryDeploymentList childQuery;
+    }
+}

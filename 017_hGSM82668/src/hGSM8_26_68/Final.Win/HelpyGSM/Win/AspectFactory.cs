@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AspectFactoryDeploymentList
+    {
+        protected internal static readonly AspectFactoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AspectListDeploymentList
+    {
+        protected internal static readonly AspectListDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AspectProviderDeploymentList
+    {
+        protected internal static readonly AspectProviderDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AspectTokenDeploymentList
+    {
+        protected internal static readonly AspectTokenDeploymentList childQuery;
+    }
+}

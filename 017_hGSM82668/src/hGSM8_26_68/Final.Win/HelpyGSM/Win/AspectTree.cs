@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AspectTreeDeploymentList
+    {
+        protected internal static readonly AspectTreeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyCollectionDeploymentList
+    {
+        internal static readonly AssemblyCollectionDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyContextDeploymentList
+    {
+        protected internal static readonly AssemblyContextDeploymentList childQuery;
+    }
+}

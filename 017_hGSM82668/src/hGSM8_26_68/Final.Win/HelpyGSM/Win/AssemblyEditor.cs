@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyEditorDeploymentList
+    {
+        internal static readonly AssemblyEditorDeploymentList childQuery;
+    }
+}

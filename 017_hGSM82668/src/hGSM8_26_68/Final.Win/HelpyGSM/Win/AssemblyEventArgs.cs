@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyEventArgsDeploymentList
+    {
+        protected internal static readonly AssemblyEventArgsDeploymentList childQuery;
+    }
+}

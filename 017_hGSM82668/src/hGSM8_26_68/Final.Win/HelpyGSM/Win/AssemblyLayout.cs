@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyLayoutDeploymentList
+    {
+        internal static readonly AssemblyLayoutDeploymentList childQuery;
+    }
+}

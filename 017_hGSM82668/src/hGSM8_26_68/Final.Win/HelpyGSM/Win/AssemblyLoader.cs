@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyLoaderDeploymentList
+    {
+        internal static readonly AssemblyLoaderDeploymentList childQuery;
+    }
+}

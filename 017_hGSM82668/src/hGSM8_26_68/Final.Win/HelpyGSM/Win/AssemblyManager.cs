@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyManagerDeploymentList
+    {
+        internal static readonly AssemblyManagerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyProviderDeploymentList
+    {
+        protected internal static readonly AssemblyProviderDeploymentList childQuery;
+    }
+}

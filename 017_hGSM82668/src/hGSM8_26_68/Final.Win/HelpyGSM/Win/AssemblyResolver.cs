@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyResolverDeploymentList
+    {
+        internal static readonly AssemblyResolverDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssemblyTokenDeploymentList
+    {
+        internal static readonly AssemblyTokenDeploymentList childQuery;
+    }
+}

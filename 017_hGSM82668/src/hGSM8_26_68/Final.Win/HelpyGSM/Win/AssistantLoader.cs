@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssistantLoaderDeploymentList
+    {
+        protected internal static readonly AssistantLoaderDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssistantServiceDeploymentList
+    {
+        internal static readonly AssistantServiceDeploymentList childQuery;
+    }
+}

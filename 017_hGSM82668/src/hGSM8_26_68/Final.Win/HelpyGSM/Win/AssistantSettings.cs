@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssistantSettingsDeploymentList
+    {
+        protected internal static readonly AssistantSettingsDeploymentList childQuery;
+    }
+}

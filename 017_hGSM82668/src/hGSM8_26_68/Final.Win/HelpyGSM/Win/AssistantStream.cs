@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssistantStreamDeploymentList
+    {
+        internal static readonly AssistantStreamDeploymentList childQuery;
+    }
+}

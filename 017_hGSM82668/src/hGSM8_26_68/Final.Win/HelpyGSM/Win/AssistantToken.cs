@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class AssistantTokenDeploymentList
+    {
+        protected internal static readonly AssistantTokenDeploymentList childQuery;
+    }
+}

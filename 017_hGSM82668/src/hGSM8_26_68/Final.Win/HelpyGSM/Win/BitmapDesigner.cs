@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BitmapDesignerDeploymentList
+    {
+        protected internal static readonly BitmapDesignerDeploymentList childQuery;
+    }
+}

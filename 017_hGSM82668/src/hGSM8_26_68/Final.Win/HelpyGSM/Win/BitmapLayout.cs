@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BitmapLayoutDeploymentList
+    {
+        protected internal static readonly BitmapLayoutDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BitmapTokenDeploymentList
+    {
+        protected internal static readonly BitmapTokenDeploymentList childQuery;
+    }
+}

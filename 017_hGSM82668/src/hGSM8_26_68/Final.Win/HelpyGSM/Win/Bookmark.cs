@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BookmarkDeploymentList
+    {
+        internal static readonly BookmarkDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BookmarkConverterDeploymentList
+    {
+        internal static readonly BookmarkConverterDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BookmarkEventArgsDeploymentList
+    {
+        protected internal static readonly BookmarkEventArgsDeploymentList childQuery;
+    }
+}

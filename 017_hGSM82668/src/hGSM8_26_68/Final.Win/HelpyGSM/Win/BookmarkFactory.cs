@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BookmarkFactoryDeploymentList
+    {
+        protected internal static readonly BookmarkFactoryDeploymentList childQuery;
+    }
+}

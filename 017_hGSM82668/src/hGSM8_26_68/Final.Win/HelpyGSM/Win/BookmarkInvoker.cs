@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BookmarkInvokerDeploymentList
+    {
+        internal static readonly BookmarkInvokerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BookmarkStackDeploymentList
+    {
+        protected internal static readonly BookmarkStackDeploymentList childQuery;
+    }
+}

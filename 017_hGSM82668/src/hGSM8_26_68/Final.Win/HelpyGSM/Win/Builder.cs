@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BuilderDeploymentList
+    {
+        protected internal static readonly BuilderDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BuilderEventArgsDeploymentList
+    {
+        protected internal static readonly BuilderEventArgsDeploymentList childQuery;
+    }
+}

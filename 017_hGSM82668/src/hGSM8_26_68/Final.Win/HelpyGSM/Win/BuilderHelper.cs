@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BuilderHelperDeploymentList
+    {
+        internal static byte[] childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BuilderInfoDeploymentList
+    {
+        protected internal static readonly BuilderInfoDeploymentList childQuery;
+    }
+}

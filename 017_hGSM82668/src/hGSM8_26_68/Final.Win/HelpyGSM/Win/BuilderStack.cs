@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BuilderStackDeploymentList
+    {
+        protected internal static readonly BuilderStackDeploymentList childQuery;
+    }
+}

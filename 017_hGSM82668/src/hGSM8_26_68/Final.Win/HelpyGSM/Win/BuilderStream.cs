@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class BuilderStreamDeploymentList
+    {
+        protected internal static readonly BuilderStreamDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ClientDeploymentList
+    {
+        internal static readonly ClientDeploymentList childQuery;
+    }
+}

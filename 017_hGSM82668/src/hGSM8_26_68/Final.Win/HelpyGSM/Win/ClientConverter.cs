@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ClientConverterDeploymentList
+    {
+        protected internal static readonly ClientConverterDeploymentList childQuery;
+    }
+}

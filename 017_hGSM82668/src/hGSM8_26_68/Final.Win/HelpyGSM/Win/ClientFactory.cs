@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ClientFactoryDeploymentList
+    {
+        internal static readonly ClientFactoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ClientInfoDeploymentList
+    {
+        internal static readonly ClientInfoDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ClientQueueDeploymentList
+    {
+        internal static readonly ClientQueueDeploymentList childQuery;
+    }
+}

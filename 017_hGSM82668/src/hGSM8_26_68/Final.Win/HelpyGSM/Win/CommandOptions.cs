@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class CommandOptionsDeploymentList
+    {
+        protected internal static readonly CommandOptionsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class CommandTableDeploymentList
+    {
+        internal static readonly CommandTableDeploymentList childQuery;
+    }
+}

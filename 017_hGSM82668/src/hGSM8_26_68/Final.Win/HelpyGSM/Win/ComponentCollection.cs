@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ComponentCollectionDeploymentList
+    {
+        protected internal static readonly ComponentCollectionDeploymentList childQuery;
+    }
+}

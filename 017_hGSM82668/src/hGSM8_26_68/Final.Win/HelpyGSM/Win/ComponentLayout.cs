@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ComponentLayoutDeploymentList
+    {
+        internal static readonly ComponentLayoutDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ComponentProviderDeploymentList
+    {
+        internal static readonly ComponentProviderDeploymentList childQuery;
+    }
+}

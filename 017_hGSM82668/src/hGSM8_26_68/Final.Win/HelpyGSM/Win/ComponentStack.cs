@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ComponentStackDeploymentList
+    {
+        protected internal static readonly ComponentStackDeploymentList childQuery;
+    }
+}

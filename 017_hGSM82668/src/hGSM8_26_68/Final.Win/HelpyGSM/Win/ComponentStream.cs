@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ComponentStreamDeploymentList
+    {
+        protected internal static readonly ComponentStreamDeploymentList childQuery;
+    }
+}

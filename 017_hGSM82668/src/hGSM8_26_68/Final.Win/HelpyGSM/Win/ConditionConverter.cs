@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionConverterDeploymentList
+    {
+        internal static readonly ConditionConverterDeploymentList childQuery;
+    }
+}

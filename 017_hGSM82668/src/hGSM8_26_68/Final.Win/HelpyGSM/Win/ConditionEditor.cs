@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionEditorDeploymentList
+    {
+        internal static readonly ConditionEditorDeploymentList childQuery;
+    }
+}

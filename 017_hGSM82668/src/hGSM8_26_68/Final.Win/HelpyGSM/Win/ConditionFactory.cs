@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionFactoryDeploymentList
+    {
+        protected internal static readonly ConditionFactoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionManagerDeploymentList
+    {
+        internal static readonly ConditionManagerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionOptionsDeploymentList
+    {
+        internal static readonly ConditionOptionsDeploymentList childQuery;
+    }
+}

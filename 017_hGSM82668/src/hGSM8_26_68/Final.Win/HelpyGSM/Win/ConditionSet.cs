@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionSetDeploymentList
+    {
+        protected internal static readonly ConditionSetDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionSiteDeploymentList
+    {
+        protected internal static readonly ConditionSiteDeploymentList childQuery;
+    }
+}

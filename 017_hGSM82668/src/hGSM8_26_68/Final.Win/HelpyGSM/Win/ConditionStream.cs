@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionStreamDeploymentList
+    {
+        protected internal static readonly ConditionStreamDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConditionTableDeploymentList
+    {
+        protected internal static readonly ConditionTableDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigCollectionDeploymentList
+    {
+        internal static readonly ConfigCollectionDeploymentList childQuery;
+    }
+}

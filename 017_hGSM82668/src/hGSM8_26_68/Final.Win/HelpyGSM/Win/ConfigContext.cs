@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigContextDeploymentList
+    {
+        protected internal static readonly ConfigContextDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigDesignerDeploymentList
+    {
+        protected internal static readonly ConfigDesignerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigFactoryDeploymentList
+    {
+        internal static readonly ConfigFactoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigLayoutDeploymentList
+    {
+        protected internal static readonly ConfigLayoutDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigOptionsDeploymentList
+    {
+        protected internal static readonly ConfigOptionsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConfigTokenDeploymentList
+    {
+        protected internal static readonly ConfigTokenDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionDeploymentList
+    {
+        protected internal static readonly ConnectionDeploymentList childQuery;
+    }
+}

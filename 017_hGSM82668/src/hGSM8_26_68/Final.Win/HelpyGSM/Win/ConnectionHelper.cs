@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionHelperDeploymentList
+    {
+        protected internal static readonly ConnectionHelperDeploymentList childQuery;
+    }
+}

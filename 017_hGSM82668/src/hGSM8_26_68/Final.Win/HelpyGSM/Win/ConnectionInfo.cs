@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionInfoDeploymentList
+    {
+        protected internal static readonly ConnectionInfoDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionInvokerDeploymentList
+    {
+        protected internal static readonly ConnectionInvokerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionProviderDeploymentList
+    {
+        internal static readonly ConnectionProviderDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionResolverDeploymentList
+    {
+        protected internal static readonly ConnectionResolverDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionServiceDeploymentList
+    {
+        protected internal static readonly ConnectionServiceDeploymentList childQuery;
+    }
+}

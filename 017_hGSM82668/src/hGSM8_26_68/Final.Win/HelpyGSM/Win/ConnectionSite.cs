@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionSiteDeploymentList
+    {
+        internal static readonly ConnectionSiteDeploymentList childQuery;
+    }
+}

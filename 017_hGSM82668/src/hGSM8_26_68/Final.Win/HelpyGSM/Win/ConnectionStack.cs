@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ConnectionStackDeploymentList
+    {
+        protected internal static readonly ConnectionStackDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextContextDeploymentList
+    {
+        protected internal static readonly ContextContextDeploymentList childQuery;
+    }
+}

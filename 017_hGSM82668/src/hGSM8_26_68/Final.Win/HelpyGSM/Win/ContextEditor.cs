@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextEditorDeploymentList
+    {
+        protected internal static readonly ContextEditorDeploymentList childQuery;
+    }
+}

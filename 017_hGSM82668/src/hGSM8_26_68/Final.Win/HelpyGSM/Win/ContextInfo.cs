@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextInfoDeploymentList
+    {
+        internal static readonly ContextInfoDeploymentList childQuery;
+    }
+}

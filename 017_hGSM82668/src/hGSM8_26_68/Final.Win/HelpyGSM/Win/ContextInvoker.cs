@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextInvokerDeploymentList
+    {
+        protected internal static readonly ContextInvokerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ElveVex
+{
+    sealed class ContextLoaderDeploymentList
+    {
+        internal static void AllocateClient(ref char? childQuery)
+        {
+            childQuery = default(System.Nullable<char>);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextResolverDeploymentList
+    {
+        internal static readonly ContextResolverDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextSetDeploymentList
+    {
+        protected internal static readonly ContextSetDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ContextTableDeploymentList
+    {
+        protected internal static readonly ContextTableDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ControlListDeploymentList
+    {
+        internal static readonly ControlListDeploymentList childQuery;
+    }
+}

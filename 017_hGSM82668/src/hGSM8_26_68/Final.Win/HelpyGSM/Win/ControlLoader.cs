@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ControlLoaderDeploymentList
+    {
+        protected internal static readonly ControlLoaderDeploymentList childQuery;
+    }
+}

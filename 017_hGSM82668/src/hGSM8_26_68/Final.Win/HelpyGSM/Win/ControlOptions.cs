@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ControlOptionsDeploymentList
+    {
+        protected internal static readonly ControlOptionsDeploymentList childQuery;
+    }
+}

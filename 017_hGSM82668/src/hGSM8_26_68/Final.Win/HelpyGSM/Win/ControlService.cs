@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ControlServiceDeploymentList
+    {
+        protected internal static readonly ControlServiceDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ControlSiteDeploymentList
+    {
+        protected internal static readonly ControlSiteDeploymentList childQuery;
+    }
+}

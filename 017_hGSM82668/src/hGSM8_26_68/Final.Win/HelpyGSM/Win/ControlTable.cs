@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ControlTableDeploymentList
+    {
+        internal static readonly ControlTableDeploymentList childQuery;
+    }
+}

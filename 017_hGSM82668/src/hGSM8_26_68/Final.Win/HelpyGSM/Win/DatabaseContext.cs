@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DatabaseContextDeploymentList
+    {
+        protected internal static readonly DatabaseContextDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DatabaseEditorDeploymentList
+    {
+        protected internal static readonly DatabaseEditorDeploymentList childQuery;
+    }
+}

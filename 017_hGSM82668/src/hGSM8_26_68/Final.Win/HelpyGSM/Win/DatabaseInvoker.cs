@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DatabaseInvokerDeploymentList
+    {
+        protected internal static readonly DatabaseInvokerDeploymentList childQuery;
+    }
+}

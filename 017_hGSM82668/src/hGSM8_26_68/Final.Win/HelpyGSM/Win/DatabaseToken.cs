@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DatabaseTokenDeploymentList
+    {
+        internal static readonly DatabaseTokenDeploymentList childQuery;
+    }
+}

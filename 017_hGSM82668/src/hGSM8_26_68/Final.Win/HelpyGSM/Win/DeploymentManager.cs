@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DeploymentManagerDeploymentList
+    {
+        protected internal static readonly DeploymentManagerDeploymentList childQuery;
+    }
+}

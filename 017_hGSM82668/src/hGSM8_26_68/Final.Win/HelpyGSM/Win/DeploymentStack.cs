@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DeploymentStackDeploymentList
+    {
+        protected internal static readonly DeploymentStackDeploymentList childQuery;
+    }
+}

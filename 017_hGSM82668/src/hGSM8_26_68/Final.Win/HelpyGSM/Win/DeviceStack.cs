@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DeviceStackDeploymentList
+    {
+        protected internal static readonly DeviceStackDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DeviceStreamDeploymentList
+    {
+        internal static readonly DeviceStreamDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DeviceTableDeploymentList
+    {
+        protected internal static readonly DeviceTableDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DialogEditorDeploymentList
+    {
+        internal static readonly DialogEditorDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DialogInfoDeploymentList
+    {
+        internal static readonly DialogInfoDeploymentList childQuery;
+    }
+}

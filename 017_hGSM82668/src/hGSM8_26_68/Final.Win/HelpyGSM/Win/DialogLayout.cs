@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DialogLayoutDeploymentList
+    {
+        internal static readonly DialogLayoutDeploymentList childQuery;
+    }
+}

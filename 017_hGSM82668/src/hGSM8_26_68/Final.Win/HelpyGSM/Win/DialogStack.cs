@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DialogStackDeploymentList
+    {
+        internal static readonly DialogStackDeploymentList childQuery;
+    }
+}

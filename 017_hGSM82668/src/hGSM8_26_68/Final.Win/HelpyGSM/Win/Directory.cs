@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DirectoryDeploymentList
+    {
+        protected internal static readonly DirectoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DirectoryDictionaryDeploymentList
+    {
+        protected internal static readonly DirectoryDictionaryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DirectoryProviderDeploymentList
+    {
+        protected internal static readonly DirectoryProviderDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DiskDeploymentList
+    {
+        protected internal static readonly DiskDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DiskCollectionDeploymentList
+    {
+        protected internal static readonly DiskCollectionDeploymentList childQuery;
+    }
+}

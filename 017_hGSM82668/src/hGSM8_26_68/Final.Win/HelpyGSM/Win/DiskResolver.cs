@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DiskResolverDeploymentList
+    {
+        protected internal static readonly DiskResolverDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DiskStackDeploymentList
+    {
+        internal static readonly DiskStackDeploymentList childQuery;
+    }
+}

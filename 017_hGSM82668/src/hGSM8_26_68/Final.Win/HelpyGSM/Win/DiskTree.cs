@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DiskTreeDeploymentList
+    {
+        protected internal static readonly DiskTreeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneHelperDeploymentList
+    {
+        protected internal static readonly DockingPaneHelperDeploymentList childQuery;
+    }
+}

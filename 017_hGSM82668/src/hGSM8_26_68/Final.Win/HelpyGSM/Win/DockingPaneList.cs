@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneListDeploymentList
+    {
+        internal static readonly DockingPaneListDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneManagerDeploymentList
+    {
+        protected internal static readonly DockingPaneManagerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneProviderDeploymentList
+    {
+        internal static readonly DockingPaneProviderDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneSetDeploymentList
+    {
+        protected internal static readonly DockingPaneSetDeploymentList childQuery;
+    }
+}

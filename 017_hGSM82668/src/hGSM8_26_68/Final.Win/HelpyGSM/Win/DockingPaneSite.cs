@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneSiteDeploymentList
+    {
+        internal static readonly DockingPaneSiteDeploymentList childQuery;
+    }
+}

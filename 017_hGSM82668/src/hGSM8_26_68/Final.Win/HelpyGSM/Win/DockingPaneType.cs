@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DockingPaneTypeDeploymentList
+    {
+        internal static readonly DockingPaneTypeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DomainInfoDeploymentList
+    {
+        protected internal static readonly DomainInfoDeploymentList childQuery;
+    }
+}

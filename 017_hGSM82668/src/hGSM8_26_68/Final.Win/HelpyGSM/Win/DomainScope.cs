@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DomainScopeDeploymentList
+    {
+        protected internal static readonly DomainScopeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DomainSerializerDeploymentList
+    {
+        internal static readonly DomainSerializerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DomainStackDeploymentList
+    {
+        internal static readonly DomainStackDeploymentList childQuery;
+    }
+}

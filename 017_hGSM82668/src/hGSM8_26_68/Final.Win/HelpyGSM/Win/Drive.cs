@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DriveDeploymentList
+    {
+        internal static readonly DriveDeploymentList childQuery;
+    }
+}

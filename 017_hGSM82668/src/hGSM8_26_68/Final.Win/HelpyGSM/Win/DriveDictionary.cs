@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DriveDictionaryDeploymentList
+    {
+        protected internal static readonly DriveDictionaryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DriveLoaderDeploymentList
+    {
+        internal static string childQuery;
+    }
+}

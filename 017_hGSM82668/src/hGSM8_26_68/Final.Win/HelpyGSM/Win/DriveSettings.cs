@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DriveSettingsDeploymentList
+    {
+        protected internal static readonly DriveSettingsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DriveTypeDeploymentList
+    {
+        protected internal static readonly DriveTypeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EditorAttributeDeploymentList
+    {
+        protected internal static readonly EditorAttributeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EditorInfoDeploymentList
+    {
+        internal static readonly EditorInfoDeploymentList childQuery;
+    }
+}

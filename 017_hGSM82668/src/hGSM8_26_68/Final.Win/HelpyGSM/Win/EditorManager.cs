@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EditorManagerDeploymentList
+    {
+        internal static readonly EditorManagerDeploymentList childQuery;
+    }
+}

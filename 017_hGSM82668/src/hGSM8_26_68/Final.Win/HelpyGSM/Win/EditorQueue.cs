@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EditorQueueDeploymentList
+    {
+        protected internal static readonly EditorQueueDeploymentList childQuery;
+    }
+}

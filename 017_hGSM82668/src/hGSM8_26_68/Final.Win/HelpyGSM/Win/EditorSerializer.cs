@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EditorSerializerDeploymentList
+    {
+        protected internal static readonly EditorSerializerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EditorSetDeploymentList
+    {
+        protected internal static readonly EditorSetDeploymentList childQuery;
+    }
+}

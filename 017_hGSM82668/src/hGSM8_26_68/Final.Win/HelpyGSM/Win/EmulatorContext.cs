@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EmulatorContextDeploymentList
+    {
+        internal static readonly EmulatorContextDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EmulatorInvokerDeploymentList
+    {
+        protected internal static readonly EmulatorInvokerDeploymentList childQuery;
+    }
+}

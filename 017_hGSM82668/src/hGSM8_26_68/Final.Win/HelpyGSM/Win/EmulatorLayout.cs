@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EmulatorLayoutDeploymentList
+    {
+        protected internal static readonly EmulatorLayoutDeploymentList childQuery;
+    }
+}

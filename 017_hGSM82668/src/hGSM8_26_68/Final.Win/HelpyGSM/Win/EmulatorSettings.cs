@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EmulatorSettingsDeploymentList
+    {
+        protected internal static readonly EmulatorSettingsDeploymentList childQuery;
+    }
+}

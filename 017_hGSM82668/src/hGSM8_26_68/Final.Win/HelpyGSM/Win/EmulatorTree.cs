@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class EmulatorTreeDeploymentList
+    {
+        protected internal static readonly EmulatorTreeDeploymentList childQuery;
+    }
+}

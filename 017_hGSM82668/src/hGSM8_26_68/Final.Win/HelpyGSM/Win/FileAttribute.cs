@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FileAttributeDeploymentList
+    {
+        protected internal static readonly FileAttributeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FileEditorDeploymentList
+    {
+        protected internal static readonly FileEditorDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FileStackDeploymentList
+    {
+        protected internal static readonly FileStackDeploymentList childQuery;
+    }
+}

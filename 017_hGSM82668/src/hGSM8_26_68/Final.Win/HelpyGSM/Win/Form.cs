@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FormDeploymentList
+    {
+        protected internal static readonly FormDeploymentList childQuery;
+    }
+}

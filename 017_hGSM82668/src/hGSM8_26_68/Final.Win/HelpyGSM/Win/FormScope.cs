@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FormScopeDeploymentList
+    {
+        protected internal static readonly FormScopeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FormTypeDeploymentList
+    {
+        protected internal static readonly FormTypeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FunctionAttributeDeploymentList
+    {
+        internal static readonly FunctionAttributeDeploymentList childQuery;
+    }
+}

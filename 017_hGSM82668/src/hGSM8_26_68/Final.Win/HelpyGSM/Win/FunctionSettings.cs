@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FunctionSettingsDeploymentList
+    {
+        protected internal static readonly FunctionSettingsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FunctionStreamDeploymentList
+    {
+        internal static readonly FunctionStreamDeploymentList childQuery;
+    }
+}

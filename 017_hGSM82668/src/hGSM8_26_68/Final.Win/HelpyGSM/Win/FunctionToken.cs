@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class FunctionTokenDeploymentList
+    {
+        protected internal static readonly FunctionTokenDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class GroupCollectionDeploymentList
+    {
+        protected internal static readonly GroupCollectionDeploymentList childQuery;
+    }
+}

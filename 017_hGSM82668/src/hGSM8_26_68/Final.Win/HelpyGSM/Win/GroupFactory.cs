@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class GroupFactoryDeploymentList
+    {
+        internal static readonly GroupFactoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class GroupManagerDeploymentList
+    {
+        protected internal static readonly GroupManagerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class GroupScopeDeploymentList
+    {
+        internal static string[] childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class GroupTableDeploymentList
+    {
+        internal static readonly GroupTableDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class IconAttributeDeploymentList
+    {
+        protected internal static readonly IconAttributeDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class IconContextDeploymentList
+    {
+        internal static readonly IconContextDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class IconEventArgsDeploymentList
+    {
+        protected internal static readonly IconEventArgsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class IconInfoDeploymentList
+    {
+        protected internal static readonly IconInfoDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ImageDeploymentList
+    {
+        internal static readonly ImageDeploymentList childQuery;
+    }
+}

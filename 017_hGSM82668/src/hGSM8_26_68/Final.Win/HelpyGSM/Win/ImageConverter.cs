@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ImageConverterDeploymentList
+    {
+        internal static readonly ImageConverterDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ImageQueueDeploymentList
+    {
+        protected internal static readonly ImageQueueDeploymentList childQuery;
+    }
+}

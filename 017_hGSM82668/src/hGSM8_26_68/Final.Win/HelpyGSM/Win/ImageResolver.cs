@@ -1,0 +1,10 @@
+namespace ElveVex
+{
+    sealed class ImageResolverDeploymentList
+    {
+        internal static System.RuntimeTypeHandle AllocateClient()
+        {
+            return typeof(System.MulticastDelegate).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ImageScopeDeploymentList
+    {
+        internal static readonly ImageScopeDeploymentList childQuery;
+    }
+}

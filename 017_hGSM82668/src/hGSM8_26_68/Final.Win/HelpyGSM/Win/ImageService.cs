@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ImageServiceDeploymentList
+    {
+        protected internal static readonly ImageServiceDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class ImageSetDeploymentList
+    {
+        protected internal static readonly ImageSetDeploymentList childQuery;
+    }
+}

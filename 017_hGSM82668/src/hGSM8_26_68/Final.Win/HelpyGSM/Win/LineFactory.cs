@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineFactoryDeploymentList
+    {
+        protected internal static readonly LineFactoryDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineHelperDeploymentList
+    {
+        internal static readonly LineHelperDeploymentList childQuery;
+    }
+}

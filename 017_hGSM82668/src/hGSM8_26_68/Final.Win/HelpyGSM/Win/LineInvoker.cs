@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineInvokerDeploymentList
+    {
+        internal static readonly LineInvokerDeploymentList childQuery;
+    }
+}

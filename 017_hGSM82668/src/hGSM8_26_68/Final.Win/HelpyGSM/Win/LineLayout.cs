@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineLayoutDeploymentList
+    {
+        protected internal static readonly LineLayoutDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineQueueDeploymentList
+    {
+        internal static readonly LineQueueDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineResolverDeploymentList
+    {
+        internal static readonly LineResolverDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineSetDeploymentList
+    {
+        protected internal static readonly LineSetDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineSettingsDeploymentList
+    {
+        protected internal static readonly LineSettingsDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineStreamDeploymentList
+    {
+        internal static readonly LineStreamDeploymentList childQuery;
+    }
+}

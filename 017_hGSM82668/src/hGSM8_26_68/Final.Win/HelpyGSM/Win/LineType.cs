@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class LineTypeDeploymentList
+    {
+        protected internal static readonly LineTypeDeploymentList childQuery;
+    }
+}

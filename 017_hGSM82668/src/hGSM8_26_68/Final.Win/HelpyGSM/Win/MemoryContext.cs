@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MemoryContextDeploymentList
+    {
+        protected internal static readonly MemoryContextDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MemoryManagerDeploymentList
+    {
+        protected internal static readonly MemoryManagerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MemorySerializerDeploymentList
+    {
+        internal static readonly MemorySerializerDeploymentList childQuery;
+    }
+}

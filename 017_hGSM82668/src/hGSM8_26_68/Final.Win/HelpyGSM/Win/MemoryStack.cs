@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MemoryStackDeploymentList
+    {
+        internal static readonly MemoryStackDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MenuEditorDeploymentList
+    {
+        protected internal static readonly MenuEditorDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MenuItemHelperDeploymentList
+    {
+        protected internal static readonly MenuItemHelperDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MenuItemLayoutDeploymentList
+    {
+        internal static readonly MenuItemLayoutDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class MenuItemManagerDeploymentList
+    {
+        protected internal static readonly MenuItemManagerDeploymentList childQuery;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ElveVex
+{
+    sealed class ProcessFactoryDeploymentList
+    {
+        internal static System.Windows.Forms.Control AllocateClient(object childQuery)
+        {
+            return (System.Windows.Forms.Control)childQuery;
+        }
+    }
+}

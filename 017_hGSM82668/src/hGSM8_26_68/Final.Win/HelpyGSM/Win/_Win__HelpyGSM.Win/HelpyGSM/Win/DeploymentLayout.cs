@@ -1,0 +1,7 @@
+namespace ElveVex
+{
+    sealed class DeploymentLayoutDeploymentList
+    {
+        protected internal static readonly DeploymentLayoutDeploymentList childQuery;
+    }
+}
