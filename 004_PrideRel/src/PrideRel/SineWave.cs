@@ -14,5 +14,7 @@ namespace talribex.renteto.audio.wave
         public double LeftAmplitude { get; set; }
         public double DataSlice { get; set; }
         public double Frequency { get; set; }
+        /// <summary>Radians advanced at each sample: DataSlice is the share of one cycle per sample.</summary>
+        public double AngularFrequency => 2 * System.Math.PI * DataSlice;
     }
 }

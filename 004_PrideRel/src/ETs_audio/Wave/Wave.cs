@@ -83,7 +83,7 @@ namespace talribex.renteto.audio.wave
          }
          set
          {
-            if (value == AudioMode.mono)
+            if (value == AudioMode.Mono)
             {
                m_waveBytes[22] = 1;
                m_waveBytes[23] = 0;
@@ -242,21 +242,21 @@ namespace talribex.renteto.audio.wave
          m_waveBytes[38] = (byte)'t';
          m_waveBytes[39] = (byte)'a';
 
-         int dimension = m_audioMode == AudioMode.mono ? 1 : 2;
+         int dimension = m_audioMode == AudioMode.Mono ? 1 : 2;
          int byteRes = 1;
-         if (m_resolution == Resolution.pcm16)
+         if (m_resolution == Resolution.SixteenBit)
          {
             byteRes = 2;
          }
          this.BytesPerSecond = this.SampleRate * dimension * byteRes;
 
-         this.BytesPerSample = 4;
+         this.BytesPerSample = (short)(dimension * byteRes);
 
-         if ((m_audioMode == AudioMode.mono) && (m_resolution == Resolution.byte8))
+         if ((m_audioMode == AudioMode.Mono) && (m_resolution == Resolution.EightBit))
          {
             this.BytesPerSample = 1;
          }
-         else if ((m_audioMode != AudioMode.mono) && (m_resolution == Resolution.byte8))
+         else if ((m_audioMode != AudioMode.Mono) && (m_resolution == Resolution.EightBit))
          {
             this.BytesPerSample = 2;
          }
@@ -367,17 +367,17 @@ namespace talribex.renteto.audio.wave
          foreach (SineWave sn in p_sineWaves)
          {
             double waveTimeInSec = (1 / sn.Frequency);
-            sn.Step = 1 / (waveTimeInSec / timeOneStep);
+            sn.DataSlice = 1 / (waveTimeInSec / timeOneStep);
 
             if (sn.Frequency == 1)
             {
-               sn.Step = 0;
+               sn.DataSlice = 0;
             }
          }
 
          this.DataSize = accumulator * ((int)m_resolution / 8);
 
-         if (m_audioMode != AudioMode.mono)
+         if (m_audioMode != AudioMode.Mono)
          {
             this.DataSize = accumulator * 2 * ((int)m_resolution / 8);
          }
@@ -394,29 +394,29 @@ namespace talribex.renteto.audio.wave
             double right = 0;
             foreach (SineWave sn in p_sineWaves)
             {
-               left += Math.Sin(i * sn.AngularFrequency) * sn.Amplitude;
-               right += Math.Sin(i * sn.AngularFrequency) * sn.GeometricRhythm;
+               left += Math.Sin(i * sn.AngularFrequency) * sn.LeftAmplitude;
+               right += Math.Sin(i * sn.AngularFrequency) * sn.RightAmplitude;
             }
 
-            if (m_resolution == Resolution.byte8)
+            if (m_resolution == Resolution.EightBit)
             {
                int work = Convert.ToInt32(left * m_leftVolume * signalResolution) + signalResolution;
                int rightWork = Convert.ToInt32(right * m_rightVolume * signalResolution) + signalResolution;
-               if (m_audioMode == AudioMode.mono)
+               if (m_audioMode == AudioMode.Mono)
                {
                   m_waveBytes[oldSize + i] = ExtractByte(work, 0);
                }
-               else if (m_audioMode == AudioMode.stereoRightAndLeft)
+               else if (m_audioMode == AudioMode.LeftRight)
                {
                   m_waveBytes[oldSize + i * 2] = ExtractByte(work, 0);
                   m_waveBytes[oldSize + 1 + i * 2] = ExtractByte(rightWork, 0);
                }
-               else if (m_audioMode == AudioMode.stereoRightAsFix)
+               else if (m_audioMode == AudioMode.Left)
                {
                   m_waveBytes[oldSize + i * 2] = ExtractByte(work, 0);
                   m_waveBytes[oldSize + 1 + i * 2] = (byte)(128);
                }
-               if (m_audioMode == AudioMode.stereoLeftAsFix)
+               if (m_audioMode == AudioMode.Right)
                {
                   m_waveBytes[oldSize + i * 2] = (byte)(128);
                   m_waveBytes[oldSize + 1 + i * 2] = ExtractByte(rightWork, 0);
@@ -427,26 +427,26 @@ namespace talribex.renteto.audio.wave
                signalResolution = 32768;
                int work = Convert.ToInt32(left * m_leftVolume * signalResolution);
                int rightWork = Convert.ToInt32(right * m_rightVolume * signalResolution);
-               if (this.AudioMode == AudioMode.mono)
+               if (this.AudioMode == AudioMode.Mono)
                {
                   m_waveBytes[oldSize + i * 2] = ExtractByte(work, 0);
                   m_waveBytes[oldSize + 1 + i * 2] = ExtractByte(work, 1);
                }
-               else if (this.AudioMode == AudioMode.stereoRightAndLeft)
+               else if (this.AudioMode == AudioMode.LeftRight)
                {
                   m_waveBytes[oldSize + i * 4] = ExtractByte(work, 0);
                   m_waveBytes[oldSize + 1 + i * 4] = ExtractByte(work, 1);
                   m_waveBytes[oldSize + 2 + i * 4] = ExtractByte(rightWork, 0);
                   m_waveBytes[oldSize + 3 + i * 4] = ExtractByte(rightWork, 1);
                }
-               else if (this.AudioMode == AudioMode.stereoRightAsFix)
+               else if (this.AudioMode == AudioMode.Left)
                {
                   m_waveBytes[oldSize + i * 4] = ExtractByte(work, 0);
                   m_waveBytes[oldSize + 1 + i * 4] = ExtractByte(work, 1);
                   m_waveBytes[oldSize + 2 + i * 4] = (byte)(0);
                   m_waveBytes[oldSize + 3 + i * 4] = (byte)(0);
                }
-               else if (this.AudioMode == AudioMode.stereoLeftAsFix)
+               else if (this.AudioMode == AudioMode.Right)
                {
                   m_waveBytes[oldSize + i * 4] = (byte)(0);
                   m_waveBytes[oldSize + 1 + i * 4] = (byte)(0);
@@ -464,7 +464,7 @@ namespace talribex.renteto.audio.wave
       /// <returns></returns>
       public static Wave ConstructWave(SineWave[] p_waves)
       {
-         Wave returnValue = new Wave(44100, Resolution.byte8, AudioMode.mono, 0.95, 0.95);
+         Wave returnValue = new Wave(44100, Resolution.EightBit, AudioMode.Mono, 0.95, 0.95);
          returnValue.AppendSample(p_waves, TimeSpan.FromSeconds(1));
          return returnValue;
       }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PhoneNumbers;
 
 namespace talribex.T_data.Phone
 {
