@@ -2,8 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using talribex.attributes;
-using talribex.T_FTools.dev;
+using talribex.T_tools.dev;
 using SolvoBex;
 
 
@@ -17,7 +18,7 @@ namespace talribex.T_controls
     public sealed partial class AdvTextBox : TextBox, IValidable 
     {
 
-        private readonly ControlExtensions_nonStatic CrossThreadExecutor;
+        private readonly ControlExtensions_dynamic CrossThreadExecutor;
         private readonly ToolTip ttpDetail;
 
         private bool _checkActive;
@@ -135,18 +136,18 @@ namespace talribex.T_controls
         {
             ttpDetail = new ToolTip
             {
-                AutoPopDelay = ConstantPool.GetInt32(380),
-                InitialDelay = ConstantPool.GetInt32(384),
-                ReshowDelay = ConstantPool.GetInt32(388)
+                AutoPopDelay = 5000,
+                InitialDelay = 500,
+                ReshowDelay = 100
             };
-            ValidationMode = (ContentType)ConstantPool.GetInt32(392);
+            ValidationMode = (ContentType)3;
             NormalBackColor = Consts.CONTROL_BACK_COLOR;
             NormalForeColor = Consts.CONTROL_FORE_COLOR;
             ErrorBackColor = Consts.CONTROL_BACK_COLOR_WHEN_ERROR_OCCURS;
             ErrorForeColor = Consts.CONTROL_FORE_COLOR_WHEN_ERROR_OCCURS;
-            _checkActive = ConstantPool.GetInt32(396) != 0;
+            _checkActive = true;
             InitializeComponent();
-            CrossThreadExecutor = new ControlExtensions_nonStatic(this);
+            CrossThreadExecutor = new ControlExtensions_dynamic(this);
             EnabledChanged += AdvTextBox_EnabledChanged;
         }
 
@@ -176,28 +177,28 @@ namespace talribex.T_controls
         [DefaultValue(false)]
         [UsedImplicitly]
         [Category("Logic")]
-        public bool AllowEmpty { get; set; } = ConstantPool.GetInt32(364) != 0;
+        public bool AllowEmpty { get; set; } = false;
 
         /// <inheritdoc />
         [Description("Genera l'evento Validated se si preme Enter")]
         [DefaultValue(false)]
         [Category("Logic")]
         [UsedImplicitly]
-        public bool GenerateValidateOnEnter { get; set; } = ConstantPool.GetInt32(368) != 0;
+        public bool GenerateValidateOnEnter { get; set; } = false;
 
         /// <inheritdoc />
         [Description("Rigira il significato delle regole")]
         [DefaultValue(false)]
         [Category("Logic")]
         [UsedImplicitly]
-        public bool Reversed { get; set; } = ConstantPool.GetInt32(372) != 0;
+        public bool Reversed { get; set; } = false;
 
         /// <inheritdoc />
         [Description("Usa il tootip in caso di errore")]
         [DefaultValue(true)]
         [Category("GUI")]
         [UsedImplicitly]
-        public bool UseToolTip { get; set; } = ConstantPool.GetInt32(376) != 0;
+        public bool UseToolTip { get; set; } = true;
 
         /// <summary>
         ///     Colore di sfondo in caso di errore
@@ -257,7 +258,7 @@ namespace talribex.T_controls
             set
             {
                 _checkActive = value;
-                if (value) CheckValidity(ConstantPool.GetInt32(260) != 0);
+                if (value) CheckValidity(true);
             }
             get => _checkActive;
         }
@@ -268,7 +269,7 @@ namespace talribex.T_controls
         public bool IsValid {
             get
             {
-                CheckValidity(ConstantPool.GetInt32(264) != 0);
+                CheckValidity(true);
                 return _isValid;
             }
         }
@@ -284,7 +285,7 @@ namespace talribex.T_controls
             {
                 _validationMode = value;
                 InvalidTip = GetTip(value);
-                if (string.IsNullOrEmpty(CustomErrorMessage) == (ConstantPool.GetInt32(268) != 0))
+                if (string.IsNullOrEmpty(CustomErrorMessage) == false)
                     InvalidTip = CustomErrorMessage;
 
                 switch (value)
@@ -296,55 +297,55 @@ namespace talribex.T_controls
                         _regexString = string.Empty;
                         break;
                     case ContentType.STRING_WITH_PUNCTUATION:
-                        _regexString = StringPool.GetString(319);
+                        _regexString = @"^[\p{L}\p{P}\s]{5,}$";
                         break;
                     case ContentType.IP_ADDRESS:
-                        _regexString = StringPool.GetString(342);
+                        _regexString = @"^(((25[0-5]|2[0-4]\d|1\d\d|[1-9]?\d)\.){3}(25[0-5]|2[0-4]\d|1\d\d|[1-9]?\d)|(([0-9a-fA-F]{1,4}:){7}[0-9a-fA-F]{1,4}|([0-9a-fA-F]{1,4}:){1,7}:|([0-9a-fA-F]{1,4}:){1,6}:[0-9a-fA-F]{1,4}|([0-9a-fA-F]{1,4}:){1,5}(:[0-9a-fA-F]{1,4}){1,2}|([0-9a-fA-F]{1,4}:){1,4}(:[0-9a-fA-F]{1,4}){1,3}|([0-9a-fA-F]{1,4}:){1,3}(:[0-9a-fA-F]{1,4}){1,4}|([0-9a-fA-F]{1,4}:){1,2}(:[0-9a-fA-F]{1,4}){1,5}|[0-9a-fA-F]{1,4}:(:[0-9a-fA-F]{1,4}){1,6}|:((:[0-9a-fA-F]{1,4}){1,7}|:)))$";
                         break;
                     case ContentType.EMAIL:
-                        _regexString = StringPool.GetString(542);
+                        _regexString = @"^[A-Za-z0-9._%+-]+@[A-Za-z0-9-]+(\.[A-Za-z0-9-]+)*\.[A-Za-z]{2,}$";
                         break;
                     case ContentType.SIMPLE_NUMBER:
-                        _regexString = StringPool.GetString(934);
+                        _regexString = @"^[0-9]+$";
                         break;
                     case ContentType.NUMBER_OR_MAC_ADDRESS:
-                        _regexString = StringPool.GetString(951);
+                        _regexString = @"^([0-9]+|[0-9A-Fa-f]{2}(-[0-9A-Fa-f]{2}){5})$";
                         break;
                     case ContentType.INTEGER_AND_DECIMAL:
-                        _regexString = StringPool.GetString(1060);
+                        _regexString = @"^[-+]?[0-9]+([.,][0-9]+)?$";
                         break;
                     case ContentType.CHARS_ONLY:
-                        _regexString = StringPool.GetString(1091);
+                        _regexString = @"^[a-zA-Z]+$";
                         break;
                     case ContentType.USERNAME:
-                        _regexString = StringPool.GetString(1114);
+                        _regexString = @"^[a-zA-Z0-9._-]{3,20}$";
                         break;
                     case ContentType.HEX_VALUE:
-                        _regexString = StringPool.GetString(1177);
+                        _regexString = @"^[0-9a-fA-F]+$";
                         break;
                     case ContentType.SIMPLE_CHAR_AND_NUMBER:
-                        _regexString = StringPool.GetString(1216);
+                        _regexString = @"^[a-zA-Z0-9]+$";
                         break;
                     case ContentType.URL:
-                        _regexString = StringPool.GetString(1245);
+                        _regexString = @"^(?i)((https?|ftp)://)?[\w-]+(\.[\w-]+)+(:[0-9]{1,5})?(/\S*)?$";
                         break;
                     case ContentType.HTTP_S:
-                        _regexString = StringPool.GetString(1615);
+                        _regexString = @"^(?i)https?://[\w-]+(\.[\w-]+)*(:[0-9]{1,5})?(/\S*)?$";
                         break;
                     case ContentType.PASSWORD_SIMPLE:
-                        _regexString = StringPool.GetString(2029);
+                        _regexString = @"^[a-zA-Z0-9]{6,20}$";
                         break;
                     case ContentType.PASSWORD_NORMAL:
-                        _regexString = StringPool.GetString(2082);
+                        _regexString = @"^(?=.*[a-zA-Z])(?=.*[0-9])(?=.*[^a-zA-Z0-9\s])\S{6,20}$";
                         break;
                     case ContentType.PASSWORD_STRONG:
-                        _regexString = StringPool.GetString(2185);
+                        _regexString = @"^(?=(.*[0-9]){2})(?=.*[^a-zA-Z0-9\s])\S{6,20}$";
                         break;
                     case ContentType.APP_CODE:
-                        _regexString = StringPool.GetString(2411);
+                        _regexString = @"^[0-9a-fA-F]+(-[0-9a-fA-F]+)*$";
                         break;
                     default:
-                        throw new ArgumentOutOfRangeException(StringPool.GetString(2514), value, null);
+                        throw new ArgumentOutOfRangeException(nameof(value), value, null);
                 }
             }
         }
@@ -387,7 +388,7 @@ namespace talribex.T_controls
 
         private void AdvTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((int)e.KeyCode == ConstantPool.GetInt32(296)) OnValidated(EventArgs.Empty);
+            if ((int)e.KeyCode == (int)Keys.Enter) OnValidated(EventArgs.Empty);
         }
 
         /// <inheritdoc />
@@ -403,14 +404,14 @@ namespace talribex.T_controls
         protected override void OnLeave(EventArgs e)
         {
             ttpDetail.Hide(this);
-            CheckValidity(ConstantPool.GetInt32(300) != 0);
+            CheckValidity(false);
             base.OnLeave(e);
         }
 
         /// <inheritdoc />
         protected override void OnPreviewKeyDown(PreviewKeyDownEventArgs e)
         {
-            if ((int)e.KeyCode == ConstantPool.GetInt32(304)) CheckValidity(ConstantPool.GetInt32(308) != 0);
+            if ((int)e.KeyCode == (int)Keys.Enter) CheckValidity(false);
             base.OnPreviewKeyDown(e);
         }
 
@@ -426,36 +427,36 @@ namespace talribex.T_controls
         /// <inheritdoc />
         protected override void OnValidated(EventArgs e)
         {
-            CheckValidity(ConstantPool.GetInt32(312) != 0);
+            CheckValidity(false);
             base.OnValidated(e);
         }
 
         private void SayError()
         {
-            _isValid = ConstantPool.GetInt32(316) != 0;
+            _isValid = false;
 
             if (!firstView
-                    ? ConstantPool.GetInt32(324) != 0
-                    : string.IsNullOrEmpty(Text) == (ConstantPool.GetInt32(320) != 0))
+                    ? true
+                    : string.IsNullOrEmpty(Text) == false)
             {
                 BackColor = ErrorBackColor;
                 ForeColor = ErrorForeColor;
-                ttpDetail.AutoPopDelay = ConstantPool.GetInt32(328);
+                ttpDetail.AutoPopDelay = 5000;
                 if (!UseToolTip
-                        ? ConstantPool.GetInt32(336) != 0
-                        : string.IsNullOrEmpty(InvalidTip) == (ConstantPool.GetInt32(332) != 0))
-                    ttpDetail.Show(InvalidTip, this, ConstantPool.GetInt32(340));
+                        ? false
+                        : string.IsNullOrEmpty(InvalidTip) == false)
+                    ttpDetail.Show(InvalidTip, this, 3000);
             }
 
             InvalidEvent?.Invoke(this, EventArgs.Empty);
-            firstView = ConstantPool.GetInt32(344) != 0;
+            firstView = true;
         }
 
         private void SayOK()
         {
-            CrossThreadExecutor.BeginInvoke(new Action(() =>
+            CrossThreadExecutor.SafeBeginExecution(new Action(() =>
             {
-                _isValid = ConstantPool.GetInt32(352) != 0;
+                _isValid = true;
 
                 BackColor = NormalBackColor;
                 ForeColor = NormalForeColor;
@@ -464,6 +465,42 @@ namespace talribex.T_controls
             }));
         }
 
+
+        /// <inheritdoc />
+        public void Check(bool lightMode) => CheckValidity(lightMode);
+
+        /// <summary>
+        ///     Verifica il testo secondo ValidationMode; in lightMode aggiorna solo IsValid, senza colori, tooltip ed eventi
+        /// </summary>
+        private void CheckValidity(bool lightMode)
+        {
+            if (!_checkActive)
+            {
+                _isValid = true;
+                return;
+            }
+
+            string pattern = _validationMode == ContentType.CUSTOM ? CustomRegularExpression : _regexString;
+            bool valid;
+            if (string.IsNullOrEmpty(Text))
+            {
+                valid = AllowEmpty;
+            }
+            else
+            {
+                valid = string.IsNullOrEmpty(pattern) || Regex.IsMatch(Text, pattern);
+                if (Reversed) valid = !valid;
+            }
+
+            if (lightMode)
+            {
+                _isValid = valid;
+                return;
+            }
+
+            if (valid) SayOK();
+            else SayError();
+        }
 
         /// <inheritdoc />
         public void ForceValidationResult(bool valid)
@@ -517,8 +554,8 @@ namespace talribex.T_controls
             // 
             // AdvTextBox
             // 
-            resources.ApplyResources(this, StringPool.GetString(2525));
-            ResumeLayout(ConstantPool.GetInt32(348) != 0);
+            resources.ApplyResources(this, "$this");
+            ResumeLayout(false);
         }
 
         #endregion
@@ -530,7 +567,7 @@ namespace talribex.T_controls
     [UsedImplicitly]
     public sealed class AutoResetLabel : Label
     {
-        private readonly ControlExtensions_nonStatic CrossThreadExecuter;
+        private readonly ControlExtensions_dynamic CrossThreadExecuter;
 
         private readonly Timer resetTimer;
         private string _defaultText;
@@ -540,10 +577,10 @@ namespace talribex.T_controls
         /// <inheritdoc />
         public AutoResetLabel()
         {
-            resetTimer = new Timer { Interval = ConstantPool.GetInt32(416) };
+            resetTimer = new Timer { Interval = 3000 };
             resetTimer.Tick += resetTimer_Tick;
             Text = _defaultText;
-            CrossThreadExecuter = new ControlExtensions_nonStatic(this);
+            CrossThreadExecuter = new ControlExtensions_dynamic(this);
         }
         /// <summary>
         ///     Tempo a seguire il messaggio
@@ -576,7 +613,7 @@ namespace talribex.T_controls
             resetTimer.Stop();
             try
             {
-                CrossThreadExecuter.BeginInvoke(() =>
+                CrossThreadExecuter.SafeBeginExecution(() =>
                 {
                     Text = _defaultText;
                 });
@@ -602,7 +639,7 @@ namespace talribex.T_controls
         /// <param name="msg">Del messaggio a seguire</param>
         public void ShowMessage(string msg)
         {
-            CrossThreadExecuter.BeginInvoke(() =>
+            CrossThreadExecuter.SafeBeginExecution(() =>
             {
                 if (Text != msg) Text = msg;
                 resetTimer.Stop();
@@ -617,7 +654,7 @@ namespace talribex.T_controls
         public void ShowMessageWithoutReset(string msg)
         {
             if (Text != msg)
-                CrossThreadExecuter.BeginInvoke(() =>
+                CrossThreadExecuter.SafeBeginExecution(() =>
                 {
                     Text = msg;
                 });
@@ -633,8 +670,8 @@ namespace talribex.T_controls
             // 
             // AutoResetLabel
             // 
-            this.Size = new System.Drawing.Size(ConstantPool.GetInt32(404), ConstantPool.GetInt32(408));
-            this.ResumeLayout(ConstantPool.GetInt32(412) != 0);
+            this.Size = new System.Drawing.Size(100, 23);
+            this.ResumeLayout(false);
 
         }
         #endregion

@@ -31,6 +31,11 @@ namespace talribex.T_controls
 
         #region Styling
 
+        private void TextBoxWithRules_password_TextChanged(object sender, EventArgs e)
+        {
+            this.Check(false);
+        }
+
         private void TextBoxWithRules_password_MouseHover(object sender, EventArgs e)
         {
             this._mouseOver = true;

@@ -22,8 +22,8 @@ namespace talribex.T_controls
 
             foreach (var item in firstContainer.Controls.OfType<IValidable>())
             {
-                item.ShowInvalidSegments(true);
-                if (item.IsValid() == false)
+                item.Check(false);
+                if (item.IsValid == false)
                 {
                     valid = false;
                 }
@@ -243,7 +243,7 @@ namespace talribex.T_controls
         /// <returns></returns>
         public static bool T_WarningMessageAccepted(string question, string title = "Warning")
         {
-            var res = T_MessageBox.Show(question, title, T_MsgBoxButtons.YesNo, T_MsgBoxIcon.Warning);
+            var res = T_messageBox.Show(question, title, T_MsgBoxButtons.YesNo, T_MsgBoxIcon.Warning);
             return res == DialogResult.Yes;
         }
         

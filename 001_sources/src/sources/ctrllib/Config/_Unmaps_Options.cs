@@ -5,9 +5,6 @@ namespace SolvoBex
     using System.Windows.Forms;
     using System.ComponentModel.Design;
     using System.ComponentModel.Design.Serialization;
-    using ET_ftoollib;
-    using ET_ftoollib.Managers;
-    using ET_ftoollib.Resources;
     using SortTuple = System.Tuple<
       string, 
       System.Data.DataRow, 

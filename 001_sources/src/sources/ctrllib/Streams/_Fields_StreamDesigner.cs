@@ -2,13 +2,6 @@
 namespace SolvoBex
 {
     using System.Windows.Forms;
-    using ET_ftoollib;
-    using ET_ftoollib.Extensions;
-    using ET_ftoollib.Dictionaries;
-    using ET_ftoollib.Managers;
-    using ET_ftoollib.DataFiles;
-    using ET_ftoollib.Resources;
-    using ET_ftoollib.Renderers;
 
     internal sealed partial class StreamDesigner { 
       internal static readonly StreamDesigner childQuery = new StreamDesigner(); 

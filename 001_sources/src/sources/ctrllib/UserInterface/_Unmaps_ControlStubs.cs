@@ -9,11 +9,4 @@ namespace SolvoBex
     using System.ComponentModel.Design.Serialization;
     using System.Management;
     using Microsoft.Win32;
-    using ET_ftoollib;
-    using ET_ftoollib.Extensions;
-    using ET_ftoollib.Managers;
-    using ET_ftoollib.Resources;
-    using ET_ftoollib.Drawings;
-    using ET_ftoollib.Renderers;
-    using ET_ftoollib.DataFiles;
 }

@@ -7,16 +7,4 @@ namespace SolvoBex
     using System.ComponentModel.Design;
     using System.ComponentModel.Design.Serialization;
     using System.Management.Instrumentation;
-    using ET_ftoollib;
-    using ET_ftoollib.Extensions;
-    using ET_ftoollib.Dictionaries;
-    using ET_ftoollib.Collections;
-    using ET_ftoollib.Ranges;
-    using ET_ftoollib.Resources;
-    using ET_ftoollib.Drawings;
-    using ET_ftoollib.Renderers;
-    using ET_ftoollib.Interfaces;
-    using ET_ftoollib.DataFiles;
-    using ET_ftoollib.Managers;
-    using ET_ftoollib.Resources.Setup;
 }

@@ -7,7 +7,4 @@ namespace SolvoBex
     using System.Media;
     using System.Windows.Forms;
     using System.Data.OleDb;
-    using ET_ftoollib;
-    using ET_ftoollib.Managers;
-    using ET_ftoollib.DataFiles;
 }

@@ -1,15 +1,6 @@
 namespace SolvoBex
 {
     using System.Reflection.Emit;
-    using ET_ftoollib;
-    using ET_ftoollib.Extensions;
-    using ET_ftoollib.Collections;
-    using ET_ftoollib.Resources;
-    using ET_ftoollib.Headers;
-    using ET_ftoollib.Events;
-    using ET_ftoollib.Interfaces;
-    using ET_ftoollib.DataFiles;
-    using ET_ftoollib.Resources.Tables;
 
     internal sealed partial class StreamDesigner { }
     
