@@ -7,7 +7,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
         private static HelpyCompliantMessageMappedElement[] CreateMessageList()
         {
-            HelpyCompliantMessageMappedElement[] messages = LanleMex.ConditionConditionContext.AllocateClient(LanleMex.PageScopeConditionContext.AllocateClient(192));
+            HelpyCompliantMessageMappedElement[] messages = LanleMex.ConditionConditionContext.AllocateClient(89);
             AddMessage(messages, 196, true);
             AddMessage(messages, 204, true);
             AddMessage(messages, 212, true);
@@ -102,11 +102,12 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
         private static void AddMessage(HelpyCompliantMessageMappedElement[] messages, int slotKey, bool hasText)
         {
-            var slot = LanleMex.PageScopeConditionContext.AllocateClient(slotKey);
-            messages[slot] = LanleMex.NetworkListConditionContext.AllocateClient(
-                LanleMex.PageScopeConditionContext.AllocateClient(slotKey + 4),
-                hasText ? LanleMex.ImageQueueConditionContext.AllocateClient(3137) : null,
-                LanleMex.ResourceContextConditionContext.childQuery);
+            // the device's slot/code numbers came from an encrypted resource that is lost: slot k holds code k
+            var slot = (slotKey - 196) / 8;
+            messages[slot] = new HelpyCompliantMessageMappedElement(
+                slot,
+                null,
+                hasText ? "Message " + slot : null);
         }
     }
 }

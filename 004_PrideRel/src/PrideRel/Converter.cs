@@ -13,7 +13,7 @@ namespace talribex.renteto.audio
 {
     public class Converter
     {
-        private const string SOX_FILE = @"sox\sox.exe";
+        private static readonly string SOX_FILE = Path.Combine( "sox", "sox.exe" );
         private const double volumeConversion = 0.7;
 
         public event EventHandler ConverterApplicationMissingEvent;
@@ -33,6 +33,7 @@ namespace talribex.renteto.audio
             if ( string.IsNullOrEmpty( startPath ) )
                 return;
             _soxPath = Path.Combine( FileFromPath.GetBasePath( startPath ), SOX_FILE );
+            if ( !File.Exists( _soxPath ) ) _soxPath = ( Environment.GetEnvironmentVariable( "PATH" ) ?? "" ).Split( Path.PathSeparator ).Select( p => Path.Combine( p, "sox" ) ).FirstOrDefault( File.Exists ) ?? _soxPath;
             _tempPath = Path.Combine( ApplicationsFolders.GetTempPath(), "audio", "converter" );
             EndOfConversion_local += ( sender, args ) => P_Exited( sender , args );
         }

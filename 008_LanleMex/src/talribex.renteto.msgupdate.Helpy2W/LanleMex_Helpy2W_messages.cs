@@ -4,6 +4,9 @@ namespace talribex.renteto.msgupdate.Helpy2W {
 
 	internal static class Helpy2W_messages {
 
+		/// <summary>texts of the messages, "MSG_&lt;code&gt;"</summary>
+		internal static readonly System.Resources.ResourceManager ResourceManager = new System.Resources.ResourceManager("talribex.renteto.msgupdate.Helpy2W.Helpy2W_messages", typeof(Helpy2W_messages).Assembly);
+
 		internal static readonly HelpyCompliantMessageMappedElement[] MessageList = {
 			new HelpyCompliantMessageMappedElement(-1),	// Helpy needs the index of messages to be the same of the message id so
 			new HelpyCompliantMessageMappedElement(	1	, "callrejmust1"	, knl_message.str_3680), 

@@ -98,7 +98,7 @@ namespace talribex.renteto.msgupdate
         /// </summary>
         private void butt_helpyGSM_sd_Click(object sender, EventArgs e)
         {
-            new SDMessagesWriter(HGS_resource, SDMessagesWriter.DEVICE_MODEL.NOT_SET).MessageWriter_method();
+            new SDMessagesWriter(HGS_resource, SDMessagesWriter.DEVICE_MODEL.HELPY_GSM).MessageWriter_method();
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace talribex.renteto.msgupdate
         /// </summary>
         private void butt_helpy2W_sd_Click(object sender, EventArgs e)
         {
-            new SDMessagesWriter(H2V_resource, SDMessagesWriter.DEVICE_MODEL.NOT_SET).MessageWriter_method();
+            new SDMessagesWriter(H2V_resource, SDMessagesWriter.DEVICE_MODEL.HELPY_2W_SERIES).MessageWriter_method();
         }
 
         protected override void Dispose(bool disposing)
@@ -144,9 +144,9 @@ namespace talribex.renteto.msgupdate
             resources.ApplyResources(t_Button1, "t_Button1");
             t_Button1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
             t_Button1.Name = "t_Button1";
-            t_Button1.P_Font_Size = 10F;
-            t_Button1.P_Style_Corners = Corners.All;
-            t_Button1.P_Style_Frame_Width = 1.5F;
+            t_Button1.Font = new System.Drawing.Font(t_Button1.Font.FontFamily, 10F);
+            t_Button1.RoundCorners = Corners.All;
+            t_Button1.FlatAppearance.BorderSize = 2;
             t_Button1.Click += t_Button1_Click;
             // 
             // butt_helpyGSM_direct
@@ -154,9 +154,9 @@ namespace talribex.renteto.msgupdate
             resources.ApplyResources(butt_helpyGSM_direct, "butt_helpyGSM_direct");
             butt_helpyGSM_direct.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
             butt_helpyGSM_direct.Name = "butt_helpyGSM_direct";
-            butt_helpyGSM_direct.P_Font_Size = 10F;
-            butt_helpyGSM_direct.P_Style_Corners = Corners.All;
-            butt_helpyGSM_direct.P_Style_Frame_Width = 1.5F;
+            butt_helpyGSM_direct.Font = new System.Drawing.Font(butt_helpyGSM_direct.Font.FontFamily, 10F);
+            butt_helpyGSM_direct.RoundCorners = Corners.All;
+            butt_helpyGSM_direct.FlatAppearance.BorderSize = 2;
             butt_helpyGSM_direct.Click += butt_helpyGSM_Click;
             // 
             // pictureBox1
@@ -171,9 +171,9 @@ namespace talribex.renteto.msgupdate
             resources.ApplyResources(butt_helpy2W_direct, "butt_helpy2W_direct");
             butt_helpy2W_direct.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
             butt_helpy2W_direct.Name = "butt_helpy2W_direct";
-            butt_helpy2W_direct.P_Font_Size = 10F;
-            butt_helpy2W_direct.P_Style_Corners = Corners.All;
-            butt_helpy2W_direct.P_Style_Frame_Width = 1.5F;
+            butt_helpy2W_direct.Font = new System.Drawing.Font(butt_helpy2W_direct.Font.FontFamily, 10F);
+            butt_helpy2W_direct.RoundCorners = Corners.All;
+            butt_helpy2W_direct.FlatAppearance.BorderSize = 2;
             butt_helpy2W_direct.Click += butt_helpy2W_Click;
             // 
             // butt_helpy2W_sd
@@ -181,9 +181,9 @@ namespace talribex.renteto.msgupdate
             resources.ApplyResources(butt_helpy2W_sd, "butt_helpy2W_sd");
             butt_helpy2W_sd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
             butt_helpy2W_sd.Name = "butt_helpy2W_sd";
-            butt_helpy2W_sd.P_Font_Size = 10F;
-            butt_helpy2W_sd.P_Style_Corners = Corners.All;
-            butt_helpy2W_sd.P_Style_Frame_Width = 1.5F;
+            butt_helpy2W_sd.Font = new System.Drawing.Font(butt_helpy2W_sd.Font.FontFamily, 10F);
+            butt_helpy2W_sd.RoundCorners = Corners.All;
+            butt_helpy2W_sd.FlatAppearance.BorderSize = 2;
             butt_helpy2W_sd.Click += butt_helpy2W_sd_Click;
             // 
             // butt_helpyGSM_sd
@@ -191,9 +191,9 @@ namespace talribex.renteto.msgupdate
             resources.ApplyResources(butt_helpyGSM_sd, "butt_helpyGSM_sd");
             butt_helpyGSM_sd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
             butt_helpyGSM_sd.Name = "butt_helpyGSM_sd";
-            butt_helpyGSM_sd.P_Font_Size = 10F;
-            butt_helpyGSM_sd.P_Style_Corners = Corners.All;
-            butt_helpyGSM_sd.P_Style_Frame_Width = 1.5F;
+            butt_helpyGSM_sd.Font = new System.Drawing.Font(butt_helpyGSM_sd.Font.FontFamily, 10F);
+            butt_helpyGSM_sd.RoundCorners = Corners.All;
+            butt_helpyGSM_sd.FlatAppearance.BorderSize = 2;
             butt_helpyGSM_sd.Click += butt_helpyGSM_sd_Click;
             // 
             // label2

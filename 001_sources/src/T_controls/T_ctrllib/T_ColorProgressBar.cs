@@ -144,6 +144,14 @@ namespace talribex.T_controls
             set { _barColor = value; Invalidate(); }
         }
 
+        /// <summary>image drawn stretched as the fill, when set</summary>
+        [Category("GUI")]
+        public Image Img_Gradient { get; set; }
+
+        /// <summary>colour of the fill in place of <see cref="BarColor"/>, when set</summary>
+        [Category("Colors")]
+        public Color? SelectedColor { get; set; }
+
         #endregion
 
         protected override void OnPaint(PaintEventArgs e)
@@ -155,8 +163,11 @@ namespace talribex.T_controls
             if (range > 0 && _value > _minimum)
             {
                 int width = (int)((long)rect.Width * (_value - _minimum) / range);
-                using (var brush = new SolidBrush(_barColor))
-                    e.Graphics.FillRectangle(brush, rect.X, rect.Y, width, rect.Height);
+                if (Img_Gradient != null)
+                    e.Graphics.DrawImage(Img_Gradient, rect.X, rect.Y, width, rect.Height);
+                else
+                    using (var brush = new SolidBrush(SelectedColor ?? _barColor))
+                        e.Graphics.FillRectangle(brush, rect.X, rect.Y, width, rect.Height);
             }
 
             if (_fillStyle == FillStyles.Solid)

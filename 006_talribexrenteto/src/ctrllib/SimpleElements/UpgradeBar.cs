@@ -22,7 +22,7 @@ namespace talribex.renteto.controls.SimpleElements
 
 		private void UpdateEta() {
 			if (_showRemaining) {
-				var eta = etaCalculator.Elapsed;
+				var eta = (TimeSpan)etaCalculator;
 				lbl_remaining.Text =
 					eta.ToString(@"hh\:mm")
 					+ " over " +
@@ -37,7 +37,7 @@ namespace talribex.renteto.controls.SimpleElements
 				if (etaCalculator == null) {
 					etaCalculator = new ETA_calculator(10000);
 				}
-				etaCalculator.UpdateStream(this.Primary_Value);
+				etaCalculator.CurrVal = this.Primary_Value;
 				etaCalculator.Start();
 			} else {
 				lbl_remaining.Text = "";
@@ -69,7 +69,7 @@ namespace talribex.renteto.controls.SimpleElements
 				this.pb_primary.Value = value;
 				if (this.Primary_Value != 0) {
 					if (etaCalculator != null) {
-						etaCalculator.UpdateValue(value);
+						etaCalculator.CurrVal = value;
 					}
 				}
 				this.UpdateEta();
@@ -103,8 +103,8 @@ namespace talribex.renteto.controls.SimpleElements
 				if (_maximumValue_primary != value) {
 					if (etaCalculator!=null) {
 						etaCalculator.Reset();
-						etaCalculator.UpdateCalculation();
-						etaCalculator.UpdateStream(value);
+						etaCalculator = new ETA_calculator(value);
+						etaCalculator.CurrVal = this.Primary_Value;
 						etaCalculator.Start();
 					}
 				}

@@ -16,9 +16,9 @@ namespace talribex.renteto.controls.InputForm
 			InitializeComponent();
 
 			if (regex == null)
-				tb_text.AllowOnlyDecimals = true;
+				tb_text.ValidRegex = @"^\d*$";
 			else
-				tb_text.Regex = regex;
+				tb_text.ValidRegex = regex;
 			
 			lbl_text.Text = intro;
 			this.MaxLenght = maxLenght;
@@ -32,7 +32,7 @@ namespace talribex.renteto.controls.InputForm
 		[System.ComponentModel.Browsable(false)]
 		int MaxLenght
 		{
-			set { tb_text.MaxLenght = value; }
+			set { tb_text.MaxLength = value; }
 		}
 		
 		
@@ -49,7 +49,7 @@ namespace talribex.renteto.controls.InputForm
 
 		public override ExtendedDialogResult DoStuffInCaseOfOK()
 		{
-			if (tb_text.ValidateRegex())
+			tb_text.Check(false); if (tb_text.IsValid)
 			{
 				SelectedText = tb_text.Text;
 				return ExtendedDialogResult.OK;
@@ -80,7 +80,7 @@ namespace talribex.renteto.controls.InputForm
 		
 		private void InitializeComponent()
 		{
-			System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(TextInput));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TextInput));
 			this.lbl_text = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.tb_text = new talribex.T_controls.TextBoxWithRules();
@@ -107,12 +107,12 @@ namespace talribex.renteto.controls.InputForm
 			// tb_text
 			// 
 			resources.ApplyResources(this.tb_text, "tb_text");
-			this.tb_text.Background = ((System.Drawing.Bitmap)(resources.GetObject("tb_text.Background")));
-			this.tb_text.DefaultTextColor = System.Drawing.Color.Black;
+			this.tb_text.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("tb_text.Background")));
+			this.tb_text.ForeColor = System.Drawing.Color.Black;
 			this.tb_text.Name = "tb_text";
-			this.tb_text.Regex = "";
-			this.tb_text.TextMarginLeft = 6;
-			this.tb_text.Validating = true;
+			this.tb_text.ValidRegex = "";
+			this.tb_text.Margin = new System.Windows.Forms.Padding(6, 3, 3, 3);
+			this.tb_text.CausesValidation = true;
 			this.tb_text.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tb_text_KeyDown);
 			// 
 			// TextInput

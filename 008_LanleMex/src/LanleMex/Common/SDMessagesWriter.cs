@@ -1,11 +1,8 @@
 using talribex.renteto.audio;
 using talribex.renteto.general;
-using talribex.renteto.hardware.HELPY_GSM;
-using talribex.renteto.messages;
 using talribex.renteto.msgupdate.HelpyGSM;
 using talribex.renteto.msgupdate.Helpy2W;
 using talribex.T_controls;
-using talribex.T_FTools.dev;
 using talribex.T_tools.dev;
 using System;
 using System.Collections.Generic;
@@ -47,14 +44,14 @@ namespace talribex.renteto.msgupdate.Common
 			
 			this.NameResource = resource;
 			
-			this.controlExtension = new ControlExtensions_nonStatic(this);
+			this.controlExtension = new ControlExtensions_dynamic(this);
 			
 			this.watchDog = new talribex.T_tools.dev.T_WatchDog(500);
 			
 			watchDog.WatchDogEvent += new EventHandler(WatchDog_WatchDogEvent);
 
 			upgrade_bar.Hide();
-			upgrade_bar.SetDrawingStyle(false);
+			upgrade_bar.ShowRemaining(false);
 			UsingLanguageFlags = new bool[LANGUAGES.Length];
 			PanelReadyFlags = new bool[LANGUAGES.Length];
 			panelsList = new TableLayoutPanel[LANGUAGES.Length];
@@ -69,7 +66,7 @@ namespace talribex.renteto.msgupdate.Common
 				languagesToolStripMenuItem.DropDownItems.Add(menuitem);
 			}
 			
-			audioConverter = new Converter(new Converter.BinariesFileInfo());
+			audioConverter = new Converter(Application.StartupPath);
 			audioConverter.EndOfConversion +=new EventHandler(AudioConverter_EndOfConversion);
 			audioConverter.InputFileNotExistsEvent+=new EventHandler<string>(AudioConverter_InputFileNotExistsEvent);
 			audioConverter.ConvertingFileEvent+=new EventHandler<string>(AudioConverter_ConvertingFileEvent);
@@ -77,6 +74,12 @@ namespace talribex.renteto.msgupdate.Common
 			
 			// forces the message list
 			SelectMessageList(model);
+		}
+
+		/// <summary>shows the window.</summary>
+		public void MessageWriter_method()
+		{
+			this.ShowDialog();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -94,9 +97,9 @@ namespace talribex.renteto.msgupdate.Common
 
 		private void Halt()
 		{
-			this.watchDog?.Halt();
+			this.watchDog?.Stop();
 			this.upgrade_bar.Hide();
-			this.upgrade_bar.SetDrawingStyle(false);
+			this.upgrade_bar.ShowRemaining(false);
 		}		
 		
 		private void ReconstructLanguageList()
@@ -149,6 +152,7 @@ namespace talribex.renteto.msgupdate.Common
 			var l0 = new TableLayoutPanel();
 			l0.Dock = DockStyle.Fill;
 			l0.Visible = false;
+			l0.AutoScroll = true;
 			l0.Name = LANGUAGES[langCode];
 			
 			var lang = l0;
@@ -163,7 +167,7 @@ namespace talribex.renteto.msgupdate.Common
 			var x =  Tuple.Create(lang, langCode);
 			
 			
-			var xx=Task.Factory.StartNew(ct, x);
+			ct(x);
 			
 		}
 		
@@ -208,6 +212,7 @@ namespace talribex.renteto.msgupdate.Common
 		void ct(object arg){
 			var argConv = (Tuple<TableLayoutPanel, int>) arg;
 			var ci = GetLangCode(argConv.Item2);
+			argConv.Item1.SuspendLayout();
 			
 			for(int j=0; j<this.messageList.Length; j+=1){
 				HelpyCompliantMessageMappedElement m = this.messageList[j];
@@ -225,17 +230,23 @@ namespace talribex.renteto.msgupdate.Common
 				
 				System.Diagnostics.Debug.Print(string.Format("{2}, 0x{0:X}, {1}", m.Code, ci.ThreeLetterISOLanguageName, m.Text));
 				
-				ctrl.Name = GetCompleteName(j);
+				ctrl.Name = GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + m.Code;
 
 				argConv.Item1.Controls.Add(ctrl, 0, j);
 			}
 			
+			argConv.Item1.ResumeLayout();
 			PanelReadyFlags[argConv.Item2]=true;
 		}
 		
 		
 		private void CopyDataToSD()
 		{
+			using(var archive = new ArchiveManager()){
+				archive.DoneEvent += (s, e) => this.controlExtension.SafeBeginExecution(()=>
+					T_messageBox.Show(Global.Messages.dial_data_written, Application.ProductName, T_MsgBoxButtons.OK, T_MsgBoxIcon.Information));
+				archive.CopyToFolder(drive.FullName, this.listOfMessages, false, ProdName, null, this.Text);
+			}
 		}
 		
 		private void CreateDataList()
@@ -257,18 +268,17 @@ namespace talribex.renteto.msgupdate.Common
 		{
 			Console.WriteLine("TIK");
 			
-			this.controlExtension.BeginInvoke(()=>{
+			this.controlExtension.SafeBeginExecution(()=>{
 			                                  	this.Activate();
-			                                  	T_MsgBox.Show(
+			                                  	T_messageBox.Show(
 				                                  Global.Messages.dial_conversion_timeout, 
 				                                  Application.ProductName, 
 				                                  T_MsgBoxButtons.OK, 
-				                                  T_MsgBoxIcon.Warning, 
-				                                  T_AnimateStyle.AS_MODAL);
+				                                  T_MsgBoxIcon.Warning);
 			                                  });
 		}
 		
-		readonly T_FTools.dev.ControlExtensions_nonStatic controlExtension;
+		readonly T_tools.dev.ControlExtensions_dynamic controlExtension;
 		
 		readonly string[] LANGUAGES;
 		readonly List<MessageItem> listOfMessages = new List<MessageItem>();
@@ -289,7 +299,7 @@ namespace talribex.renteto.msgupdate.Common
 		string ProdName;
 
 		TableLayoutPanel lastShown;
-		DriveInfo drive;
+		DirectoryInfo drive;
 		readonly Converter audioConverter;
 		
 		readonly NameResourceClass NameResource;
@@ -317,9 +327,9 @@ namespace talribex.renteto.msgupdate.Common
 		
 		void AudioConverter_ConverterApplicationMissingEvent(object sender, EventArgs e)
 		{
-			this.controlExtension.BeginInvoke(()=>{
+			this.controlExtension.SafeBeginExecution(()=>{
 			                                  	Console.WriteLine("Converter application missing");
-			                                  	T_MsgBox.Show(
+			                                  	T_messageBox.Show(
 				                                  Global.Messages.dial_title_missing_application_01, 
 				                                  Application.ProductName, 
 				                                  T_MsgBoxButtons.OK, 
@@ -329,19 +339,19 @@ namespace talribex.renteto.msgupdate.Common
 		
 		void AudioConverter_ConvertingFileEvent(object sender, string e)
 		{
-			this.controlExtension.BeginInvoke(()=>{
+			this.controlExtension.SafeBeginExecution(()=>{
 			                                  	this.watchDog.Restart();
 			                                  	Console.WriteLine(string.Concat("Converting file: ", e));
-			                                  	this.upgrade_bar.InfoText = string.Concat(Global.Messages.dial_converting_file, " ", e);
-			                                  	this.upgrade_bar.Value += 1;
+			                                  	this.upgrade_bar.SetText(string.Concat(Global.Messages.dial_converting_file, " ", e));
+			                                  	this.upgrade_bar.Primary_Value += 1;
 			                                  });
 		}
 		
 		void AudioConverter_InputFileNotExistsEvent(object sender, string e)
 		{
-			this.controlExtension.BeginInvoke(()=>{
+			this.controlExtension.SafeBeginExecution(()=>{
 			                                  	Console.WriteLine("Error - file not found");
-			                                  	T_MsgBox.Show(
+			                                  	T_messageBox.Show(
 				                                  string.Concat(Global.Messages.dial_file_missing, "\n", e),
 				                                  Application.ProductName, 
 				                                  T_MsgBoxButtons.OK, 
@@ -351,10 +361,11 @@ namespace talribex.renteto.msgupdate.Common
 		
 		void AudioConverter_EndOfConversion(object sender, EventArgs e)
 		{
-			this.controlExtension.BeginInvoke(()=>{
+			this.controlExtension.SafeBeginExecution(()=>{
 			                                  	this.watchDog.Restart();
 			                                  	this.Halt();
 			                                  	this.CreateDataList();
+			                                  	this.CopyDataToSD();
 			                                  });
 		}
 		
@@ -380,7 +391,7 @@ namespace talribex.renteto.msgupdate.Common
 			{
 				var i = Array.IndexOf(LANGUAGES, this.langListBox.SelectedItem);
 				while(!PanelReadyFlags[i]){
-					Global.Dialogs.DialogProvider.ShowDialogPleaseWait();
+					Application.DoEvents();
 				}
 				thisone= panelsList[i];
 				
@@ -396,13 +407,15 @@ namespace talribex.renteto.msgupdate.Common
 			drive=FileLoader.SelectSDDirectory(this.SDName, this.SDFormat);
 			if(drive!=null)
 			{
-				if(DriveLoader.DriveReadyAndOk(drive))this.tb_sdCard.Text = string.Concat("SD: ", drive.Name, " - ", drive.VolumeLabel);
+				if(DriveLoader.DriveReadyAndOk(drive))this.tb_sdCard.Text = string.Concat("SD: ", drive.Name, " - ", drive.FullName);
 			}
 		}
 		
 		
 		void butt_createData_Click(object sender, EventArgs e)
 		{
+			if(drive==null){ butt_changeSD_Click(sender, e); if(drive==null) return; }
+			
 			this.listOfMessages.Clear();
 			
 			// fills the list of message items, from all the controls
@@ -414,10 +427,10 @@ namespace talribex.renteto.msgupdate.Common
 						var source = x.Current as Control_message;
 						
 						if(source!=null){
-							if(source.Name.StartsWith(ControlExtensions.ALL_GUI, true, CultureInfo.InvariantCulture)){
+							if(source.Name.StartsWith(GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME, true, CultureInfo.InvariantCulture)){
 								this.listOfMessages.Add(
-									source.Fill(source.Name.Remove(0, ControlExtensions.ALL_GUI.Length), 
-									            Global.Resources.Messages.GetResourceManager<Resources.Messages>(), 
+									source.Fill(source.Name.Remove(0, GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME.Length), 
+									            this.resourceManager, 
 									            GetLangCode(i), i));
 							}
 						}
@@ -425,13 +438,15 @@ namespace talribex.renteto.msgupdate.Common
 				}
 			}
 			
-			this.upgrade_bar.SetDrawingStyle(true);
-			this.upgrade_bar.InfoText = Global.Messages.dial_preparing_messages;
-			this.upgrade_bar.ResetProgressBar();
-			this.upgrade_bar.Show();
-			this.upgrade_bar.Maximum = listOfMessages.Count;
+			this.listOfMessages.RemoveAll(m => m == null);
 			
-			audioConverter.CreateSounds(this.listOfMessages);
+			this.upgrade_bar.ShowRemaining(true);
+			this.upgrade_bar.SetText(Global.Messages.dial_preparing_messages);
+			this.upgrade_bar.Reset();
+			this.upgrade_bar.Show();
+			this.upgrade_bar.Primary_MaximumValue = listOfMessages.Count;
+			
+			audioConverter.ConvertArrayOfFiles(this.listOfMessages);
 		}
 
 		private void InitializeComponent()
@@ -493,12 +508,9 @@ namespace talribex.renteto.msgupdate.Common
 			this.upgrade_bar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 			this.upgrade_bar.Location = new System.Drawing.Point(163, 489);
 			this.upgrade_bar.Name = "upgrade_bar";
-			this.upgrade_bar.Maximum = 100;
-			this.upgrade_bar.Value = 0;
-			this.upgrade_bar.Minimum = 0;
-			this.upgrade_bar.Step = 1;
-			this.upgrade_bar.ShowPercentage = true;
-			this.upgrade_bar.SetDrawingStyle(false);
+			this.upgrade_bar.Primary_MaximumValue = 100;
+			this.upgrade_bar.Primary_Value = 0;
+			this.upgrade_bar.ShowRemaining(false);
 			this.upgrade_bar.Size = new System.Drawing.Size(464, 34);
 			this.upgrade_bar.TabIndex = 1;
 			// 
@@ -506,14 +518,14 @@ namespace talribex.renteto.msgupdate.Common
 			// 
 			this.butt_createData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 			this.butt_createData.BackColor = System.Drawing.Color.FromArgb(0, 102, 153);
-			this.butt_createData.BorderEnabled = true;
-			this.butt_createData.BorderWidth = 1;
+			this.butt_createData.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.butt_createData.FlatAppearance.BorderSize = 1;
 			this.butt_createData.ForeColor = System.Drawing.Color.White;
-			this.butt_createData.ImagePath = "";
-			this.butt_createData.InnerPadding = 4;
+			this.butt_createData.Image = null;
+			this.butt_createData.Padding = new System.Windows.Forms.Padding(4);
 			this.butt_createData.Location = new System.Drawing.Point(633, 529);
 			this.butt_createData.Name = "butt_createData";
-			this.butt_createData.RoundedCorners = talribex.T_controls.Corners.All;
+			this.butt_createData.RoundCorners = talribex.T_controls.Corners.All;
 			this.butt_createData.Size = new System.Drawing.Size(164, 44);
 			this.butt_createData.TabIndex = 2;
 			this.butt_createData.Text = "Create data";
@@ -532,14 +544,14 @@ namespace talribex.renteto.msgupdate.Common
 			// 
 			this.butt_changeSD.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 			this.butt_changeSD.BackColor = System.Drawing.Color.FromArgb(0, 102, 153);
-			this.butt_changeSD.BorderEnabled = true;
-			this.butt_changeSD.BorderWidth = 1;
+			this.butt_changeSD.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.butt_changeSD.FlatAppearance.BorderSize = 1;
 			this.butt_changeSD.ForeColor = System.Drawing.Color.White;
-			this.butt_changeSD.ImagePath = "";
-			this.butt_changeSD.InnerPadding = 4;
+			this.butt_changeSD.Image = null;
+			this.butt_changeSD.Padding = new System.Windows.Forms.Padding(4);
 			this.butt_changeSD.Location = new System.Drawing.Point(633, 43);
 			this.butt_changeSD.Name = "butt_changeSD";
-			this.butt_changeSD.RoundedCorners = talribex.T_controls.Corners.All;
+			this.butt_changeSD.RoundCorners = talribex.T_controls.Corners.All;
 			this.butt_changeSD.Size = new System.Drawing.Size(164, 34);
 			this.butt_changeSD.TabIndex = 4;
 			this.butt_changeSD.Text = "Select SD card";

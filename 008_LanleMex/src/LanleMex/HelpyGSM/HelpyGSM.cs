@@ -8,7 +8,6 @@ using System.Linq;
 using talribex.renteto.msgupdate;
 using talribex.renteto.audio;
 using talribex.T_tools;
-using talribex.msupdater;
 
 namespace talribex.renteto.msgupdate.HelpyGSM
 {
@@ -140,7 +139,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <param name="serialPort">name of the serial port</param>
         public MessageSender(string serialPort)
         {
-            Re_logger.Log("Creating MessageSender");
+            logger.T_logger.Log("Creating MessageSender");
             _portNumber = serialPort;
         }
         #region destructor
@@ -175,14 +174,14 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             clusters.Clear();
             if (fileName != null)
             {
-                var fullpath = new FileInfo(fileName.path);
+                var fullpath = new FileInfo(fileName.ConvertedFilePath);
 
                 if (fullpath.Exists)
                 {
                     parts = (int)(fullpath.Length / CLUSTERSIZE);
                     if ((fullpath.Length % CLUSTERSIZE) != 0) parts = parts + 1;
 
-                    FileToClusters(fileName.path, parts, clusters);
+                    FileToClusters(fileName.ConvertedFilePath, parts, clusters);
                     return true;
                 }
             }
@@ -237,7 +236,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                         return;
 
                     }
-                    if (str.Contains(":"))
+                    if (str.Contains(":") && !str.StartsWith(ANSW_ERROR))
                     {
                         var parts = str.Split(new[] { ':', ' ' }, 3, StringSplitOptions.None);
                         if (parts.Length == 3)
@@ -355,10 +354,10 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                         if (CreateClusters(fileparts, out parts, _clusterBuffer))
                         {
                             MessageWriteStartEvent?.Invoke(this, Tuple.Create(_messagePosition, _messagelist.Count,
-                                fileparts.number));
+                                fileparts.Code));
                             _clusterPosition = 0;
 
-                            SendData(String.Format("{0}:{1}:{2}", fileparts.id, fileparts.number, parts));
+                            SendData(String.Format("{0}:{1}:{2}", fileparts.LangCode, fileparts.Code, parts));
 
                         }
                         else
@@ -378,7 +377,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     SendClusterBlock(_clusterBuffer[_clusterPosition++]);
                     break;
                 case Enum_singlestatus.FATSAVE:
-                    SendStatus(Enum_operationStatus.DONE, _clusterPosition, _clusterBuffer.Count);
+                    SendStatus(Enum_operationStatus.SAVING, _clusterPosition, _clusterBuffer.Count);
                     SendData(FATSAVE);
                     break;
                 case Enum_singlestatus.END:
@@ -434,22 +433,22 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             {
                 return;
             }
-            byte[] bytes = BitConverter.GetBytes(data.Length - 24);
+            byte[] bytes = BitConverter.GetBytes(data.Length - 1);
 
             //if we are sending to microchip/bigendian we need to revert the bytes
-            if (BitConverter.IsLittleEndian) bytes.Reverse();
+            if (BitConverter.IsLittleEndian) Array.Reverse(bytes);
 
             try
             {
                 _comport.Write("#");
-                _comport.Write(bytes, 0, 3);
+                _comport.Write(bytes, 1, 3);
                 _comport.Write(data, 0, data.Length);
 
-                Re_logger.Log("Sending:" + BitConverter.ToString(bytes) + "-" + BitConverter.ToString(data) + "-");
+                logger.T_logger.Log("Sending:" + BitConverter.ToString(bytes) + "-" + BitConverter.ToString(data) + "-");
             }
             catch (Exception ex)
             {
-                Re_logger.Log(ex);
+                logger.T_logger.Log(ex);
             }
 
         }
@@ -460,7 +459,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <param name="data">string</param>
         private void SendData(string data)
         {
-            Re_logger.Log("SENDING:" + data);
+            logger.T_logger.Log("SENDING:" + data);
             if (_comport != null)
             {
                 if (_comport.IsOpen)
@@ -507,6 +506,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             _comport.DiscardOutBuffer();
             _comport.DataReceived += Comport_DataReceived;
             _comport.ErrorReceived += Comport_ErrorReceived;
+            SerialPortPolling.PollOnMono(_comport, Comport_DataReceived);
 
         }
 
@@ -537,7 +537,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         public void SendMessages(List<MessageItem> msgelist, Enum_EraseMemoryMode clearFlash)
         {
             OpenSerialPort();
-            Re_logger.Log("Starting Update");//inizialize the info template
+            logger.T_logger.Log("Starting Update");//inizialize the info template
 
             _messagelist = msgelist;
             _clusterBuffer = new List<byte[]>();
@@ -557,7 +557,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <param name="e">error received</param>
         private void Comport_ErrorReceived(object sender, SerialErrorReceivedEventArgs e)
         {
-            Re_logger.Log($"ERROR_ON_SERIAL:{e.EventType.ToString()}");
+            logger.T_logger.Log($"ERROR_ON_SERIAL:{e.EventType.ToString()}");
             SendStatus(Enum_operationStatus.ERROR, Enum_ErrorCodes.SERIAL_ERROR);
         }
         /// <summary>
@@ -573,18 +573,18 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             }
             var serialData = _comport.ReadExisting();
 
-            buffer.Add(serialData.ToASCIIByteArray());
+            buffer.Write(Encoding.ASCII.GetBytes(serialData));
             byte[] someBytes;
             do
             {
-                someBytes = buffer.FirstZeroBytes();
+                someBytes = buffer.ReadUntilFirstOccurrence(0);
 
                 if (someBytes != null)
                 {
-                    Re_logger.Log("EXTRACTED: " + Resources_tools.ESS_Tools.GetAsciiString(someBytes).Replace("\n", ""));
+                    logger.T_logger.Log("EXTRACTED: " + Encoding.ASCII.GetString(someBytes).Replace("\n", ""));
 
                     //we have the string, we need to analize it
-                    DecodeSerial(Resources_tools.ESS_Tools.GetAsciiString(someBytes).TrimEnd(new[] { '\0' }));
+                    DecodeSerial(Encoding.ASCII.GetString(someBytes).TrimEnd(new[] { '\0' }));
 
                 }
 

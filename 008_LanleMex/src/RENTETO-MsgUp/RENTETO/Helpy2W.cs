@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Text;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
@@ -18,6 +19,12 @@ namespace talribex.renteto.msgupdate.Helpy2W
         private bool locked;
         private const string MESSAGELIST_CMD = "MSGLIST2:";
         private T_tools.dev.T_WatchDog wdog = new T_tools.dev.T_WatchDog(100);
+        /// <summary>timeout of PLAY, whose argument is the message number</summary>
+        private const int PLAY_TIMEOUT = 2000;
+        /// <summary>set when the device answers a command</summary>
+        private readonly ManualResetEvent answered = new ManualResetEvent(false);
+        /// <summary>the port the commander works on</summary>
+        private string _portName;
         #endregion member fields
 
         #region constructors
@@ -37,6 +44,49 @@ namespace talribex.renteto.msgupdate.Helpy2W
         #endregion events
 
         #region methods
+
+        /// <summary>true while the commander holds its serial port open</summary>
+        internal bool IsCommanderStarted => _comport != null && _comport.IsOpen;
+
+        /// <summary>
+        /// starts the commander on the given port (the port is opened again by the next command once stopped)
+        /// </summary>
+        internal void UpdateStream(string portName)
+        {
+            if (_comport != null && _comport.PortName != portName)
+            {
+                CloseSerialPort();
+                _comport.PortName = portName;
+            }
+            _portName = portName;
+            OpenSerialPort(portName);
+        }
+
+        /// <summary>frees the serial port for others</summary>
+        internal void StopCommander()
+        {
+            CloseSerialPort();
+        }
+
+        /// <summary>
+        /// sends a command and waits for the device's answer
+        /// </summary>
+        /// <param name="command">command to send</param>
+        /// <param name="arg">the timeout in ms; for PLAY the number of the message to play</param>
+        /// <returns>true if the device answered in time</returns>
+        internal bool PerformSynchronousCommand(Command command, int arg)
+        {
+            if (!IsCommanderStarted && !OpenSerialPort(_portName))
+            {
+                return false;
+            }
+            answered.Reset();
+            if (!SendCommand(command, arg))
+            {
+                return false;
+            }
+            return answered.WaitOne(command == Command.PLAY ? PLAY_TIMEOUT : arg);
+        }
 
         public void Dispose()
         {
@@ -71,6 +121,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
                 if (!_comport.IsOpen)
                 {
                     _comport.Open();
+                    SerialPortPolling.PollOnMono(_comport, Comport_DataReceived);
                 }
                 return true;
             }
@@ -91,6 +142,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
                 _comport.DiscardInBuffer();
                 _comport.DiscardOutBuffer();
                 _comport.DataReceived += Comport_DataReceived;
+                SerialPortPolling.PollOnMono(_comport, Comport_DataReceived);
                 return true;
             }
             catch (Exception arg)
@@ -129,10 +181,13 @@ namespace talribex.renteto.msgupdate.Helpy2W
                 case Command.STOP:
                     _comport.Write(Translations.MSGW_Stop);
                     break;
+                case Command.ERASE_MEMORY:
+                    _comport.Write(Translations.MSGW_Erase);
+                    break;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(command), command, null);
             }
-            wdog.kick();
+            wdog.Reset();
             locked = true;
             return true;
         }
@@ -147,18 +202,28 @@ namespace talribex.renteto.msgupdate.Helpy2W
             int num = _comport.BytesToRead;
             var array = new byte[num];
             num = _comport.Read(array, 0, num);
-            buffer.put(array);
+            buffer.Write(array, num);
             DataReceived();
         }
 
         private void DataReceived()
         {
-            wdog.kick();
+            wdog.Reset();
             locked = false;
+            answered.Set();
             EventHandler eventHandler = ResponseReceived;
             if (eventHandler != null)
             {
                 eventHandler(this, EventArgs.Empty);
+            }
+            byte[] line;
+            while ((line = buffer.ReadUntilFirstOccurrence((byte)'\n')) != null)
+            {
+                string answer = Encoding.ASCII.GetString(line).Trim();
+                if (answer.StartsWith(MESSAGELIST_CMD))
+                {
+                    PresenceUpdateEvent?.Invoke(this, DecodeListLen(answer.Substring(MessageList_len), 0));
+                }
             }
         }
 
@@ -192,7 +257,8 @@ namespace talribex.renteto.msgupdate.Helpy2W
         {
             LIST,
             PLAY,
-            STOP
+            STOP,
+            ERASE_MEMORY
         }
 
         #endregion enums

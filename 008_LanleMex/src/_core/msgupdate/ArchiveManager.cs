@@ -115,13 +115,13 @@ namespace talribex.renteto.msgupdate.Common
 
 
 
-                    foreach (MessageItem msgItem in msgList.OrderBy(x => x.SetIndex).ThenBy(x => x.MessageIndex))
+                    foreach (MessageItem msgItem in msgList.OrderBy(x => x.LangCode).ThenBy(x => x.Code))
 
                     {
 
                         // we create the dir
 
-                        string setFolder = Path.Combine(MSG_SUBDIR_NAME + msgItem.SetIndex);
+                        string setFolder = Path.Combine(MSG_SUBDIR_NAME + msgItem.LangCode);
 
                         string destinationFolder_sub = Path.Combine(destinationFolder, setFolder);
 
@@ -131,11 +131,11 @@ namespace talribex.renteto.msgupdate.Common
 
                         // we copy the file:
 
-                        File.Copy(msgItem.FilePath, Path.Combine(destinationFolder_sub, msgItem.FileName), true);
+                        File.Copy(msgItem.ConvertedFilePath, Path.Combine(destinationFolder_sub, msgItem.ConvertedFileName), true);
 
 
 
-                        writer.WriteLine(string.Format(MSG_LINE_FORMAT, msgItem.SetIndex, SECONDARY_SEPARATOR, msgItem.MessageIndex, MAIN_SEPARATOR, Path.Combine(setFolder, msgItem.FileName)));
+                        writer.WriteLine(string.Format(MSG_LINE_FORMAT, msgItem.LangCode, SECONDARY_SEPARATOR, msgItem.Code, MAIN_SEPARATOR, Path.Combine(setFolder, msgItem.ConvertedFileName)));
 
                         CopyStepEvent?.Invoke(this, null);
 
@@ -447,13 +447,13 @@ namespace talribex.renteto.msgupdate.Common
 
                     // now we also need to copy the wav file
 
-                    File.Copy(msgItem.FilePath, Path.Combine(tempSaveDirectory_sub, MSG_SUBDIR_NAME, msgItem.FileName), true);
+                    File.Copy(msgItem.ConvertedFilePath, Path.Combine(tempSaveDirectory_sub, MSG_SUBDIR_NAME, msgItem.ConvertedFileName), true);
 
 
 
                     // we write the result in the mgs.lst file
 
-                    writer.WriteLine(string.Format(MSG_LINE_FORMAT, msgItem.SetIndex, SECONDARY_SEPARATOR, msgItem.MessageIndex, MAIN_SEPARATOR, Path.Combine(MSG_SUBDIR_NAME, msgItem.FileName)));
+                    writer.WriteLine(string.Format(MSG_LINE_FORMAT, msgItem.LangCode, SECONDARY_SEPARATOR, msgItem.Code, MAIN_SEPARATOR, Path.Combine(MSG_SUBDIR_NAME, msgItem.ConvertedFileName)));
 
 
 

@@ -47,23 +47,23 @@ namespace talribex.renteto.controls.SimpleElements
             // pb_primary
             // 
             resources.ApplyResources(this.pb_primary, "pb_primary");
-            this.pb_primary.BackgroundLevel = talribex.T_controls.T_ColorProgressBar.BackgroundLevel.low;
+            this.pb_primary.BackLevel = talribex.T_controls.T_ColorProgressBar.BackgroundLevel.low;
             this.pb_primary.Img_Gradient = null;
             this.pb_primary.Maximum = 100;
             this.pb_primary.Name = "pb_primary";
             this.pb_primary.SelectedColor = null;
-            this.pb_primary.Style = talribex.T_controls.T_ColorProgressBar.FillStyles.plain;
+            this.pb_primary.FillStyle = talribex.T_controls.T_ColorProgressBar.FillStyles.plain;
             this.pb_primary.Value = 0;
             // 
             // pb_secondary
             // 
             resources.ApplyResources(this.pb_secondary, "pb_secondary");
-            this.pb_secondary.BackgroundLevel = talribex.T_controls.T_ColorProgressBar.BackgroundLevel.low;
+            this.pb_secondary.BackLevel = talribex.T_controls.T_ColorProgressBar.BackgroundLevel.low;
             this.pb_secondary.Img_Gradient = null;
             this.pb_secondary.Maximum = 100;
             this.pb_secondary.Name = "pb_secondary";
             this.pb_secondary.SelectedColor = null;
-            this.pb_secondary.Style = talribex.T_controls.T_ColorProgressBar.FillStyles.plain;
+            this.pb_secondary.FillStyle = talribex.T_controls.T_ColorProgressBar.FillStyles.plain;
             this.pb_secondary.Value = 0;
             // 
             // UpgradeBar

@@ -11,12 +11,7 @@ using talribex.renteto.audio;
 using talribex.T_controls;
 using talribex.T_tools.general;
 using talribex.T_tools.network;
-using talribex.T_FTools.dev;
-using talribex.T_controls.Customized_BaseClass_MDN;
-using talribex.renteto.audio.Message_editor;
-using talribex.renteto.audio.MiViMa_Creator;
-using talribex.renteto.audio.MiViMa_Creator.Nuance_Creator;
-using talribex.renteto.audio.MiViMa_Creator.Avaya_Creator;
+using talribex.T_tools.dev;
 using talribex.renteto.general;
 using talribex.renteto.controls.InputForm;
 using talribex.renteto.controls.SimpleElements;
@@ -28,19 +23,19 @@ namespace talribex.renteto.msgupdate.Common
         public bool DataReady;
 
         #region constants
-        private static string HOST = "203.0.113.10";
+        private static string HOST = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_HOST") ?? "203.0.113.10";
         private static string PASSWORD = "<ftp-password>";
-        private static int PORT = 21;
+        private static int PORT = int.TryParse(Environment.GetEnvironmentVariable("MSGUPDATE_FTP_PORT"), out int port) ? port : 21;
         private static string USERNAME = "<ftp-username>";
         private static string LANGPACK_PREFIX = "SETs";
         private static string LANGPACK_EXTENSION = ".zip";
         private static string LIST_FILE = "list.txt";
         private static string FTP_FOLDER = "/MSGSUPDATE";
-        private static string MessagesCacheFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\talribex\\.e-stant\\messages_cache";
+        private static string MessagesCacheFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "talribex", ".e-stant", "messages_cache");
         #endregion
 
         private FTPClient client;
-        protected readonly ControlExtensions_nonStatic controlExtension;
+        protected readonly ControlExtensions_dynamic controlExtension;
         private readonly NameResourceClass NameResource;
         private bool IsOnline;
         private BindingList<LanguageSetItem> listElements;
@@ -66,13 +61,16 @@ namespace talribex.renteto.msgupdate.Common
         /// Class constructor
         /// </summary>
         public Common_LanguageSetsSelector(NameResourceClass nameResource)
-            : base(T_MenudotnetForm.I1.GlobalSettings.MdnContextlist)
+            : base("Language sets")
         {
             NameResource = nameResource;
+            uncompress_dir = Path.Combine(Path.GetTempPath(), "talribex", "uncompress");
+            msgwork_dir = Path.Combine(Path.GetTempPath(), "talribex", "msgwork");
+            Output_file = Path.Combine(MessagesCacheFolder, "languages_set." + NameResource.MESSAGES_SET_FILE_EXTENSION);
             this.InitializeComponent();
             this.ShowInTaskbar = false;
             this.ShowIcon = false;
-            controlExtension = new ControlExtensions_nonStatic(this);
+            controlExtension = new ControlExtensions_dynamic(this);
 
             this.upgrade_bar.Visible = false;
 
@@ -86,8 +84,8 @@ namespace talribex.renteto.msgupdate.Common
             if (!Directory.Exists(uncompress_dir)) Directory.CreateDirectory(uncompress_dir);
             if (!Directory.Exists(msgwork_dir)) Directory.CreateDirectory(msgwork_dir);
 
-            string logpath = Path.Combine(PathHelper.CurrentUserApplicationDataFolder, Path.GetFileNameWithoutExtension(VersionInfoHelper.ExePath) + ".log");
-            if (!Directory.Exists(logpath)) Directory.CreateDirectory(logpath);
+            string logpath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Path.GetFileNameWithoutExtension(Application.ExecutablePath) + ".log");
+            if (!Directory.Exists(Path.GetDirectoryName(logpath))) Directory.CreateDirectory(Path.GetDirectoryName(logpath));
         }
 
         private void InitFtpClient()
@@ -103,8 +101,8 @@ namespace talribex.renteto.msgupdate.Common
 
             try
             {
-                var res = this.client.DownloadFile(LIST_FILE, MessagesCacheFolder, LIST_FILE, false);
-                var resp = client.UpdateStream(ref result);
+                var res = this.client.DownloadFileFromDirectory(LIST_FILE, MessagesCacheFolder, LIST_FILE, false);
+                var resp = client.GetFileListFromDirectory(out result);
                 var list = resp.Select(x => x.Contains(LANGPACK_PREFIX)).ToList();
             }
             catch (Exception)
@@ -119,7 +117,7 @@ namespace talribex.renteto.msgupdate.Common
                     return;
                 }
             }
-            this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(ShowSelectionPanel));
+            this.controlExtension.SafeExecution(new Action(ShowSelectionPanel));
         
         }
 
@@ -140,9 +138,9 @@ namespace talribex.renteto.msgupdate.Common
         
         private void CreateButtonStructure(List<string> languages, bool online)
         {
-            this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(() =>
+            this.controlExtension.SafeExecution(new Action(() =>
                 {
-                    string[] list = Path.Combine(MessagesCacheFolder, LIST_FILE).LoadFile().Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] list = File.ReadAllText(Path.Combine(MessagesCacheFolder, LIST_FILE)).Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
                     for (int i = 0; i < list.Length; i++)
                     {
                         string name = list[i];
@@ -164,17 +162,16 @@ namespace talribex.renteto.msgupdate.Common
 
         private void Client_DownloadPercentEvent(object sender, int e)
         {
-            this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(() =>
+            this.controlExtension.SafeExecution(new Action(() =>
             {
                 if (e == 0)
                 {
-                    this.upgrade_bar.reset();
-                    this.upgrade_bar.ShowPercent = true;
-                    this.upgrade_bar.Maximum = 100;
+                    this.upgrade_bar.Reset();
+                    this.upgrade_bar.Primary_MaximumValue = 100;
                     this.upgrade_bar.Show();
                 }
                 this.upgrade_bar.Refresh();
-                this.upgrade_bar.Value = e;
+                this.upgrade_bar.Primary_Value = e;
             }));
         }
 
@@ -182,7 +179,7 @@ namespace talribex.renteto.msgupdate.Common
         {
             Task temp = Task.Factory.StartNew(delegate()
             {
-                this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(UpdateCreateButton));
+                this.controlExtension.SafeExecution(new Action(UpdateCreateButton));
                 });
         }
 
@@ -199,18 +196,18 @@ namespace talribex.renteto.msgupdate.Common
 
             try
             {
-                DirectoryExtension.CleanFiles(this.msgwork_dir);
+                Directory.Delete(this.msgwork_dir, true);
 
                 Directory.CreateDirectory(this.msgwork_dir);
 
-                FileExtension.delete(this.Output_file);
+                File.Delete(this.Output_file);
                 List<MessageItem> messages = new List<MessageItem>();
                 StringBuilder sets = new StringBuilder("<ul>");
 
                 if(IsOnline == true)
                 {
-                    this.upgrade_bar.reset();
-                    this.upgrade_bar.Text = "";
+                    this.upgrade_bar.Reset();
+                    this.upgrade_bar.SetText("");
                     this.upgrade_bar.Show();
                     this.Refresh();
                 }
@@ -221,17 +218,17 @@ namespace talribex.renteto.msgupdate.Common
 
                     if (IsOnline == true)
                     {
-                        this.upgrade_bar.Text = item.Name.BracketPull();
+                        this.upgrade_bar.SetText(item.Name);
 
-                        FTPClient.Enum_result result = this.client.DownloadFile(item.File + LANGPACK_EXTENSION, MessagesCacheFolder, item.File + LANGPACK_EXTENSION, false);
+                        FTPClient.Enum_result result = this.client.DownloadFileFromDirectory(item.File + LANGPACK_EXTENSION, MessagesCacheFolder, item.File + LANGPACK_EXTENSION, false);
                     }
 
                     string where = StringHelper.Combine(msgwork_dir, item.Code_string);
                     if (!Directory.Exists(where)) Directory.CreateDirectory(where);
 
-                    ZipFile.UncompressFile(StringHelper.Combine(MessagesCacheFolder, item.File + LANGPACK_EXTENSION), where, ZipFile.CompressedFileType.DirectoryOfFiles);
+                    System.IO.Compression.ZipFile.ExtractToDirectory(StringHelper.Combine(MessagesCacheFolder, item.File + LANGPACK_EXTENSION), where);
 
-                    string[] xmlFilesPath = Directory.GetFiles(where, StandardStrings.XmlFilter, SearchOption.AllDirectories);
+                    string[] xmlFilesPath = Directory.GetFiles(where, "*.xml", SearchOption.AllDirectories);
                     for (int j = 0; j < xmlFilesPath.Length; j++)
                     {
                         string file = xmlFilesPath[j];
@@ -242,11 +239,10 @@ namespace talribex.renteto.msgupdate.Common
 
                 using (ArchiveManager creator = new ArchiveManager())
                 {
-                    this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(() =>
+                    this.controlExtension.SafeExecution(new Action(() =>
                     {
-                        this.upgrade_bar.reset();
-                        this.upgrade_bar.ShowPercent = true;
-                        this.upgrade_bar.Maximum = messages.Count;
+                        this.upgrade_bar.Reset();
+                        this.upgrade_bar.Primary_MaximumValue = messages.Count;
                         this.upgrade_bar.Show();
                     }));
                     creator.ProgressEvent += new EventHandler(ArchiveProgress);
@@ -261,16 +257,16 @@ namespace talribex.renteto.msgupdate.Common
             }
             catch (Exception ex)
             {
-                this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(() =>
+                this.controlExtension.SafeExecution(new Action(() =>
                 {
-                    Message_Handler.ShowError(T_FileException.GetFullMessage(ex));
+                    Message_Handler.ShowError(ex.ToString());
 
                     Message_Handler.ShowStop("Error in creating Message Archive");
                     this.CloseBarAfterDelay();
 
                     butt_create.Enabled = true;
                     butt_save.Enabled = true;
-                    this.upgrade_bar.reset();
+                    this.upgrade_bar.Reset();
                     this.Refresh();
                 }));
             }
@@ -290,18 +286,18 @@ namespace talribex.renteto.msgupdate.Common
 
         private void ArchiveProgress(object sender, EventArgs args)
         {
-            this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(() =>
+            this.controlExtension.SafeExecution(new Action(() =>
             {
                 UpgradeBar bar = this.upgrade_bar;
-                int value = bar.Value;
-                bar.Value = value + 1;
+                int value = bar.Primary_Value;
+                bar.Primary_Value = value + 1;
             }));
         }
 
         private void ArchiveFinished(object sender, EventArgs args)
         {
             this.CloseBarAfterDelay();
-            this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(OnArchiveFinished));
+            this.controlExtension.SafeExecution(new Action(OnArchiveFinished));
         }
 
         private void OnArchiveFinished()
@@ -314,7 +310,7 @@ namespace talribex.renteto.msgupdate.Common
 
         private void ArchiveCancelled(object sender, EventArgs args)
         {
-            this.controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(OnArchiveCancelled));
+            this.controlExtension.SafeExecution(new Action(OnArchiveCancelled));
         }
 
         private void OnArchiveCancelled()
@@ -331,7 +327,7 @@ namespace talribex.renteto.msgupdate.Common
         {
             Task temp = Task.Factory.StartNew(delegate()
             {
-                controlExtension.MethodToInvokeOn_ControlCreatingWindow(new Action(delegate()
+                controlExtension.SafeExecution(new Action(delegate()
                 {
                     System.Threading.Thread.Sleep(2000);
                     this.upgrade_bar.Hide();
@@ -361,7 +357,7 @@ namespace talribex.renteto.msgupdate.Common
         {
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
-                saveFileDialog.InitialDirectory = PathHelper.CurrentUserApplicationDataFolder;
+                saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                 saveFileDialog.Filter = NameResource.MESSAGE_SET_FILE_FILTER;
                 saveFileDialog.RestoreDirectory = true;
                 saveFileDialog.OverwritePrompt = true;
@@ -374,7 +370,7 @@ namespace talribex.renteto.msgupdate.Common
 
         private void Common_LanguageSetsSelector_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.client.CancelRequest();
+            this.client?.Dispose();
         }
 
         
@@ -455,9 +451,8 @@ namespace talribex.renteto.msgupdate.Common
             this.panel_inner.SetColumnSpan(this.upgrade_bar, 4);
             resources.ApplyResources(this.upgrade_bar, "upgrade_bar");
             this.upgrade_bar.Name = "upgrade_bar";
-            this.upgrade_bar.Maximum = 100;
-            this.upgrade_bar.Value = 0;
-            this.upgrade_bar.ShowPercent = true;
+            this.upgrade_bar.Primary_MaximumValue = 100;
+            this.upgrade_bar.Primary_Value = 0;
             // 
             // listbox
             // 
@@ -503,12 +498,24 @@ namespace talribex.renteto.msgupdate.Common
             // panel_wait
             // 
             resources.ApplyResources(this.panel_wait, "panel_wait");
+            this.panel_wait.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label_wait.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label_wait.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.panel_wait.Controls.Add(this.label_wait);
             this.panel_wait.Name = "panel_wait";
             // 
             // panel_inner
             // 
             resources.ApplyResources(this.panel_inner, "panel_inner");
+            this.panel_inner.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_inner.ColumnCount = 4;
+            for (int i = 0; i < 4; i++) this.panel_inner.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.panel_inner.RowCount = 4;
+            this.panel_inner.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.panel_inner.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.panel_inner.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.panel_inner.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.listbox.Dock = this.upgrade_bar.Dock = this.lbl_select.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_inner.Controls.Add(this.butt_save, 1, 3);
             this.panel_inner.Controls.Add(this.listbox, 0, 1);
             this.panel_inner.Controls.Add(this.upgrade_bar, 0, 2);
@@ -521,6 +528,7 @@ namespace talribex.renteto.msgupdate.Common
             // Common_LanguageSetsSelector
             // 
             resources.ApplyResources(this, "$this");
+            this.ClientSize = new System.Drawing.Size(560, 420);
             this.Controls.Add(this.panel_inner);
             this.Controls.Add(this.panel_wait);
             this.Controls.Add(this.linkLabel1);

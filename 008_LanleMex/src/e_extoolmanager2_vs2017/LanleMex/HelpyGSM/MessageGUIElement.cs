@@ -110,7 +110,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             var dlg = new OpenFileDialog();
             dlg.ShowReadOnly = false;
             dlg.Multiselect = false;
-            dlg.InitialDirectory = StaticContainer.settings.LastChosenFileFolderPath;
+            dlg.InitialDirectory = Properties.Settings.Default.path_outFolder;
             dlg.RestoreDirectory = false;
             dlg.Filter = "Wave File (*.wav)| *.wav";
 
@@ -176,19 +176,16 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             // tb_path
             // 
             this.tb_path.AllowEmpty = true;
-            this.tb_path.AutoCheck = false;
-            this.tb_path.BorderColor = System.Drawing.SystemColors.Window;
+            this.tb_path.BackColor = System.Drawing.SystemColors.Window;
             this.tb_path.Dock = System.Windows.Forms.DockStyle.Left;
             this.tb_path.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tb_path.Location = new System.Drawing.Point(50, 0);
             this.tb_path.MinimumSize = new System.Drawing.Size(100, 30);
             this.tb_path.Name = "tb_path";
-            this.tb_path.OkColor = System.Drawing.SystemColors.Window;
+            this.tb_path.BackColor = System.Drawing.SystemColors.Window;
             this.tb_path.ReadOnly = true;
-            this.tb_path.ShowToolTip = true;
             this.tb_path.Size = new System.Drawing.Size(200, 30);
             this.tb_path.TabIndex = 1;
-            this.tb_path.ToolTipText = "";
             // 
             // lbl_msg
             // 
@@ -206,12 +203,10 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             // but_selectFile
             // 
             this.but_selectFile.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.but_selectFile.Bordered = true;
-            this.but_selectFile.BorderRadius = 4;
+            this.but_selectFile.CornerRadius = 4;
             this.but_selectFile.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.but_selectFile.Description = "";
+            this.but_selectFile.AccessibleDescription = "";
             this.but_selectFile.Dock = System.Windows.Forms.DockStyle.Right;
-            this.but_selectFile.Elevation = 0;
             this.but_selectFile.Location = new System.Drawing.Point(50, 0);
             this.but_selectFile.Name = "but_selectFile";
             this.but_selectFile.RoundCorners = talribex.T_controls.Corners.All;
@@ -236,16 +231,13 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             // but_erase
             // 
             this.but_erase.BackColor = System.Drawing.Color.Transparent;
-            this.but_erase.Bordered = true;
-            this.but_erase.BorderRadius = 4;
-            this.but_erase.BorderSize = 1;
+            this.but_erase.CornerRadius = 4;
             this.but_erase.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.but_erase.Description = "";
+            this.but_erase.AccessibleDescription = "";
             this.but_erase.Dock = System.Windows.Forms.DockStyle.Right;
-            this.but_erase.Elevation = 0;
             this.but_erase.Location = new System.Drawing.Point(570, 0);
             this.but_erase.Name = "but_erase";
-            this.but_erase.NormalColor = System.Drawing.Color.Transparent;
+            this.but_erase.NormalBackColor = System.Drawing.Color.Transparent;
             this.but_erase.RoundCorners = talribex.T_controls.Corners.All;
             this.but_erase.Size = new System.Drawing.Size(30, 30);
             this.but_erase.TabIndex = 4;
@@ -255,12 +247,10 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             // but_play
             // 
             this.but_play.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.but_play.Bordered = true;
-            this.but_play.BorderRadius = 4;
+            this.but_play.CornerRadius = 4;
             this.but_play.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.but_play.Description = "";
+            this.but_play.AccessibleDescription = "";
             this.but_play.Dock = System.Windows.Forms.DockStyle.Right;
-            this.but_play.Elevation = 0;
             this.but_play.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.but_play.Location = new System.Drawing.Point(0, 0);
             this.but_play.Name = "but_play";

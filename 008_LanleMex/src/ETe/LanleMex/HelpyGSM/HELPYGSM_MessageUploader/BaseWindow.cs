@@ -17,8 +17,6 @@ using talribex.renteto.msgupdate.Common;
 using talribex.renteto.msgupdate.Properties;
 using talribex.T_controls;
 using talribex.T_controls.Externals.E_ToggleSwitch;
-using talribex.T_FTools.dev;
-using talribex.T_FTools.Loggers;
 using talribex.T_tools;
 using talribex.T_tools.dev;
 using talribex.T_tools.network;
@@ -59,7 +57,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private readonly Version _actualVersion;
 
         /// <summary>runs the actions in the thread of the window.</summary>
-        protected readonly ControlExtensions_nonStatic controlExtension;
+        protected readonly ControlExtensions_dynamic controlExtension;
 
         /// <summary>message folder on the SD.</summary>
         private readonly String SD_messageFolder;
@@ -129,7 +127,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             }
         }
 
-        private MessageSender.Enum_EraseMemoryMode _eraseFlash = MessageSender.Enum_EraseMemoryMode.INVALID;
+        private MessageSender.Enum_EraseMemoryMode _eraseFlash = MessageSender.Enum_EraseMemoryMode.NONE;
 
         /// <summary>the client used to download the message sets.</summary>
         private FTPClient client;
@@ -237,7 +235,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             NameResourceClass nameResource, Version actualVersion,
             String usedSerial = null, Boolean locker = false
         ) {
-            controlExtension = new ControlExtensions_nonStatic(this);
+            controlExtension = new ControlExtensions_dynamic(this);
             NameResource = nameResource;
             if (!this.InitializeAll()) {
                 this.DestroySender();
@@ -266,7 +264,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             NameResourceClass nameResource,
             String root, String messageFolder, String messageSubFolder
         ) {
-            controlExtension = new ControlExtensions_nonStatic(this);
+            controlExtension = new ControlExtensions_dynamic(this);
             NameResource = nameResource;
             if (!this.InitializeAll()) {
                 this.DestroySender();
@@ -328,11 +326,11 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 if (File.Exists(openFileDialog1.FileName)) {
                     this.archive_fileName = openFileDialog1.FileName;
                     tb_selectFile.Text = openFileDialog1.FileName;
-                    butt_write.enabled = true;
+                    butt_write.Enabled = true;
                     return;
                 }
                 this.archive_fileName = string.Empty;
-                butt_write.enabled = false;
+                butt_write.Enabled = false;
             }
         }
 
@@ -355,18 +353,17 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private void ClearMessages_Click(Object sender, EventArgs e) {
             if (actualPanel == null) return;
 
-            DialogResult ret = T_MsgBox.Show(
+            DialogResult ret = T_messageBox.Show(
                                     R.bvin_ReallyEraseAll,
-                                    R.R_msgCap_doIEraseAll, T_MsgBoxButtons.YES |
-                                                            T_MsgBoxButtons.NO,
+                                    R.R_msgCap_doIEraseAll, T_MsgBoxButtons.YesNo,
                                     T_MsgBoxIcon.QUESTION
                                 );
             if (ret != DialogResult.Yes) return;
 
             foreach (MessageGUIElement element in actualPanel.Controls.Cast<Control>()
                 .Select(ctr => ctr.getMessageElement()).Where(
-                    element => element != null && element.hasMessage)) {
-                element.clearMessage();
+                    element => element != null && !string.IsNullOrEmpty(element.FilePath))) {
+                element.Clear();
             }
             this.CountElements();
         }
@@ -375,51 +372,50 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private void Client_DownloadPercentEvent(object sender, Int32 e) {
             Action bodyAction = () => {
                 if (e == 0) {
-                    upgrade_bar.resetall();
-                    upgrade_bar.enabled = true;
-                    upgrade_bar.total = 100;
+                    upgrade_bar.Reset();
+                    upgrade_bar.Enabled = true;
+                    upgrade_bar.Primary_MaximumValue = 100;
                     upgrade_bar.Show();
-                    upgrade_bar.text = R.DOWNLOADING_;
-                    upgrade_bar.hideTotal = false;
+                    upgrade_bar.SetText(R.DOWNLOADING_);
+                    upgrade_bar.ShowSecondary = true;
                 }
-                upgrade_bar.actualValue = e;
+                upgrade_bar.Primary_Value = e;
             };
-            controlExtension.inMainThread(bodyAction);
+            controlExtension.SafeExecution(bodyAction);
         }
 
         private void Client_DownloadResultEvent(
             object sender, Tuple<FTPClient.Enum_result, String> e) {
             Action bodyAction = () => {
                 switch (e.Item1) {
-                    case FTPClient.Enum_result.OK_DOWNLOADED:
-                    case FTPClient.Enum_result.OK_NOT_EXISTS:
+                    case FTPClient.Enum_result.DONE:
+                    case FTPClient.Enum_result.ALREADY_PRESENT:
                         log.write("download completed");
                         this.tb_selectFile.Text =
                             this.isReset ? R.MESSAGESFILE_TO_USE_ORIGINAL_FILE : e.Item2;
                         this.archive_fileName = e.Item2;
                         upgrade_bar.Hide();
-                        upgrade_bar.enabled = false;
-                        this.butt_write.enabled = true;
-                        T_MsgBox.Show(
-                            e.Item1 == FTPClient
-                                .Enum_result.OK_DOWNLOADED
+                        upgrade_bar.Enabled = false;
+                        this.butt_write.Enabled = true;
+                        T_messageBox.Show(
+                            e.Item1 == FTPClient.Enum_result.DONE
                                 ? R.sboc_downloaded
                                 : R.sboc_noNewFileOnServer,
                             R.R_msgCap_attention, T_MsgBoxButtons.OK,
                             T_MsgBoxIcon.INFORMATION);
                         break;
 
-                    case FTPClient.Enum_result.SERVER_NOT_AVAIL:
-                        T_MsgBox.Show(R.sboc_serverNotAvailable, R.R_msgCap_attention,
+                    case FTPClient.Enum_result.ERROR:
+                        T_messageBox.Show(R.sboc_serverNotAvailable, R.R_msgCap_attention,
                             T_MsgBoxButtons.OK, T_MsgBoxIcon.WARNING);
                         break;
 
-                    case FTPClient.Enum_result.INTERNAL_ERROR:
+                    case FTPClient.Enum_result.NOT_FOUND:
                         log.error("download failed with an internal error");
-                        controlExtension.inMainThread(() => {
+                        controlExtension.SafeExecution(() => {
                             upgrade_bar.Hide();
-                            upgrade_bar.enabled = false;
-                            T_MsgBox.Show(R.R_Error_Dots_an, R.R_msgCap_attention,
+                            upgrade_bar.Enabled = false;
+                            T_messageBox.Show(R.R_Error_Dots_an, R.R_msgCap_attention,
                                 T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                         });
                         break;
@@ -427,9 +423,9 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     default:
                         throw new ArgumentException();
                 }
-                client.Dispose2();
+                client.Dispose();
             };
-            controlExtension.inMainThread(bodyAction);
+            controlExtension.SafeExecution(bodyAction);
         }
 
         private void Converter_ConverterApplicationMissingEvent(
@@ -439,17 +435,17 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 this.DoBeforeWrite();
                 this.ShowMissingAppWarning();
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Converter_ConvertingFileEvent(Object sender, String e) {
             Action bodyAction = () => {
                 this.watchDog.Reset();
                 log.write("converting " + e);
-                this.upgrade_bar.text = R.CLIK_TAB_TO_CONVERT_AUDIO + " " + e;
-                this.upgrade_bar.actualValue = this.upgrade_bar.actualValue + 1;
+                this.upgrade_bar.SetText(R.CLIK_TAB_TO_CONVERT_AUDIO + " " + e);
+                this.upgrade_bar.Primary_Value = this.upgrade_bar.Primary_Value + 1;
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Converter_EndOfConversion(Object sender, EventArgs e) {
@@ -457,31 +453,31 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 this.watchDog.Reset();
                 this.EndOfConversion();
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Converter_InputfdFileNotExistsEvent(Object sender, string e) {
             Action bodyAction = () => {
                 this.DoBeforeWrite();
                 log.error("input file does not exist");
-                T_MsgBox.Display(
+                T_messageBox.Show(
                     NameResource.R_fileNotEsists + "\n" + e, R.R_msgCap_errorDots,
                     T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void downloadCustomFileToolStripMenuItem_Click(Object sender, EventArgs e) {
             using (SaveFileDialog dialog = new SaveFileDialog()) {
-                using (InputForm.TextInput f = new InputForm.TextInput(
+                using (controls.InputForm.TextInput f = new controls.InputForm.TextInput(
                     R.USE_THIS_MESSAGES, R.USE_THIS_MESSAGES_NAME_OF_YOUR_SET,
-                    "&Message Name", 32, true)) {
+                    @"^\w+$", 32, false)) {
                     f.ShowDialog();
-                    if (String.IsNullOrEmpty(f.returnedValue))
+                    if (String.IsNullOrEmpty(f.SelectedText))
                         return;
-                    if (String.IsNullOrEmpty(this.CheckCodeExists(f.returnedValue, NameResource.MESSAGES_SET_FILE_EXTENSION))) {
+                    if (String.IsNullOrEmpty(this.CheckCodeExists(f.SelectedText, NameResource.MESSAGES_SET_FILE_EXTENSION))) {
                         log.write("the requested message set is not on the server");
-                        T_MsgBox.Show(
+                        T_messageBox.Show(
                             R.loa_somePackageAlreadyPresent,
                             R.R_msgCap_attention,
                             T_MsgBoxButtons.OK,
@@ -499,10 +495,10 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
                     DialogResult dr = dialog.ShowDialog();
                     if (dialog.FileName != String.Empty) {
-                        log.write("downloading the message set " + f.returnedValue);
+                        log.write("downloading the message set " + f.SelectedText);
                         isReset = false;
                         this.DownloadFile(
-                            GetCustomName(f.returnedValue, NameResource.MESSAGES_SET_FILE_EXTENSION),
+                            GetCustomName(f.SelectedText, NameResource.MESSAGES_SET_FILE_EXTENSION),
                             "", dialog.FileName);
                     }
                 }
@@ -518,15 +514,15 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private void exportProjectToolStripMenuItem_Click(Object sender, EventArgs e) {
             if (!this.CreateMessageList()) return;
             log.write("exporting the project");
-            upgrade_bar.resetall();
-            upgrade_bar.enabled = true;
-            upgrade_bar.actualValue = 0;
-            upgrade_bar.total = _msgList.Count;
+            upgrade_bar.Reset();
+            upgrade_bar.Enabled = true;
+            upgrade_bar.Primary_Value = 0;
+            upgrade_bar.Primary_MaximumValue = _msgList.Count;
             upgrade_bar.Show();
 
             requester = Enum_conversionDestination.TO_FILE;
 
-            converter.makeConversionFolder(_msgList);
+            converter.ConvertArrayOfFiles(_msgList);
         }
 
         private void HELPYGSM_MessageUploader_Load(Object sender, EventArgs e) {
@@ -551,7 +547,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
         private void importProjectToolStripMenuItem_Click(Object sender, EventArgs e) {
             using (ArchiveManager messageProject = new ArchiveManager()) {
-                messageProject.eventoOnArchiveVerified +=
+                messageProject.CorruptedFileEvent +=
                     (o, args) => {
                         log.error("the archive is not valid");
                         this.ShowMsgBox(R.E_ERROR_INCORRECT_ARC_FILE, R.R_msgCap_errorDots,
@@ -559,11 +555,11 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     };
                 List<MessageItem> messageList;
 
-                if (messageProject.readArchive(
+                if (messageProject.Load(
                     NameResource.MESSAGE_PROJECT_ARCHIVE_FILE_FILTER,
                     NameResource.MESSAGE_FILE_MARKER_PRODUCT_CODE, out messageList)) {
                     try {
-                        controlExtension.beginInMainThread(() => {
+                        controlExtension.SafeBeginExecution(() => {
                             this.lbl_pleaseWait.Show();
                             this.lbl_pleaseWait.Update();
                         });
@@ -573,19 +569,19 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                         foreach (TableLayoutPanel panel in this.panelsList) {
                             if (panel != null)
                                 foreach (MessageGUIElement element in panel.Controls.Cast<Control>()
-                                    .Select(ctr => ctr.getMessageElement()).Where(element => element != null && element.hasMessage)) {
-                                    element.clearMessage();
+                                    .Select(ctr => ctr.getMessageElement()).Where(element => element != null && !string.IsNullOrEmpty(element.FilePath))) {
+                                    element.Clear();
                                 }
                         }
 
                         //2. count the elements for the check
-                        Int32 elementsGeneric = messageList.Count(x => x.language == MessageBase.LANGUAGE_ID_GENERIC);
-                        Int32 elementsOnLang = messageList.Count(x => (x.language == MessageBase.LANGUAGE_ID_GENERIC ? 1 : 0) == 0);
+                        Int32 elementsGeneric = messageList.Count(x => x.LangCode == CUSTOM_LANG_CODE);
+                        Int32 elementsOnLang = messageList.Count(x => (x.LangCode == CUSTOM_LANG_CODE ? 1 : 0) == 0);
                         Int32 elementsNonLang =
                             messageList.Count(
                                 x => {
-                                    if (x.language == MessageBase.LANGUAGE_ID_GENERIC || x.language < this.LANGUAGES.Length)
-                                        return x.language < 0;
+                                    if (x.LangCode == CUSTOM_LANG_CODE || x.LangCode < this.LANGUAGES.Length)
+                                        return x.LangCode < 0;
                                     return true;
                                 });
 
@@ -594,7 +590,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                             case Common_ModeSelector.Enum_mode.CUSTOM:
                                 if (elementsGeneric == 0 || elementsOnLang > 0 || elementsNonLang > 0) {
                                     log.error("the archive holds incorrect data");
-                                    controlExtension.beginInMainThread(() => {
+                                    controlExtension.SafeBeginExecution(() => {
                                         this.lbl_pleaseWait.Hide();
                                     });
                                     this.ShowMsgBox(
@@ -607,22 +603,22 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
                                 foreach (MessageItem message in messageList) {
                                     Control[] controlList = panelsList[CUSTOM_LANG_CODE].Controls.Find(
-                                        GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + "L" + CUSTOM_LANG_CODE + "_" + message.index, true);
+                                        GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + "L" + CUSTOM_LANG_CODE + "_" + message.Code, true);
                                     if (controlList.Count() != 1) continue;
 
                                     MessageGUIElement element = controlList[0].getMessageElement();
                                     if (element == null) continue;
 
-                                    element.setItems(
-                                        message.index,
-                                        message.chart, true);
+                                    element.SetFromExternal(
+                                        message.Code,
+                                        message.CompleteFilePath ?? message.ConvertedFilePath, true);
                                 }
                                 break;
 
                             case Common_ModeSelector.Enum_mode.LANGUAGE:
                                 if (elementsGeneric > 0 || elementsOnLang == 0 || elementsNonLang > 0) {
                                     log.error("the archive holds incorrect data");
-                                    controlExtension.beginInMainThread(() => {
+                                    controlExtension.SafeBeginExecution(() => {
                                         this.lbl_pleaseWait.Hide();
                                     });
                                     this.ShowMsgBox(
@@ -634,19 +630,19 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                                 }
 
                                 foreach (MessageItem message in messageList) {
-                                    (this.languagesToolStripMenuItem.DropDownItems[message.language] as ToolStripMenuItem).Checked = true;
+                                    (this.languagesToolStripMenuItem.DropDownItems[message.LangCode] as ToolStripMenuItem).Checked = true;
 
-                                    while (!PanelReadyFlags[message.language]) { Application.DoEvents(); Thread.Sleep(250); }
-                                    Control[] controlList = panelsList[message.language].Controls.Find(
-                                        GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + "L" + message.language + "_" + message.index, true);
+                                    while (!PanelReadyFlags[message.LangCode]) { Application.DoEvents(); Thread.Sleep(250); }
+                                    Control[] controlList = panelsList[message.LangCode].Controls.Find(
+                                        GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + "L" + message.LangCode + "_" + message.Code, true);
                                     if (controlList.Count() != 1) continue;
 
                                     MessageGUIElement element = controlList[0].getMessageElement();
                                     if (element == null) continue;
 
-                                    element.setItems(
-                                        message.index,
-                                        message.chart, true);
+                                    element.SetFromExternal(
+                                        message.Code,
+                                        message.CompleteFilePath ?? message.ConvertedFilePath, true);
                                 }
                                 langListBox.SelectedIndex = 0;
                                 break;
@@ -667,7 +663,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                             T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                     }
 
-                    controlExtension.beginInMainThread(() => {
+                    controlExtension.SafeBeginExecution(() => {
                         this.lbl_pleaseWait.Hide();
                     });
                     this.ShowMsgBox(R.wb_allCompleted, R.R_msgCap_attention,
@@ -700,7 +696,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 this.ResumeLayout();
                 this.lbl_pleaseWait.Hide();
             };
-            controlExtension.inMainThread(bodyAction);
+            controlExtension.SafeExecution(bodyAction);
         }
 
         /// <summary>select language to show on panel, and if the languagea are turned off then turn them on.</summary>
@@ -746,29 +742,29 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             Action bodyAction = () => {
                 this.DoBeforeWrite();
                 log.write("messages written to the device");
-                T_MsgBox.Display(
+                T_messageBox.Show(
                     R.halt1_daref, R.R_msgCap_attention,
                     T_MsgBoxButtons.OK, T_MsgBoxIcon.INFORMATION);
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Thesender_EraseInfoUpdateEvent(
             Object sender, Tuple<Int32, Int32> e) {
             Action bodyAction = () => {
                 this.watchDog.Reset();
-                if (upgrade_bar.total != e.Item2) {
-                    upgrade_bar.resetall();
-                    upgrade_bar.enabled = true;
-                    upgrade_bar.abortAll();
-                    upgrade_bar.text = R.R_erasingMemory;
-                    upgrade_bar.hideTotal = false;
-                    upgrade_bar.total = e.Item2;
+                if (upgrade_bar.Primary_MaximumValue != e.Item2) {
+                    upgrade_bar.Reset();
+                    upgrade_bar.Enabled = true;
+                    upgrade_bar.Reset();
+                    upgrade_bar.SetText(R.R_erasingMemory);
+                    upgrade_bar.ShowSecondary = true;
+                    upgrade_bar.Primary_MaximumValue = e.Item2;
                     upgrade_bar.Refresh();
                 }
-                upgrade_bar.actualValue = e.Item1;
+                upgrade_bar.Primary_Value = e.Item1;
             };
-            controlExtension.inMainThread(bodyAction);
+            controlExtension.SafeExecution(bodyAction);
         }
 
         private void Thesender_ErrorEvent(
@@ -777,70 +773,70 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 this.DoBeforeWrite();
                 log.error(String.Format("device error {0}: {1}", e.Item1, e.Item2));
                 if (e.Item1 == HELPY_ERASE_ERROR && this._selectedMode == Common_ModeSelector.Enum_mode.CUSTOM) {
-                    T_MsgBox.Display(R.R_eraseError, R.R_msgCap_errorDots,
+                    T_messageBox.Show(R.R_eraseError, R.R_msgCap_errorDots,
                         T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                     return;
                 }
                 if (e.Item1 == HELPY_UNKNOWN_ERROR) {
-                    T_MsgBox.Display(R.R_unknownDeviceError, R.R_msgCap_errorDots,
+                    T_messageBox.Show(R.R_unknownDeviceError, R.R_msgCap_errorDots,
                         T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                     return;
                 }
-                T_MsgBox.Display(
+                T_messageBox.Show(
                     String.Format("device error {0}: {1}", e.Item1, e.Item2), R.R_msgCap_errorDots,
                     T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Thesender_MessageWriteStartEvent(
             Object sender, Tuple<Int32, Int32, Int32> e) {
             Action bodyAction = () => {
                 log.write("writing a message");
-                this.upgrade_bar.abortAll();
-                this.upgrade_bar.enabled = true;
-                this.upgrade_bar.Value = 0;
-                this.upgrade_bar.actualValue = e.Item1 + 1;
-                this.upgrade_bar.total = e.Item2;
-                if (e.Item1 == 0) this.upgrade_bar.hideTotal = false;
-                this.upgrade_bar.text = String.Format(R.R_writingMessage, e.Item3);
+                this.upgrade_bar.Reset();
+                this.upgrade_bar.Enabled = true;
+                this.upgrade_bar.Secondary_Value = 0;
+                this.upgrade_bar.Primary_Value = e.Item1 + 1;
+                this.upgrade_bar.Primary_MaximumValue = e.Item2;
+                if (e.Item1 == 0) this.upgrade_bar.ShowSecondary = true;
+                this.upgrade_bar.SetText(String.Format(R.R_writingMessage, e.Item3));
                 this.upgrade_bar.Refresh();
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Thesender_SavingAudioEvent(Object sender, EventArgs e) {
             Action bodyAction = () => {
                 log.write("saving audio");
-                this.upgrade_bar.text = R.R_savingAudio;
+                this.upgrade_bar.SetText(R.R_savingAudio);
                 watchDog.Reset();
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void Thesender_WritingSectorEvent(Object sender, Tuple<Int32, Int32> e) {
             Action bodyAction = () => {
                 this.watchDog.Reset();
-                if (this.upgrade_bar.maximum != e.Item2 - 1) {
-                    this.upgrade_bar.Value = 0;
-                    this.upgrade_bar.abortAll();
-                    this.upgrade_bar.maximum = e.Item2 - 1;
+                if (this.upgrade_bar.Secondary_MaximumValue != e.Item2 - 1) {
+                    this.upgrade_bar.Secondary_Value = 0;
+                    this.upgrade_bar.Reset();
+                    this.upgrade_bar.Secondary_MaximumValue = e.Item2 - 1;
                     this.upgrade_bar.Refresh();
                 }
-                this.upgrade_bar.Value = e.Item1;
+                this.upgrade_bar.Secondary_Value = e.Item1;
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         private void tof_eraseMemory_CheckedChanged(Object sender, EventArgs e) {
             if (tof_eraseMemory.Checked) {
                 _eraseFlash = _selectedMode != Common_ModeSelector.Enum_mode
                     .CUSTOM
-                    ? MessageSender.Enum_EraseMemoryMode.SERIALNUMBER
-                    : MessageSender.Enum_EraseMemoryMode.CONFIG;
+                    ? MessageSender.Enum_EraseMemoryMode.COMPLETE
+                    : MessageSender.Enum_EraseMemoryMode.CUSTOM;
             }
             else _eraseFlash =
-                     MessageSender.Enum_EraseMemoryMode.INVALID;
+                     MessageSender.Enum_EraseMemoryMode.NONE;
             this.EraseCheckChanged();
         }
 
@@ -848,12 +844,12 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             log.error("no communication with the device");
             Action bodyAction = () => {
                 this.DoBeforeWrite();
-                T_MsgBox.Show(
+                T_messageBox.Show(
                     R.noCommunicationAvailable_C_R_OPERATION_ABORTED,
                     R.R_msgCap_notCommunicating, T_MsgBoxButtons.OK,
-                    T_MsgBoxIcon.WARNING, T_AnimateStyle.EXPLODE_SHRINK);
+                    T_MsgBoxIcon.WARNING);
             };
-            controlExtension.beginInMainThread(bodyAction);
+            controlExtension.SafeBeginExecution(bodyAction);
         }
 
         /// <summary>call the initialization of all and start the send procedure to device.</summary>
@@ -879,17 +875,17 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             }
 
             log.write("start writing the messages");
-            this.butt_write.enabled = false;
+            this.butt_write.Enabled = false;
             serial_selector.enabled = false;
-            but_selectFile.enabled = false;
+            but_selectFile.Enabled = false;
             watchDog.Start();
-            upgrade_bar.enabled = true;
-            upgrade_bar.text = R.R_converting;
-            upgrade_bar.resetall();
+            upgrade_bar.Enabled = true;
+            upgrade_bar.SetText(R.R_converting);
+            upgrade_bar.Reset();
             upgrade_bar.Show();
-            upgrade_bar.total = _msgList.Count;
+            upgrade_bar.Primary_MaximumValue = _msgList.Count;
 
-            converter.makeConversionFolder(_msgList);
+            converter.ConvertArrayOfFiles(_msgList);
         }
         /// <summary>Starts the writing to SD</summary>
         private void WriteMessages_toSd_Click(Object sender, EventArgs e) {
@@ -897,15 +893,15 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             if (!this.CreateMessageList()) return;
 
             log.write("start writing the messages");
-            this.butt_write.enabled = false;
-            but_selectFile.enabled = false;
-            upgrade_bar.enabled = true;
-            upgrade_bar.text = R.R_converting;
-            upgrade_bar.resetall();
+            this.butt_write.Enabled = false;
+            but_selectFile.Enabled = false;
+            upgrade_bar.Enabled = true;
+            upgrade_bar.SetText(R.R_converting);
+            upgrade_bar.Reset();
             upgrade_bar.Show();
-            upgrade_bar.total = _msgList.Count;
+            upgrade_bar.Primary_MaximumValue = _msgList.Count;
 
-            converter.makeConversionFolder(_msgList);
+            converter.ConvertArrayOfFiles(_msgList);
         }
 
         #endregion
@@ -962,7 +958,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private String CheckCodeExists(String code, String extension) {
             String result = null;
             log.write("checking the message set " + code);
-            String[] files = new FTPClient(HOST, PORT, USERNAME, PASSWORD, FTP_FOLDER).getFileList(ref result);
+            String[] files = new FTPClient(HOST, PORT, USERNAME, PASSWORD, FTP_FOLDER).GetFileListFromDirectory(out result);
             if (files != null) {
                 foreach (String item in files.Where(item => item.Equals(GetCustomName(code, extension)))) {
                     return item;
@@ -977,7 +973,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 if (this.actualPanel == null) return 0;
                 return this.actualPanel.Controls.Cast<Control>()
                     .Select(ctr => ctr.getMessageElement())
-                    .Count(element => element != null && element.hasMessage);
+                    .Count(element => element != null && !string.IsNullOrEmpty(element.FilePath));
             });
             this.lbl_counter.Text = count.ToString();
         }
@@ -1000,11 +996,11 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     _msgList = this.CreateMessageListFromFile(archive_fileName, NameResource.MESSAGE_FILE_MARKER_PRODUCT_CODE);
 
                     if (_msgList != null) {
-                        if (T_MsgBox.Show(String.Format(R.archiveIntro, archive_intro), R.R_msgCap_attention, T_MsgBoxButtons.OK | T_MsgBoxButtons.CANCEL, T_MsgBoxIcon.QUESTION) == DialogResult.Cancel) {
+                        if (T_messageBox.Show(String.Format(R.archiveIntro, archive_intro), R.R_msgCap_attention, T_MsgBoxButtons.OKCancel, T_MsgBoxIcon.QUESTION) == DialogResult.Cancel) {
                             return false;
                         }
                     } else {
-                        var res = T_MsgBox.Show(R.YouAreTryingToSave_somethingStrangeWithMessageFile, R.R_msgCap_noPortSelected, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
+                        var res = T_messageBox.Show(R.YouAreTryingToSave_somethingStrangeWithMessageFile, R.R_msgCap_noPortSelected, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                         return false;
                     }
                     break;
@@ -1016,7 +1012,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     throw new NotSupportedException();
             }
             if (_msgList == null || _msgList.Count == 0) {
-                T_MsgBox.Show(R.C_R_OPERATION_ABORTED, R.R_msgCap_noPortSelected, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
+                T_messageBox.Show(R.C_R_OPERATION_ABORTED, R.R_msgCap_noPortSelected, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                 return false;
             }
 
@@ -1026,8 +1022,8 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>reads message list from file, failure is open file failure.</summary>
         private List<MessageItem> CreateMessageListFromFile(String fileName, String productCode) {
             using (ArchiveManager messageProject = new ArchiveManager()) {
-                messageProject.eventoOnArchiveVerified += (o, args) => T_MsgBox.Display(R.E_ERROR_INCORRECT_ARC_FILE, R.R_msgCap_errorDots, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
-                return messageProject.fetchArchive(productCode, fileName, out archive_date, out archive_intro, out archive_comment);
+                messageProject.CorruptedFileEvent += (o, args) => T_messageBox.Show(R.E_ERROR_INCORRECT_ARC_FILE, R.R_msgCap_errorDots, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
+                return messageProject.LoadFullMemoryFile(productCode, fileName, out archive_date, out archive_intro, out archive_comment);
             }
         }
 
@@ -1046,26 +1042,25 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                         Where(
                             element =>
                             element
-                                != null && element.hasMessage).Select(
+                                != null && !string.IsNullOrEmpty(element.FilePath)).Select(
                                     element =>
                                     new MessageItem(
                                         isCustom
-                                            ? MessageBase
-                                                .LANGUAGE_ID_GENERIC
-                                            : index, element.sizeMode,
-                                        element.getActiveChart(), element
-                                            .chartRep.eltype)));
+                                            ? CUSTOM_LANG_CODE
+                                            : index, element.MessageNumber,
+                                        element.FilePath, element
+                                            .HasToBeConverted)));
             }
             return messageList_Content;
         }
 
         /// <summary>create internal panels from user choice and set them.</summary>
         private void CreatePagesList(Int32 langCodePassed) {
-            Int32 langCode = langCodePassed == 0 ? CUSTOM_LANG_CODE : langCodePassed;
+            Int32 langCode = langCodePassed;
 
             if (this.PanelReadyFlags[langCode]) return;
 
-            TableLayoutPanel tablePanel = new TableLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, Name = this.LANGUAGES[langCode] };
+            TableLayoutPanel tablePanel = new TableLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, Name = langCode < this.LANGUAGES.Length ? this.LANGUAGES[langCode] : R.tit_custom };
             tablePanel.RowStyles.Clear();
             tablePanel.Hide();
 
@@ -1078,20 +1073,20 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 ? CUSTOM_LANG_CODE
                 : langCode;
 
-            controlExtension.beginInMainThread(() => {
+            controlExtension.SafeBeginExecution(() => {
                 for (Int32 index = 0; index < this.messageList.Length; index += 1) {
                     HelpyCompliantMessageMappedElement messageMap = this.messageList[index];
 
                     MessageGUIElement element = new MessageGUIElement();
                     element.AutoSize = true;
-                    element.messageCode = messageMap.code;
-                    element.messageText = this.GetMessageByCode(messageMap.code, langCulture);
+                    element.MessageNumber = messageMap.Code;
+                    element.SampleText = this.GetMessageByCode(messageMap.Code, langCulture);
                     element.Dock = DockStyle.Top;
-                    element.Name = GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + "L" + temp + "_" + messageMap.code;
+                    element.Name = GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME + "L" + temp + "_" + messageMap.Code;
                     element.BackColor = Color.WhiteSmoke;
 
                     element.PlayMessageEvent += this.Element_PlayMessageEvent;
-                    element.OtherEvent += this.Element_SomethingChanged;
+                    element.SomethingChanged += this.Element_SomethingChanged;
 
                     tablePanel.Controls.Add(element, 0, index);
                 }
@@ -1117,7 +1112,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
             log.write("downloading " + restoreFile);
 
-            client.startDownload(restoreFile, destination, destFileName, true);
+            client.DownloadFileFromDirectoryByTask(restoreFile, destination, destFileName, true);
         }
 
         /// <summary>called when the conversion is done for each message.</summary>
@@ -1166,15 +1161,15 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>stops the procedure and enables the controls again.</summary>
         private void Halt() {
             if (thesender != null)
-                thesender.halt();
+                thesender.Stop();
             requester = Enum_conversionDestination.NONE;
             watchDog.Stop();
             upgrade_bar.Hide();
-            upgrade_bar.enabled = false;
+            upgrade_bar.Enabled = false;
             serial_selector.enabled = true;
             languagesToolStripMenuItem.Enabled = true;
-            but_selectFile.enabled = true;
-            butt_write.enabled = true;
+            but_selectFile.Enabled = true;
+            butt_write.Enabled = true;
             tof_eraseMemory.Enabled = true;
         }
 
@@ -1197,8 +1192,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     but_selectFile.Hide();
                     lbl_fileSelection.Hide();
 
-                    _eraseFlash = MessageSender.Enum_EraseMemoryMode
-                        .INVALID;
+                    _eraseFlash = MessageSender.Enum_EraseMemoryMode.NONE;
 
                     langListBox.Hide();
 
@@ -1218,8 +1212,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     but_selectFile.Hide();
                     lbl_fileSelection.Hide();
 
-                    _eraseFlash = MessageSender.Enum_EraseMemoryMode
-                        .INVALID;
+                    _eraseFlash = MessageSender.Enum_EraseMemoryMode.NONE;
 
                     tof_eraseMemory.Hide();
 
@@ -1245,10 +1238,9 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     downloadCustomFileToolStripMenuItem.Visible = true;
                     restoreOriginalMessagesToolStripMenuItem.Visible = true;
 
-                    _eraseFlash = MessageSender.Enum_EraseMemoryMode
-                        .INVALID;
+                    _eraseFlash = MessageSender.Enum_EraseMemoryMode.NONE;
 
-                    butt_write.enabled = false;
+                    butt_write.Enabled = false;
                     tof_eraseMemory.Hide();
                     langListBox.Hide();
                     break;
@@ -1272,10 +1264,9 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     downloadCustomFileToolStripMenuItem.Visible = true;
                     restoreOriginalMessagesToolStripMenuItem.Visible = true;
 
-                    _eraseFlash = MessageSender.Enum_EraseMemoryMode
-                        .INVALID;
+                    _eraseFlash = MessageSender.Enum_EraseMemoryMode.NONE;
 
-                    butt_write.enabled = false;
+                    butt_write.Enabled = false;
                     tof_eraseMemory.Hide();
                     langListBox.Hide();
                     break;
@@ -1303,7 +1294,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>send built messages to device.</summary>
         private void SendToDevice() {
             log.write("sending the messages to the device");
-            controlExtension.inMainThread(() => {
+            controlExtension.SafeExecution(() => {
                 if (thesender == null) {
                     log.write("creating the sender");
                     thesender = new MessageSender(
@@ -1323,61 +1314,61 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                         this.Thesender_MessageWriteStartEvent;
                     serial_selector.enabled = false;
                     languagesToolStripMenuItem.Enabled = false;
-                    but_selectFile.enabled = false;
+                    but_selectFile.Enabled = false;
                 }
 
-                upgrade_bar.resetall();
-                upgrade_bar.enabled = true;
-                upgrade_bar.hideTotal = false;
+                upgrade_bar.Reset();
+                upgrade_bar.Enabled = true;
+                upgrade_bar.ShowSecondary = true;
                 upgrade_bar.Show();
 
                 watchDog.Start();
 
-                thesender.send(this._msgList, this._eraseFlash);
+                thesender.SendMessages(this._msgList, this._eraseFlash);
             });
         }
 
         /// <summary>save current set of messages to an archive file.</summary>
         private void SendToFile() {
             log.write("saving the messages");
-            controlExtension.beginInMainThread(() => {
+            controlExtension.SafeBeginExecution(() => {
                 using (ArchiveManager messageProject = new ArchiveManager()) {
-                    messageProject.eventoOnArchiveBuilt += (sender, args) =>
-                        T_MsgBox.Display(R.sf_archiveSaved, R.R_msgCap_attention,
+                    messageProject.DoneEvent += (sender, args) =>
+                        T_messageBox.Show(R.sf_archiveSaved, R.R_msgCap_attention,
                             T_MsgBoxButtons.OK, T_MsgBoxIcon.INFORMATION);
 
-                    messageProject.saveArchive(NameResource.MESSAGE_PROJECT_ARCHIVE_FILE_FILTER, NameResource.MESSAGE_FILE_MARKER_PRODUCT_CODE, _msgList);
+                    messageProject.Save(NameResource.MESSAGE_PROJECT_ARCHIVE_FILE_FILTER, NameResource.MESSAGE_FILE_MARKER_PRODUCT_CODE, _msgList);
                 }
-                butt_write.enabled = true;
+                butt_write.Enabled = true;
             });
         }
 
         /// <summary>send to SD the set of messages created. event function.</summary>
         private void SendToSD() {
             log.write("saving the messages");
-            controlExtension.beginInMainThread(() => {
-                upgrade_bar.actualValue = 0;
+            controlExtension.SafeBeginExecution(() => {
+                upgrade_bar.Primary_Value = 0;
                 using (ArchiveManager messageProject = new ArchiveManager()) {
-                    messageProject.eventoOnArchiveBuilt += (sender, args) =>
-                        controlExtension.inMainThread(() =>
-                            T_MsgBox.Display(R.E_PLEASE_WAIT_MESSAGE_PACKAGE_IS_BEING_PREPARED,
+                    messageProject.DoneEvent += (sender, args) =>
+                        controlExtension.SafeExecution(() =>
+                            T_messageBox.Show(R.E_PLEASE_WAIT_MESSAGE_PACKAGE_IS_BEING_PREPARED,
                                 R.R_msgCap_attention, T_MsgBoxButtons.OK, T_MsgBoxIcon.INFORMATION));
 
-                    messageProject.eventoOnArchiveBuilding += (sender, args) => {
-                        controlExtension.inMainThread(() =>
-                            upgrade_bar.actualValue = upgrade_bar.actualValue + 1);
+                    messageProject.CopyStepEvent += (sender, args) => {
+                        controlExtension.SafeExecution(() =>
+                            upgrade_bar.Primary_Value = upgrade_bar.Primary_Value + 1);
                         watchDog.Reset();
                     };
 
-                    messageProject.eventoOnArchiveBuilt += (sender, args) => {
-                        controlExtension.inMainThread(() =>
-                            upgrade_bar.text = R.wb_allCompleted);
+                    messageProject.DoneEvent += (sender, args) => {
+                        controlExtension.SafeExecution(() =>
+                            upgrade_bar.SetText(R.wb_allCompleted));
                         watchDog.Stop();
                     };
 
                     try {
                         watchDog.Start();
-                        messageProject.buildArchive(Path.Combine(SD_root, SD_messageFolder),
+                        messageProject.CopyToFolder(Path.Combine(SD_root, SD_messageFolder),
                                                     this._msgList, true,
                                                     NameResource.
                                                         MESSAGE_FILE_MARKER_PRODUCT_CODE,
@@ -1385,12 +1376,12 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                                                     archive_comment);
                     }
                     catch (Exception exception) {
-                        T_MsgBox.Display(exception.Message, R.R_msgCap_errorDots,
+                        T_messageBox.Show(exception.Message, R.R_msgCap_errorDots,
                                          T_MsgBoxButtons.OK,
                                          T_MsgBoxIcon.ERROR);
                     }
                 }
-                butt_write.enabled = true;
+                butt_write.Enabled = true;
             });
         }
 
@@ -1416,8 +1407,8 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <param name="icon">ICON</param>
         private void ShowWithoutDialog(
             String msg, String title, T_MsgBoxButtons butt, T_MsgBoxIcon icon) {
-            Action bodyAction = () => { T_MsgBox.Display(msg, title, butt, icon); };
-            controlExtension.inMainThread(bodyAction);
+            Action bodyAction = () => { T_messageBox.Show(msg, title, butt, icon); };
+            controlExtension.SafeExecution(bodyAction);
         }
 
         /// <summary>let's prepare the converter stuff.</summary>
@@ -1427,9 +1418,9 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 return false;
             }
             log.write("starting the converter");
-            converter = new Converter();
+            converter = new Converter(Application.StartupPath);
             converter.ConverterApplicationMissingEvent += this.Converter_ConverterApplicationMissingEvent;
-            converter.InputfdFileNotExistsEvent += this.Converter_InputfdFileNotExistsEvent;
+            converter.InputFileNotExistsEvent += this.Converter_InputfdFileNotExistsEvent;
             converter.EndOfConversion +=
                 this.Converter_EndOfConversion;
             converter.ConvertingFileEvent += this.Converter_ConvertingFileEvent;
@@ -1576,110 +1567,72 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             // 
             // but_selectFile
             // 
-            this.but_selectFile.activateInternalCommandWrapper = false;
-            this.but_selectFile.activateSwitching = false;
-            this.but_selectFile.animationOnMouse = true;
-            this.but_selectFile.ButtonType = talribex.T_controls.T_Button.Navigation.NONE;
             resources.ApplyResources(this.but_selectFile, "but_selectFile");
-            this.but_selectFile.enabled = true;
-            this.but_selectFile.forceMouseOver = false;
+            this.but_selectFile.Enabled = true;
             this.but_selectFile.ForeColor = System.Drawing.Color.White;
             this.but_selectFile.Image = null;
-            this.but_selectFile.internalButtonSelector = false;
             this.but_selectFile.Name = "but_selectFile";
-            this.but_selectFile.Rounded = talribex.T_controls.Corners.SE;
+            this.but_selectFile.RoundCorners = talribex.T_controls.Corners.BottomRight;
             this.but_selectFile.UseVisualStyleBackColor = true;
             this.but_selectFile.Click += new System.EventHandler(this.but_selectFile_Click);
             // 
             // butt_close
             // 
-            this.butt_close.activateInternalCommandWrapper = false;
-            this.butt_close.activateSwitching = false;
-            this.butt_close.animationOnMouse = true;
-            this.butt_close.ButtonType = talribex.T_controls.T_Button.Navigation.NONE;
             resources.ApplyResources(this.butt_close, "butt_close");
-            this.butt_close.enabled = true;
-            this.butt_close.forceMouseOver = false;
+            this.butt_close.Enabled = true;
             this.butt_close.ForeColor = System.Drawing.Color.White;
             this.butt_close.Image = null;
-            this.butt_close.internalButtonSelector = false;
             this.butt_close.Name = "butt_close";
-            this.butt_close.Rounded = talribex.T_controls.Corners.SE;
+            this.butt_close.RoundCorners = talribex.T_controls.Corners.BottomRight;
             this.butt_close.UseVisualStyleBackColor = true;
             this.butt_close.Click += new System.EventHandler(this.butt_close_Click);
             // 
             // tb_selectFile
             // 
-            this.tb_selectFile.activateDebugOutput = false;
-            this.tb_selectFile.CornerRadius = 0;
             resources.ApplyResources(this.tb_selectFile, "tb_selectFile");
             this.tb_selectFile.Name = "tb_selectFile";
-            this.tb_selectFile.validationString = "";
+            this.tb_selectFile.ValidRegex = "";
             // 
             // butt_export
             // 
-            this.butt_export.activateInternalCommandWrapper = false;
-            this.butt_export.activateSwitching = false;
-            this.butt_export.animationOnMouse = true;
-            this.butt_export.ButtonType = talribex.T_controls.T_Button.Navigation.NONE;
             resources.ApplyResources(this.butt_export, "butt_export");
-            this.butt_export.enabled = true;
-            this.butt_export.forceMouseOver = false;
+            this.butt_export.Enabled = true;
             this.butt_export.ForeColor = System.Drawing.Color.White;
             this.butt_export.Image = null;
-            this.butt_export.internalButtonSelector = false;
             this.butt_export.Name = "butt_export";
-            this.butt_export.Rounded = talribex.T_controls.Corners.SE;
+            this.butt_export.RoundCorners = talribex.T_controls.Corners.BottomRight;
             this.butt_export.UseVisualStyleBackColor = true;
             this.butt_export.Click += new System.EventHandler(this.exportProjectToolStripMenuItem_Click);
             // 
             // butt_import
             // 
-            this.butt_import.activateInternalCommandWrapper = false;
-            this.butt_import.activateSwitching = false;
-            this.butt_import.animationOnMouse = true;
-            this.butt_import.ButtonType = talribex.T_controls.T_Button.Navigation.NONE;
             resources.ApplyResources(this.butt_import, "butt_import");
-            this.butt_import.enabled = true;
-            this.butt_import.forceMouseOver = false;
+            this.butt_import.Enabled = true;
             this.butt_import.ForeColor = System.Drawing.Color.White;
             this.butt_import.Image = null;
-            this.butt_import.internalButtonSelector = false;
             this.butt_import.Name = "butt_import";
-            this.butt_import.Rounded = talribex.T_controls.Corners.SE;
+            this.butt_import.RoundCorners = talribex.T_controls.Corners.BottomRight;
             this.butt_import.UseVisualStyleBackColor = true;
             this.butt_import.Click += new System.EventHandler(this.importProjectToolStripMenuItem_Click);
             // 
             // butt_write
             // 
-            this.butt_write.activateInternalCommandWrapper = false;
-            this.butt_write.activateSwitching = false;
-            this.butt_write.animationOnMouse = true;
-            this.butt_write.ButtonType = talribex.T_controls.T_Button.Navigation.NONE;
             resources.ApplyResources(this.butt_write, "butt_write");
-            this.butt_write.enabled = true;
-            this.butt_write.forceMouseOver = false;
+            this.butt_write.Enabled = true;
             this.butt_write.ForeColor = System.Drawing.Color.White;
             this.butt_write.Image = null;
-            this.butt_write.internalButtonSelector = false;
             this.butt_write.Name = "butt_write";
-            this.butt_write.Rounded = talribex.T_controls.Corners.SE;
+            this.butt_write.RoundCorners = talribex.T_controls.Corners.BottomRight;
             this.butt_write.UseVisualStyleBackColor = true;
             // 
             // but_clearAll
             // 
-            this.but_clearAll.activateInternalCommandWrapper = false;
-            this.but_clearAll.activateSwitching = false;
-            this.but_clearAll.animationOnMouse = true;
-            this.but_clearAll.ButtonType = talribex.T_controls.T_Button.Navigation.NONE;
             resources.ApplyResources(this.but_clearAll, "but_clearAll");
-            this.but_clearAll.enabled = true;
-            this.but_clearAll.forceMouseOver = false;
+            this.but_clearAll.Enabled = true;
             this.but_clearAll.ForeColor = System.Drawing.Color.White;
             this.but_clearAll.Image = null;
-            this.but_clearAll.internalButtonSelector = false;
             this.but_clearAll.Name = "but_clearAll";
-            this.but_clearAll.Rounded = talribex.T_controls.Corners.NE;
+            this.but_clearAll.RoundCorners = talribex.T_controls.Corners.TopRight;
             this.but_clearAll.UseVisualStyleBackColor = true;
             this.but_clearAll.Click += new System.EventHandler(this.ClearMessages_Click);
             // 
@@ -1757,7 +1710,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             resources.ApplyResources(this.langListBox, "langListBox");
             this.langListBox.FormattingEnabled = true;
             this.langListBox.Name = "langListBox";
-            this.tableLayoutPanel1.SetRowSpan(this.langListBox, 5);
+            this.tableLayoutPanel1.SetRowSpan(this.langListBox, 2);
             this.langListBox.SelectedIndexChanged += new System.EventHandler(this.langListBox_SelectedIndexChanged);
             // 
             // lbl_fileSelection
@@ -1787,9 +1740,8 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             // 
             // upgrade_bar
             // 
-            this.tableLayoutPanel1.SetColumnSpan(this.upgrade_bar, 3);
+            this.tableLayoutPanel1.SetColumnSpan(this.upgrade_bar, 2);
             resources.ApplyResources(this.upgrade_bar, "upgrade_bar");
-            this.upgrade_bar.FilterLength = 10;
             this.upgrade_bar.Name = "upgrade_bar";
             // 
             // HELPYGSM_MessageUploader

@@ -80,10 +80,10 @@ namespace talribex.renteto.msgupdate.Helpy2W
         {
             if ((int)this._selectedMode != 1) return;
 
-            if (FTools.General.IsSerialPortAvailable(serial_selector) || this.messageCommander != null)
+            if (serial_selector.tryAcquire() || this.messageCommander != null)
             {
-                FTools.General.SynchronizeComboSerial(
-        serial_selector, this.messageCommander != null && this.messageCommander.IsCommanderStarted? true: !FTools.General.IsSerialPortAvailable(serial_selector)
+                serial_selector.enabled = !(
+        this.messageCommander != null && this.messageCommander.IsCommanderStarted? true: !serial_selector.tryAcquire()
         );
 
                 if (this.messageCommander?.PerformSynchronousCommand(MessageCommander.Command.LIST, 5000) == true)
@@ -176,7 +176,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
                 this.messageCommander.ResponseReceived += this.MessageCommander_ResponseReceived;
             }
 
-            this.messageCommander?.UpdateStream(FTools.General.RequestSelectedSerial(serial_selector));
+            this.messageCommander?.UpdateStream(serial_selector.getPort());
 
 
             this.butt_readList.Enabled = false;
@@ -225,14 +225,14 @@ namespace talribex.renteto.msgupdate.Helpy2W
             System.Windows.Forms.Control table = this.mainPanel.Controls[0];
             int lastUnuseful = this.LastReadedList.LastIndexOf (true);
 
-            this.controlExtension.Invoke (new Action (() =>
+            this.controlExtension.SafeExecution (new Action (() =>
             {
                 table.SuspendLayout ();
                 for (int i = 0; i < table.Controls.Count; ++i)
                 {
                     talribex.renteto.msgupdate.HelpyGSM.MessageGUIElement element = (talribex.renteto.msgupdate.HelpyGSM.MessageGUIElement)table.Controls[i];
-                    element.StatusOnKeyBoard = this.LastReadedList[i];
-                    element.SelectTHIStableSlot(this.tof_eraseMemory.Checked == false && i > lastUnuseful);
+                    element.EnablePlayback(this.LastReadedList[i]);
+                    element.LockSelection(this.tof_eraseMemory.Checked == false && i > lastUnuseful);
                 }
                 table.ResumeLayout ();
             }));
@@ -281,7 +281,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
             // butt_readList
             // 
             this.butt_readList.Anchor = ( ( AnchorStyles.Top | AnchorStyles.Right ) );
-            this.butt_readList.BorderCorners = talribex.T_controls.Corners.LeftTopRightBottom;
+            this.butt_readList.RoundCorners = talribex.T_controls.Corners.All;
             this.butt_readList.Location = new System.Drawing.Point (559, 5);
             this.butt_readList.Name = "butt_readList";
             this.butt_readList.Size = new System.Drawing.Size (70, 33);
@@ -292,7 +292,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
             // butt_stopAudio
             // 
             this.butt_stopAudio.Anchor = ( ( AnchorStyles.Top | AnchorStyles.Right ) );
-            this.butt_stopAudio.BorderCorners = talribex.T_controls.Corners.LeftTopRightBottom;
+            this.butt_stopAudio.RoundCorners = talribex.T_controls.Corners.All;
             this.butt_stopAudio.Location = new System.Drawing.Point (635, 5);
             this.butt_stopAudio.Name = "butt_stopAudio";
             this.butt_stopAudio.Size = new System.Drawing.Size (70, 33);

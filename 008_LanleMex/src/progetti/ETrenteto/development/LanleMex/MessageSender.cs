@@ -5,7 +5,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using talribex.renteto.audio;
-using talribex.renteto.msgupdate.HelperClass;
 using talribex.T_tools;
 
 namespace talribex.renteto.msgupdate.Helpy2W
@@ -141,13 +140,13 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			clusters.Clear();
 			if (fileName != null)
 			{
-				FileInfo fileinfo = new FileInfo(fileName.FileName);
+				FileInfo fileinfo = new FileInfo(fileName.ConvertedFilePath);
 				if (fileinfo.Exists)
 				{
 					parts = (int)(fileinfo.Length / (2 * 1024));
 					if (fileinfo.Length % (2 * 1024) != 0)
 						++parts;
-					FileToClusters(fileName.FileName, parts, clusters);
+					FileToClusters(fileName.ConvertedFilePath, parts, clusters);
 					return true;
 				}
 			}
@@ -162,7 +161,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			{
 				if (readData.Contains("NO"))
 				{
-					var answ = readData.Split(new[] { '_', '\r' }, 3, StringSplitOptions.RemoveEmptyEntries);
+					var answ = readData.Split(new[] { '_', '\r' }, 4, StringSplitOptions.RemoveEmptyEntries);
 					int freeERamUnit;
 					var flag = int.TryParse(answ[2], out freeERamUnit);
 					if (flag!=false)
@@ -260,7 +259,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			switch (_status)
 			{
 				case Enum_singlestatus.INIT:
-					_messagePosition = 0;
+					_messagePosition = -1;
 					SendData(STARTING_MESSAGE);
 					break;
 				case Enum_singlestatus.ERASE_FLASH:
@@ -279,7 +278,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 					break;
 				case Enum_singlestatus.SENDING_CLUSTER_INFO:
 					if ((++_messagePosition) >= _messagelist.Count)
-						DoStep(Enum_singlestatus.WAIT_LAST_OK);
+						DoStep(Enum_singlestatus.FATSAVE);
 					else
 					{
 						int clusterCount;
@@ -289,11 +288,11 @@ namespace talribex.renteto.msgupdate.Helpy2W
 							if (temp != null)
 							{
 								temp(this, new Tuple<int, int, int>(_messagePosition, _messagelist.Count,
-								       _messagelist[_messagePosition].MessageNumber));
+								       _messagelist[_messagePosition].Code));
 							}
 							_clusterPosition = 0;
 							SendData(
-								"CLUSTER_COUNT:" + 1500 + "+CLUSTERNUMBER:" + _messagelist[_messagePosition].MessageNumber + "+SECTORCOUNT:" +
+								"CLUSTER_COUNT:" + 1500 + "+CLUSTERNUMBER:" + _messagelist[_messagePosition].Code + "+SECTORCOUNT:" +
 								clusterCount
 							);
 						}
@@ -308,7 +307,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 						SendClusterBlock(_clusterBuffer.ElementAt(_clusterPosition++));
 					}
 					else
-						DoStep(Enum_singlestatus.FATSAVE);
+						DoStep(Enum_singlestatus.SENDING_CLUSTER_INFO);
 					break;
 				case Enum_singlestatus.FATSAVE:
 					SendStatus(Enum_operationStatus.SENDING, _clusterPosition, _clusterBuffer.Count);
@@ -370,6 +369,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 				_comport.DiscardOutBuffer();
 				_comport.DataReceived += Comport_DataReceived;
 				_comport.ErrorReceived += Comport_ErrorReceived;
+				SerialPortPolling.PollOnMono(_comport, Comport_DataReceived);
 			}
 		}
 
@@ -453,17 +453,17 @@ namespace talribex.renteto.msgupdate.Helpy2W
 				return;
 
 			var input = m_comport.ReadExisting();
-			buffer.Add(input);
+			buffer.Write(System.Text.Encoding.ASCII.GetBytes(input));
 
 			byte[] data;
 			do
 			{
 				var endOfLine = new[] { (byte)10};
-				data = buffer.GetBeforeSeparator(endOfLine,false);
+				data = buffer.ReadUntilFirstOccurrence(endOfLine[0]);
 				if (data != null)
 				{
-					Console.WriteLine("Received data: " + data.ToLine().Replace("\r", "").Replace("\n", ""));
-					DecodeSerial(data.ToLine().Replace("\r", "").Replace("\n", ""));
+					Console.WriteLine("Received data: " + System.Text.Encoding.ASCII.GetString(data).Replace("\r", "").Replace("\n", ""));
+					DecodeSerial(System.Text.Encoding.ASCII.GetString(data).Replace("\r", "").Replace("\n", ""));
 				}
 			} while (data != null);
 		}
