@@ -150,9 +150,9 @@ namespace talribex.renteto.msgupdate.Common
 			if(PanelReadyFlags[langCode]) return;
 			
 			var l0 = new TableLayoutPanel();
-			l0.Dock = DockStyle.Fill;
+			l0.Dock = DockStyle.Top;
+			l0.AutoSize = true;
 			l0.Visible = false;
-			l0.AutoScroll = true;
 			l0.Name = LANGUAGES[langCode];
 			
 			var lang = l0;
@@ -533,6 +533,7 @@ namespace talribex.renteto.msgupdate.Common
 			// 
 			// panel1
 			// 
+			this.panel1.AutoScroll = true;
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel1.Location = new System.Drawing.Point(163, 83);
 			this.panel1.Name = "panel1";
