@@ -30,14 +30,14 @@ namespace talribex.renteto.Tests
 
         private void Tick()
         {
-            if (_steps.Count == 0) return;
             if (DateTime.Now > _deadline)
             {
-                // give up: close what is open so that the test ends and fails on its asserts
+                // given up: close what opens, so that the test ends and fails on its asserts
                 _steps.Clear();
                 foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList()) form.Close();
                 return;
             }
+            if (_steps.Count == 0) return;
             foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
             {
                 if (!form.Visible || !_steps.Peek()(form)) continue;
@@ -51,6 +51,16 @@ namespace talribex.renteto.Tests
         {
             var button = form.Controls.Find(buttonName, true).OfType<Button>().FirstOrDefault();
             if (button == null) return false;
+            button.PerformClick();
+            return true;
+        }
+
+        /// <summary>answers Mono's open/save file dialog with that file, when the form is one.</summary>
+        public static bool ChooseFile(Form form, string file)
+        {
+            var button = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+            if (!form.GetType().FullName.Contains("DialogForm") || button == null) return false;
+            form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
             button.PerformClick();
             return true;
         }

@@ -73,7 +73,6 @@ namespace talribex.renteto.audio
             {
                 File.Copy( inputFile, newFileName, true );
                 Debug.WriteLine( "File already in raw format: " + inputFile );
-                Task.Factory.StartNew( RaiseLocalEndOfConversion );
                 return newFileName;
             }
 
@@ -93,7 +92,6 @@ namespace talribex.renteto.audio
 
             p.StartInfo = si;
             p.EnableRaisingEvents = true;
-            p.Exited += P_Exited;
             p.ErrorDataReceived += P_OutputDataReceived;
             p.Start();
             p.BeginErrorReadLine();
@@ -111,6 +109,7 @@ namespace talribex.renteto.audio
             var outputName = string.Format( "{0}_{1}.vox", element.LangCode, element.Code );
             var newFileName = ConvertFileToVoxFormat( element.CompleteFilePath, outputName );
             element.ConvertedFilePath = newFileName ;
+            if ( newFileName != null ) Task.Factory.StartNew( RaiseLocalEndOfConversion );
         }
 
         private bool PrepareCleanPaths()

@@ -24,7 +24,7 @@ namespace talribex.renteto.msgupdate.Common
             Controls.AddRange(new Control[] { lbl_text, tb_file, but_selectFile, lbl_info });
             but_selectFile.Click += but_selectFile_Click;
             MouseEnter += (s, e) => { if (MouseEnterEnabled) BackColor = SystemColors.GradientInactiveCaption; };
-            MouseLeave += (s, e) => BackColor = SystemColors.Control;
+            MouseLeave += (s, e) => { if (MouseEnterEnabled) BackColor = SystemColors.Control; };
         }
 
         /// <summary>highlights the row under the mouse.</summary>

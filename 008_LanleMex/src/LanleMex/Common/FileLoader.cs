@@ -11,7 +11,7 @@ namespace talribex.renteto.msgupdate.Common
         {
             using (var dialog = new FolderBrowserDialog { Description = string.Format("Select the SD card {0} ({1})", name, format) })
             {
-                if (dialog.ShowDialog() == DialogResult.OK) return new DirectoryInfo(dialog.SelectedPath);
+                if (dialog.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(dialog.SelectedPath)) return new DirectoryInfo(dialog.SelectedPath);
             }
             T_messageBox.Show(string.Format("No SD card {0} ({1}) selected", name, format), Application.ProductName, T_MsgBoxButtons.OK, T_MsgBoxIcon.Warning);
             return null;

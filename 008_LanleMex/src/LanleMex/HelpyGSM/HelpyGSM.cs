@@ -11,7 +11,23 @@ using talribex.T_tools;
 
 namespace talribex.renteto.msgupdate.HelpyGSM
 {
-    internal sealed class MessageSender : IDisposable
+    /// <summary>
+    /// what the uploader window needs of a device's message sender: the Helpy GSM one below, the Helpy 2W one (Helpy2W.MessageSender)
+    /// </summary>
+    internal interface IMessageSender : IDisposable
+    {
+        event EventHandler DoneEvent;
+        event EventHandler<Tuple<int, string>> ErrorEvent;
+        event EventHandler<Tuple<int, int, int>> MessageWriteStartEvent;
+        event EventHandler<Tuple<int, int>> WritingSectorEvent;
+        event EventHandler SavingAudioEvent;
+        event EventHandler<Tuple<int, int>> EraseInfoUpdateEvent;
+        void SendMessages(List<MessageItem> msgelist, MessageSender.Enum_EraseMemoryMode clearFlash);
+        void Stop();
+        void Close();
+    }
+
+    internal sealed class MessageSender : IMessageSender
     {
         internal enum Enum_EraseMemoryMode
         {
@@ -109,27 +125,27 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>
         /// Done, all are written
         /// </summary>
-        internal event EventHandler DoneEvent;
+        public event EventHandler DoneEvent;
         /// <summary>
         /// there was an error
         /// </summary>
-        internal event EventHandler<Tuple<int, string>> ErrorEvent;
+        public event EventHandler<Tuple<int, string>> ErrorEvent;
         /// <summary>
         /// Starting to write a new message on the device
         /// </summary>
-        internal event EventHandler<Tuple<int, int, int>> MessageWriteStartEvent;
+        public event EventHandler<Tuple<int, int, int>> MessageWriteStartEvent;
         /// <summary>
         /// a sector has been written
         /// </summary>
-        internal event EventHandler<Tuple<int, int>> WritingSectorEvent;
+        public event EventHandler<Tuple<int, int>> WritingSectorEvent;
         /// <summary>
         /// we are saving the campaign audio on the device
         /// </summary>
-        internal event EventHandler SavingAudioEvent;
+        public event EventHandler SavingAudioEvent;
         /// <summary>
         /// event for embedded flash memory erasing status
         /// </summary>
-        internal event EventHandler<Tuple<int, int>> EraseInfoUpdateEvent;
+        public event EventHandler<Tuple<int, int>> EraseInfoUpdateEvent;
         #endregion
         #endregion
         #region class methods
@@ -516,7 +532,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>
         /// stops erasing
         /// </summary>
-        internal void Stop()
+        public void Stop()
         {
             _status = Enum_singlestatus.STOP;
             CloseSerialPort();

@@ -252,7 +252,7 @@ namespace talribex.renteto.msgupdate.Common
                     creator.FinishCancelEvent += new EventHandler(ArchiveCancelled);
 
                     // create zip file
-                    creator.Start(uncompress_dir, messages, false, NameResource.MESSAGE_FILE_MARKER_PRODUCT_CODE, this.Output_file, NameResource.BASE_AA_VERSION, sets.ToString() + "</ul>");
+                    creator.Start(uncompress_dir, messages, true, NameResource.MESSAGE_FILE_MARKER_PRODUCT_CODE, this.Output_file, NameResource.BASE_AA_VERSION, sets.ToString() + "</ul>");
                 }
             }
             catch (Exception ex)

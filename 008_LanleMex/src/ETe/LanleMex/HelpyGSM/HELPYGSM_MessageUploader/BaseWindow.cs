@@ -42,11 +42,11 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>folder of the message sets on the server.</summary>
         private static String FTP_FOLDER = "messages";
         /// <summary>server of the message sets.</summary>
-        private static String HOST = "ftp.example";
+        private static String HOST = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_HOST") ?? "ftp.example";
         /// <summary>password on the server.</summary>
         private static String PASSWORD = "<FTP_PASSWORD>";
         /// <summary>port of the server.</summary>
-        private static Int32 PORT = 21;
+        private static Int32 PORT = Int32.TryParse(Environment.GetEnvironmentVariable("MSGUPDATE_FTP_PORT"), out Int32 port) ? port : 21;
         /// <summary>user on the server.</summary>
         private static String USERNAME = "<FTP_USERNAME>";
 
@@ -134,7 +134,9 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>the messages to convert and send.</summary>
         private List<MessageItem> _msgList;
         /// <summary>sends the messages to the device.</summary>
-        private MessageSender thesender;
+        private IMessageSender thesender;
+        /// <summary>the sender of the device's protocol on that port: the Helpy GSM one here.</summary>
+        private protected virtual IMessageSender CreateSender(String port) { return new MessageSender(port); }
         private String archive_comment;
         private String archive_date;
         private String archive_fileName;
@@ -499,7 +501,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                         isReset = false;
                         this.DownloadFile(
                             GetCustomName(f.SelectedText, NameResource.MESSAGES_SET_FILE_EXTENSION),
-                            "", dialog.FileName);
+                            Path.GetDirectoryName(dialog.FileName), Path.GetFileName(dialog.FileName));
                     }
                 }
             }
@@ -740,7 +742,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
         private void Thesender_DoneEvent(Object sender, EventArgs e) {
             Action bodyAction = () => {
-                this.DoBeforeWrite();
+                this.DoBeforeWrite(); this.Halt();
                 log.write("messages written to the device");
                 T_messageBox.Show(
                     R.halt1_daref, R.R_msgCap_attention,
@@ -770,7 +772,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private void Thesender_ErrorEvent(
             Object sender, Tuple<Int32, String> e) {
             Action bodyAction = () => {
-                this.DoBeforeWrite();
+                this.DoBeforeWrite(); this.Halt();
                 log.error(String.Format("device error {0}: {1}", e.Item1, e.Item2));
                 if (e.Item1 == HELPY_ERASE_ERROR && this._selectedMode == Common_ModeSelector.Enum_mode.CUSTOM) {
                     T_messageBox.Show(R.R_eraseError, R.R_msgCap_errorDots,
@@ -843,7 +845,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         private void WatchDog_WatchDogEvent(Object sender, EventArgs e) {
             log.error("no communication with the device");
             Action bodyAction = () => {
-                this.DoBeforeWrite();
+                this.DoBeforeWrite(); this.Halt();
                 T_messageBox.Show(
                     R.noCommunicationAvailable_C_R_OPERATION_ABORTED,
                     R.R_msgCap_notCommunicating, T_MsgBoxButtons.OK,
@@ -1266,7 +1268,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
                     _eraseFlash = MessageSender.Enum_EraseMemoryMode.NONE;
 
-                    butt_write.Enabled = false;
+                    butt_write.Enabled = !String.IsNullOrEmpty(archive_fileName);
                     tof_eraseMemory.Hide();
                     langListBox.Hide();
                     break;
@@ -1297,7 +1299,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             controlExtension.SafeExecution(() => {
                 if (thesender == null) {
                     log.write("creating the sender");
-                    thesender = new MessageSender(
+                    thesender = this.CreateSender(
                         this.serial_selector.getPort());
 
                     thesender.DoneEvent += Thesender_DoneEvent;

@@ -39,6 +39,15 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             }
             log.write("mode selected: " + _selectedMode);
             if (_selectedMode == Common_ModeSelector.Enum_mode.NONE) return false;
+            if (_selectedMode == Common_ModeSelector.Enum_mode.LANGUAGE_SET)
+            {
+                using (var setsSelector = new Common_LanguageSetsSelector(NameResource))
+                {
+                    setsSelector.ShowDialog();
+                    if (!setsSelector.DataReady) return false;
+                    archive_fileName = setsSelector.Output_file;
+                }
+            }
 
             PanelReadyFlags = new bool[CUSTOM_LANG_CODE + 1];
             UsingLanguageFlags = new bool[CUSTOM_LANG_CODE + 1];

@@ -47,6 +47,12 @@ namespace talribex.renteto.msgupdate.Helpy2W
                 this.butt_stopAudio.Hide ();
 
             }
+            else
+            {
+                this.messageCommander = new MessageCommander () ;
+                this.messageCommander.PresenceUpdateEvent += this.MessageCommander_PresenceUpdateEvent;
+                this.messageCommander.ResponseReceived += this.MessageCommander_ResponseReceived;
+            }
         }
 
 
@@ -82,6 +88,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 
             if (serial_selector.tryAcquire() || this.messageCommander != null)
             {
+                this.messageCommander.UpdateStream(serial_selector.getPort());
                 serial_selector.enabled = !(
         this.messageCommander != null && this.messageCommander.IsCommanderStarted? true: !serial_selector.tryAcquire()
         );
@@ -115,6 +122,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
         /// </summary>
         void butt_stopAudio_Click ( object sender , EventArgs e )
         {
+            this.messageCommander?.UpdateStream(serial_selector.getPort());
             if ( this.messageCommander?.PerformSynchronousCommand (MessageCommander.Command.STOP , 2000) == true )
             {
                 this.autoResetLabel2.Text = "@MES_ADDEDLASTOPERATION";
@@ -169,13 +177,6 @@ namespace talribex.renteto.msgupdate.Helpy2W
         {
             if ((int)this._selectedMode != 1) return;
 
-            if ( this.messageCommander == null )
-            {
-                this.messageCommander = new MessageCommander () ;
-                this.messageCommander.PresenceUpdateEvent += this.MessageCommander_PresenceUpdateEvent;
-                this.messageCommander.ResponseReceived += this.MessageCommander_ResponseReceived;
-            }
-
             this.messageCommander?.UpdateStream(serial_selector.getPort());
 
 
@@ -184,6 +185,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
             
 
             this.messageCommander?.PerformSynchronousCommand(MessageCommander.Command.ERASE_MEMORY, 1000);
+            this.messageCommander?.StopCommander();//the port is free for tryAcquire and the sender
         }
 
 
@@ -199,6 +201,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 
         protected override void Element_PlayMessageEvent (object sender , int e)
         {
+                this.messageCommander?.UpdateStream(serial_selector.getPort());
                 if(this.messageCommander?.PerformSynchronousCommand(MessageCommander.Command.PLAY, e) ==true) this.autoResetLabel2.Text = "@MES_ADDEDLASTOPERATION";
                      
         }
@@ -208,7 +211,17 @@ namespace talribex.renteto.msgupdate.Helpy2W
         {
 
                     this.messageCommander?.StopCommander();
-            
+                    this.butt_readList.Enabled = true;
+                    this.butt_stopAudio.Enabled = true;
+        }
+
+
+        /// <summary>
+        /// writes through the Helpy 2W protocol
+        /// </summary>
+        private protected override HelpyGSM.IMessageSender CreateSender (string port)
+        {
+            return new MessageSender (port);
         }
 
 
@@ -311,7 +324,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
             // 
             // HELPY2W_MessageUploader
             // 
-            this.ClientSize = new System.Drawing.Size (712 , 340);
+            this.ClientSize = new System.Drawing.Size (720 , 600);
             this.Name = "HELPY2W_MessageUploader";
             this.Controls.Add(this.autoResetLabel2);
             this.Controls.Add(this.butt_stopAudio);

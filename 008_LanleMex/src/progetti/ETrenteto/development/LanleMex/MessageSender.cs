@@ -9,7 +9,7 @@ using talribex.T_tools;
 
 namespace talribex.renteto.msgupdate.Helpy2W
 {
-	internal sealed class MessageSender : IDisposable
+	internal sealed class MessageSender : HelpyGSM.IMessageSender
 	{
 		#region error codes
 		private enum Enum_ErrorCodes
@@ -74,17 +74,17 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			_portNumber = serialPort;
 		}
 
-		internal event EventHandler DoneEvent;
+		public event EventHandler DoneEvent;
 
-		internal event EventHandler<Tuple<int, string>> ErrorEvent;
+		public event EventHandler<Tuple<int, string>> ErrorEvent;
 
-		internal event EventHandler<Tuple<int, int, int>> MessageWriteStartEvent;
+		public event EventHandler<Tuple<int, int, int>> MessageWriteStartEvent;
 
-		internal event EventHandler<Tuple<int, int>> WritingSectorEvent;
+		public event EventHandler<Tuple<int, int>> WritingSectorEvent;
 
-		internal event EventHandler SavingAudioEvent;
+		public event EventHandler SavingAudioEvent;
 
-		internal event EventHandler<Tuple<int, int>> EraseInfoUpdateEvent;
+		public event EventHandler<Tuple<int, int>> EraseInfoUpdateEvent;
 
 		public void Dispose()
 		{
@@ -96,18 +96,18 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			Stop();
 		}
 
-		public void SendMessages(List<MessageItem> msgelist, Enum_EraseMemoryMode clearFlash)
+		public void SendMessages(List<MessageItem> msgelist, HelpyGSM.MessageSender.Enum_EraseMemoryMode clearFlash)
 		{
 			OpenSerialPort();
 			Console.WriteLine("Starting message upload");
 
 			_messagelist = msgelist;
 			_clusterBuffer = new List<byte[]>();
-			_eraseFlash = clearFlash;
+			_eraseFlash = (Enum_EraseMemoryMode)clearFlash;//the same modes in the same order
 			DoStep(Enum_singlestatus.INIT);
 		}
 
-		private void Stop()
+		public void Stop()
 		{
 			_status = Enum_singlestatus.STOP;
 			CloseSerialPort();
@@ -314,6 +314,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 					SendData(FATSAVE);
 					break;
 				case Enum_singlestatus.END:
+					CloseSerialPort();//frees the port for the commander
 					SendStatus(Enum_operationStatus.DONE);
 					break;
 				case Enum_singlestatus.WAIT_OK_AFTER_PATTERN:
