@@ -324,7 +324,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
             // 
             // HELPY2W_MessageUploader
             // 
-            this.ClientSize = new System.Drawing.Size (720 , 600);
+            this.ClientSize = new System.Drawing.Size (720 , 650);
             this.Name = "HELPY2W_MessageUploader";
             this.Controls.Add(this.autoResetLabel2);
             this.Controls.Add(this.butt_stopAudio);
