@@ -11,16 +11,6 @@ namespace talribex.renteto.Tests
 {
     public class Helpy2WTests
     {
-        private static string RawFile(string name, int length)
-        {
-            var file = Path.Combine(Path.GetTempPath(), "talribex-tests", name);
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
-            var data = new byte[length];
-            new Random(length).NextBytes(data);
-            File.WriteAllBytes(file, data);
-            return file;
-        }
-
         [Fact]
         public void TheListReplyMarksExactlyTheSlotsTheDeviceHolds()
         {
@@ -60,8 +50,8 @@ namespace talribex.renteto.Tests
         [Fact]
         public void TheSenderStoresEveryMessageByteForByteAndIsDoneOnce()
         {
-            var first = RawFile("2w_first.raw", 5000);   // three clusters, the last one short
-            var second = RawFile("2w_second.raw", 700);
+            var first = HelpyGsmSenderTests.RawFile("2w_first.raw", 5000);   // three clusters, the last one short
+            var second = HelpyGsmSenderTests.RawFile("2w_second.raw", 700);
             using (var device = new SerialDevice(85, "helpy_2w_device.py"))
             using (var sender = new MessageSender(device.Port))
             {

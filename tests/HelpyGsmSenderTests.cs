@@ -10,7 +10,7 @@ namespace talribex.renteto.Tests
 {
     public class HelpyGsmSenderTests
     {
-        private static string RawFile(string name, int length)
+        internal static string RawFile(string name, int length)
         {
             var file = Path.Combine(Path.GetTempPath(), "talribex-tests", name);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
