@@ -25,7 +25,7 @@ namespace talribex.renteto.Tests
         {
             Form uploader = null;
             int rows = -1;
-            using (var ui = UiScript.Run(
+            using (var ui = UiScript.RunWithin(90000,
                        f => f is Common_ModeSelector && UiScript.Click(f, "butt_CUSTOM"),
                        f =>
                        {

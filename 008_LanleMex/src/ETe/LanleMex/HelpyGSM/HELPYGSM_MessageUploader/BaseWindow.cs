@@ -1076,6 +1076,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 : langCode;
 
             controlExtension.SafeBeginExecution(() => {
+                tablePanel.SuspendLayout();
                 for (Int32 index = 0; index < this.messageList.Length; index += 1) {
                     HelpyCompliantMessageMappedElement messageMap = this.messageList[index];
 
@@ -1092,6 +1093,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
                     tablePanel.Controls.Add(element, 0, index);
                 }
+                tablePanel.ResumeLayout();
                 this.PanelReadyFlags[langCode] = true;
             });
         }
