@@ -13,7 +13,7 @@ namespace talribex.renteto.Tests
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
         private readonly int _number;
-        private readonly Process _device;
+        private readonly Process _device, _pair;
         public string Port => "/dev/ttyUSB" + _number;
         public string Store { get; }
 
@@ -22,26 +22,24 @@ namespace talribex.renteto.Tests
             _number = number;
             Store = Path.Combine(Path.GetTempPath(), "talribex-tests", "device" + number);
             if (Directory.Exists(Store)) Directory.Delete(Store, true);
-            Run("bash", $"{Root}/stubs/serial/pair.sh {number}");
-            if (standIn != null)
-                _device = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/helpy/{standIn} /tmp/ttyDEVICE{number} {Store} {options}") { UseShellExecute = false });
-            Thread.Sleep(300);
+            // the pair of this test alone (stubs/serial/pair.sh starts the same), stopped by its own process id
+            _pair = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link=/tmp/ttyDEVICE{number}") { UseShellExecute = false });
+            WaitFor(() => File.Exists(Port) && File.Exists("/tmp/ttyDEVICE" + number));
+            if (standIn == null) return;
+            _device = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/helpy/{standIn} /tmp/ttyDEVICE{number} {Store} {options}") { UseShellExecute = false });
+            WaitFor(() => File.Exists(Path.Combine(Store, "ready")));
         }
 
-        private static void Run(string file, string args)
+        private static void WaitFor(Func<bool> ready)
         {
-            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-            }
+            for (var i = 0; i < 600 && !ready(); i++) Thread.Sleep(50);
         }
 
         public void Dispose()
         {
             if (_device != null && !_device.HasExited) _device.Kill();
-            Run("pkill", $"-f \"socat.*ttyUSB{_number}\"");
-            Thread.Sleep(200);
+            if (!_pair.HasExited) _pair.Kill();
+            _pair.WaitForExit();
         }
     }
 }

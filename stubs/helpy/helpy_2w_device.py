@@ -13,7 +13,7 @@ XOR, a pad byte) | fatsave.  Device -> host: "OK\\n" to each; after a cluster al
 "OK\\n" twice; "ERROR:<text>\\n" on a checksum mismatch.
 
 usage: helpy_2w_device.py <tty> <store folder>"""
-import os, re, select, sys, tty
+import os, re, select, sys, termios, tty
 
 SLOTS = 368
 
@@ -42,7 +42,8 @@ def main():
     path, store = sys.argv[1], sys.argv[2]
     os.makedirs(store, exist_ok=True)
     fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
-    tty.setraw(fd)
+    tty.setraw(fd, termios.TCSANOW)  # TCSANOW: keep what the program already sent
+    open(os.path.join(store, 'ready'), 'w').close()  # tells a waiting test the device listens
     message = None  # [code, clusters left, data]
     pending = b''
     while True:

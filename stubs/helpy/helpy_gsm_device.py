@@ -27,7 +27,8 @@ def main():
     erase_error = '--erase-error' in sys.argv
     os.makedirs(store, exist_ok=True)
     fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
-    tty.setraw(fd)
+    tty.setraw(fd, termios.TCSANOW)  # TCSANOW: keep what the program already sent
+    open(os.path.join(store, 'ready'), 'w').close()  # tells a waiting test the device listens
     message = None  # [language, code, clusters left, data]
     pending = b''
     while True:

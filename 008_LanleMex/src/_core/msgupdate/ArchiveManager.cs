@@ -187,7 +187,7 @@ namespace talribex.renteto.msgupdate.Common
 
             }
 
-            System.IO.Compression.ZipFile.ExtractToDirectory(inFileName, tempLoadDirectory_sub);
+            try { System.IO.Compression.ZipFile.ExtractToDirectory(inFileName, tempLoadDirectory_sub); } catch (InvalidDataException) { } // not a zip: corrupted, below
 
 
 
@@ -315,7 +315,7 @@ namespace talribex.renteto.msgupdate.Common
 
 
 
-            System.IO.Compression.ZipFile.ExtractToDirectory(zip, tempLoadDirectory_sub);
+            try { System.IO.Compression.ZipFile.ExtractToDirectory(zip, tempLoadDirectory_sub); } catch (InvalidDataException) { } // not a zip: corrupted, below
 
 
 

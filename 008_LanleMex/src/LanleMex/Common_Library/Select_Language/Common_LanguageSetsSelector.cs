@@ -104,6 +104,7 @@ namespace talribex.renteto.msgupdate.Common
                 var res = this.client.DownloadFileFromDirectory(LIST_FILE, MessagesCacheFolder, LIST_FILE, false);
                 var resp = client.GetFileListFromDirectory(out result);
                 var list = resp.Select(x => x.Contains(LANGPACK_PREFIX)).ToList();
+                if (res == FTPClient.Enum_result.ERROR || result != null) throw new InvalidOperationException(result); // not available: below
             }
             catch (Exception)
             {

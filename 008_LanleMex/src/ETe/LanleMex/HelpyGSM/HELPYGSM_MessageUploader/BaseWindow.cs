@@ -477,7 +477,9 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     f.ShowDialog();
                     if (String.IsNullOrEmpty(f.SelectedText))
                         return;
-                    if (String.IsNullOrEmpty(this.CheckCodeExists(f.SelectedText, NameResource.MESSAGES_SET_FILE_EXTENSION))) {
+                    String found = this.CheckCodeExists(f.SelectedText, NameResource.MESSAGES_SET_FILE_EXTENSION);
+                    if (found == null) { T_messageBox.Show(R.sboc_serverNotAvailable, R.R_msgCap_attention, T_MsgBoxButtons.OK, T_MsgBoxIcon.WARNING); return; }
+                    if (String.IsNullOrEmpty(found)) {
                         log.write("the requested message set is not on the server");
                         T_messageBox.Show(
                             R.loa_somePackageAlreadyPresent,
@@ -956,11 +958,12 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         }
 
         /// <summary>looks for the custom message set of the given code on the server.</summary>
-        /// <returns>the name of the file found, empty if not found.</returns>
+        /// <returns>the name of the file found, empty if not found, null when the server is not available.</returns>
         private String CheckCodeExists(String code, String extension) {
             String result = null;
             log.write("checking the message set " + code);
             String[] files = new FTPClient(HOST, PORT, USERNAME, PASSWORD, FTP_FOLDER).GetFileListFromDirectory(out result);
+            if (result != null) return null; // the server did not answer
             if (files != null) {
                 foreach (String item in files.Where(item => item.Equals(GetCustomName(code, extension)))) {
                     return item;

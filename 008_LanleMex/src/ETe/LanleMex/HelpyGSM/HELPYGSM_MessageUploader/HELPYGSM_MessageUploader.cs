@@ -44,7 +44,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                 using (var setsSelector = new Common_LanguageSetsSelector(NameResource))
                 {
                     setsSelector.ShowDialog();
-                    if (!setsSelector.DataReady) return false;
+                    if (!setsSelector.DataReady) { _selectedMode = Common_ModeSelector.Enum_mode.NONE; return false; } // closes, as NONE does
                     archive_fileName = setsSelector.Output_file;
                 }
             }
