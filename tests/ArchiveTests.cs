@@ -56,5 +56,25 @@ namespace talribex.renteto.Tests
                 Assert.Null(loaded);
             }
         }
-    }
+    
+        [Fact]
+        public void AFileThatIsNotAZipEndsInTheCorruptedFileEvent()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "talribex-tests", "archive3");
+            Directory.CreateDirectory(dir);
+            var project = Path.Combine(dir, "plain.hgsprj");
+            File.WriteAllText(project, "plain text, not a zip");
+
+            int corrupted = 0;
+            using (var ui = UiScript.Run(f => UiScript.ChooseFile(f, project)))
+            using (var archive = new ArchiveManager())
+            {
+                archive.CorruptedFileEvent += (o, e) => corrupted++;
+                Assert.False(archive.Load("project|*.hgsprj", "HELPYGSM", out var loaded)); // Import
+                Assert.Null(archive.LoadFullMemoryFile("HELPYGSM", project, out _, out _, out _)); // BYFILE Write
+                Assert.True(ui.Finished);
+            }
+            Assert.Equal(2, corrupted);
+        }
+}
 }

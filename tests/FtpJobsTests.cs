@@ -197,5 +197,54 @@ namespace talribex.renteto.Tests
                 }
             }
         }
-    }
+    
+        /// <summary>runs the job with both FTP callers pointed at a port where nothing listens, then back at the server.</summary>
+        private void WithoutServer(Action job)
+        {
+            foreach (var type in new[] { typeof(HELPYGSM_MessageUploader), typeof(Common_LanguageSetsSelector) })
+                type.GetField("PORT", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, 1);
+            try { job(); }
+            finally { _server.PointAt(typeof(HELPYGSM_MessageUploader)); _server.PointAt(typeof(Common_LanguageSetsSelector)); }
+        }
+
+        [Fact]
+        public void WithNoServerDownloadCustomFileSaysTheServerIsNotAvailable()
+        {
+            WithoutServer(() =>
+            {
+                var (message, archive, writeEnabled) = RunToolsItem("downloadCustomFileToolStripMenuItem", TypeSetName("X"));
+                Assert.Equal("The server is not available.", message);
+                Assert.False(writeEnabled);
+            });
+        }
+
+        [Fact]
+        public void WithNoServerTheLanguageSetSelectorSaysSoAndAsksToRetry()
+        {
+            NameResourceClass resource;
+            using (var selector = new MessagesDeviceSelector()) resource = UiScript.Field<NameResourceClass>(selector, "HGS_resource");
+            var messages = new System.Collections.Generic.List<string>();
+            Func<Form, bool> answer(DialogResult result) => f =>
+            {
+                if (!(f is T_MsgBox)) return false;
+                messages.Add(UiScript.Field<Label>(f, "lbl_msg").Text);
+                f.DialogResult = result;
+                return true;
+            };
+            WithoutServer(() =>
+            {
+                using (var sets = new Common_LanguageSetsSelector(resource))
+                using (var ui = UiScript.Run(answer(DialogResult.OK), answer(DialogResult.Retry), answer(DialogResult.OK), answer(DialogResult.Cancel),
+                                             f => f == sets && UiScript.Click(f, "butt_cancel")))
+                {
+                    sets.ShowDialog();
+                    Assert.True(ui.Finished);
+                    Assert.False(sets.DataReady);
+                }
+            });
+            Assert.Equal(4, messages.Count);
+            Assert.StartsWith("The server for languages set is currently", messages[0]);
+            Assert.Equal("Do you want to try again to reach the site?", messages[1]);
+        }
+}
 }
