@@ -8,6 +8,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Text;
 using talribex.T_tools;
+using talribex.serialLog;
 
 namespace talribex.renteto.communicators
 {
@@ -39,7 +40,7 @@ namespace talribex.renteto.communicators
 
         private readonly ProtocolDataManager PdataManager;
 
-        private readonly byte[] SERIAL_BUFFER;
+        private readonly byte[] SERIAL_BUFFER = new byte[ProtocolDataManager.BUFFER_SIZE];
 
         private readonly string smsintro;
 
@@ -392,6 +393,7 @@ namespace talribex.renteto.communicators
                 {
                     mainSerialPort.Open();
                     mainSerialPort.DiscardOutBuffer();
+                    msgupdate.SerialPortPolling.PollOnMono(mainSerialPort, MainSerialPortDataReceived);
                     debugSerialPort?.Open();
                 }
             }

@@ -10,7 +10,7 @@ namespace talribex.renteto.communicators
     /// A class that implements this Base class defines a Communication Channels, used in the
     /// CommunicationReceiver to get commands.
     /// </summary>
-    public class CommunicationBase
+    public partial class CommunicationBase
     {
         public readonly bool IsRealTimeCommunication;
 

@@ -2,6 +2,7 @@ namespace talribex.renteto.communicators {
  using talribex.renteto.log;
  using talribex.renteto.protocol;
  using talribex.smsQR;
+ using talribex.serialLog;
  using System;
  using System.Collections.Generic;
  using System.IO;
@@ -264,7 +265,7 @@ namespace talribex.renteto.communicators {
 
     this.SetRegional();
 
-    this.PdataManager.SendAck();
+    // the ack is the controller's answer below (the manager touches no link)
 
     this.controller.AppendEndOfLogMessageToSend();
    }

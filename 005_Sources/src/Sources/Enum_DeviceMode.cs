@@ -9,6 +9,17 @@ namespace talribex.renteto.communicators {
 		  SECURE_DIGITAL = 32,
       HE_CONTROL=64,
       SMS2DTMF=128,
-      QR2DTMF=256
+      QR2DTMF=256,
+      // the names ConnectionSelector gives the same modes
+      Unknown=0,
+      Mode_Offline_Games=OFFLINE,
+      Device_Serial_Port=SERIAL,
+      Device_Tcp=SOCKET,
+      Device_TX=SMSDIRECT,
+      Device_QR=QRCODE,
+      Mode_Offline_ExpBuilder=SECURE_DIGITAL,
+      Device_HeControl=HE_CONTROL,
+      Device_TX2DTMF=SMS2DTMF,
+      Device_QR2DTMF=QR2DTMF
     }
   }

@@ -2,7 +2,7 @@ using System;
 
 namespace talribex.renteto.protocol
 {
-    public class ProtocolData : EventArgs
+    public partial class ProtocolData : EventArgs
     {
         public byte[] Data { get; }
         public string ID { get; }

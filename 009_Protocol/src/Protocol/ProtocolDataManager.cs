@@ -7,7 +7,7 @@ using System.Threading;
 namespace talribex.renteto.protocol
 {
 
-    public sealed class ProtocolDataManager : IDisposable
+    public sealed partial class ProtocolDataManager : IDisposable
     {
 
         public enum ProtocolMode {RENTETO, ELMS}

@@ -42,7 +42,7 @@ namespace talribex.renteto.protocol
 
             if (frame.Length >= 20)
             {
-                datalen = (frame[8] & 0b0000_0001) == 0 ? 2 : 4;
+                datalen = (frame[2] & FOUR_BYTES_BYTE) == 0 ? 2 : 4;
             }
             else
             {

@@ -5,7 +5,7 @@ using System.Timers;
 
 namespace talribex.renteto.communicators
 {
-	internal sealed class SynchController : IDisposable
+	internal sealed partial class SynchController : IDisposable
     {
         public SynchController(int cypherTime, int extraTime)
         {

@@ -1,14 +1,14 @@
 using System.Drawing;
-using EvteTro;
 
 namespace talribex.renteto.controls
 {
     public static class GUIColors
     {
-        public static Color WINDOW_BACKROUND_COLOR = DatabaseLayoutReferenceSet.AllocateClient();
-        public static Color WINDOW_BUTTON_SELECTION_COLOR = XmlFileManagerConditionContext.AllocateClient();
-        public static Color WINDOW_BUTTON_NOT_SELECTED_COLOR = DatabaseLayoutReferenceSet.AllocateClient();
-        public static Color WINDOW_BUTTON_TEXT_COLOR = MethodContextReferenceSet.AllocateClient();
-        public static Color FORM_SHADE_COLOR = MenuSerializerReferenceSet.AllocateClient(TreeNodeReferenceSet.AllocateClient(10532), TreeNodeReferenceSet.AllocateClient(10536), TreeNodeReferenceSet.AllocateClient(10540));
+        public static Color WINDOW_BACKROUND_COLOR = Color.FromArgb(45, 45, 48);
+        public static Color WINDOW_BUTTON_SELECTION_COLOR = Color.FromArgb(0, 122, 204);
+        public static Color WINDOW_BUTTON_NOT_SELECTED_COLOR = Color.FromArgb(63, 63, 70);
+        public static Color WINDOW_BUTTON_TEXT_COLOR = Color.White;
+        public static Color FORM_SHADE_COLOR = Color.FromArgb(128, 0, 0, 0);
+        public static Color LIGHT_RED = Color.FromArgb(255, 128, 128);
     }
 }

@@ -11,7 +11,11 @@ namespace talribex.renteto.controls.InputForm
         /// <summary>refused: the form stays open</summary>
         NO,
         /// <summary>given up: the form closes with Cancel</summary>
-        CANCEL
+        CANCEL,
+        /// <summary>nothing chosen: the form closes with Cancel</summary>
+        Abort,
+        /// <summary>the device's version is to be detected: the form closes with Cancel</summary>
+        AutoDetectrequest
     }
 
     /// <summary>
@@ -39,6 +43,9 @@ namespace talribex.renteto.controls.InputForm
         }
 
         public virtual ExtendedDialogResult DoStuffInCaseOfOK() { return ExtendedDialogResult.OK; }
+
+        /// <summary>does what the OK button does</summary>
+        public void OK() { but_OK.PerformClick(); }
 
         public virtual ExtendedDialogResult DoStuffInCaseOfCancel() { return ExtendedDialogResult.CANCEL; }
 

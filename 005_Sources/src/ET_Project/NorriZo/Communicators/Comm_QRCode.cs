@@ -4,7 +4,6 @@ using talribex.serialLog;
 using talribex.smsQR;
 using talribex.T_controls;
 using talribex.T_tools.datastorage;
-using talribex.T_tools.net;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,10 +1,10 @@
-using talribex.renteto.communicators.Properties;
 using talribex.renteto.general;
 using talribex.renteto.localization;
 using talribex.renteto.protocol;
 using talribex.serialLog;
 using talribex.T_controls;
 using talribex.T_tools.datastorage;
+using talribex.smsQR;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,7 +43,7 @@ namespace talribex.renteto.communicators
             if (ret.Code == StringsToFile.ResultCode.OPERATION_SUCCESS)
             {
                 // rimuovo i primi 2 elementi dalla stringa, ovvero la data e il deviceId
-                res = res.Skip(2).ToArray();
+                res = res.Skip(3).ToArray();
                 // metto i dati nella coda di scrittura su data writers
                 foreach (string ar in res) { console_writeline_write(ar); }
 
@@ -140,7 +140,7 @@ namespace talribex.renteto.communicators
         public override void SendData(List<CodeRequest> lines, params object[] args)
         {
 
-            if ((AccessDirection)args[0] == AccessDirection.FROM_CARD)
+            if ((AccessDirection)args[0] == AccessDirection.TO_CARD)
             {
 
                 if (this.WriteDataToSD(lines, out bool wrote, out string[] linesToMark))
@@ -157,7 +157,7 @@ namespace talribex.renteto.communicators
                         var c = WindowsService.DEFAULT.DialogInfo(
                             T_Localizer_tags_renteto.COMM_SD_CARD_ALREADY_WRITTEN,
                             new List<Tuple<string, object>>() {
-                            new Tuple<string, object>(T_Localizer_tags_renteto.CONTINUE_PROGRAM, DialogResult.Continue),
+                            new Tuple<string, object>(T_Localizer_tags_renteto.CONTINUE_PROGRAM, DialogResult.OK),
                             new Tuple<string, object>(T_Localizer_tags_renteto.INSERT_NEW_COLOR_AND_SEND_AGAIN, DialogResult.Abort)
                             }
                         );
@@ -171,7 +171,7 @@ namespace talribex.renteto.communicators
                 );
                 return;
             }
-            else // DIRECTION==TO_CARD
+            else // DIRECTION==FROM_CARD
             {
                 bool canRead = this.ReadDataFromSD(out string[] lastSentLines);
                 if (canRead)
@@ -179,7 +179,7 @@ namespace talribex.renteto.communicators
                     WindowsService.DEFAULT.DialogInfo(
                         T_Localizer_tags_renteto.COMM_SD_CARD_ALREADY_WRITTEN,
                         new List<Tuple<string, object>>() {
-                                new Tuple<string, object>(T_Localizer_tags_renteto.CONTINUE_PROGRAM, DialogResult.Continue),
+                                new Tuple<string, object>(T_Localizer_tags_renteto.CONTINUE_PROGRAM, DialogResult.OK),
                                 new Tuple<string, object>(T_Localizer_tags_renteto.INSERT_NEW_COLOR_AND_SEND_AGAIN, DialogResult.Abort)
                         }
                     );

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace talribex.T_tools {
-    public class ET_Buffer {
+    public partial class ET_Buffer {
         readonly byte[] _buffer;
         int _startIndex;
         int _endIndex;
