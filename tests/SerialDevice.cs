@@ -26,7 +26,7 @@ namespace talribex.renteto.Tests
             _pair = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link=/tmp/ttyDEVICE{number}") { UseShellExecute = false });
             WaitFor(() => File.Exists(Port) && File.Exists("/tmp/ttyDEVICE" + number));
             if (standIn == null) return;
-            _device = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/helpy/{standIn} /tmp/ttyDEVICE{number} {Store} {options}") { UseShellExecute = false });
+            _device = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/{(standIn.Contains("/") ? "" : "helpy/")}{standIn} /tmp/ttyDEVICE{number} {Store} {options}") { UseShellExecute = false });
             WaitFor(() => File.Exists(Path.Combine(Store, "ready")));
         }
 

@@ -594,7 +594,7 @@ namespace talribex.renteto.communicators
                     Handshake = _handshake,
                     StopBits = _stopBits,
                     DataBits = _databits,
-                    ReceivedBytesThreshold = 1
+                    // ReceivedBytesThreshold: 1 is the default, and Mono throws NotImplementedException on setting it
                 };
                 mainSerialPort.DataReceived += MainSerialPortDataReceived;
             }
