@@ -118,14 +118,14 @@ namespace talribex.renteto.Tests
                 var rows = new List<string>();
                 var ended = new ManualResetEventSlim();
                 bool complete = false;
-                channel.LogReceivedEvent += (s, e) => rows.AddRange(e.Item1);
+                channel.LogReceivedEvent += (s, e) => { lock (rows) rows.AddRange(e.Item1); };
                 channel.EndOfLogEvent += (s, e) => { complete = e; ended.Set(); };
                 channel.AskLog(1, 10);
                 Assert.True(ended.Wait(10000));
                 channel.Dispose();
                 Assert.True(complete);
-                Assert.Equal(new[] { "SET P1=5", "SET P2=abc" }, rows);
-                Assert.Equal(new[] { "LOG0,1", "LOG1,1" }, File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Skip(1));
+                lock (rows) Assert.Equal(new[] { "SET P1=5", "SET P2=abc" }, rows);
+                Assert.Equal(new[] { "LOG0,1", "LOG1,1", "LOG2,1" }, File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Skip(1));
             }
         }
 
@@ -255,6 +255,25 @@ namespace talribex.renteto.Tests
                 Assert.Equal(DialogResult.OK, result);
                 Assert.Equal(Enum_DeviceMode.HE_CONTROL, selector.SelectedMode);
                 Assert.Equal(2, selector.SelectedVersion_value);
+            }
+        }
+
+        [Fact]
+        public void DoubleClickOnAChannelChoosesItAndCloses()
+        {
+            using (var selector = new ConnectionSelector(Enum_Devices.SmaRt, (null, null)))
+            {
+                DialogResult result;
+                using (UiScript.Run(f =>
+                {
+                    var button = f.Controls.Find("butt_serial", true).Single();
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+                    return true;
+                }))
+                    result = selector.ShowDialog();
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(Enum_DeviceMode.SERIAL, selector.SelectedMode);
+                Assert.Equal(ConnectionSelector.NO_VERSION_CODE_USED, selector.SelectedVersion_value);
             }
         }
     }

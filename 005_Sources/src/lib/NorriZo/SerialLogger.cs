@@ -6,7 +6,8 @@ namespace talribex.serialLog
 {
     /// <summary>
     /// Reads a device's log through a channel, a block of rows per request: it asks "LOG{first},{rows}"; the device
-    /// answers "LOG:{first},{total}:" and the rows, one a line. "LOGRESET" empties the device's log. The static
+    /// answers "LOG:{first},{total}:" and the rows, one a line; the reading ends with a block without rows (asked for when
+    /// all the rows wanted came, or found past the log's end). "LOGRESET" empties the device's log. The static
     /// <see cref="log"/> writes the channels' own trace.
     /// </summary>
     public class SerialLogger
@@ -54,7 +55,7 @@ namespace talribex.serialLog
             if (fetched == 0) StartOfLogEventEvent?.Invoke(this, Tuple.Create(rows.Length, total));
             fetched += rows.Length;
             count = fetched;
-            if (fetched >= Math.Min(wanted, total) || rows.Length == 0)
+            if (rows.Length == 0)
             {
                 running = false;
                 EndOfLogRowsEvent?.Invoke(this, true);
