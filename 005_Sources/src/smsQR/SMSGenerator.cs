@@ -21,6 +21,8 @@ namespace talribex.smsQR
     public class SMSGenerator : IDisposable
     {
         public const int SMS_LENGTH = 160;
+        /// <summary>ms a QR code window stays open when the codes close after display</summary>
+        public const int DISPLAY_TIME = 10000;
 
         Bitmap pdfLogo, logo;
         string productorAddress, product, phoneNumber;
@@ -86,7 +88,10 @@ namespace talribex.smsQR
             }
         }
 
-        /// <summary>writes a QR code image for each SMS and shows them in a window</summary>
+        /// <summary>
+        /// writes a QR code image for each SMS and shows them in a window (which closes by itself after
+        /// <see cref="DISPLAY_TIME"/> when the commands say CloseAfterDisplay)
+        /// </summary>
         public void GenerateAndOpenSMSCodes()
         {
             Directory.CreateDirectory(TempFolder);
@@ -106,8 +111,12 @@ namespace talribex.smsQR
                 for (int i = 0; i < images.Count; i++)
                     panel.Controls.Add(new PictureBox { Name = "qr_" + (i + 1), Image = images[i], SizeMode = PictureBoxSizeMode.AutoSize });
                 window.Controls.Add(panel);
-                if (closeAfterDisplay) window.Shown += (s, e) => { Application.DoEvents(); System.Threading.Thread.Sleep(3000); window.Close(); };
-                window.ShowDialog();
+                using (var shown = new Timer { Interval = DISPLAY_TIME })
+                {
+                    shown.Tick += (s, e) => window.Close();
+                    if (closeAfterDisplay) window.Shown += (s, e) => shown.Start();
+                    window.ShowDialog();
+                }
             }
             images.ForEach(i => i.Dispose());
         }
