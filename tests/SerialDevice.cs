@@ -7,7 +7,7 @@ namespace talribex.renteto.Tests
 {
     /// <summary>
     /// A device stand-in of stubs/ on a pty pair: the program's side is /dev/ttyUSB{n}, the stand-in's /tmp/ttyDEVICE{n};
-    /// what it received lands in Store. The test runner preloads stubs/serial/ioctl_shim.so (tests/run).
+    /// what it received lands in Store. standIn: a file of stubs/helpy/, or a path below stubs/. The test runner preloads stubs/serial/ioctl_shim.so (tests/run).
     /// </summary>
     internal sealed class SerialDevice : IDisposable
     {
@@ -26,7 +26,7 @@ namespace talribex.renteto.Tests
             _pair = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link=/tmp/ttyDEVICE{number}") { UseShellExecute = false });
             WaitFor(() => File.Exists(Port) && File.Exists("/tmp/ttyDEVICE" + number));
             if (standIn == null) return;
-            _device = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/helpy/{standIn} /tmp/ttyDEVICE{number} {Store} {options}") { UseShellExecute = false });
+            _device = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/{(standIn.Contains("/") ? standIn : "helpy/" + standIn)} /tmp/ttyDEVICE{number} {Store} {options}") { UseShellExecute = false });
             WaitFor(() => File.Exists(Path.Combine(Store, "ready")));
         }
 

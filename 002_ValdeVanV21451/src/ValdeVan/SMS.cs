@@ -2,7 +2,7 @@ using System;
 
 namespace talribex.SMSsender2
 {
-    public class SMS
+    public partial class SMS
     {
         public const string NULLVALUE = "-";
 

@@ -9,6 +9,10 @@ namespace talribex.SMSsender2
 		SENT = 4,
 		REMOVED = 5,
 		ERROR = 6,
+
+		// the names 005's Comm_DirectSMS uses
+		Enum_SMS_SendOK = SENT,
+		Enum_SMS_SendFailed = ERROR,
 	}
 
 	/// <summary>

@@ -3,7 +3,7 @@ using System.IO;
 
 namespace talribex.logger
 {
-    public enum Enum_logLevel { ERROR, WARNING, INFO, VERBOSE }
+    public enum Enum_logLevel { ERROR, WARNING, INFO, VERBOSE, DEBUG }
 
     public class LogConfiguration
     {

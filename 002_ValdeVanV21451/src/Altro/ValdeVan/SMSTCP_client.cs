@@ -118,10 +118,10 @@ namespace talribex.SMSsender2 {
 		}
 
 		internal void SendMessage(SMS sms) {
-			Log_info($"Sending via SMSTCP_server {sms.ID} " +
-					$"{(string.IsNullOrEmpty(sms.PDU) ? $"only: {sms.UserData}" : "-")} to {sms.Device}"
+			Log_info($"Sending via SMSTCP_server {sms.MessageID} " +
+					$"only: {sms.Text} to {sms.Number}"
 				);
-			SendData($"<SMSTCP_server|{sms.Device}|{sms.ID}|{sms.PDU}|{sms.UserData}>");
+			SendData($"<SMSTCP_server|{sms.Number}|{sms.MessageID}||{sms.Text}>");
 		}
 		internal void StopMyOwnMessages() {
 			Log_info("unregistering " + SMSTCP_server.JOLLYNUMBER);

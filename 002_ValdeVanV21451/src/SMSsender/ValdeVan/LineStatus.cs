@@ -1,6 +1,6 @@
 namespace talribex.SMSsender2
 {
-    public class LineStatus
+    public partial class LineStatus
     {
         public LineStatus(RegistrationStatus status, int signalLevel)
         {

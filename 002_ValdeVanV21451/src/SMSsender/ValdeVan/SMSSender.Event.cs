@@ -1,6 +1,6 @@
 namespace talribex.SMSsender2
 {
-    public class SMSEvent
+    public partial class SMSEvent
     {
         public SMSEvent(Enum_answerType answerType, int partialRemaining, int totalRemaining, string argument)
         {

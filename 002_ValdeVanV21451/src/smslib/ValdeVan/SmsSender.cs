@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using talribex.logger;
 using talribex.T_tools;
 using talribex.T_tools.dev;
-using talribex.T_tools.security;
-using ETS_smslib;
-using SuperSocket.SocketBase;
 
 namespace talribex.SMSsender2
 {
@@ -303,7 +300,7 @@ namespace talribex.SMSsender2
 			lock (_thread_locker_)
 			{
 				var buf = serialPort.ReadExisting();
-				rbuffer.Add(buf); //accoda al buffer
+				rbuffer.Write(System.Text.Encoding.ASCII.GetBytes(buf)); //accoda al buffer
 			}
 
 			AnalizeReadData();
@@ -347,9 +344,9 @@ namespace talribex.SMSsender2
 
 		private void SmsListener_SMSRequestEvent(object sender, SMSRequest e)
 		{
-			Log_info($"SmsListener_SMSRequestEvent( {e.Receivers}, {e.Sender} )");
+			Log_info($"SmsListener_SMSRequestEvent( {e.SesionID}, {e.Number} )");
 
-			var accepted = SendSMSFromServerRequest(e.Receivers, SMSFactory.Create(e.Guid, e.Segment, e.Parts, e.Sender, e.Text));
+			var accepted = SendSMSFromServerRequest(e.SesionID, SMSFactory.Create(e.MessageID, e.Segment, e.Parts, e.Number, e.Message));
 		}
 
 		private void SmsListener_StopMyOwnMessagesEvent(object sender, string e)
@@ -394,7 +391,7 @@ namespace talribex.SMSsender2
 
 		private void AnalizeReadData()
 		{
-			var bytes = rbuffer.Read((byte)COMMAND_END_STRING[0]);
+			var bytes = rbuffer.ReadUntilFirstOccurrence((byte)COMMAND_END_STRING[0]);
 			if (bytes == null || bytes.Length == 0) return;
 			var answerFromModule = GetAnswerFromSerialPortData(bytes);
 
@@ -583,7 +580,7 @@ namespace talribex.SMSsender2
 					}
 				case WAIT_TCPSMS_PREFIX:
 					{
-						SendSmsUpdateEvent_modeClient(null, Enum_answerType.WAIT, relativeRemaining, totalRemaining);
+						SendSmsUpdateEvent_modeClient(null, Enum_answerType.WAITING, relativeRemaining, totalRemaining);
 						MessageWaitingEvent?.Invoke(this, EventArgs.Empty);
 						machineStatus = MachineStatusEnum.WAITING_DELAY;
 						actualSMS = null;
@@ -602,7 +599,7 @@ namespace talribex.SMSsender2
 			if (delayTimer != null && smsQueue.Count > 0)
 			{
 				Log_debug("WAIT_DELAY started");
-				SendSmsUpdateEvent_modeAuto(Enum_answerType.WAITING_NEXT_SMS);
+				SendSmsUpdateEvent_modeAuto(Enum_answerType.WAITING);
 				machineStatus = MachineStatusEnum.WAITING_DELAY;
 				_ = delayTimer.Start();
 			}
@@ -634,6 +631,7 @@ namespace talribex.SMSsender2
 					serialPort = new SerialPort(serialPortName, 19200, Parity.None, 8, StopBits.One);
 
 				serialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
+				OpenModulePort();
 
 			}
 			catch (Exception e)
@@ -714,7 +712,7 @@ namespace talribex.SMSsender2
 		private void SendSmsUpdateEvent_modeClient(SMS sms, Enum_answerType state, int partialRemaining, int totalRemaining)
 		{
 			SMSEvent?.Invoke(this,
-				SMSEventFactory.Create(state, partialRemaining, totalRemaining, sms != null ? sms.Guid.ToString() : ""));
+				SMSEventFactory.Create(state, partialRemaining, totalRemaining, sms != null ? sms.MessageID.ToString() : ""));
 		}
 
 		/// <summary>
@@ -890,9 +888,9 @@ namespace talribex.SMSsender2
 				return;
 
 			if (state)
-				tcpClient.RegisterNumber_add(number);
+				tcpClient.Register(number);
 			else
-				tcpClient.RegisterNumber_remove(number);
+				tcpClient.Unregister(number);
 		}
 
 		/// <summary>
