@@ -45,7 +45,7 @@ namespace talribex.renteto.Tests
                 string failed = null;
                 var states = "";
                 var got = new ManualResetEventSlim();
-                sender.SMSEvent += (s, e) => states += e.AnswerType + " ";
+                sender.SMSEvent += (s, e) => states += e.AnswerType + ":" + e.Sms.Number + " ";   // the number, as 005 filters by it
                 sender.MessageErrorEvent += (s, e) => { failed = e; got.Set(); };
                 sender.Init_usingCable(module.Port, false, null, 0, false, null);
 
@@ -53,7 +53,7 @@ namespace talribex.renteto.Tests
 
                 Assert.True(got.Wait(10000));
                 Assert.Equal("3331234567", failed);
-                Assert.Equal("QUEUED SENDING ERROR ", states);
+                Assert.Equal("QUEUED:3331234567 SENDING:3331234567 ERROR:3331234567 ", states);
             }
         }
 

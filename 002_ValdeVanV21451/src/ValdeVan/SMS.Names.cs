@@ -16,6 +16,14 @@ namespace talribex.SMSsender2
 
     public partial class SMSEvent
     {
+        /// <summary>The event of <paramref name="sms"/> (or of none): its argument is the message id, its Sms the SMS itself.</summary>
+        internal SMSEvent(Enum_answerType answerType, int partialRemaining, int totalRemaining, SMS sms)
+            : this(answerType, partialRemaining, totalRemaining, sms != null ? sms.MessageID.ToString() : "")
+        {
+            if (sms != null)
+                Sms = sms;
+        }
+
         /// <summary>The event of <paramref name="sms"/> as the <paramref name="index"/>-th message of a sequence.</summary>
         public SMSEvent(Enum_answerType answerType, int index, string specificDetail, SMS sms)
         {

@@ -75,9 +75,9 @@ namespace talribex.SMSsender2
         public static SMS Create(Guid messageId, int segment, int parts, string number, string text) => new SMS(messageId, segment, parts, number, text);
     }
 
-    /// <summary>Creates an SMSEvent.</summary>
+    /// <summary>Creates the SMSEvent of an SMS (or of none).</summary>
     internal static class SMSEventFactory
     {
-        public static SMSEvent Create(Enum_answerType answerType, int partialRemaining, int totalRemaining, string argument) => new SMSEvent(answerType, partialRemaining, totalRemaining, argument);
+        public static SMSEvent Create(Enum_answerType answerType, int partialRemaining, int totalRemaining, SMS sms) => new SMSEvent(answerType, partialRemaining, totalRemaining, sms);
     }
 }

@@ -712,7 +712,7 @@ namespace talribex.SMSsender2
 		private void SendSmsUpdateEvent_modeClient(SMS sms, Enum_answerType state, int partialRemaining, int totalRemaining)
 		{
 			SMSEvent?.Invoke(this,
-				SMSEventFactory.Create(state, partialRemaining, totalRemaining, sms != null ? sms.MessageID.ToString() : ""));
+				SMSEventFactory.Create(state, partialRemaining, totalRemaining, sms));
 		}
 
 		/// <summary>
