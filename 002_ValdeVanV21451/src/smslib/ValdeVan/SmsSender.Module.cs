@@ -49,11 +49,16 @@ namespace talribex.SMSsender2
 			disposedValue = true;
 			if (!disposing)
 				return;
-			if (tcpClient != null)
+			if (tcpClient != null)                                              // no reconnection, no more lines
 			{
 				tcpClient.DisconnectedEvent -= TcpClient_DisconnectedEvent;
 				tcpClient.RemoteDisconnectedEvent -= TcpClient_RemoteDisconnectedEvent;
+				tcpClient.DataReceivedEvent -= TcpClient_DataReceivedEvent;
+				tcpClient.Dispose();
 			}
+			smsListener?.Dispose();
+			lock (_thread_locker_)
+				serialPort?.Close();
 			retryTimer?.Stop();
 			delayTimer?.Stop();
 			lineStatusCheckTimer?.Stop();
@@ -61,10 +66,6 @@ namespace talribex.SMSsender2
 			noAnswerTimer?.Dispose();
 			deathTimer?.Dispose();
 			watchDog?.Dispose();
-			smsListener?.Dispose();
-			tcpClient?.Dispose();
-			lock (_thread_locker_)
-				serialPort?.Close();
 		}
 
 		/// <summary>Opens the module's port, reads it (Mono raises no DataReceived) and starts asking its line status.</summary>
@@ -83,6 +84,8 @@ namespace talribex.SMSsender2
 
 		private void lineStatusCheckTimer_Elapsed(object sender, ElapsedEventArgs e)
 		{
+			if (disposedValue)
+				return;
 			WriteToModule(CMD__RECEIVED_SENDING_NETWORK_STATUS);
 			_ = lineStatusCheckTimer.Start();
 		}
