@@ -6,7 +6,7 @@ namespace talribex.renteto.controls
     using talribex.T_FTools.dev;
 
     // ReSharper disable once InconsistentNaming
-    public class WaitingPanel : UserControl
+    public partial class WaitingPanel : UserControl
     {
         // ReSharper disable once InconsistentNaming
         public enum EnumPanelStatus
@@ -19,7 +19,11 @@ namespace talribex.renteto.controls
 
             RECEIVING,
 
-            ERROR
+            ERROR,
+
+            // what the host (012) asks of the panel
+            Show, Hide, Showing, Hiding, Waiting, Missed, RealTime, AutoUpdate,
+            Idle = IDLE, HIDE = Hide,
         }
 
         private readonly ControlExtensions_nonStatic CrossThreadExecuter;

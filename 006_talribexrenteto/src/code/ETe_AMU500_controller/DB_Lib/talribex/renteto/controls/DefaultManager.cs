@@ -23,7 +23,7 @@ namespace talribex.renteto.controls
                  new Exception("ATTENTION:: COuld not find " + xmlFilePath);
                 return new List<DefaultValueItem>();
             }
-            Logger.LogSubStep("reading defaults for product " + product);
+            T_logger.Log("reading defaults for product " + product);
             List<DefaultValueItem> ret = new List<DefaultValueItem>();
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
