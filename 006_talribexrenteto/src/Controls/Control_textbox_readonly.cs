@@ -172,7 +172,7 @@ namespace talribex.renteto.controls
                         // vedi la defnizione della proprietà Show_suffix_error di SuffixProfix
                         Log("Suffisso Errato");
                         this.error_info = true;
-                        return null;
+                        return ReverseParseResult.POSTFIX_FAIL;
                     }
                     // tolgo eventuali cose in coda
                     if (!this.prefix.IsTruncating)
@@ -187,7 +187,7 @@ namespace talribex.renteto.controls
                         {
                             case EnumDataMode.FLOAT:
                                 float fres = v / 10.0F;
-                                to_show = fres.ToString(Generic.AppConfig.ClientSettings);
+                                to_show = fres.ToString(System.Globalization.CultureInfo.InvariantCulture);
                                 break;
                             case EnumDataMode.UNSIGNED_INT_16:
                                 //uint

@@ -52,8 +52,7 @@ namespace talribex.renteto.controls
 
         private void Numeric_component_TextChanged(object sender, EventArgs e)
         {
-            base.AnswerChanged(e);
-            base.Temp_recalculate_valid();
+            if (!silentAnswerChanged) ExecuteChanged();
         }
 
         private void numeric_component_MyValueChanged(object sender, EventArgs e)
@@ -137,7 +136,7 @@ namespace talribex.renteto.controls
             }
             catch (Exception e)
             {
-                logger.Error(e.Message);
+                talribex.logger.T_logger.Log(e);
                 return ReverseParseResult.exception;
             }
         }

@@ -275,6 +275,9 @@ namespace talribex.renteto.controls
             }
         }
 
+        /// <summary> the password (SetPassword) in front of a command; masked: one '*' per character </summary>
+        protected string PasswordPrefix(bool mask) => mask ? new string('*', _password.Length) : _password;
+
         /// <summary> raises DataParsed </summary>
         protected void OnDataParsed(string str) { DataParsed?.Invoke(this, str); }
         #endregion

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace talribex.renteto.controls
 {
-	public class Control_numeric_elms : Control_base
+	public partial class Control_numeric_elms : Control_base
 	{
 		public Control_numeric_elms() : base()
 		{

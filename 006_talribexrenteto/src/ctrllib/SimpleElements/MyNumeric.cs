@@ -1,0 +1,70 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace talribex.renteto.controls.SimpleElements
+{
+    /// <summary>
+    /// The numeric up-down of the numeric controls: whole numbers (int Minimum / Maximum / Value) and a
+    /// MyValueChanged event raised when the value changes; the MyNumeric* names are the same properties.
+    /// </summary>
+    public class MyNumeric : NumericUpDown
+    {
+        public MyNumeric()
+        {
+            base.Minimum = int.MinValue;
+            base.Maximum = int.MaxValue;
+            base.Value = 0;
+            base.Minimum = 0;
+            base.Maximum = 100;
+            ValueChanged += (s, e) => MyValueChanged?.Invoke(this, e);
+        }
+
+        /// <summary> raised when the value changes </summary>
+        public event EventHandler MyValueChanged;
+
+        /// <summary> the value; out-of-range values are brought into range </summary>
+        public new int Value
+        {
+            get { return (int)base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
+        public new int Minimum
+        {
+            get { return (int)base.Minimum; }
+            set { base.Minimum = value; }
+        }
+
+        public new int Maximum
+        {
+            get { return (int)base.Maximum; }
+            set { base.Maximum = value; }
+        }
+
+        [Browsable(false)]
+        public int MyValue { get => Value; set => Value = value; }
+
+        [Browsable(false)]
+        public int MyNumericValue { get => Value; set => Value = value; }
+
+        [Browsable(false)]
+        public int MyNumericMinimum { get => Minimum; set => Minimum = value; }
+
+        [Browsable(false)]
+        public int MyNumericMaximum { get => Maximum; set => Maximum = value; }
+
+        [Browsable(false)]
+        public int MaximumValue { get => Maximum; set => Maximum = value; }
+
+        [Browsable(false)]
+        public int MinumumValue { get => Minimum; set => Minimum = value; }
+
+        /// <summary> the value Clear puts back (null: Minimum) </summary>
+        [Browsable(false)]
+        public int? MyNumericDefaultValue { get; set; }
+
+        [Browsable(false)]
+        public HorizontalAlignment MyNumericTextAlign { get => TextAlign; set => TextAlign = value; }
+    }
+}
