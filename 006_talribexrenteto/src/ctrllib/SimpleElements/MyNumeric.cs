@@ -23,11 +23,11 @@ namespace talribex.renteto.controls.SimpleElements
         /// <summary> raised when the value changes </summary>
         public event EventHandler MyValueChanged;
 
-        /// <summary> the value; out-of-range values are brought into range </summary>
+        /// <summary> the value; one outside Minimum..Maximum throws ArgumentOutOfRangeException, as NumericUpDown does </summary>
         public new int Value
         {
             get { return (int)base.Value; }
-            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+            set { base.Value = value; }
         }
 
         public new int Minimum
