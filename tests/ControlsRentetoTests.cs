@@ -11,6 +11,11 @@ namespace talribex.renteto.Tests
             public string Shown => tb_component.Text;
         }
 
+        private sealed class LevelMeter : Control_levelMeter
+        {
+            public string Shown => text_component.Text;
+        }
+
         [Fact]
         public void NumericBuildsItsCommandWithTheMaskedPasswordAndParsesTheReply()
         {
@@ -45,6 +50,32 @@ namespace talribex.renteto.Tests
                 Assert.Equal(string.Empty, c.GetCompleteCommand(false));
                 Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("F000abc", true));
                 Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("W001", true));
+            }
+        }
+
+        [Fact]
+        public void LevelMeterShowsTheInt16ReadingAndRefusesText()
+        {
+            using (var c = new LevelMeter { Command = "L1", Max_bar_level = 100 })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("L142", true));
+                Assert.Equal("42", c.Shown);
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("L1x2", true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("L242", true));
+            }
+        }
+
+        [Fact]
+        public void MultibyteReadOnlyNamesEachByteOfTheRegister()
+        {
+            using (var c = new Control_multibyte_textbox_readonly { Command = "F001", Use4Bytes = false })
+            {
+                c.Text_strings_byte0_list = "off|on";
+                c.Text_value_byte0 = new[] { 0, 1 };
+                c.Text_strings_byte1_list = "idle|run|stop";
+                c.Text_value_byte1 = new[] { 0, 1, 2 };
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("F0010201", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("F001", true));
             }
         }
 

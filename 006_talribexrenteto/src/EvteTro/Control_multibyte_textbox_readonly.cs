@@ -59,7 +59,7 @@ namespace talribex.renteto.controls {
                         for ( int i = (_use4Bytes ? 4 : 2), j = 0; j < i; j++ ) {
                             var k = Array.IndexOf( _values[j], (retVal >> (8 * j)) & 0xFF );
                             _controls[j].Text =
-                                (k != -1 ? _text_strings_list_splitted[j][k] : Mldp.Ammp320.Strings.Constants.UNKNOWN);
+                                (k != -1 ? _text_strings_list_splitted[j][k] : "?");
                         }
                     }
                     else {

@@ -22,7 +22,11 @@ namespace talribex.T_controls
             /// <summary>
             /// filled bar, no border
             /// </summary>
-            plain
+            plain,
+            /// <summary>
+            /// the name 006's level meter uses for Solid
+            /// </summary>
+            Classic = Solid
         }
 
         /// <summary>
@@ -37,7 +41,11 @@ namespace talribex.T_controls
             /// <summary>
             /// darker background
             /// </summary>
-            low
+            low,
+            /// <summary>
+            /// the name 006's level meter uses for Light
+            /// </summary>
+            Normal = Light
         }
 
         private int _minimum;
@@ -151,6 +159,26 @@ namespace talribex.T_controls
         /// <summary>colour of the fill in place of <see cref="BarColor"/>, when set</summary>
         [Category("Colors")]
         public Color? SelectedColor { get; set; }
+
+        /// <summary>colour of the filled part (BarColor)</summary>
+        [Browsable(false)]
+        public Color BackColorForLessLevel { get => BarColor; set => BarColor = value; }
+
+        /// <summary>colour of the empty part; the empty part is painted by BackLevel</summary>
+        [Browsable(false)]
+        public Color BackColorForMoreLevel { get; set; }
+
+        /// <summary>background of the empty part (BackLevel)</summary>
+        [Browsable(false)]
+        public BackgroundLevel BackColorByLevel { get => BackLevel; set => BackLevel = value; }
+
+        /// <summary>width of the border of the Solid style</summary>
+        [Browsable(false)]
+        public int BorderWidth { get; set; } = 1;
+
+        /// <summary>height of the bar</summary>
+        [Browsable(false)]
+        public int UserHeight { get => Height; set => Height = value; }
 
         #endregion
 

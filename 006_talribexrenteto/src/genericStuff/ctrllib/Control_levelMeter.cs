@@ -1,6 +1,5 @@
-using talribex_global.T_controls;
 using talribex.renteto.Strings;
-using _enum=talribex.renteto.Enums;
+using _enum=talribex.renteto.controls;
 
 namespace talribex.renteto.controls
 {
@@ -306,7 +305,7 @@ namespace talribex.renteto.controls
             resources.ApplyResources(this.text_component, "text_component");
             this.text_component.Multiline = true;
             this.text_component.Name = "text_component";
-            this.text_component.ReadOnlyText = true;
+            this.text_component.ReadOnly = true;
             this.text_component.Text = "";
             // 
             // lbl_unit

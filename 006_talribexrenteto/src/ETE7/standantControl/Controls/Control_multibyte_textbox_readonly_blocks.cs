@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using ETe_genLib;
-using ETS_toollib;
 
 namespace talribex.renteto.controls
 {
-    public class Control_multibyte_textbox_readonly_blocks : Control_base
+    public partial class Control_multibyte_textbox_readonly_blocks : Control_base
     {
         readonly Label[] _controls;
         readonly bool[] _show;
@@ -181,7 +179,7 @@ namespace talribex.renteto.controls
                         {
                             var c = _controls[j];
                             int ii = ((nL >> (8 * j)) & 0xFF);
-                            c.Text = ii.IntToHex(this.IsValueShownAsHex() ? Program.HexDevType : 0);
+                            c.Text = ii.IntToHex(this.IsValueShownAsHex() ? 2 : 0);
                         }
                     }
                     else

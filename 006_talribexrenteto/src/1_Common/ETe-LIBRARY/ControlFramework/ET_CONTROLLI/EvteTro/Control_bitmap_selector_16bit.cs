@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using talribex.basic;
 
 namespace talribex.renteto.controls {
     public partial class Control_bitmap_selector_16bit : Control_base {
