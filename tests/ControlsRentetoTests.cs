@@ -80,6 +80,18 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void BitmapSelectorSendsBackTheBitsItRead()
+        {
+            using (var c = new Control_bitmap_selector_16bit { Command = "W0", Separatore = "=", Suffisso = ";" })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("W0=8005", true));
+                Assert.Equal("W08005;", c.GetCompleteCommand(false));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("W0=80G5", true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("F0=8005", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

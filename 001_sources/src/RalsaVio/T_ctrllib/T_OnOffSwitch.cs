@@ -10,7 +10,7 @@ using System.Runtime.Remoting.Channels;
 namespace talribex.T_controls
 {
     [DefaultEvent("OnOffChangedEvenNotEnabled")]
-    public class T_OnOffSwitch : talribex.T_controls.CustomButton, INotifyPropertyChanged
+    public partial class T_OnOffSwitch : talribex.T_controls.CustomButton, INotifyPropertyChanged
     {
         #region attributes
 

@@ -20,7 +20,9 @@ namespace talribex.T_controls
         BottomRight = 8,
         Right = 10,
         Bottom = 12,
-        All = 15
+        All = 15,
+        /// <summary> the name 006's designers use for BottomRight </summary>
+        Southeast = BottomRight
     }
 
     /// <summary>
