@@ -92,6 +92,28 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void SuperstringIsSynchronisedOnlyWhenEveryBlockWasRead()
+        {
+            using (var c = new Control_superstring_elms())
+            {
+                var blocks = new System.Collections.Generic.List<Control_hiddenString>();
+                for (int i = 0; i < 2; i++) blocks.Add(new Control_hiddenString { Index = i, Command = "F30" + (10 + 2 * i) });
+                c.InsertControl(blocks);
+                string hex(string s) => System.BitConverter.ToString(System.Text.Encoding.ASCII.GetBytes(s.PadRight(32, '\0'))).Replace("-", "");
+
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[0].ReverseParse("F3010" + hex("FLOOR 1"), true));
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[1].ReverseParse("F3012" + hex("DOOR A"), true));
+                Assert.Equal(SynchStatus.READ_AND_EQUAL, c.JustRead);
+                Assert.Equal("F3012" + hex("DOOR A"), blocks[1].GetCompleteCommand(false));
+
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[0].ReverseParse("F3010" + hex("FLOOR 2"), true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, blocks[1].ReverseParse("F3012" + "4F5", true));
+                Assert.Equal(SynchStatus.READ_BUT_DIFFERENT, c.JustRead);
+                foreach (var b in blocks) b.Dispose();
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

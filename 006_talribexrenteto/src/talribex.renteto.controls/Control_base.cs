@@ -40,6 +40,8 @@ namespace talribex.renteto.controls
         public event EventHandler<string> DataParsed;
         /// <summary> raised when the user changes the value </summary>
         public event EventHandler ValueChanged;
+        /// <summary> raised when the control is switched on or off (ChangeActivation) </summary>
+        public event talribex.T_controls.OnOffChangedEventHandler OnOffChangedEvent;
         #endregion
 
         #region core the subclasses override
@@ -95,6 +97,14 @@ namespace talribex.renteto.controls
             get { return _code; }
             set { _code = value ?? string.Empty; }
         }
+
+        /// <summary> the read request of a register (ELMS pages: "F3000") </summary>
+        [Category("Z Programmazione"), DefaultValue(null)]
+        public string Command_fill { get; set; }
+
+        /// <summary> the write command of a register (ELMS pages: "W3000") </summary>
+        [Category("Z Programmazione"), DefaultValue(null)]
+        public string Command_window { get; set; }
 
         /// <summary> terminator of the command in a command list </summary>
         [Category("Z Programmazione"), DefaultValue("")]
@@ -159,8 +169,8 @@ namespace talribex.renteto.controls
         public string CommandCode => Command;
         /// <summary> the name of the control (IReceiverControl) </summary>
         public string objectName => Name;
-        /// <summary> the request that asks the device for the value: the command code </summary>
-        public string RequestCode => Command;
+        /// <summary> the request that asks the device for the value: Command_fill, else the command code </summary>
+        public string RequestCode => string.IsNullOrEmpty(Command_fill) ? Command : Command_fill;
         /// <summary> IReceiverControl: a control parses replies while it has a code </summary>
         public bool AllowReverseParse => !string.IsNullOrEmpty(Command);
         /// <summary> the control takes part in read / send </summary>
@@ -189,6 +199,7 @@ namespace talribex.renteto.controls
             _active = state;
             Clear(!state, clearData);
             if (!state) JustRead = SynchStatus.NOT_READ;
+            OnOffChangedEvent?.Invoke(this, new talribex.T_controls.T_OnOffSwitch.OnOffChangedEventArgs(state));
         }
 
         /// <summary> the host stores the read status of a parsed reply </summary>

@@ -42,5 +42,13 @@ namespace talribex.T_controls
             add => OnOffChangedOnlyWhenEnabled += value;
             remove => OnOffChangedOnlyWhenEnabled -= value;
         }
+
+        /// <summary> the names 006's handlers read for the new state (ActualValue) </summary>
+        public partial class OnOffChangedEventArgs
+        {
+            public bool active => ActualValue;
+            public bool On => ActualValue;
+            public bool Status => ActualValue;
+        }
     }
 }

@@ -208,7 +208,7 @@ namespace talribex.T_controls
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public class OnOffChangedEventArgs : EventArgs
+        public partial class OnOffChangedEventArgs : EventArgs
         {
             /// <summary>
             /// Event Args for the on/off changed events.

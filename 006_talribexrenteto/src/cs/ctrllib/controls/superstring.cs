@@ -8,7 +8,7 @@ namespace talribex.renteto.controls
     using talribex.Library.Tools;
     using talribex.T_controls;
 
-    public class Control_superstring_elms : Control_base
+    public partial class Control_superstring_elms : Control_base
     {
         private int max_string_len = 32;
         private bool use_bcd = false;
@@ -102,12 +102,12 @@ namespace talribex.renteto.controls
                 if (value)
                 {
                     this.max_string_len = 16;
-                    this.tb_message.PVal_CType = AdvTextBox.ContentType.ONLY_HEXA;
+                    this.tb_message.PVal_CType = AdvTextBox.ContentType.HEX_VALUE;
                 }
                 else
                 {
                     this.max_string_len = 32;
-                    this.tb_message.PVal_CType = AdvTextBox.ContentType.Free_text;
+                    this.tb_message.PVal_CType = AdvTextBox.ContentType.EVERYTHING;
                 }
 
                 if (this._hiddenComponents != null)
