@@ -114,6 +114,32 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void TextboxMasksThePasswordInItsCommandAndTakesBackItsReply()
+        {
+            using (var c = new Control_textbox { Command = "1234APN=", Text_Suffix = ";", Text_MaxLen = 20 })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234APN=web.example;", true));
+                Assert.Equal("1234APN=web.example;", c.GetCompleteCommand(false));
+                Assert.Equal("****APN=web.example;", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234SMSC=+39;", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234APN=" + new string('x', 21), true));
+            }
+        }
+
+        [Fact]
+        public void TextReceiverShowsTheReplyToItsRequestOnly()
+        {
+            using (var c = new Command_textReceiver { RequestCommand = "version." })
+            {
+                Assert.Equal("version.", c.GetCompleteCommand());
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("version.2.4.1", true));
+                Assert.Equal("2.4.1", c.Value);
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("reset 1,abc", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

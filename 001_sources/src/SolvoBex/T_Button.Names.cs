@@ -18,5 +18,29 @@ namespace talribex.T_controls
         /// <summary> glow on mouse-over; the button draws none </summary>
         [DefaultValue(false)]
         public bool EnableGlow { get; set; }
+
+        /// <summary> corner radius (CornerRadius) </summary>
+        [Browsable(false)]
+        public int Radius { get => CornerRadius; set => CornerRadius = value; }
+
+        /// <summary> background of the button (NormalBackColor) </summary>
+        [Browsable(false)]
+        public System.Drawing.Color ActiveColor { get => NormalBackColor; set => NormalBackColor = value; }
+
+        /// <summary> background while blinking (BlinkBackColor) </summary>
+        [Browsable(false)]
+        public System.Drawing.Color BlinkColor { get => BlinkBackColor; set => BlinkBackColor = value; }
+
+        /// <summary> the button blinks (Blinking) </summary>
+        [Browsable(false)]
+        public bool BlinkMode { get => Blinking; set => Blinking = value; }
+
+        /// <summary> border colour, width and gradient fill; the button draws its own flat look </summary>
+        [Browsable(false)]
+        public System.Drawing.Color BorderColor { get; set; }
+        [Browsable(false)]
+        public int BorderWidth { get; set; }
+        [Browsable(false)]
+        public bool Gradient { get; set; }
     }
 }

@@ -7,7 +7,7 @@ using talribex.T_controls;
 namespace talribex.renteto.controls
 {
 
-    public class Control_textbox : Control_base
+    public partial class Control_textbox : Control_base
     {
         #region IContainer
 

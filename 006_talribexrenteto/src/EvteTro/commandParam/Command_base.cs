@@ -7,7 +7,7 @@ using talribex.T_controls;
 
 namespace talribex.renteto.controls
 {
-	public class Command_base : UserControl, ISuperpippable
+	public partial class Command_base : UserControl, ISuperpippable
 	{
 		#region declaration
 		private EventHandler _sendCommandRequestEvent;
