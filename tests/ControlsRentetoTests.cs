@@ -140,6 +140,23 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void ComboWithSwitchSelectsTheItemOfTheReplyAndSendsItsValue()
+        {
+            using (var c = new Control_comboWithSwitch { Command = "1234RING=", Posfix = "#", Combo_strings_list = "off|1 ring|3 rings", Combo_value = new[] { "0", "1", "3" } })
+            {
+                c.SetPassword("1234");
+                c.InitMaxAnswerLength();
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234RING=3#", true));
+                Assert.Equal("3 rings", c.ComboSelectedString);
+                Assert.Equal("1234RING=3#", c.GetCompleteCommand(false));
+                Assert.Equal("****RING=3#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234RING=7#", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234RING=3", true));
+                Assert.Equal("3 rings", c.ComboSelectedString);
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -111,8 +111,15 @@ namespace talribex.renteto.controls
         public string CommandSeparator { get; set; } = string.Empty;
 
         /// <summary> separator between the arguments of a command </summary>
+        protected string _argumentsSeparatorString = ",";
+
+        /// <summary> separator between the arguments of a command </summary>
         [Category("Z Programmazione"), DefaultValue(",")]
-        public string ArgumentsSeparatorString { get; set; } = ",";
+        public string ArgumentsSeparatorString { get => _argumentsSeparatorString; set => _argumentsSeparatorString = value; }
+
+        /// <summary> title of the parameter (explicit strings, PDF) </summary>
+        [Category("Z Informazioni"), Localizable(true), DefaultValue("")]
+        public string Title { get; set; } = string.Empty;
 
         /// <summary> longest reply this control accepts </summary>
         [Browsable(false)]

@@ -17,7 +17,7 @@ namespace talribex.renteto.controls
         OkAbove = PARSED_AND_EQUAL, PostPonedLoad = PARSED_AND_EQUAL, NotDisplayed = PARSED_AND_EQUAL, _return = PARSED_AND_EQUAL,
         // not this control's reply
         WrongCommand = NOT_PARSABLE, WrongComm = NOT_PARSABLE, ReallyWrongCommand = NOT_PARSABLE, NoMatch = NOT_PARSABLE,
-        UNRECOGNIZED = NOT_PARSABLE, UNRECOGNIZED_RECIEVED_DATA = NOT_PARSABLE, notFound = NOT_PARSABLE, NotFound = NOT_PARSABLE,
+        UNRECOGNIZED = NOT_PARSABLE, notFound = NOT_PARSABLE, NotFound = NOT_PARSABLE,
         NotMine = NOT_PARSABLE, NotForThisControl = NOT_PARSABLE, NotMatched = NOT_PARSABLE, doesnt_correspond = NOT_PARSABLE,
         ERROR_COMMAND_NOT_MATCH = NOT_PARSABLE, Error_WrongCommand = NOT_PARSABLE, KO_WRONG_HEADER = NOT_PARSABLE,
         InvalidCommand = NOT_PARSABLE, StartAndEndIncorrect = NOT_PARSABLE, InitialStringError = NOT_PARSABLE,
@@ -36,7 +36,7 @@ namespace talribex.renteto.controls
         InvalidValue = PARSE_ERROR, KO_EXCEPTION = PARSE_ERROR, KO_VALUE_NOT_FND = PARSE_ERROR, LengthError = PARSE_ERROR,
         LunghezzaNonValida = PARSE_ERROR, MessageParameterTooLittle = PARSE_ERROR, NATOOT = PARSE_ERROR,
         NOT_COMPLETE = PARSE_ERROR, NotOK = PARSE_ERROR, NotValid = PARSE_ERROR, POSTFIX_FAIL = PARSE_ERROR,
-        ParseError = PARSE_ERROR, Parse_failed = PARSE_ERROR, RP_ERROR = PARSE_ERROR, Short = PARSE_ERROR,
+        UNRECOGNIZED_RECIEVED_DATA = PARSE_ERROR, ParseError = PARSE_ERROR, Parse_failed = PARSE_ERROR, RP_ERROR = PARSE_ERROR, Short = PARSE_ERROR,
         StrLenMismatch = PARSE_ERROR, TOO_LONG = PARSE_ERROR, TooMuchCharacters = PARSE_ERROR, UnexpectedError = PARSE_ERROR,
         WRONG_LENGTH = PARSE_ERROR, WRONG_VALUE = PARSE_ERROR, WrongFormat = PARSE_ERROR, WrongInputLength = PARSE_ERROR,
         WrongLen = PARSE_ERROR, WrongLenghtOfParameter = PARSE_ERROR, WrongString = PARSE_ERROR, error = PARSE_ERROR,

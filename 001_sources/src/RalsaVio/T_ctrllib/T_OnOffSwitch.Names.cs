@@ -24,6 +24,14 @@ namespace talribex.T_controls
         [Browsable(false)]
         public string OffSymbol { get => Message_Unchecked; set => Message_Unchecked = value; }
 
+        /// <summary> text shown while on (Message_Checked) </summary>
+        [Browsable(false)]
+        public string On_text { get => Message_Checked; set => Message_Checked = value; }
+
+        /// <summary> text shown while off (Message_Unchecked) </summary>
+        [Browsable(false)]
+        public string Off_text { get => Message_Unchecked; set => Message_Unchecked = value; }
+
         /// <summary> rounded corners (RoundCorners) </summary>
         [Browsable(false)]
         public Corners Corners { get => RoundCorners; set => RoundCorners = value; }

@@ -1,8 +1,4 @@
-using talribex.T_Utils;
-using talribex.T_Utils.Drawing;
-using talribex.T_Utils.Graph;
 using talribex.T_controls;
-using talribex.utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +8,7 @@ using System.Windows.Forms;
 ///
 namespace talribex.renteto.controls {
     ///
-    public class Control_comboWithSwitch : Control_base, IComboMessageControl {
+    public partial class Control_comboWithSwitch : Control_base, IComboMessageControl {
 #pragma warning disable IDE1006 // Stili di denominazione
         private EventHandler<int> _ComboIndexChangedEvent;
 #pragma warning restore IDE1006 // Stili di denominazione
@@ -354,7 +350,7 @@ namespace talribex.renteto.controls {
 
         ///
         public override void CalculateMaxAnswerLen () {
-            Answer_len = Answer.Length + Combo_value.Max(x => x.Length) + (VariableLenAnswer ? 2 : 0) + Posfix.Length;
+            MaxAnswerLen = Answer.Length + Combo_value.Max(x => x.Length) + (VariableLenAnswer ? 2 : 0) + Posfix.Length;
         }
 
         ///
