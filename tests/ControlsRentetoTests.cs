@@ -157,6 +157,22 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void SingleSwitchSendsTheCodeOfItsState()
+        {
+            using (var c = new Control_singleSwitch { Command = "1234ROAM", SwitchOnCode = "1", SwitchOffCode = "0", EndCommand = "#" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234ROAM1#", true));
+                Assert.True(c.SwitchValue);
+                Assert.Equal("1234ROAM1#", c.GetCompleteCommand(false));
+                Assert.Equal("****ROAM1#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234ROAM7#", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234APN0#", true));
+                Assert.True(c.SwitchValue);
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

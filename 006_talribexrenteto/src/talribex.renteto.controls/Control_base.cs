@@ -18,6 +18,8 @@ namespace talribex.renteto.controls
         protected PictureBox base_pict_info;
         /// <summary> warning picture: shown while the value is not valid or the read value differs </summary>
         protected PictureBox base_pict_warning;
+        /// <summary> spacer some designers lay out (ApplyResources key "base_grid_padder") </summary>
+        protected Panel base_grid_padder = new Panel { Name = "base_grid_padder" };
         private readonly ToolTip base_tooltip = new ToolTip();
 
         /// <summary> the command code, as the designers set it </summary>
@@ -302,7 +304,7 @@ namespace talribex.renteto.controls
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) base_tooltip.Dispose();
+            if (disposing) { base_tooltip.Dispose(); base_grid_padder.Dispose(); }
             base.Dispose(disposing);
         }
     }

@@ -32,6 +32,27 @@ namespace talribex.T_controls
         [Browsable(false)]
         public string Off_text { get => Message_Unchecked; set => Message_Unchecked = value; }
 
+        /// <summary> text shown while on (Message_Checked) </summary>
+        [Browsable(false)]
+        public string OnText { get => Message_Checked; set => Message_Checked = value; }
+
+        /// <summary> text shown while off (Message_Unchecked) </summary>
+        [Browsable(false)]
+        public string OffText { get => Message_Unchecked; set => Message_Unchecked = value; }
+
+        /// <summary> on / off (Checked) </summary>
+        [Browsable(false)]
+        public bool valueSelected => Checked;
+
+        /// <summary> sets the state without a click (Checked) </summary>
+        public void PerformClear(bool value) => Checked = value;
+
+        /// <summary> locks / unlocks the switch (Locked) </summary>
+        public void SetLocked(bool locked) => Locked = locked;
+
+        /// <summary> the program's colour for the on state </summary>
+        public void SetAppColor() => CheckedBackColor = Consts.DEFAULT_COLOR;
+
         /// <summary> rounded corners (RoundCorners) </summary>
         [Browsable(false)]
         public Corners Corners { get => RoundCorners; set => RoundCorners = value; }

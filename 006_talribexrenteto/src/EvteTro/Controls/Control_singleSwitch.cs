@@ -4,7 +4,7 @@ using System.ComponentModel;
 using SolvoBex;
 
 namespace talribex.renteto.controls {
-  public class Control_singleSwitch : Control_base {
+  public partial class Control_singleSwitch : Control_base {
     private string _switchOffCode = "|";
     private string _switchOnCode = "}";
     private string _label;
@@ -84,7 +84,7 @@ namespace talribex.renteto.controls {
       get { return _label; }
       set {
         _label = value;
-        Utils.SmartSetText(lbl_value, _label);
+        lbl_value.Text = _label;
       }
     }
 
@@ -120,7 +120,7 @@ namespace talribex.renteto.controls {
     public override ReverseParseResult ReverseParse(string str, bool readFromDevice) {
       try {
         bool parsedValue;
-        ReverseParseResult ret = base.ReverseParse(str);
+        ReverseParseResult ret = base.BaseReverseParse(str);
         StartReverseParse(ref str);
         if(!IsValidAnswer(str, readFromDevice)) {
           return ReverseParseResult.FAIL;

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace talribex.renteto.controls.Properties
 {
     /// <summary>
-    /// The images the controls read. wand and info are blank placeholders (EmbeddedResource PNGs beside this file):
+    /// The images the controls read. wand, info and warning are blank placeholders (EmbeddedResource PNGs beside this file):
     /// the original art is not in the repo.
     /// </summary>
     public partial class Resources
@@ -16,5 +16,18 @@ namespace talribex.renteto.controls.Properties
 
         /// <summary> the info picture of a command </summary>
         public static Bitmap info => Image("info");
+
+        /// <summary> the warning picture of a control </summary>
+        public static Bitmap warning => Image("warning");
+    }
+}
+
+namespace EvteTro
+{
+    /// <summary> the info / warning pictures as Control_singleSwitch's designer names them (placeholders of talribex.renteto.controls.Properties) </summary>
+    public static class Resources
+    {
+        public static Bitmap circle_info_25 => talribex.renteto.controls.Properties.Resources.info;
+        public static Bitmap warning => talribex.renteto.controls.Properties.Resources.warning;
     }
 }
