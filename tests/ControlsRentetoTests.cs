@@ -173,6 +173,20 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void TimeSendsTheReadHourAndRefusesABadOne()
+        {
+            using (var c = new Control_time { Command = "1234TIME=", ArgLen = "#" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234TIME=0730#", true));
+                Assert.Equal("1234TIME=0730#", c.GetCompleteCommand(false));
+                Assert.Equal("****TIME=0730#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234TIME=2575#", true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234DATE=0730#", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

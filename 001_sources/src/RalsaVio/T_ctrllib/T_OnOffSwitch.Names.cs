@@ -16,6 +16,22 @@ namespace talribex.T_controls
         [Browsable(false)]
         public bool AsBool => Checked;
 
+        /// <summary> on / off (Checked) </summary>
+        [Browsable(false)]
+        public bool Value { get => Checked; set => Checked = value; }
+
+        /// <summary> background while off (UncheckedBackColor) </summary>
+        [Browsable(false)]
+        public Color OffColor { get => UncheckedBackColor; set => UncheckedBackColor = value; }
+
+        /// <summary> the on / off text is shown (not DontUseOnOffText) </summary>
+        [Browsable(false)]
+        public bool ShowText { get => !DontUseOnOffText; set => DontUseOnOffText = !value; }
+
+        /// <summary> rounded look; the corners are RoundCorners </summary>
+        [Browsable(false)]
+        public bool Rounded { get; set; }
+
         /// <summary> text shown while on (Message_Checked) </summary>
         [Browsable(false)]
         public string OnSymbol { get => Message_Checked; set => Message_Checked = value; }

@@ -66,7 +66,7 @@ namespace talribex.renteto.controls
             this.dp_time.BackColor = System.Drawing.SystemColors.Window;
             this.dp_time.BorderSize = 1;
             this.dp_time.CornerRadius = 0;
-            this.dp_time.Mode = T_DateTimePicker.Enum_mode.Time;
+            this.dp_time.Mode = T_DateTimePicker.Enum_mode.TIME;
             this.dp_time.Name = "dp_time";
             this.dp_time.ValueChanged += new System.EventHandler(this.dp_time_ValueChanged);
             // 

@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
-using talribex.Common;
-using talribex.Localization;
 using talribex.T_controls;
-using ETe_genLib.I18n;
-using EvteTro.Properties;
 
 namespace talribex.renteto.controls
 {
