@@ -187,6 +187,23 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void PhoneNumberIsCheckedForTheRegionTheHostSets()
+        {
+            using (var c = new Control_phoneNumber { Command = "1234PHONE1=", Suffix = "#" })
+            {
+                c.SetPassword("1234");
+                ((IPhoneValidationControl)c).SetRegion("IT");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234PHONE1=0612345678#", true));
+                Assert.Equal("1234PHONE1=0612345678#", c.GetCompleteCommand(false));
+                Assert.Equal("****PHONE1=0612345678#", c.GetCompleteCommand(true));
+                Assert.True(c.IsValid());
+                c.ReverseParse("1234PHONE1=12#", true);
+                Assert.False(c.IsValid());
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234PHONE2=0612345678#", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -21,6 +21,14 @@ namespace talribex.T_controls
         [Browsable(false)]
         public bool AllowNumber { get; set; }
 
+        /// <summary> the characters the owner takes out of the text (a regex; the box itself checks ValidRegex) </summary>
+        [Browsable(false)]
+        public string Pattern { get; set; }
+
+        /// <summary> key of the tooltip text </summary>
+        [Browsable(false)]
+        public string ToolTipPath { get; set; }
+
         /// <summary> checks the text, shows the result and tells it </summary>
         public bool CheckValidity()
         {

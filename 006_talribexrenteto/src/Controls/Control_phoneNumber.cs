@@ -2,7 +2,6 @@ using talribex.renteto.controls.SimpleElements;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using talribex.renteto.Tools;
 
 #region structure01
 
@@ -18,7 +17,7 @@ using talribex.renteto.Tools;
 
 namespace talribex.renteto.controls {
 
-    public class Control_phoneNumber : Control_base, IPhoneValidationControl {
+    public partial class Control_phoneNumber : Control_base, IPhoneValidationControl {
 
         private System.ComponentModel.IContainer components;
         private Label lbl_textbox;
@@ -135,7 +134,7 @@ namespace talribex.renteto.controls {
 
         public override ReverseParseResult ReverseParse(string str, bool readFromDevice) {
             try {
-                ReverseParseResult ret = ReverseParse(str);
+                ReverseParseResult ret = BaseReverseParse(str);
                 RemoveCmdFromString(ref str);
 
                 if (!IsValidLen(str, readFromDevice)) {

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace talribex.renteto.controls.Properties
 {
     /// <summary>
-    /// The images the controls read. wand, info and warning are blank placeholders (EmbeddedResource PNGs beside this file):
+    /// The images the controls read. wand, info, warning and the phone icons are blank placeholders (EmbeddedResource PNGs beside this file):
     /// the original art is not in the repo.
     /// </summary>
     public partial class Resources
@@ -19,6 +19,12 @@ namespace talribex.renteto.controls.Properties
 
         /// <summary> the warning picture of a control </summary>
         public static Bitmap warning => Image("warning");
+
+        /// <summary> the line-type icons of the phone box </summary>
+        public static Bitmap phone_house => Image("phone_house");
+        public static Bitmap phone_cellular => Image("phone_cellular");
+        public static Bitmap phone_call_center => Image("phone_call_center");
+        public static Bitmap phoneGreen => Image("phoneGreen");
     }
 }
 

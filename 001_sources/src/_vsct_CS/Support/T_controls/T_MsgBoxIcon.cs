@@ -29,6 +29,8 @@ namespace talribex.T_controls
         ERROR = Error,
         QUESTION = Question,
         INFORMATION = Information,
-        WARNING = Warning
+        WARNING = Warning,
+        /// <summary> the name 006's phone box uses for Information </summary>
+        KVIrc = Information
     }
 }

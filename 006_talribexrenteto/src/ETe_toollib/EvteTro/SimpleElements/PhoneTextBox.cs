@@ -242,7 +242,7 @@ namespace talribex.renteto.controls.SimpleElements {
       if (!this.AllowPlusChar) tb_phone.Text = tb_phone.Text.ReplaceWithPattern(@"[^0-9]", "");
 
       if (!this._warned && !this._regCode.isNullOrEmpty() && !this.tb_phone.Text.isNullOrEmpty()) {
-        this._number = new PhoneNumberData(this.tb_phone.Text, this._regCode, GlobalSetting.T_tools.T_INPUT_MODE_BROWSE);
+        this._number = new PhoneNumberData(this.tb_phone.Text, this._regCode);
 
         if (!_number.IsValid) {
           this.MarkAsWarning(true);

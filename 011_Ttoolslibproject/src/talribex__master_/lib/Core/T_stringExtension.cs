@@ -2,7 +2,7 @@ using System;
 
 namespace talribex.T_tools
 {
-    public static class T_stringExtension
+    public static partial class T_stringExtension
     {
         /// <summary>
         /// The text between the first startMarker and the next endMarker after it.
