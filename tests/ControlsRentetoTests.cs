@@ -204,6 +204,23 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void PhonebookSlotReadsTypeModeAndNumber()
+        {
+            using (var c = new talribex.renteto.controls.Helpy_GSM.Control_phonebookitem { Command = "1234PB1=", CommandTrace = "#" })
+            {
+                c.Combo_AlarmTypeStrings_list = "none|alarm|info";
+                c.Combo_AlarmTypeValues = new[] { "0", "1", "2" };
+                c.Combo_AlarmModeStrings_list = "none|mobile|fixed";
+                c.Combo_AlarmModeValues = new[] { "0", "1", "2" };
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234PB1=1,2,0612345678#", true));
+                Assert.Equal("1234PB1=1,2,0612345678#", c.GetCompleteCommand(false));
+                Assert.Equal("****PB1=1,2,0612345678#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234PB2=1,2,0612345678#", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

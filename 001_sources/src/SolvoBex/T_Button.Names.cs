@@ -7,6 +7,13 @@ namespace talribex.T_controls
     /// </summary>
     public partial class T_Button
     {
+        /// <summary> the button's image is scaled to the button </summary>
+        public void SetImageAndScale()
+        {
+            BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            if (Image != null && BackgroundImage == null) { BackgroundImage = Image; Image = null; }
+        }
+
         /// <summary> corner radius (CornerRadius) </summary>
         [Browsable(false)]
         public int RoundRadius { get => CornerRadius; set => CornerRadius = value; }

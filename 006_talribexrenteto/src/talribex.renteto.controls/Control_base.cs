@@ -282,6 +282,9 @@ namespace talribex.renteto.controls
             return ReverseParseResult.PARSED_AND_EQUAL;
         }
 
+        /// <summary> the common part of a reverse parse (BaseReverseParse) </summary>
+        protected ReverseParseResult CommonReverseParse(string str) => BaseReverseParse(str);
+
         /// <summary> sets each property that has a DefaultValueAttribute to that value </summary>
         protected static void ApplyDefaultValues<T>(T self)
         {

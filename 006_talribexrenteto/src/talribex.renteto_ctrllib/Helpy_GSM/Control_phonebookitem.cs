@@ -14,7 +14,7 @@ using talribex.renteto.controls.SimpleElements;
 
 namespace talribex.renteto.controls.Helpy_GSM
 {
-    public class Control_phonebookitem : Control_base, IPhoneValidationControl
+    public partial class Control_phonebookitem : Control_base, IPhoneValidationControl
     {
         string _comboAlarmModeStrings_list = null;
         string[] _comboAlarmModeStrings_list_splitted;

@@ -21,6 +21,16 @@ namespace talribex.renteto.controls.SimpleElements
         [Browsable(false)]
         public string RegionIso3166_1_code { get => _regCode; set => RegionalCode = value; }
 
+        /// <summary> '*' allowed in the number (AllowAsterisk) </summary>
+        [Browsable(false)]
+        public bool AllowAstersk_test { get => AllowAsterisk; set => AllowAsterisk = value; }
+
+        /// <summary> the region the number is read in (RegionalCode) </summary>
+        public void SetRegion(string regionCode) => RegionalCode = regionCode;
+
+        /// <summary> '*' allowed in the number or not (AllowAsterisk) </summary>
+        public void SetAdvancedFilter(bool allowAsterisk) => AllowAsterisk = allowAsterisk;
+
         [Browsable(false)]
         public bool ReadOnly { get => tb_phone.ReadOnly; set => tb_phone.ReadOnly = value; }
 
