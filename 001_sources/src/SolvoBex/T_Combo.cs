@@ -12,5 +12,19 @@ namespace talribex.T_controls
             BackColor = Consts.CONTROL_BACK_COLOR;
             ForeColor = Consts.CONTROL_FORE_COLOR;
         }
+
+        /// <summary> the items of the list </summary>
+        [System.ComponentModel.Browsable(false)]
+        public string[] ValuesList
+        {
+            get { var a = new string[Items.Count]; for (int i = 0; i < a.Length; i++) a[i] = Items[i]?.ToString(); return a; }
+            set { Items.Clear(); if (value != null) Items.AddRange(value); }
+        }
+
+        /// <summary> designer settings of the list; the combo keeps them </summary>
+        [System.ComponentModel.Browsable(false)]
+        public bool OnlyChangeOnClick { get; set; }
+        [System.ComponentModel.Browsable(false)]
+        public bool AllowEquivalentValue { get; set; }
     }
 }

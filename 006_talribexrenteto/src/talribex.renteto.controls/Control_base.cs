@@ -143,6 +143,10 @@ namespace talribex.renteto.controls
         [Category("Z Programmazione"), DefaultValue(false)]
         public bool IsReadonly { get; set; }
 
+        /// <summary> the control only shows a value read from the device (IsReadonly) </summary>
+        [Browsable(false)]
+        public bool IsReadOnly { get => IsReadonly; set => IsReadonly = value; }
+
         /// <summary> shown only to the producer (superpippo) </summary>
         [Category("Z Programmazione"), DefaultValue(false)]
         public bool IsSuperpippoControl { get; set; }

@@ -20,6 +20,14 @@ namespace talribex.renteto.controls
         [Browsable(false)]
         public string RequestCommand { get => RequestCode; set => RequestCode = value; }
 
+        /// <summary> text between the request and its argument </summary>
+        [Category("Z Programmazione"), DefaultValue("")]
+        public string SeparatorChar { get; set; } = string.Empty;
+
+        /// <summary> text after the argument </summary>
+        [Category("Z Programmazione"), DefaultValue("")]
+        public string PostFix { get; set; } = string.Empty;
+
         /// <summary> the command takes part in reads while it is enabled </summary>
         [Browsable(false)]
         public bool IsActive => Enabled;

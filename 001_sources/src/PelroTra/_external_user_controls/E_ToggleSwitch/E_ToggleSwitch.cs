@@ -9,7 +9,7 @@ namespace talribex.T_controls.Externals.E_ToggleSwitch
     /// <summary>
     /// A sliding on/off switch with its text beside it; a click flips Checked.
     /// </summary>
-    public class E_ToggleSwitch : Control
+    public partial class E_ToggleSwitch : Control
     {
         public delegate void CheckedChangedDelegate(object sender, EventArgs e);
 
