@@ -49,5 +49,17 @@ namespace talribex.renteto.controls
 
         /// <summary> a reply without the suffix it should end with shows the warning picture </summary>
         private void ReverseParseCheckSuffix(bool hasSuffix, bool hasProviderSuffix) => base_pict_warning.Visible = (hasSuffix || hasProviderSuffix) && suffixMissing;
+
+        /// <summary> the columns of the designer's table: title, value </summary>
+        protected override void OnControlAdded(System.Windows.Forms.ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control == panel_inner && panel_inner.ColumnStyles.Count == 0)
+            {
+                panel_inner.ColumnCount = 2;
+                panel_inner.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150));
+                panel_inner.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100));
+            }
+        }
     }
 }

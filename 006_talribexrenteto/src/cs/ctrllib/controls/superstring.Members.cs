@@ -70,11 +70,18 @@ namespace talribex.renteto.controls
         /// <summary> switched on again: the text counts as changed </summary>
         private void OnOffChanged(object sender, System.EventArgs e) => ExecuteChanged();
 
-        /// <summary> the label sits in the value cell of the table, under the text box </summary>
+        /// <summary> the label sits in the value cell of the table, under the text box; the columns are title and value, right of the info picture </summary>
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (e.Control == panel_inner) panel_inner.Controls.Add(base_lbl_description, 1, 0);
+            if (e.Control != panel_inner) return;
+            panel_inner.Left = base_pict_info.Width;
+            if (panel_inner.ColumnStyles.Count == 0)
+            {
+                panel_inner.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150));
+                panel_inner.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            }
+            panel_inner.Controls.Add(base_lbl_description, 1, 0);
         }
     }
 }
