@@ -221,6 +221,22 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void WaitingPanelEndsWhenEveryQueuedCommandWasAnswered()
+        {
+            using (var w = new WaitingPanel())
+            {
+                int ended = 0;
+                w.EndEvent += (s, e) => ended++;
+                w.SetQueuedValueLabel(2);
+                w.Sent(); w.Sent();
+                Assert.True(w.Received());
+                Assert.Equal(0, ended);
+                w.Error();
+                Assert.Equal(1, ended);
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

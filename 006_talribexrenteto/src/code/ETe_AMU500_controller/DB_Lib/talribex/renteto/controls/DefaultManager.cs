@@ -102,6 +102,8 @@ namespace talribex.renteto.controls
             this.DataType = dataType;
             this.Comment = comment;
         }
+        /// <summary> the command code (the name the host 012 reads) </summary>
+        public string Name => Code;
         private const char SEPARATOR = '§';
         private const string SEPARATOR_STRING = "§";
 
