@@ -237,6 +237,17 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void DateSendsTheWeekDayAndTheReadDate()
+        {
+            using (var c = new Control_date { Command = "DATE=", UseWeekDay = true })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("DATE=2311224", true));
+                Assert.Equal("DATE=2311224", c.GetCompleteCommand(false));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("DATE=2321324", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -1,4 +1,3 @@
-using talribex.renteto.plugins;
 using System;
 using static talribex.T_controls.T_DateTimePicker;
 namespace talribex.renteto.controls

@@ -71,6 +71,10 @@ namespace talribex.T_controls
 
         /// <summary> rounded corners (RoundCorners) </summary>
         [Browsable(false)]
+        public Corners cornersRadius { get => RoundCorners; set => RoundCorners = value; }
+
+        /// <summary> rounded corners (RoundCorners) </summary>
+        [Browsable(false)]
         public Corners Corners { get => RoundCorners; set => RoundCorners = value; }
 
         /// <summary> the switch cannot be changed (not Enabled) </summary>

@@ -22,7 +22,9 @@ namespace talribex.T_controls
         Bottom = 12,
         All = 15,
         /// <summary> the name 006's designers use for BottomRight </summary>
-        Southeast = BottomRight
+        Southeast = BottomRight,
+        /// <summary> the name 006's designers use for Right </summary>
+        TopRightBottomRight = Right
     }
 
     /// <summary>

@@ -22,5 +22,11 @@ namespace talribex.T_controls
 
         [Browsable(false)]
         public int CornerRadius { get; set; }
+
+        /// <summary> designer settings of the DateTimePicker the class once was; the picker keeps them </summary>
+        [Browsable(false)]
+        public bool Checked { get; set; }
+        [Browsable(false)]
+        public System.Drawing.Color CalendarMonthBackground { get; set; }
     }
 }

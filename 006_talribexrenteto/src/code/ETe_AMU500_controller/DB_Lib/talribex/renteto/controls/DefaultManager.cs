@@ -104,6 +104,8 @@ namespace talribex.renteto.controls
         }
         /// <summary> the command code (the name the host 012 reads) </summary>
         public string Name => Code;
+        /// <summary> the default is meant as it stands (a date default is otherwise today) </summary>
+        public bool LockConfirmed { get; set; }
         private const char SEPARATOR = '§';
         private const string SEPARATOR_STRING = "§";
 
