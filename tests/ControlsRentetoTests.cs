@@ -248,6 +248,18 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void FilledTextPadsShortTextAndReadsItBackWithoutTheFiller()
+        {
+            using (var c = new SpecialControl_textboxFilled { Command = "NAME=", AutofillString = "_", EndString = ";", Text_MaxLen = 8 })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("NAME=LIFT_;", true));
+                Assert.Equal("LIFT", c.TextboxContent);
+                Assert.Equal("NAME=LIFT_;", c.GetCompleteCommand(false));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("NAME=ABCDEFGHIJ;", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

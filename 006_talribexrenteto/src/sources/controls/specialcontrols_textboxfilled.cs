@@ -1,12 +1,11 @@
 using talribex.T_controls;
-using talribex.Utility;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace talribex.renteto.controls {
-    public class SpecialControl_textboxFilled : Control_base {
+    public partial class SpecialControl_textboxFilled : Control_base {
         private IContainer components = null;
         private Label lbl_textbox;
         protected TextBoxWithRules tb_component;
@@ -146,7 +145,7 @@ namespace talribex.renteto.controls {
 
         #region Designer generated code
         private void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SpecialControl_Serial));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SpecialControl_textboxFilled));
             this.lbl_textbox = new Label();
             this.tb_component = new TextBoxWithRules();
             this.panel_inner = new TableLayoutPanel();
