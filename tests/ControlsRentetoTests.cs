@@ -260,6 +260,19 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void MoreTextBoxesJoinAndSplitTheirValues()
+        {
+            using (var c = new Control_moreTextBoxes { Command = "1234SRV=", CommandSeparator = ",", OutputSeparator = ";" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234SRV=host.example,5000;", true));
+                Assert.Equal("1234SRV=host.example,5000;", c.GetCompleteCommand(false));
+                Assert.Equal("****SRV=host.example,5000;", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234APN=x,y;", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -35,5 +35,8 @@ namespace talribex.T_controls
             Check(false);
             return IsValid;
         }
+
+        /// <summary> checks the text, shows the result and tells it (CheckValidity) </summary>
+        public bool CheckSyntax() => CheckValidity();
     }
 }

@@ -8,7 +8,7 @@ using talribex.T_tools;
 
 namespace talribex.renteto.controls
 {
-    public class Control_moreTextBoxes : Control_base
+    public partial class Control_moreTextBoxes : Control_base
     {
         #region variabili
 
