@@ -286,6 +286,24 @@ namespace talribex.renteto.controls
             return ReverseParseResult.PARSED_AND_EQUAL;
         }
 
+        /// <summary> true when str is control's reply (it starts with its command code) </summary>
+        protected bool CommonReverseParse(Control_base control, ref string str, bool readFromDevice) =>
+            str != null && str.StartsWith(control.Command, StringComparison.Ordinal);
+
+        /// <summary> the control is at least this high </summary>
+        protected void SetMinimumSizeFromChild(int height) => MinimumSize = new Size(MinimumSize.Width, height);
+
+        /// <summary> the control loses a row of this height </summary>
+        protected void RemoveRowHeight(int height) => Height = Math.Max(MinimumSize.Height, Height - height);
+
+        /// <summary> the height its children need </summary>
+        protected int MinimumSizeFromChild()
+        {
+            int bottom = 0;
+            foreach (Control c in Controls) if (c.Visible) bottom = Math.Max(bottom, c.Bottom);
+            return bottom;
+        }
+
         /// <summary> the common part of a reverse parse (BaseReverseParse) </summary>
         protected ReverseParseResult CommonReverseParse(string str) => BaseReverseParse(str);
 
