@@ -4,10 +4,7 @@ using System.Windows.Forms;
 
 namespace talribex.T_controls
 {
-    /// <summary>The library's combo box (the device windows' and the channel selector's choice lists).</summary>
-    public class T_Combo : ComboBox
-    {
-    }
+    // T_Combo itself: SolvoBex/T_Combo.cs (the controls' branch wrote the fuller one)
 
     /// <summary>The library's fixed settings.</summary>
     public static class T_Localizer_tags_T

@@ -23,7 +23,7 @@ namespace talribex.renteto.controls
                  new Exception("ATTENTION:: COuld not find " + xmlFilePath);
                 return new List<DefaultValueItem>();
             }
-            Logger.LogSubStep("reading defaults for product " + product);
+            T_logger.Log("reading defaults for product " + product);
             List<DefaultValueItem> ret = new List<DefaultValueItem>();
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
@@ -102,6 +102,10 @@ namespace talribex.renteto.controls
             this.DataType = dataType;
             this.Comment = comment;
         }
+        /// <summary> the command code (the name the host 012 reads) </summary>
+        public string Name => Code;
+        /// <summary> the default is meant as it stands (a date default is otherwise today) </summary>
+        public bool LockConfirmed { get; set; }
         private const char SEPARATOR = '§';
         private const string SEPARATOR_STRING = "§";
 
