@@ -18,5 +18,16 @@ namespace talribex.T_controls
         /// <summary> glow on mouse-over; the button draws none </summary>
         [DefaultValue(false)]
         public bool EnableGlow { get; set; }
+
+        /// <summary> the border's visibility and width that 012's designer sets; the button draws its own </summary>
+        [DefaultValue(false)]
+        public bool BorderVisible { get; set; }
+
+        [DefaultValue(0)]
+        public int BorderWidth { get; set; }
+
+        /// <summary> the button's text (Text) </summary>
+        [Browsable(false)]
+        public string ButtonText { get => Text; set => Text = value; }
     }
 }

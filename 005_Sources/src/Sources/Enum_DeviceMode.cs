@@ -21,5 +21,6 @@ namespace talribex.renteto.communicators {
       Device_HeControl=HE_CONTROL,
       Device_TX2DTMF=SMS2DTMF,
       Device_QR2DTMF=QR2DTMF
+      , smsMode=SMSDIRECT, smsModeFixedTimings=SMS2DTMF, OperatingMode=HE_CONTROL // the names 012's device window uses
     }
   }

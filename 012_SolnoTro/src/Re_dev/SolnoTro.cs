@@ -86,6 +86,7 @@ namespace SolnoTro
             return new System.Type[childQuery];
         }
     }
+#if SMSSENDER // Comm_DirectSMS waits for 002 (SMS sender) in the build
     internal sealed class SymbolInvokerMenuItemSet
     {
         internal static talribex.renteto.communicators.Comm_DirectSMS
@@ -95,6 +96,7 @@ namespace SolnoTro
                 talribex.renteto.communicators.Comm_DirectSMS;
         }
     }
+#endif
     internal sealed class TextFileListMenuItemSet
     {
         internal static talribex.renteto.communicators.Comm_HeControl

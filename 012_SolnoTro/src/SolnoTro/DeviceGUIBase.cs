@@ -6,10 +6,13 @@ using System.Windows.Forms;
 using talribex.renteto.general;
 using talribex.renteto.controls;
 using talribex.T_controls;
+using T_MsgBox = talribex.T_controls.T_messageBox;
 using talribex.renteto.communicators;
-using talribex.T_windows;
 using talribex.smsQR;
 using System.Drawing;
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
+using Comm_sms = talribex.renteto.communicators.Comm_DirectSMS;
+#endif
 
 namespace talribex.renteto.devlib
 {
@@ -48,9 +51,11 @@ namespace talribex.renteto.devlib
 				case Comm_QRCode com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.QRCODEMODE);
 					break;
+#if SMSSENDER
 				case Comm_sms com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
+#endif
 				case Comm_sdCard com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
 					break;
@@ -81,7 +86,7 @@ namespace talribex.renteto.devlib
 
 			if (tb_password is null) return;
 
-			if (!tb_password.SendToControlAsProperty) return;
+			if (!tb_password.Enabled) return;
 			SetPanel(panel2);
 
 			CommunicationBase newCommunication = communication;
@@ -119,9 +124,11 @@ namespace talribex.renteto.devlib
 				case Comm_QRCode com:
 					com.LoadCommandList(commandList, explicitCommandList, option);
 					break;
+#if SMSSENDER
 				case Comm_sms com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
+#endif
 				case Comm_sdCard com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
 					break;
@@ -226,7 +233,7 @@ namespace talribex.renteto.devlib
 		{
 			if (communication is Comm_HeControl com)
 			{
-				string[] cArray = com.SettingsArray;
+				string[] cArray = com.GetDatabaseInitialData();
 				if (cArray == null || cArray.Length == 0) return;
 
 				DeviceGUIBuilder.ResetHeControls(mainControl);

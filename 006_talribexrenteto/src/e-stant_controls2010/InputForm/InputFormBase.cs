@@ -16,6 +16,7 @@ namespace talribex.renteto.controls.InputForm
         Abort,
         /// <summary>the device's version is to be detected: the form closes with Cancel</summary>
         AutoDetectrequest
+        , Pass = OK, Fail = CANCEL // the names 012's DeviceSelector returns
     }
 
     /// <summary>

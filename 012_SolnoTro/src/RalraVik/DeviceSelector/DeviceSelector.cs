@@ -2,6 +2,7 @@ using talribex.renteto.controls;
 using talribex.renteto.controls.InputForm;
 using talribex.renteto.general;
 using talribex.T_controls;
+using T_MsgBox = talribex.T_controls.T_messageBox;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -508,11 +509,16 @@ namespace talribex.renteto.devlib
             {Enum_Devices.YRelayRouterSodReq, "4G ROUTER"},
             {Enum_Devices.T4G_router_sodReq, "4G ROUTER new FW"},
             {Enum_Devices.Gsm500Elms,      "EA-GSM-500 ELMS"},
+            // the codes above without a name (the three tables must be as long as USED_DEVICES_CODES)
+            {Enum_Devices.YAIR2WG2,        "YAIR2W 2G"},
+            {Enum_Devices.YAIR2WG4,        "YAIR2W 4G"},
+            {Enum_Devices.GsmFgate,        "GSM-600 GC"},
+            {Enum_Devices.GsmFgate_net,    "GSM-600 NET"},
+            {Enum_Devices.GsmFgate_sodReq, "GSM-600 GC new FW"},
         };
 
         private static readonly System.Collections.Generic.Dictionary<Enum_Devices, Image> DEVICES_LOGOS = new Dictionary<Enum_Devices, Image>
         {
-            {Enum_Devices.generic, null},
             {Enum_Devices.YAIRachad,  renteto.devlib.Properties.Resources.logo_ellissoidale_yair1_2 },
             {Enum_Devices.YAIR2WVachad,  renteto.devlib.Properties.Resources.logo3},
             {Enum_Devices.YAIR2WTLachad,  renteto.devlib.Properties.Resources.logo_ellissoidale_yair2wtl},
@@ -537,6 +543,9 @@ namespace talribex.renteto.devlib
             {Enum_Devices.YAIR2WController,null},
             {Enum_Devices.YAIR2WG2, Properties.Resources.Helpy_2w2g},
             {Enum_Devices.YAIR2WG4, Properties.Resources.Helpy_2w4g},
+            {Enum_Devices.GsmFgate, Properties.Resources.LOGO_GSM600},
+            {Enum_Devices.GsmFgate_net, Properties.Resources.LOGO_GSM600},
+            {Enum_Devices.GsmFgate_sodReq, Properties.Resources.LOGO_GSM600},
         };
         private readonly List<DoubleClickButton> ButtonList = new List<DoubleClickButton>();
 
@@ -594,7 +603,7 @@ namespace talribex.renteto.devlib
         private void Butt_DoubleClick(object sender, EventArgs e)
         {
             var cont = (sender as DoubleClickButton)?.Parent;
-            Butt_Cancel();
+            OK();
         }
 
         private void butt_elms_Click(object sender, EventArgs e) => SetSelected(sender, Enum_Devices.Gsm500Elms);

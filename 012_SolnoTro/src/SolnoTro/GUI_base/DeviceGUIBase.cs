@@ -1,15 +1,12 @@
 using talribex.renteto.communicators;
 using talribex.renteto.controls;
-using talribex.renteto.devlib._serviceMenu;
-using talribex.renteto.General;
 using talribex.renteto.general;
 using talribex.smsQR;
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 using talribex.SMSsender2;
+#endif
 using talribex.T_controls;
-using talribex.T_EpMs.XsvFile;
 using talribex.T_FTools.dev;
-using talribex.T_Hs.com;
-using talribex.T_qrCode.SMSProducer2_0;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,7 +15,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using Size = System.Drawing.Size;
-using static SolnoTro.Auto_generated;
+using Resources = talribex.renteto.devlib.Properties.Resources;
 namespace talribex.renteto.devlib
 {
     public partial class DeviceGUIBase : Form
@@ -128,11 +125,13 @@ namespace talribex.renteto.devlib
                             ctr.CleanControl(true, true);
                             return;
                         }
+#if COMMAND_CONTROLS // waits for 006's Command_base / Command_textReceiver in the build
                     case Command_base cmmbs:
                         {
                             cmmbs.CleanControl();
                             return;
                         }
+#endif
                     default:
                         {// no match , call recursion
                             foreach (var t in x.Controls) CleanControls(onlySelected, (Control)t);
@@ -144,6 +143,7 @@ namespace talribex.renteto.devlib
         protected void CloseCommunicationWithDevice()
         {
             logger.Log("");
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
             if (_connectionMode == Enum_DeviceMode.smsMode || _connectionMode == Enum_DeviceMode.smsModeFixedTimings)
             {
                 Comm_DirectSMS smscomm = (Comm_DirectSMS)communication;
@@ -151,6 +151,7 @@ namespace talribex.renteto.devlib
                 smscomm.MessageReceivedEvent -= tmp_MessageReceivedEvent;
                 smscomm.SerialPortErrorEvent -= tmp_SerialPortErrorEvent;
             }
+#endif
             if (communication == null) return;
             communication.DataReceivedEvent -= Communication_DataReceivedEvent;
             communication.StartingDataEventsSequenceEvent -= Communication_StartingDataEventsSequenceEvent;
@@ -159,6 +160,7 @@ namespace talribex.renteto.devlib
             communication.Dispose();
         }
 
+#if INDEPENDENT_PDF // waits for talribex.smsQR's independent page (SMSGenerator.headerData, CreateIndependentGenerationPage, HeaderRenderingData); nothing calls it
         protected void CreatePDFWithValues(string password)
         {
             SetDirectory(Application.StartupPath);
@@ -193,6 +195,7 @@ namespace talribex.renteto.devlib
                 );
             var result = smsGeneratorForIndipendentPDF.CreateIndependentGenerationPage(setSuperClient, nameUnlocked, urlLogoPath);
         }
+#endif
 
         protected bool GetVersion(string stringVersion, out Version version, out ProductCustomization customization, out string options)
         {
@@ -283,7 +286,7 @@ namespace talribex.renteto.devlib
             foreach (var tabpage in tabControl.TabPages.Cast<TabPage>())
             {
                 var list = tabpage.Controls.OfType<Page__model>().ToList();
-                emptyTab |= list.Any(x => x.VisualMode == Page__model.Enum_VisualMode.emptyTab);
+                emptyTab |= list.Any(x => x.VisualMode == Page__model.Enum_visualMode.emptyTab);
             }
             simplifiedView = simplifiedView & emptyTab;
 
@@ -302,15 +305,15 @@ namespace talribex.renteto.devlib
                 foreach (var page in page__Models)
                     if (simplifiedView)
                     {
-                        if (page.VisualMode == Page__model.Enum_VisualMode.emptyTab)
+                        if (page.VisualMode == Page__model.Enum_visualMode.emptyTab)
                             UpdateControlListOf_LockedControls(tabpage);
                     }
                     else
                     {
-                        if (page.VisualMode == Page__model.Enum_VisualMode.hard_pwd_locked)
+                        if (page.VisualMode == Page__model.Enum_visualMode.hard_pwd_locked)
                             UpdateControlListOf_LockedControls(tabpage);
                         else
-                        if (page.VisualMode != Page__model.Enum_VisualMode.normal)
+                        if (page.VisualMode != Page__model.Enum_visualMode.normal)
                             UpdateControlListOf_LockedControls(tabpage);
                         else
                         {
@@ -329,7 +332,7 @@ namespace talribex.renteto.devlib
             }
         }
 
-        protected void PasswordButtonUpdate() => tb_password.Text = ApplicationMemory.DefaultPassword;
+        protected void PasswordButtonUpdate() => tb_password.Text = DefaultPassword;
 
         #endregion METHODS ------------------------------------------------------
     }

@@ -6,10 +6,11 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 using talribex.SMSsender2;
+#endif
 using talribex.T_controls;
 using talribex.T_data.Phone;
-using ETS_logger;
 using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.general;
@@ -220,6 +221,7 @@ namespace talribex.renteto.devlib
 			}
 		}
 
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 		private void SenderMessageEventBody(SMSEvent ev, bool isAlternative)
 		{
 			if (ev.Sender != null)
@@ -290,6 +292,7 @@ namespace talribex.renteto.devlib
 
 
 		}
+#endif
 
 		private void SetDefaultControls(bool onlySelected, Control control)
 		{
@@ -301,7 +304,7 @@ namespace talribex.renteto.devlib
 			if (cbase != null && (!onlySelected || cbase.IsSelected))
 			{
 				// sets the default value
-                var defaultItem = _defaults?.Find(x => x.Name == cbase.Name);
+                var defaultItem = _defaults?.Find(x => x.Code == cbase.Name);
 
 				// if nothing found there is no need to set the value.
 				if (defaultItem == null) return;
@@ -350,6 +353,7 @@ namespace talribex.renteto.devlib
             // see if it is in real time mode
             SetRealTimeMode(isRealtime);
 
+#if COMMAND_CONTROLS // waits for 006's Command_base / Command_textReceiver in the build
             var command_textReceiver = ActivePage as Command_textReceiver;
             switch (command_textReceiver)
             {
@@ -375,6 +379,7 @@ namespace talribex.renteto.devlib
                         break;
                 }
             }
+#endif
 
             StatusWaitingPanel.SetRealTime(communication.IsRealTimeCommunication);
         }

@@ -19,5 +19,7 @@ namespace talribex.renteto.devlib
 
 		///<summary>A specific error occurred.</summary>
 		SPECIFIC_ERROR
+		// the names Memory.CreateConfigs returns, each one of the above
+		, ERROR_GENRR = WRONG_PARAMETER, ERROR_NOCONFIG = NO_PARAMETER, ERROR_EXTRACHECKERRORFUNCTION = SPECIFIC_ERROR
 	}
 }

@@ -16,6 +16,8 @@ namespace talribex.renteto.devlib
             ALWAYS_VISIBLE,
             EXTENDED,
             SIMPLIFIED
+            // the names the device window uses: emptyTab only in the extended view, hard_pwd_locked removed, normal always
+            , emptyTab = EXTENDED, hard_pwd_locked = REMOVE, normal = ALWAYS_VISIBLE
 
         }
 
@@ -34,6 +36,7 @@ namespace talribex.renteto.devlib
 
         public Page__model()
         {
+            InitializeComponent();
         }
 
         /// <summary>

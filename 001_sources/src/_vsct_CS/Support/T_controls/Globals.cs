@@ -74,6 +74,8 @@ namespace talribex.T_controls
         /// <summary>
         /// the message box will show the Yes, No and Cancel buttons
         /// </summary>
-        YesNoCancel
+        YesNoCancel,
+        // the names 012's device window uses
+        Ok = OK, OkCancel = OKCancel
     }
 }

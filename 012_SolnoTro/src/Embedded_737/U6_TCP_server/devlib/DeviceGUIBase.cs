@@ -1,9 +1,9 @@
 using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.general;
-using talribex.renteto.interfaces;
 using talribex.smsQR;
 using talribex.T_controls;
+using T_MsgBox = talribex.T_controls.T_messageBox;
 using talribex.T_FTools;
 using talribex.T_FTools.dev;
 using System;
@@ -65,6 +65,7 @@ namespace talribex.renteto.devlib
             {
                 if (Settings.ShowDebugMessage)
                     Debug.Print($"Device \"{devType}\" ha trasmesso i seguenti dati {e}");
+                ReverseParse(e, false, true);
             });
         }
 
@@ -149,8 +150,8 @@ namespace talribex.renteto.devlib
 
                 if (commandSender != null)
                 {
-                    commandSender.ParsedCodeRequestsEvent += new EventHandler<List<CodeRequest>>(CommandSender_ParsedCodeRequestsEvent);
-                    commandSender.ParsedReceiverControlEvent += new EventHandler<IReceiverControl>((_, ctrl) => AddReceiverControl(ctrl));
+                    commandSender.SendCommandEvent += new EventHandler<List<CodeRequest>>(CommandSender_ParsedCodeRequestsEvent);
+                    commandSender.RegisterReceiverEvent += new EventHandler<IReceiverControl>((_, ctrl) => AddReceiverControl(ctrl));
                     commandSender.ParsedResetMessageEvent += new EventHandler(Page_commands_ParsedResetMessageEvent);
                     commandSender.ParsedVersionEvent += new EventHandler<string>(Page_commands_ParsedVersionEvent);
                 }
@@ -284,6 +285,7 @@ namespace talribex.renteto.devlib
             ControlMethods.ChangeSelection(true, mainControl, SynchStatus.UNCHANGED);
         }
 
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
         private void SenderMessageEventAlternative(object sender, SMSsender2.SMSEvent e)
         {
             CrossThreadExecuter?.UpdateControlAsync(() =>
@@ -292,6 +294,7 @@ namespace talribex.renteto.devlib
             });
         }
 
+#endif
         private void setToDefaultAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ControlHelper.TCP.SetDefauldValues(this, true, mainControl);
@@ -323,7 +326,7 @@ namespace talribex.renteto.devlib
 
         private void Temp_Click(object sender, EventArgs e)
         {
-            var dV = (sender as T_rKeypad).CurrentValueString;
+            var dV = (sender as ToolStripItem).Text;
 
             ApplyPhoneValidation(dV, otherToolStripMenuItem.CheckState != CheckState.Unchecked);
         }
@@ -335,10 +338,11 @@ namespace talribex.renteto.devlib
 
             CrossThreadExecuter?.UpdateControl(() =>
             {
-                communication.TimeoutTimer.Stop();
+                communication.StopTimeout();
             });
         }
 
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
         private void tmp_SenderMessageEvent(object sender, SMSsender2.SMSEvent e)
         {
             CrossThreadExecuter?.UpdateControlAsync(() =>
@@ -347,6 +351,7 @@ namespace talribex.renteto.devlib
             });
         }
 
+#endif
         private void tmp_SerialPortErrorEvent(object sender, string eventArgs)
         {
             CrossThreadExecuter.UpdateControlAsync(() =>

@@ -1,13 +1,9 @@
-using talribex.RenteTo.Models;
 using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.general;
-using talribex.renteto.general.eventArgs;
-using talribex.general.extensions;
 using talribex.smsQR;
 using talribex.T_controls;
 using talribex.T_FTools.dev;
-using talribex.T_logger;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -366,7 +362,7 @@ namespace talribex.renteto.devlib
         {
             if ((int)MsgBox(languageClass.deviceSetup_msg_text2_writeSD, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
             {
-                createPDF((Enum_ProgrammationMode)DevelopmentMode, Enum_QRCODEMode.sd);
+                createPDF((Enum_ProgrammationMode)DevelopmentMode, Enum_DeviceMode.SECURE_DIGITAL);
             }
         }
         private void Butt_sendAllSerial_Click(object sender, EventArgs e)

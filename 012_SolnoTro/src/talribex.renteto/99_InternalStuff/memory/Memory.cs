@@ -1,6 +1,5 @@
 using talribex.renteto.controls;
 using talribex.renteto.general;
-using talribex.smslib;
 using talribex.smsQR;
 using System;
 using System.Collections.Generic;
@@ -29,7 +28,7 @@ namespace talribex.renteto.devlib
             FirstArgumentSeparator = firstArgumentSeparator;
             //collect all data in memory
             LoadElementsInMemory(container);
-            memoryDataList = memoryDataList.OrderBy(x => x.thing_id).ToList();
+            memoryDataList = memoryDataList.OrderBy(x => x.LevelOfPrecedence).ToList();
             errorString = errorStr;
             WriteDebug.WriteLine(string.Format("{0} elements in memory", memoryDataList.Count));
         }
@@ -68,15 +67,15 @@ namespace talribex.renteto.devlib
         {
             var cb = ctrl as Control_base;
             if (cb != null)
-                this.memoryDataList.Add(cb.MemoryElement);
+                this.memoryDataList.Add(new MemoryElement(cb));
             else
             {
                 var recCtrl = ctrl as IReceiverControl;
                 if (recCtrl != null)
-                    this.receiverOnlyList.Add(recCtrl.MemoryElement);
+                    this.receiverOnlyList.Add(new MemoryReceiverOnlyElement(recCtrl));
                 else
                 {
-                    foreach (Control item in ctrl.GetAllControlsInit())
+                    foreach (Control item in ctrl.Controls)
                     {
                         Control subCtrl = item;
                         this.LoadElementsInMemory(subCtrl);
@@ -87,16 +86,16 @@ namespace talribex.renteto.devlib
 
         internal void AddElementInMemory(IReceiverControl ctrl)
         {
-            if (receiverOnlyList.Count(x => x.objectName == ctrl.objectName) > 100)
+            if (receiverOnlyList.Count(x => x.Code == ctrl.Code) > 100)
                 throw ExceptionHelper.generateNew(this, "too many receivers in memory");
-            this.receiverOnlyList.Add(ctrl.MemoryElement);
+            this.receiverOnlyList.Add(new MemoryReceiverOnlyElement(ctrl));
         }
 
         internal void ClearAll()
         {
             foreach (var item in this.memoryDataList)
             {
-                item.resetAll();
+                item.EraseDataAlreadyInMemory();
             }
         }
 
@@ -114,7 +113,7 @@ namespace talribex.renteto.devlib
             if ((collectOptions & (Enum_ProgrammationMode.COLLECT_DATAONLY | Enum_ProgrammationMode.COLLECT_DATAINIT)) > 0)
             {
                 foreach (MemoryElement item in this.memoryDataList)
-                    item.resetSelection();
+                    item.THECONTROL.SelectControl(true, false);
             };
 
             WriteDebug.WriteLine("CreateConfigs");
@@ -142,29 +141,27 @@ namespace talribex.renteto.devlib
             IEnumerable<MemoryElement> elements;
             if (onlyIfSelected)
             {
-                elements = this.memoryDataList.Where(x => x.canReadDataFromControlToParameter && x.selectThisElement == true);
+                elements = this.memoryDataList.Where(x => x.THECONTROL.IsActive && x.THECONTROL.IsSelected);
             }
             else
             {
-                elements = this.memoryDataList.Where(x => x.canReadDataFromControlToParameter);
+                elements = this.memoryDataList.Where(x => x.THECONTROL.IsActive);
             }
-            var elementsList = elements.IfNullToList() ?? elements.ToArray();
+            var elementsList = elements.ToList();
             if (ereaseDataInMemory)
             {
                 foreach (var item in elementsList)
                 {
-                    item.resetAllData();
+                    item.EraseDataAlreadyInMemory();
                 }
             }
 
-            return elementsList.Where(x => x.parameterAttributes.parameterType != 0)
-                .OrderBy(x => x.parameterAttributes.order)
+            return elementsList.Where(x => !string.IsNullOrEmpty(x.RequestCode))
+                .OrderBy(x => x.LevelOfPrecedence)
                 .Select(item =>
                 {
-                    return new CodeRequest
+                    return new CodeRequest(item.RequestCode, item.MaxAnswerLen)
                     {
-                        dataReceiver = item.parameterAttributes,
-                        getDataCommand = item.getData,
                     };
                 }).ToList();
         }
@@ -172,25 +169,25 @@ namespace talribex.renteto.devlib
         internal bool ReverseParse(string toParse, bool giveGUIFeedback, bool readFromDevice)
         {
             foreach (var item in this.memoryDataList
-                .Where(x => x.getData != null)
-                .OrderByDescending(x => x.getData.Count()).Where(x => x.getData.Count() < toParse.Length))
+                .Where(x => !string.IsNullOrEmpty(x.Code))
+                .OrderByDescending(x => x.Code.Length).Where(x => x.Code.Length < toParse.Length))
             {
-                if (toParse.StartsString(item.getData))
+                if (toParse.StartsString(item.Code + FirstArgumentSeparator))
                 {
-                    item.reverseParseResult = toParse.Substring(item.getData.Length);
+                    item.ReverseParse(toParse, readFromDevice);
                     return true;
                 }
-                else if (item.tryReverseParse(toParse, readFromDevice))
+                else if (item.ReverseParse(toParse, readFromDevice))
                 {
                     if (giveGUIFeedback)
-                        talribex.renteto.controls.MessageBoxHelper.show("" + item.reverseParseResult);
+                        T_controls.T_messageBox.Show("" + item.THECONTROL.OriginalCommand);
                     return true;
                 }
             }
-            var ctrlRO = this.receiverOnlyList.FirstOrDefault(x => toParse.StartsString(x.syntax + FirstArgumentSeparator));
+            var ctrlRO = this.receiverOnlyList.FirstOrDefault(x => toParse.StartsString(x.Code + FirstArgumentSeparator));
             if (ctrlRO != null)
             {
-                var res = ctrlRO.tryReverseParse(toParse, readFromDevice);
+                var res = ctrlRO.ReverseParse(toParse, readFromDevice);
                 if (res == ReverseParseResult.OK_IAMSOFARAWAY || res == ReverseParseResult.OKOK)
                     return true;
             }
@@ -204,14 +201,14 @@ namespace talribex.renteto.devlib
             Logger1.Write("renteto", "SelectAll", toselect, "");
             foreach (var item in this.memoryDataList)
             {
-                item.resetSelection(toselect);
+                item.THECONTROL.SelectControl(toselect, false);
             }
         }
         internal void SetAsSelectableControls(bool value)
         {
             foreach (var item in this.memoryDataList)
             {
-                item.setAsSelectableControl = value;
+                item.SetAsSelectable = value;
             }
         }
 
@@ -219,7 +216,7 @@ namespace talribex.renteto.devlib
         {
             WriteDebug.WriteLine("SetProgrammingPassword");
             foreach (MemoryElement item in this.memoryDataList)
-                item.programmingPassword = psw;
+                item.SetPassword(psw);
         }
         #endregion
     }

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using talribex.renteto.controls;
+using talribex.renteto.devlib;
+using talribex.renteto.general;
+using talribex.smsQR;
+using Xunit;
+
+namespace talribex.renteto.Tests
+{
+    /// <summary>012: the device selector's filters and the parameter model (Memory) over 006 controls.</summary>
+    public class DevlibTests
+    {
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static string[] VisibleDevices(DeviceSelector selector) =>
+            Field<FlowLayoutPanel>(selector, "flowLayoutPanel1").Controls.Cast<Control>().Where(c => c.Visible && c is DoubleClickButton).Select(c => c.Name).OrderBy(n => n).ToArray();
+
+        [Fact]
+        public void SelectorFiltersNarrowTheDevicesToLineTypeAndTechnology()
+        {
+            using (var selector = new DeviceSelector())
+            {
+                selector.Show();
+                Application.DoEvents();
+                Field<ComboBox>(selector, "combo_type").SelectedIndex = 3;   // LTE
+                Field<ComboBox>(selector, "combo_tech").SelectedIndex = 0;   // voice
+                Assert.Equal(new[] { "butt_4Gevox", "butt_4Gvolte" }, VisibleDevices(selector));
+                Assert.False(Field<Label>(selector, "lbl_notFound").Visible);
+
+                Field<ComboBox>(selector, "combo_type").SelectedIndex = 2;   // UMTS
+                Field<ComboBox>(selector, "combo_tech").SelectedIndex = 2;   // autodialer: no such device
+                Assert.Empty(VisibleDevices(selector));
+                Assert.True(Field<Label>(selector, "lbl_notFound").Visible);
+            }
+        }
+
+        [Fact]
+        public void MemoryBuildsTheCommandsFromThePageAndParsesAnswersBackIntoIt()
+        {
+            using (var page = new Page__model())
+            {
+                var phone = new Control_numeric { Name = "phone", Command = "5849", Maximum = 999 };
+                var delay = new Control_numeric { Name = "delay", Command = "5850", Maximum = 999 };
+                page.Controls.Add(phone);
+                page.Controls.Add(delay);
+                phone.ReverseParse("5849042", false);
+                delay.ReverseParse("5850007", false);
+                using (var memory = new Memory(page, "error", "=", () => null))
+                {
+                    Assert.Equal(new[] { "5849", "5850" }, memory.GetDeviceParametersRequestsList(false, false).Select(r => r.CodeToSend).OrderBy(c => c));
+
+                    Assert.Equal(Enum_generationResult.OK, memory.CreateConfigs(Enum_ProgrammationMode.NORMAL, false, false,
+                        out List<CodeRequest> commands, out _, out _, out _));
+                    Assert.Equal(new[] { "5849042", "5850007" }, commands.Select(c => c.CodeToSend).OrderBy(c => c));
+
+                    Assert.True(memory.ReverseParse("5850123", false, true));
+                    Assert.Equal("5850123", delay.GetCompleteCommand(false));
+                    Assert.Equal(SynchStatus.READ_AND_EQUAL, delay.SyncStatus);
+                    Assert.False(memory.ReverseParse("7777123", false, true));
+                }
+            }
+        }
+    }
+}
