@@ -8,6 +8,7 @@ using talribex.renteto.devlib;
 using talribex.renteto.general;
 using talribex.smsQR;
 using Xunit;
+using System.Globalization;
 
 namespace talribex.renteto.Tests
 {
@@ -63,6 +64,48 @@ namespace talribex.renteto.Tests
                     Assert.Equal(SynchStatus.READ_AND_EQUAL, delay.SyncStatus);
                     Assert.False(memory.ReverseParse("7777123", false, true));
                 }
+            }
+        }
+    }
+}
+
+namespace talribex.renteto.Tests
+{
+    using talribex.renteto.communicators;
+
+    /// <summary>012: a device window (DeviceGUIBase) on a channel: the channel's answers go into its controls.</summary>
+    public class DeviceWindowTests
+    {
+        sealed class OnePageWindow : DeviceGUIBase
+        {
+            public OnePageWindow(Control control) : base(false, Enum_Devices.generic, CultureInfo.InvariantCulture, "IT")
+            {
+                var page = new Page__model();
+                page.Controls.Add(control);
+                var tab = new TabPage();
+                tab.Controls.Add(page);
+                mainControl = new TabControl { Dock = DockStyle.Fill };
+                mainControl.TabPages.Add(tab);
+                Controls.Add(mainControl);
+            }
+
+            public CommunicationBase Channel => communication;
+        }
+
+        [Fact]
+        public void TheChannelsAnswersGoIntoTheWindowsControls()
+        {
+            var phone = new Control_numeric { Name = "phone", Command = "5849", Maximum = 999 };
+            using (var window = new OnePageWindow(phone))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
+                window.Show();
+                Application.DoEvents();
+                typeof(CommunicationBase).GetMethod("CommandReceived", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(window.Channel, new object[] { "5849042" });
+                Application.DoEvents();
+                Assert.Equal("5849042", phone.GetCompleteCommand(false));
+                window.Close();
             }
         }
     }

@@ -79,7 +79,9 @@ namespace talribex.renteto.devlib
         /// <summary>The device's icons; [0] is the logo of the title panel.</summary>
         protected Icon[] DeviceIcons { get; set; } = new Icon[1];
 
-        protected object[] DeviceSettingsArguments { get; set; } = new object[Enum.GetValues(typeof(Enum_DeviceSpecificDataNames)).Length];
+        /// <summary>The device's settings by <see cref="Enum_DeviceSpecificDataNames"/> (its backup command, header values); empty where the device gives none.</summary>
+        protected object[] DeviceSettingsArguments { get; set; } =
+            Enum.GetValues(typeof(Enum_DeviceSpecificDataNames)).Cast<object>().Select(_ => (object)string.Empty).ToArray();
 
         protected object[] SerialConnectionArguments => SERIAL_CONNECTION_ARGS;
 

@@ -177,6 +177,7 @@ namespace talribex.renteto.devlib
                     new Func<string>(trUpdate_VersionPictureBox.ExtraCheckErrorFunction));
 
                 deviceMemory?.LoadFromXml();
+                OpenCummunicationWithDevice();
             }
         }
 
