@@ -80,6 +80,99 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void BitmapSelectorSendsBackTheBitsItRead()
+        {
+            using (var c = new Control_bitmap_selector_16bit { Command = "W0", Separatore = "=", Suffisso = ";" })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("W0=8005", true));
+                Assert.Equal("W08005;", c.GetCompleteCommand(false));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("W0=80G5", true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("F0=8005", true));
+            }
+        }
+
+        [Fact]
+        public void SuperstringIsSynchronisedOnlyWhenEveryBlockWasRead()
+        {
+            using (var c = new Control_superstring_elms())
+            {
+                var blocks = new System.Collections.Generic.List<Control_hiddenString>();
+                for (int i = 0; i < 2; i++) blocks.Add(new Control_hiddenString { Index = i, Command = "F30" + (10 + 2 * i) });
+                c.InsertControl(blocks);
+                string hex(string s) => System.BitConverter.ToString(System.Text.Encoding.ASCII.GetBytes(s.PadRight(32, '\0'))).Replace("-", "");
+
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[0].ReverseParse("F3010" + hex("FLOOR 1"), true));
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[1].ReverseParse("F3012" + hex("DOOR A"), true));
+                Assert.Equal(SynchStatus.READ_AND_EQUAL, c.JustRead);
+                Assert.Equal("F3012" + hex("DOOR A"), blocks[1].GetCompleteCommand(false));
+
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[0].ReverseParse("F3010" + hex("FLOOR 2"), true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, blocks[1].ReverseParse("F3012" + "4F5", true));
+                Assert.Equal(SynchStatus.READ_BUT_DIFFERENT, c.JustRead);
+                foreach (var b in blocks) b.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TextboxMasksThePasswordInItsCommandAndTakesBackItsReply()
+        {
+            using (var c = new Control_textbox { Command = "1234APN=", Text_Suffix = ";", Text_MaxLen = 20 })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234APN=web.example;", true));
+                Assert.Equal("1234APN=web.example;", c.GetCompleteCommand(false));
+                Assert.Equal("****APN=web.example;", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234SMSC=+39;", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234APN=" + new string('x', 21), true));
+            }
+        }
+
+        [Fact]
+        public void TextReceiverShowsTheReplyToItsRequestOnly()
+        {
+            using (var c = new Command_textReceiver { RequestCommand = "version." })
+            {
+                Assert.Equal("version.", c.GetCompleteCommand());
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("version.2.4.1", true));
+                Assert.Equal("2.4.1", c.Value);
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("reset 1,abc", true));
+            }
+        }
+
+        [Fact]
+        public void ComboWithSwitchSelectsTheItemOfTheReplyAndSendsItsValue()
+        {
+            using (var c = new Control_comboWithSwitch { Command = "1234RING=", Posfix = "#", Combo_strings_list = "off|1 ring|3 rings", Combo_value = new[] { "0", "1", "3" } })
+            {
+                c.SetPassword("1234");
+                c.InitMaxAnswerLength();
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234RING=3#", true));
+                Assert.Equal("3 rings", c.ComboSelectedString);
+                Assert.Equal("1234RING=3#", c.GetCompleteCommand(false));
+                Assert.Equal("****RING=3#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234RING=7#", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234RING=3", true));
+                Assert.Equal("3 rings", c.ComboSelectedString);
+            }
+        }
+
+        [Fact]
+        public void SingleSwitchSendsTheCodeOfItsState()
+        {
+            using (var c = new Control_singleSwitch { Command = "1234ROAM", SwitchOnCode = "1", SwitchOffCode = "0", EndCommand = "#" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234ROAM1#", true));
+                Assert.True(c.SwitchValue);
+                Assert.Equal("1234ROAM1#", c.GetCompleteCommand(false));
+                Assert.Equal("****ROAM1#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234ROAM7#", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234APN0#", true));
+                Assert.True(c.SwitchValue);
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -179,6 +179,9 @@ namespace talribex.renteto.devlib
         internal static void ApplyVersion_ToForm(this IVersionReactive v) => v.SetVersionController();
         internal static void SetRealTime(this WaitingPanel p, bool isRealTime) { }
 
+        // 006 Command_textReceiver: asks its value again (its button's command)
+        internal static void RefreshCommands(this Command_textReceiver r) => r.PerformClick();
+
         // 011 ControlExtensions_nonStatic
         internal static void exec(this ControlExtensions_nonStatic x, Action a) => x.SmartInvoke(a);
         internal static void UpdateControl(this ControlExtensions_nonStatic x, Action a) => x.SmartInvoke(a);

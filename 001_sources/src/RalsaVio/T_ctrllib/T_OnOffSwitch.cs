@@ -10,7 +10,7 @@ using System.Runtime.Remoting.Channels;
 namespace talribex.T_controls
 {
     [DefaultEvent("OnOffChangedEvenNotEnabled")]
-    public class T_OnOffSwitch : talribex.T_controls.CustomButton, INotifyPropertyChanged
+    public partial class T_OnOffSwitch : talribex.T_controls.CustomButton, INotifyPropertyChanged
     {
         #region attributes
 
@@ -208,7 +208,7 @@ namespace talribex.T_controls
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public class OnOffChangedEventArgs : EventArgs
+        public partial class OnOffChangedEventArgs : EventArgs
         {
             /// <summary>
             /// Event Args for the on/off changed events.

@@ -125,13 +125,11 @@ namespace talribex.renteto.devlib
                             ctr.CleanControl(true, true);
                             return;
                         }
-#if COMMAND_CONTROLS // waits for 006's Command_base / Command_textReceiver in the build
                     case Command_base cmmbs:
                         {
                             cmmbs.CleanControl();
                             return;
                         }
-#endif
                     default:
                         {// no match , call recursion
                             foreach (var t in x.Controls) CleanControls(onlySelected, (Control)t);

@@ -353,7 +353,6 @@ namespace talribex.renteto.devlib
             // see if it is in real time mode
             SetRealTimeMode(isRealtime);
 
-#if COMMAND_CONTROLS // waits for 006's Command_base / Command_textReceiver in the build
             var command_textReceiver = ActivePage as Command_textReceiver;
             switch (command_textReceiver)
             {
@@ -379,7 +378,6 @@ namespace talribex.renteto.devlib
                         break;
                 }
             }
-#endif
 
             StatusWaitingPanel.SetRealTime(communication.IsRealTimeCommunication);
         }
