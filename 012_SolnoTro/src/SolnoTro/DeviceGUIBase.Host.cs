@@ -85,6 +85,20 @@ namespace talribex.renteto.devlib
 
         protected object[] SerialConnectionArguments => SERIAL_CONNECTION_ARGS;
 
+        /// <summary>The device's tables under the names the device families set them by.</summary>
+        protected object[] DeviceSpecificData { get => DEVICE_SPECIFIC_DATA; set => DEVICE_SPECIFIC_DATA = value; }
+
+        protected object[] SerialConnectionArgs { get => SERIAL_CONNECTION_ARGS; set => SERIAL_CONNECTION_ARGS = value; }
+
+        protected void SetDeviceSpecificData(object[] data) => DEVICE_SPECIFIC_DATA = data;
+
+        protected void SetSerialConnectionArgs(object[] args) => SERIAL_CONNECTION_ARGS = args;
+
+        /// <summary>The device's picture (the logo box of the title panel) and the picture of its manual.</summary>
+        protected Image DeviceImage { get => pict_logo.Image; set => pict_logo.Image = value; }
+
+        protected Image ManualImage { get; set; }
+
         protected Form MainForm => this;
 
         protected Control ActivePage => mainControl?.SelectedTab;
@@ -93,7 +107,7 @@ namespace talribex.renteto.devlib
 
         string IPhoneCommunicationCompliant.PhoneNumber => lbl_phoneNumber.Text;
 
-        /// <summary>005's serial channel from SERIAL_CONNECTION_ARGS (the arguments of Comm_serial after the port).</summary>
+        /// <summary>005's serial channel on the chosen port, the rest of its arguments from SERIAL_CONNECTION_ARGS.</summary>
         protected CommunicationBase CreateSerialCommunication(object port)
         {
             object A(Enum_SerialConnectionArgsNames n) => GetSerialConnectionArguments(n);

@@ -22,11 +22,12 @@ namespace talribex.renteto.general
     }
 
     /// <summary>
-    /// The cells of a device's SERIAL_CONNECTION_ARGS: the arguments of 005's Comm_serial after the port, in its order.
+    /// The cells of a device's SERIAL_CONNECTION_ARGS: the arguments of 005's Comm_serial in its order; the port (null in
+    /// the device's table) is the one the user chose.
     /// </summary>
     public enum Enum_SerialConnectionArgsNames
     {
-        BaudRate, Parity, Handshake, StopBits, DataBits, UseIntro, SmsIntro, SmsReply, PasswordScheme,
+        PortName, BaudRate, Parity, Handshake, StopBits, DataBits, UseIntro, SmsIntro, SmsReply, PasswordScheme,
         PasswordAndCommandSeparator, PasswordHider, CommandSeparator, InsertLastCommandSeparator, GroupSize, ProtocolMode,
     }
 
