@@ -90,6 +90,15 @@ namespace talribex.renteto.Tests
             }
 
             public CommunicationBase Channel => communication;
+
+            /// <summary>the device's serial table in Comm_serial's order (the SD channel reads its frame protocol)</summary>
+            public void SetSerialTable() => SERIAL_CONNECTION_ARGS = new object[]
+            {
+                null, 9600, System.IO.Ports.Parity.None, System.IO.Ports.Handshake.None, System.IO.Ports.StopBits.One, 8, true, "RENTETO", "OK",
+                "PWD%PWD%", "#", "****", ";", false, 10, talribex.renteto.protocol.ProtocolDataManager.ProtocolMode.RENTETO,
+            };
+
+            public void SendAll() => SendProgrammation(Enum_ProgrammationMode.NORMAL);
         }
 
         [Fact]
@@ -105,6 +114,26 @@ namespace talribex.renteto.Tests
                     .Invoke(window.Channel, new object[] { "5849042" });
                 Application.DoEvents();
                 Assert.Equal("5849042", phone.GetCompleteCommand(false));
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void SendingToTheSdCardWritesTheControlsCommandsIntoItsFile()
+        {
+            var card = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "talribex-tests", "devlib-sd");
+            if (System.IO.Directory.Exists(card)) System.IO.Directory.Delete(card, true);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(card, "SETTINGS"));
+            var phone = new Control_numeric { Name = "phone", Command = "5849", Maximum = 999 };
+            phone.ReverseParse("5849042", false);
+            using (var window = new OnePageWindow(phone))
+            {
+                window.SetSerialTable();
+                window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, card);
+                window.Show();
+                Application.DoEvents();
+                window.SendAll();
+                Assert.Contains("5849042", System.IO.File.ReadAllText(System.IO.Path.Combine(card, "SETTINGS", "lastSentCodes.txt")));
                 window.Close();
             }
         }

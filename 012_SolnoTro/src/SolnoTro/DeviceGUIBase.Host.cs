@@ -120,6 +120,22 @@ namespace talribex.renteto.devlib
                 A(Enum_SerialConnectionArgsNames.ProtocolMode));
         }
 
+        /// <summary>The file of the SD card (a folder standing for it) the commands are written to.</summary>
+        protected const string SD_SETTINGS_FILE = "SETTINGS/lastSentCodes.txt";
+
+        /// <summary>005's SD-card channel on the card's folder, in the device's frame protocol.</summary>
+        protected CommunicationBase CreateSdCardCommunication(object unitRoot) =>
+            new Comm_sdCard(unitRoot, DeviceProductName, SD_SETTINGS_FILE, GetSerialConnectionArguments(Enum_SerialConnectionArgsNames.ProtocolMode));
+
+        /// <summary>005's HeControl channel over TCP: args are its address, port, number and database file.</summary>
+        protected CommunicationBase CreateHeControlCommunication(object[] args)
+        {
+            object A(Enum_SerialConnectionArgsNames n) => GetSerialConnectionArguments(n);
+            return new Comm_HeControl(args[0], args[1], args[2], args[3], A(Enum_SerialConnectionArgsNames.PasswordScheme),
+                A(Enum_SerialConnectionArgsNames.CommandSeparator), A(Enum_SerialConnectionArgsNames.PasswordAndCommandSeparator),
+                A(Enum_SerialConnectionArgsNames.InsertLastCommandSeparator), A(Enum_SerialConnectionArgsNames.ProtocolMode));
+        }
+
         private void Cleanup() => CloseCommunicationWithDevice();
         #endregion
 

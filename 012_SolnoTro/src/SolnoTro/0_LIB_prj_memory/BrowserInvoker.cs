@@ -29,6 +29,12 @@ namespace talribex.renteto.devlib
         case Enum_DeviceMode.OFFLINE:
           this.communication = new Comm_Offline();
           break;
+        case Enum_DeviceMode.SECURE_DIGITAL:
+          this.communication = this.CreateSdCardCommunication(args[0]);
+          break;
+        case Enum_DeviceMode.HE_CONTROL:
+          this.communication = this.CreateHeControlCommunication(args);
+          break;
         default:
           throw new ArgumentOutOfRangeException(nameof (deviceMode), (object) deviceMode, GlobalStrings.modeNotSupported);
       }
