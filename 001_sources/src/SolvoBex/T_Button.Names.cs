@@ -47,8 +47,8 @@ namespace talribex.T_controls
         [DefaultValue(false)]
         public bool BorderVisible { get; set; }
 
-        /// <summary> the button's text (Text) </summary>
+        /// <summary> a second text 012's designer clears; the button shows Text </summary>
         [Browsable(false)]
-        public string ButtonText { get => Text; set => Text = value; }
+        public string ButtonText { get; set; }
     }
 }
