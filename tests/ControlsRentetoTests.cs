@@ -173,6 +173,81 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void TimeSendsTheReadHourAndRefusesABadOne()
+        {
+            using (var c = new Control_time { Command = "1234TIME=", ArgLen = "#" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234TIME=0730#", true));
+                Assert.Equal("1234TIME=0730#", c.GetCompleteCommand(false));
+                Assert.Equal("****TIME=0730#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234TIME=2575#", true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234DATE=0730#", true));
+            }
+        }
+
+        [Fact]
+        public void PhoneNumberIsCheckedForTheRegionTheHostSets()
+        {
+            using (var c = new Control_phoneNumber { Command = "1234PHONE1=", Suffix = "#" })
+            {
+                c.SetPassword("1234");
+                ((IPhoneValidationControl)c).SetRegion("IT");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234PHONE1=0612345678#", true));
+                Assert.Equal("1234PHONE1=0612345678#", c.GetCompleteCommand(false));
+                Assert.Equal("****PHONE1=0612345678#", c.GetCompleteCommand(true));
+                Assert.True(c.IsValid());
+                c.ReverseParse("1234PHONE1=12#", true);
+                Assert.False(c.IsValid());
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234PHONE2=0612345678#", true));
+            }
+        }
+
+        [Fact]
+        public void PhonebookSlotReadsTypeModeAndNumber()
+        {
+            using (var c = new talribex.renteto.controls.Helpy_GSM.Control_phonebookitem { Command = "1234PB1=", CommandTrace = "#" })
+            {
+                c.Combo_AlarmTypeStrings_list = "none|alarm|info";
+                c.Combo_AlarmTypeValues = new[] { "0", "1", "2" };
+                c.Combo_AlarmModeStrings_list = "none|mobile|fixed";
+                c.Combo_AlarmModeValues = new[] { "0", "1", "2" };
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234PB1=1,2,0612345678#", true));
+                Assert.Equal("1234PB1=1,2,0612345678#", c.GetCompleteCommand(false));
+                Assert.Equal("****PB1=1,2,0612345678#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234PB2=1,2,0612345678#", true));
+            }
+        }
+
+        [Fact]
+        public void WaitingPanelEndsWhenEveryQueuedCommandWasAnswered()
+        {
+            using (var w = new WaitingPanel())
+            {
+                int ended = 0;
+                w.EndEvent += (s, e) => ended++;
+                w.SetQueuedValueLabel(2);
+                w.Sent(); w.Sent();
+                Assert.True(w.Received());
+                Assert.Equal(0, ended);
+                w.Error();
+                Assert.Equal(1, ended);
+            }
+        }
+
+        [Fact]
+        public void DateSendsTheWeekDayAndTheReadDate()
+        {
+            using (var c = new Control_date { Command = "DATE=", UseWeekDay = true })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("DATE=2311224", true));
+                Assert.Equal("DATE=2311224", c.GetCompleteCommand(false));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("DATE=2321324", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -143,6 +143,10 @@ namespace talribex.renteto.controls
         [Category("Z Programmazione"), DefaultValue(false)]
         public bool IsReadonly { get; set; }
 
+        /// <summary> the control only shows a value read from the device (IsReadonly) </summary>
+        [Browsable(false)]
+        public bool IsReadOnly { get => IsReadonly; set => IsReadonly = value; }
+
         /// <summary> shown only to the producer (superpippo) </summary>
         [Category("Z Programmazione"), DefaultValue(false)]
         public bool IsSuperpippoControl { get; set; }
@@ -281,6 +285,9 @@ namespace talribex.renteto.controls
             if (MaxAnswerLen > 0 && str.Length > MaxAnswerLen) return ReverseParseResult.PARSE_ERROR;
             return ReverseParseResult.PARSED_AND_EQUAL;
         }
+
+        /// <summary> the common part of a reverse parse (BaseReverseParse) </summary>
+        protected ReverseParseResult CommonReverseParse(string str) => BaseReverseParse(str);
 
         /// <summary> sets each property that has a DefaultValueAttribute to that value </summary>
         protected static void ApplyDefaultValues<T>(T self)

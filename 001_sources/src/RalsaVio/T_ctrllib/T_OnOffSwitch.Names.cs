@@ -16,6 +16,22 @@ namespace talribex.T_controls
         [Browsable(false)]
         public bool AsBool => Checked;
 
+        /// <summary> on / off (Checked) </summary>
+        [Browsable(false)]
+        public bool Value { get => Checked; set => Checked = value; }
+
+        /// <summary> background while off (UncheckedBackColor) </summary>
+        [Browsable(false)]
+        public Color OffColor { get => UncheckedBackColor; set => UncheckedBackColor = value; }
+
+        /// <summary> the on / off text is shown (not DontUseOnOffText) </summary>
+        [Browsable(false)]
+        public bool ShowText { get => !DontUseOnOffText; set => DontUseOnOffText = !value; }
+
+        /// <summary> rounded look; the corners are RoundCorners </summary>
+        [Browsable(false)]
+        public bool Rounded { get; set; }
+
         /// <summary> text shown while on (Message_Checked) </summary>
         [Browsable(false)]
         public string OnSymbol { get => Message_Checked; set => Message_Checked = value; }
@@ -52,6 +68,10 @@ namespace talribex.T_controls
 
         /// <summary> the program's colour for the on state </summary>
         public void SetAppColor() => CheckedBackColor = Consts.DEFAULT_COLOR;
+
+        /// <summary> rounded corners (RoundCorners) </summary>
+        [Browsable(false)]
+        public Corners cornersRadius { get => RoundCorners; set => RoundCorners = value; }
 
         /// <summary> rounded corners (RoundCorners) </summary>
         [Browsable(false)]

@@ -304,7 +304,7 @@ namespace talribex.renteto.devlib
 			if (cbase != null && (!onlySelected || cbase.IsSelected))
 			{
 				// sets the default value
-                var defaultItem = _defaults?.Find(x => x.Code == cbase.Name);
+                var defaultItem = _defaults?.Find(x => x.Name == cbase.Name);
 
 				// if nothing found there is no need to set the value.
 				if (defaultItem == null) return;
