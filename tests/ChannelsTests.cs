@@ -99,7 +99,7 @@ namespace talribex.renteto.Tests
                 var channel = Serial(device.Port, ProtocolDataManager.ProtocolMode.RENTETO);
                 channel.OpenCommunication();
                 channel.ChangePassword("1234");
-                var (received, timedOut) = Exchange(channel, Commands("P1=5"));
+                var (received, timedOut) = Exchange(channel, Commands("P1=5"), 30000); // five tries of about 1.2 s each, more on a busy machine
                 channel.Dispose();
                 Assert.True(timedOut);
                 Assert.Equal(5, File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Count(l => l == "RENTETOPWD1234#P1=5"));

@@ -49,5 +49,13 @@ namespace talribex.T_controls
         public int BorderWidth { get; set; }
         [Browsable(false)]
         public bool Gradient { get; set; }
+
+        /// <summary> the border's visibility and width that 012's designer sets; the button draws its own </summary>
+        [DefaultValue(false)]
+        public bool BorderVisible { get; set; }
+
+        /// <summary> a second text 012's designer clears; the button shows Text </summary>
+        [Browsable(false)]
+        public string ButtonText { get; set; }
     }
 }

@@ -6,10 +6,11 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 using talribex.SMSsender2;
+#endif
 using talribex.T_controls;
 using talribex.T_data.Phone;
-using ETS_logger;
 using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.general;
@@ -220,6 +221,7 @@ namespace talribex.renteto.devlib
 			}
 		}
 
+#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 		private void SenderMessageEventBody(SMSEvent ev, bool isAlternative)
 		{
 			if (ev.Sender != null)
@@ -290,6 +292,7 @@ namespace talribex.renteto.devlib
 
 
 		}
+#endif
 
 		private void SetDefaultControls(bool onlySelected, Control control)
 		{
