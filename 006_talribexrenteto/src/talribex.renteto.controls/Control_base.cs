@@ -12,7 +12,7 @@ namespace talribex.renteto.controls
     /// sends them and routes the replies here. The base holds the command code, the read status and the
     /// info / warning pictures every control's designer lays out.
     /// </summary>
-    public class Control_base : UserControl, IReceiverControl, ISuperpippable
+    public partial class Control_base : UserControl, IReceiverControl, ISuperpippable
     {
         /// <summary> info picture (shows the description as tooltip) </summary>
         protected PictureBox base_pict_info;
