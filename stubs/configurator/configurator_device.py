@@ -15,11 +15,14 @@ HeControl (--tcp): the same frames; the text is <password scheme with the passwo
 ELMS frame (20 bytes): 0x57, 0xF8, synch byte 0xFC (+2 write, +1 four data bytes), 0, address (2 bytes, high first),
   0, value (2 or 4 bytes, low first), padding. A write stores the value at the address; the answer is the same frame
   with the stored value and the write bit cleared.
+--sms: a device programmed by SMS (Comm_DirectSMS): the GSM module stand-in (stubs/gsm_module) on the tty, each SMS
+  answered by an SMS (RSMS) with the RENTETO answer text to its text.
 
 usage: configurator_device.py <tty> <store folder> [--password 1234] [--intro RENTETO] [--reply OK] [--pwprefix PWD]
                               [--pwsep '#'] [--sep ';'] [--no-answer]
-       configurator_device.py --tcp <store folder> [same options]   (writes the port it listens on to <store>/port)"""
-import argparse, json, os, socket, termios, tty
+       configurator_device.py --tcp <store folder> [same options]   (writes the port it listens on to <store>/port)
+       configurator_device.py --sms <tty> <store folder> [same options]"""
+import argparse, json, os, socket, sys, termios, tty
 
 STX, ETX, ELMS_STX = 0x57, 0x03, 0xF8
 
@@ -141,6 +144,7 @@ def main():
     p.add_argument('--pwsep', default='#')
     p.add_argument('--sep', default=';')
     p.add_argument('--no-answer', action='store_true')
+    p.add_argument('--sms', action='store_true')
     args = p.parse_args()
     os.makedirs(args.store, exist_ok=True)
     device = Device(args)
@@ -161,6 +165,10 @@ def main():
                 if answer:
                     conn.sendall(answer)
             conn.close()
+    if args.sms:
+        sys.path.append(os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'gsm_module'))
+        import gsm_module
+        gsm_module.run(args.tty, args.store, lambda number, text: [a for a in [device.renteto_text(text)] if a is not None])
     fd = os.open(args.tty, os.O_RDWR | os.O_NOCTTY)
     tty.setraw(fd, termios.TCSANOW)  # TCSANOW: keep what the program already sent
     open(os.path.join(args.store, 'ready'), 'w').close()  # tells a waiting test the device listens

@@ -35,7 +35,7 @@ namespace talribex.renteto.communicators
                 Console.WriteLine(params_names.E63);
                 return;
             }
-            machineStatus = SendingStatus.NONE;
+            machineStatus = SendingStatus.IDLE;
             EndSendingCommandsBlock();
 
             if (e.Text.Contains(params_names.E64))

@@ -3,7 +3,7 @@ using System;
 namespace talribex.renteto.communicators
 {
     /// <summary>
-    /// The names the channels (Comm_serial, Comm_HeControl, Comm_QRCode, Comm_sdCard) call the base's separators and
+    /// The names the channels (Comm_serial, Comm_HeControl, Comm_QRCode, Comm_sdCard, Comm_DirectSMS) call the base's separators and
     /// event raisers by, forwarded to the base's own members.
     /// </summary>
     public partial class CommunicationBase
@@ -44,5 +44,17 @@ namespace talribex.renteto.communicators
         protected void Clear() => StartSendingCommandsBlock();
         protected void console_writeline_write(string command) => CommandReceived(command);
         protected void OK() => EndSendingCommandsBlock();
+
+        // Comm_DirectSMS: the separator after the reply, after the password, between the commands; its raise helpers
+        protected string FullGuid => IntroAndPasswordSeparator;
+        protected string AppKey => PasswordAndCommandSeparator;
+        protected string ActionId => CommandsSeparator;
+        protected string Commands => CommandsSeparator;
+        protected string Commandseparator { get => CommandsSeparator; set => CommandsSeparator = value; }
+        protected bool InsertLastSeparator { get => InsertLastCommandSeparator; set => InsertLastCommandSeparator = value; }
+        protected void BeginReceivedCommands() => StartSendingCommandsBlock();
+        protected void AddReceivedCommand(string command) => CommandReceived(command);
+        protected void EndReceivedCommands() => EndSendingCommandsBlock();
+        protected static bool AreCaseInsensitiveEqual(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
     }
 }

@@ -73,6 +73,28 @@ namespace talribex.smsQR
             if (!empty) SMSes.Add(Close(sms, commandSeparator, insertLastSeparator));
         }
 
+        /// <summary>
+        /// the SMSes that program a device by SMS: intro, first separator, the password in its scheme ("{password}"),
+        /// second separator, then the commands joined by the command separator: as many as an SMS holds where the commands
+        /// say MaxMessages, else one an SMS
+        /// </summary>
+        public List<string> BuildSMSes(string intro, string firstSeparator, string secondSeparator, string password, string passwordScheme,
+            CodeRequest[] lines, string commandSeparator)
+        {
+            string head = intro + firstSeparator
+                + (string.IsNullOrEmpty(passwordScheme) ? string.Empty : passwordScheme.Replace("{password}", password) + secondSeparator);
+            var smses = new List<string>();
+            foreach (var line in lines)
+            {
+                int last = smses.Count - 1;
+                if (line.MaxMessages && last >= 0 && smses[last].Length + commandSeparator.Length + line.CodeToSend.Length <= SMS_LENGTH)
+                    smses[last] += commandSeparator + line.CodeToSend;
+                else
+                    smses.Add(head + line.CodeToSend);
+            }
+            return smses;
+        }
+
         static string Close(StringBuilder sms, string separator, bool insertLastSeparator) =>
             insertLastSeparator ? sms + separator : sms.ToString();
 

@@ -12,6 +12,8 @@ namespace talribex.renteto.log
         public static void Print(object owner, string text) => Trace.WriteLine($"{owner?.GetType().Name}: {text}");
 
         public static void Error(string text) => Trace.TraceError(text);
+
+        public static void MesLine(string text) => Trace.WriteLine(text);
     }
 
     /// <summary>The HeControl channel's trace.</summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using talribex.SMSsender2;
 using talribex.smsQR;
+using talribex.renteto.log;
 
 namespace talribex.renteto.communicators
 {
@@ -86,7 +87,7 @@ namespace talribex.renteto.communicators
                }
                break;
             default:
-               throw new System.InvalidCastException();
+               break;
          }
       }
       
@@ -234,7 +235,7 @@ namespace talribex.renteto.communicators
       private readonly ConcurrentQueue<string> messagesCQueue = new ConcurrentQueue<string>();
       private readonly string passwordHider;
       protected string smsintro;
-      private readonly string smsreply;
+      protected readonly string smsreply;
       private readonly bool useAlternateMode;
 
       protected SendingStatus machineStatus;
