@@ -9,7 +9,7 @@ namespace talribex.T_controls
     /// A TextBox that checks its text against a rule (empty allowed or not, a regular expression)
     /// and shows the result with its colours.
     /// </summary>
-    public class TextBoxWithRules : TextBox, IValidable
+    public partial class TextBoxWithRules : TextBox, IValidable
     {
         protected bool _isValid;
 

@@ -9,7 +9,6 @@ using talribex.renteto.general;
 using talribex.T_FTools;
 using talribex.T_FTools.dev;
 using talribex.T_controls;
-using ET_controls2;
 
 namespace talribex.renteto.fwupdate.Helpy2WV
 {
@@ -62,7 +61,7 @@ namespace talribex.renteto.fwupdate.Helpy2WV
 
         private void but_openFile_Click(object sender, EventArgs e)
         {
-            openfile_dialog.Filter = string.Format("{0} ({1})|{1}", DeviceSettings[1533], DeviceSettings[1538]);
+            openfile_dialog.Filter = string.Format("{0} ({1})|{1}", DeviceSettings[0], DeviceSettings[1]);
             //try to find the export folder
             if (Directory.Exists(tb_filePath.TextPlus)) openfile_dialog.InitialDirectory = tb_filePath.TextPlus;
             var dr = openfile_dialog.ShowDialog();
@@ -110,7 +109,7 @@ namespace talribex.renteto.fwupdate.Helpy2WV
                 return;
             }
 
-            var path = Directory.GetFiles(source).ToArray()[0];
+            var path = Directory.GetFiles(source).OrderBy(f => f).ToArray()[0]; // in name order, as Windows lists them
             if (isFirmware)
             {
                 var parts = path.Split(Path.DirectorySeparatorChar);
@@ -135,10 +134,10 @@ namespace talribex.renteto.fwupdate.Helpy2WV
                 }
             }
 
-            var crcBytes = Directory.GetFiles(source).Skip(1);
+            var crcBytes = Directory.GetFiles(source).OrderBy(f => f).Skip(1).SelectMany(File.ReadAllLines);
             //Scrive il CRC corrispondente al file
             if (Lib.writeFile(destFileName, crcBytes))
-                Lib.CopyFileSyncronously(destFileName, Path.Combine(_root, _firmwareFolder), this);
+                Lib.CopyFileSyncronously(path, destFileName, this);
         }
 
         #region Windows Form Designer generated code

@@ -3,11 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using talribex.renteto.general;
-using talribex.templates;
 using talribex.T_FTools;
 using talribex.T_controls;
 
-using ET_controls2;
 
 namespace talribex.renteto.fwupdate.gsmmod
 {
@@ -34,7 +32,7 @@ namespace talribex.renteto.fwupdate.gsmmod
 
         protected override void butt_update_Click(object sender, EventArgs e)
         {
-            this.driveInvoker(this.tb_filePath.TextPlus, NameResource.FW_FILE_MARKER_PRODUCT_CODE, "133");
+            this.StartUpdate(this.tb_filePath.TextPlus, NameResource.FW_FILE_MARKER_PRODUCT_CODE, "133");
         }
 
         void InitializeComponent()

@@ -7,6 +7,7 @@ namespace talribex.renteto.general
     {
         public string PRODUCT_NAME;
         public string MASTERVV_CODE;
+        public string FW_FILE_MARKER_PRODUCT_CODE;
         public string MESSAGE_FILE_MARKER_PRODUCT_CODE;
         public string MESSAGE_PROJECT_ARCHIVE_FILE_FILTER;
         public string MESSAGE_PROJECT_FILE_EXTENSION;

@@ -9,9 +9,9 @@ namespace talribex.T_controls
     /// <summary>
     /// A drop-down list of the machine's serial ports. In AVAIL mode it lists only the ports that can be opened now.
     /// </summary>
-    public class SerialComboSelector : ComboBox
+    public partial class SerialComboSelector : ComboBox
     {
-        public enum Enum_mode { AVAIL, Normal }
+        public enum Enum_mode { AVAIL, Normal, STANDARD = Normal }
 
         private bool _locked;
 

@@ -26,7 +26,7 @@ namespace talribex.renteto.fwupdate.Helpy2WV
         private T_Button butt_audioUpdate;
 
         private readonly string tempFolder =
-            string.Concat(PATH.ApplicationDataRenteto(), "firmwareFolderHelpy", "\\");
+            Path.Combine(Path.GetTempPath(), "fwupdate"); // where the base looks for the unpacked files
 
         private IContainer components = null;
 

@@ -22,7 +22,11 @@ namespace talribex.T_controls
         Bottom = 12,
         All = 15,
         /// <summary> the name 006's designers use for BottomRight </summary>
-        Southeast = BottomRight
+        Southeast = BottomRight,
+        /// <summary> the names 007's dialogs use: one bottom corner, or two opposite corners </summary>
+        SE = BottomRight,
+        SW = BottomLeft,
+        Spot2 = TopRight | BottomLeft
     }
 
     /// <summary>

@@ -37,6 +37,11 @@ namespace talribex.T_tools.dev
 
         public void Restart() { Start(); }
 
+        /// <summary>(Re)starts the interval (007's name).</summary>
+        public void ResetWatchDog() { Start(); }
+
+        public void StopWatchDog() { Stop(); }
+
         public void Dispose() { _timer.Dispose(); }
     }
 }

@@ -9,15 +9,10 @@ using talribex.renteto.controls;
 using talribex.renteto.controls.SimpleElements;
 using talribex.renteto.general;
 using talribex.renteto.GSM.helpyGSM;
-using talribex.renteto.T_FTools.file;
-using talribex.renteto.T_FTools.geo;
-using talribex.PROM.prom;
 using talribex.T_controls;
 using talribex.T_FTools.dev;
-using ET.PROM.prom;
-using ET_ftoollib;
-using ET_qrshowlib.gui;
 using Microsoft.Win32.SafeHandles;
+using T_MsgBox = talribex.T_controls.T_messageBox;
 
 namespace talribex.renteto.fwupdate.HelpyGSM
 {
@@ -74,8 +69,8 @@ namespace talribex.renteto.fwupdate.HelpyGSM
             label1.Text = label1.Text.Replace("%DEVICE%", Convert.ToString(deviceSettings[0]));
             Text = Text.Replace("%DEVICE%", Convert.ToString(deviceSettings[0]));
             DeviceSettings = deviceSettings;
-            fw_audio_tempfile = string.Concat(Path.GetTempPath(), "fwupdate\\", "fw_", Convert.ToString(DeviceSettings[2]));
-            fw_device_tempfile = string.Concat(Path.GetTempPath(), "fwupdate\\", "fw_", Convert.ToString(DeviceSettings[3]));
+            fw_audio_tempfile = Path.Combine(Path.GetTempPath(), "fwupdate", "fw_" + Convert.ToString(DeviceSettings[2]));
+            fw_device_tempfile = Path.Combine(Path.GetTempPath(), "fwupdate", "fw_" + Convert.ToString(DeviceSettings[3]));
             SerialSettings = serialSettings;
             butt_update.Enabled = false;
             combo_ports.SelectPort(usedSerial, locker, true);
@@ -136,6 +131,16 @@ namespace talribex.renteto.fwupdate.HelpyGSM
                 T_MsgBox.Show(Properties.Resources.Msg_UpdateSuccess, Properties.Resources.Msg_SuccessCaption,
                     T_MsgBoxButtons.OK, T_MsgBoxIcon.Information);
             });
+            UpdateCompleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>the device has taken its new firmware</summary>
+        public event EventHandler UpdateCompleted;
+
+        /// <summary>calls <paramref name="handler"/> when the device has taken its new firmware (UpdateCompleted)</summary>
+        public void SetUpdatedFiguresUpdateFunction(EventHandler handler)
+        {
+            UpdateCompleted += handler;
         }
 
         protected void Fwsender_updateError(object sender, FW_UPDATE_ERROR_CODE e)
@@ -159,12 +164,21 @@ namespace talribex.renteto.fwupdate.HelpyGSM
                 case FW_UPDATE_ERROR_CODE.NOT_VALID_HEX_FILE:
                     str = "Firmware file not accessible or not valid";
                     break;
+                case FW_UPDATE_ERROR_CODE.MISSING_OR_BAD_ANSWER_ON_MESSAGE:
+                    str = "The device refused the data";
+                    break;
+                case FW_UPDATE_ERROR_CODE.WATCHDOG_EXPIRED:
+                    str = "The device did not answer in time";
+                    break;
+                case FW_UPDATE_ERROR_CODE.UPDATE_NOT_COMPLETED:
+                    str = "The device did not end the update";
+                    break;
                 default:
                     throw new ArgumentOutOfRangeException();
             }
 
-            T_MsgBox.Show(string.Format("{0}\n{1}\n{2}", Properties.Resources.Msg_UpdateError, e, str),
-                Properties.Resources.Msg_Caption, T_MsgBoxButtons.OK, T_MsgBoxIcon.Error);
+            controlExtension.InvokeIfRequired(() => T_MsgBox.Show(string.Format("{0}\n{1}\n{2}", Properties.Resources.Msg_UpdateError, e, str),
+                Properties.Resources.Msg_Caption, T_MsgBoxButtons.OK, T_MsgBoxIcon.Error));
             controlExtension.InvokeIfRequired(() =>
             {
                 SetGUIScenario(Enum_GraphicStatus.IDLE);
@@ -187,7 +201,7 @@ namespace talribex.renteto.fwupdate.HelpyGSM
 
         protected virtual void butt_update_Click(object sender, EventArgs e)
         {
-            StartUpdate(tb_filePath.Text, NameResource.FW_FILE_MARKER_PRODUCT_CODE, nameof(HelpyGSM_standard_command));
+            StartUpdate(tb_filePath.Text, NameResource.FW_FILE_MARKER_PRODUCT_CODE, HelpyGSM_standard_command.FIRMWARE_UPDATE);
         }
 
         private void cb_debugPort_CheckedChanged(object sender, EventArgs e)
