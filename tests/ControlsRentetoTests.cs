@@ -92,6 +92,162 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void SuperstringIsSynchronisedOnlyWhenEveryBlockWasRead()
+        {
+            using (var c = new Control_superstring_elms())
+            {
+                var blocks = new System.Collections.Generic.List<Control_hiddenString>();
+                for (int i = 0; i < 2; i++) blocks.Add(new Control_hiddenString { Index = i, Command = "F30" + (10 + 2 * i) });
+                c.InsertControl(blocks);
+                string hex(string s) => System.BitConverter.ToString(System.Text.Encoding.ASCII.GetBytes(s.PadRight(32, '\0'))).Replace("-", "");
+
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[0].ReverseParse("F3010" + hex("FLOOR 1"), true));
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[1].ReverseParse("F3012" + hex("DOOR A"), true));
+                Assert.Equal(SynchStatus.READ_AND_EQUAL, c.JustRead);
+                Assert.Equal("F3012" + hex("DOOR A"), blocks[1].GetCompleteCommand(false));
+
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, blocks[0].ReverseParse("F3010" + hex("FLOOR 2"), true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, blocks[1].ReverseParse("F3012" + "4F5", true));
+                Assert.Equal(SynchStatus.READ_BUT_DIFFERENT, c.JustRead);
+                foreach (var b in blocks) b.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TextboxMasksThePasswordInItsCommandAndTakesBackItsReply()
+        {
+            using (var c = new Control_textbox { Command = "1234APN=", Text_Suffix = ";", Text_MaxLen = 20 })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234APN=web.example;", true));
+                Assert.Equal("1234APN=web.example;", c.GetCompleteCommand(false));
+                Assert.Equal("****APN=web.example;", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234SMSC=+39;", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234APN=" + new string('x', 21), true));
+            }
+        }
+
+        [Fact]
+        public void TextReceiverShowsTheReplyToItsRequestOnly()
+        {
+            using (var c = new Command_textReceiver { RequestCommand = "version." })
+            {
+                Assert.Equal("version.", c.GetCompleteCommand());
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("version.2.4.1", true));
+                Assert.Equal("2.4.1", c.Value);
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("reset 1,abc", true));
+            }
+        }
+
+        [Fact]
+        public void ComboWithSwitchSelectsTheItemOfTheReplyAndSendsItsValue()
+        {
+            using (var c = new Control_comboWithSwitch { Command = "1234RING=", Posfix = "#", Combo_strings_list = "off|1 ring|3 rings", Combo_value = new[] { "0", "1", "3" } })
+            {
+                c.SetPassword("1234");
+                c.InitMaxAnswerLength();
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234RING=3#", true));
+                Assert.Equal("3 rings", c.ComboSelectedString);
+                Assert.Equal("1234RING=3#", c.GetCompleteCommand(false));
+                Assert.Equal("****RING=3#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234RING=7#", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234RING=3", true));
+                Assert.Equal("3 rings", c.ComboSelectedString);
+            }
+        }
+
+        [Fact]
+        public void SingleSwitchSendsTheCodeOfItsState()
+        {
+            using (var c = new Control_singleSwitch { Command = "1234ROAM", SwitchOnCode = "1", SwitchOffCode = "0", EndCommand = "#" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234ROAM1#", true));
+                Assert.True(c.SwitchValue);
+                Assert.Equal("1234ROAM1#", c.GetCompleteCommand(false));
+                Assert.Equal("****ROAM1#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234ROAM7#", true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234APN0#", true));
+                Assert.True(c.SwitchValue);
+            }
+        }
+
+        [Fact]
+        public void TimeSendsTheReadHourAndRefusesABadOne()
+        {
+            using (var c = new Control_time { Command = "1234TIME=", ArgLen = "#" })
+            {
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234TIME=0730#", true));
+                Assert.Equal("1234TIME=0730#", c.GetCompleteCommand(false));
+                Assert.Equal("****TIME=0730#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234TIME=2575#", true));
+                Assert.Equal(ReverseParseResult.NOT_PARSABLE, c.ReverseParse("1234DATE=0730#", true));
+            }
+        }
+
+        [Fact]
+        public void PhoneNumberIsCheckedForTheRegionTheHostSets()
+        {
+            using (var c = new Control_phoneNumber { Command = "1234PHONE1=", Suffix = "#" })
+            {
+                c.SetPassword("1234");
+                ((IPhoneValidationControl)c).SetRegion("IT");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234PHONE1=0612345678#", true));
+                Assert.Equal("1234PHONE1=0612345678#", c.GetCompleteCommand(false));
+                Assert.Equal("****PHONE1=0612345678#", c.GetCompleteCommand(true));
+                Assert.True(c.IsValid());
+                c.ReverseParse("1234PHONE1=12#", true);
+                Assert.False(c.IsValid());
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234PHONE2=0612345678#", true));
+            }
+        }
+
+        [Fact]
+        public void PhonebookSlotReadsTypeModeAndNumber()
+        {
+            using (var c = new talribex.renteto.controls.Helpy_GSM.Control_phonebookitem { Command = "1234PB1=", CommandTrace = "#" })
+            {
+                c.Combo_AlarmTypeStrings_list = "none|alarm|info";
+                c.Combo_AlarmTypeValues = new[] { "0", "1", "2" };
+                c.Combo_AlarmModeStrings_list = "none|mobile|fixed";
+                c.Combo_AlarmModeValues = new[] { "0", "1", "2" };
+                c.SetPassword("1234");
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("1234PB1=1,2,0612345678#", true));
+                Assert.Equal("1234PB1=1,2,0612345678#", c.GetCompleteCommand(false));
+                Assert.Equal("****PB1=1,2,0612345678#", c.GetCompleteCommand(true));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("1234PB2=1,2,0612345678#", true));
+            }
+        }
+
+        [Fact]
+        public void WaitingPanelEndsWhenEveryQueuedCommandWasAnswered()
+        {
+            using (var w = new WaitingPanel())
+            {
+                int ended = 0;
+                w.EndEvent += (s, e) => ended++;
+                w.SetQueuedValueLabel(2);
+                w.Sent(); w.Sent();
+                Assert.True(w.Received());
+                Assert.Equal(0, ended);
+                w.Error();
+                Assert.Equal(1, ended);
+            }
+        }
+
+        [Fact]
+        public void DateSendsTheWeekDayAndTheReadDate()
+        {
+            using (var c = new Control_date { Command = "DATE=", UseWeekDay = true })
+            {
+                Assert.Equal(ReverseParseResult.PARSED_AND_EQUAL, c.ReverseParse("DATE=2311224", true));
+                Assert.Equal("DATE=2311224", c.GetCompleteCommand(false));
+                Assert.Equal(ReverseParseResult.PARSE_ERROR, c.ReverseParse("DATE=2321324", true));
+            }
+        }
+
+        [Fact]
         public void ElmsNumericReadsTheRegisterHexValue()
         {
             using (var c = new Control_numeric_elms { Command = "F0", CommandParameter = "12", Maximum = 0xffff, Use4Bytes = false })

@@ -18,6 +18,8 @@ namespace talribex.renteto.controls
         protected PictureBox base_pict_info;
         /// <summary> warning picture: shown while the value is not valid or the read value differs </summary>
         protected PictureBox base_pict_warning;
+        /// <summary> spacer some designers lay out (ApplyResources key "base_grid_padder") </summary>
+        protected Panel base_grid_padder = new Panel { Name = "base_grid_padder" };
         private readonly ToolTip base_tooltip = new ToolTip();
 
         /// <summary> the command code, as the designers set it </summary>
@@ -40,6 +42,8 @@ namespace talribex.renteto.controls
         public event EventHandler<string> DataParsed;
         /// <summary> raised when the user changes the value </summary>
         public event EventHandler ValueChanged;
+        /// <summary> raised when the control is switched on or off (ChangeActivation) </summary>
+        public event talribex.T_controls.OnOffChangedEventHandler OnOffChangedEvent;
         #endregion
 
         #region core the subclasses override
@@ -96,13 +100,28 @@ namespace talribex.renteto.controls
             set { _code = value ?? string.Empty; }
         }
 
+        /// <summary> the read request of a register (ELMS pages: "F3000") </summary>
+        [Category("Z Programmazione"), DefaultValue(null)]
+        public string Command_fill { get; set; }
+
+        /// <summary> the write command of a register (ELMS pages: "W3000") </summary>
+        [Category("Z Programmazione"), DefaultValue(null)]
+        public string Command_window { get; set; }
+
         /// <summary> terminator of the command in a command list </summary>
         [Category("Z Programmazione"), DefaultValue("")]
         public string CommandSeparator { get; set; } = string.Empty;
 
         /// <summary> separator between the arguments of a command </summary>
+        protected string _argumentsSeparatorString = ",";
+
+        /// <summary> separator between the arguments of a command </summary>
         [Category("Z Programmazione"), DefaultValue(",")]
-        public string ArgumentsSeparatorString { get; set; } = ",";
+        public string ArgumentsSeparatorString { get => _argumentsSeparatorString; set => _argumentsSeparatorString = value; }
+
+        /// <summary> title of the parameter (explicit strings, PDF) </summary>
+        [Category("Z Informazioni"), Localizable(true), DefaultValue("")]
+        public string Title { get; set; } = string.Empty;
 
         /// <summary> longest reply this control accepts </summary>
         [Browsable(false)]
@@ -123,6 +142,10 @@ namespace talribex.renteto.controls
         /// <summary> the control only shows a value read from the device </summary>
         [Category("Z Programmazione"), DefaultValue(false)]
         public bool IsReadonly { get; set; }
+
+        /// <summary> the control only shows a value read from the device (IsReadonly) </summary>
+        [Browsable(false)]
+        public bool IsReadOnly { get => IsReadonly; set => IsReadonly = value; }
 
         /// <summary> shown only to the producer (superpippo) </summary>
         [Category("Z Programmazione"), DefaultValue(false)]
@@ -159,8 +182,8 @@ namespace talribex.renteto.controls
         public string CommandCode => Command;
         /// <summary> the name of the control (IReceiverControl) </summary>
         public string objectName => Name;
-        /// <summary> the request that asks the device for the value: the command code </summary>
-        public string RequestCode => Command;
+        /// <summary> the request that asks the device for the value: Command_fill, else the command code </summary>
+        public string RequestCode => string.IsNullOrEmpty(Command_fill) ? Command : Command_fill;
         /// <summary> IReceiverControl: a control parses replies while it has a code </summary>
         public bool AllowReverseParse => !string.IsNullOrEmpty(Command);
         /// <summary> the control takes part in read / send </summary>
@@ -189,6 +212,7 @@ namespace talribex.renteto.controls
             _active = state;
             Clear(!state, clearData);
             if (!state) JustRead = SynchStatus.NOT_READ;
+            OnOffChangedEvent?.Invoke(this, new talribex.T_controls.T_OnOffSwitch.OnOffChangedEventArgs(state));
         }
 
         /// <summary> the host stores the read status of a parsed reply </summary>
@@ -262,6 +286,9 @@ namespace talribex.renteto.controls
             return ReverseParseResult.PARSED_AND_EQUAL;
         }
 
+        /// <summary> the common part of a reverse parse (BaseReverseParse) </summary>
+        protected ReverseParseResult CommonReverseParse(string str) => BaseReverseParse(str);
+
         /// <summary> sets each property that has a DefaultValueAttribute to that value </summary>
         protected static void ApplyDefaultValues<T>(T self)
         {
@@ -284,7 +311,7 @@ namespace talribex.renteto.controls
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) base_tooltip.Dispose();
+            if (disposing) { base_tooltip.Dispose(); base_grid_padder.Dispose(); }
             base.Dispose(disposing);
         }
     }

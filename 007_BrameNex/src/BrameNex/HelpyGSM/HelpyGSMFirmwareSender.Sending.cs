@@ -16,9 +16,9 @@ namespace talribex.renteto.fwupdate.HelpyGSM
         internal const int CHUNK_SIZE = 256;
 
         /// <summary>
-        ///     Prepares a sending: a serial channel on <paramref name="portName" /> (baud rate, parity, handshake and stop
-        ///     bits taken from <paramref name="serialSettings" /> by their type), the command line (command and password)
-        ///     and the firmware in chunks.
+        ///     Prepares a sending: a serial channel on <paramref name="portName" /> (baud rate, parity, handshake, stop
+        ///     bits and frame protocol taken from <paramref name="serialSettings" /> by their type, so the devices'
+        ///     SERIAL_CONNECTION_ARGS serve), the command line (command and password) and the firmware in chunks.
         /// </summary>
         internal void InitSending(object[] deviceSettings, object[] serialSettings, string portName, string pwd,
             string commandCode, byte[] dataToSend)
@@ -31,7 +31,7 @@ namespace talribex.renteto.fwupdate.HelpyGSM
                 settings.OfType<Handshake>().DefaultIfEmpty(Handshake.None).First(),
                 settings.OfType<StopBits>().DefaultIfEmpty(StopBits.One).First(),
                 8, false, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, "\n", false, 1,
-                protocol.ProtocolDataManager.ProtocolMode.RENTETO);
+                settings.OfType<protocol.ProtocolDataManager.ProtocolMode>().DefaultIfEmpty(protocol.ProtocolDataManager.ProtocolMode.RENTETO).First());
             this.communicator.DataReceivedEvent += this.Communicator_DataReceivedEvent;
             this.CommandCode = commandCode;
             this.CommandCodeWithPwd = string.Concat(commandCode, ":", pwd);

@@ -23,6 +23,8 @@ namespace talribex.T_controls
         All = 15,
         /// <summary> the name 006's designers use for BottomRight </summary>
         Southeast = BottomRight,
+        /// <summary> the name 006's designers use for Right </summary>
+        TopRightBottomRight = Right,
         /// <summary> the names 007's dialogs use: one bottom corner, or two opposite corners </summary>
         SE = BottomRight,
         SW = BottomLeft,
@@ -80,6 +82,8 @@ namespace talribex.T_controls
         /// <summary>
         /// the message box will show the Yes, No and Cancel buttons
         /// </summary>
-        YesNoCancel
+        YesNoCancel,
+        // the names 012's device window uses
+        Ok = OK, OkCancel = OKCancel
     }
 }

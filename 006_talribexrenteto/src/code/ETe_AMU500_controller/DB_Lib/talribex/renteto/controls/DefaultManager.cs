@@ -102,6 +102,10 @@ namespace talribex.renteto.controls
             this.DataType = dataType;
             this.Comment = comment;
         }
+        /// <summary> the command code (the name the host 012 reads) </summary>
+        public string Name => Code;
+        /// <summary> the default is meant as it stands (a date default is otherwise today) </summary>
+        public bool LockConfirmed { get; set; }
         private const char SEPARATOR = '§';
         private const string SEPARATOR_STRING = "§";
 
