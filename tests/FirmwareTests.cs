@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,6 +11,7 @@ using talribex.renteto.fwupdate.Helpy2WV;
 using talribex.renteto.fwupdate.HelpyGSM;
 using talribex.renteto.general;
 using talribex.T_controls;
+using talribex.T_tools.dev;
 using Xunit;
 
 namespace talribex.renteto.Tests
@@ -44,10 +46,17 @@ namespace talribex.renteto.Tests
             return file;
         }
 
-        private static (bool success, FW_UPDATE_ERROR_CODE? error) Send(SerialDevice device, byte[] firmware)
+        private static (bool success, FW_UPDATE_ERROR_CODE? error) Send(SerialDevice device, byte[] firmware, int watchdogMs = 0)
         {
             using (var sender = new HelpyGSMFirmwareSender(new object[] { "Helpy GSM" }, null, "133", device.Port, "1234", firmware))
             {
+                if (watchdogMs > 0)
+                {
+                    // the sender's answer watchdog (90 s) made shorter, still ending in the sender's own handler
+                    var watchdog = new T_WatchDog(watchdogMs);
+                    watchdog.WatchDogEvent += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), sender, "Wdtimer_WatchDogEvent");
+                    typeof(HelpyGSMFirmwareSender).GetField("wdtimer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(sender, watchdog);
+                }
                 bool success = false;
                 FW_UPDATE_ERROR_CODE? error = null;
                 var finished = new ManualResetEventSlim();
@@ -84,7 +93,7 @@ namespace talribex.renteto.Tests
         public void ADeviceThatDoesNotAnswerEndsInTheWatchdogError()
         {
             using (var device = new SerialDevice(52, null))
-                Assert.Equal(FW_UPDATE_ERROR_CODE.WATCHDOG_EXPIRED, Send(device, Hex(600)).error);
+                Assert.Equal(FW_UPDATE_ERROR_CODE.WATCHDOG_EXPIRED, Send(device, Hex(600), 500).error);
         }
 
         [Fact]
@@ -177,7 +186,6 @@ namespace talribex.renteto.Tests
                     dialog.ShowDialog();
                     Assert.True(ui.Finished);
                 }
-                UiScript.Field<HelpyGSMFirmwareSender>(dialog, "fwsender").Dispose();
                 Assert.Equal("Helpy GSM firmware update", dialog.Text);
                 Assert.Equal("The firmware has been updated.", message);
                 Assert.True(completed);

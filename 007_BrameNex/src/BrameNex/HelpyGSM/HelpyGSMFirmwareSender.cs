@@ -49,8 +49,8 @@ namespace talribex.renteto.fwupdate.HelpyGSM
 
             this.InitSending(deviceSettings, serialSettings, portName, pwd, commandCode, dataToSend);
             if (superpippoMode) return;
-            this.wdtimer = new T_WatchDog(90);
-            this.wdreboottimer = new T_WatchDog(600);
+            this.wdtimer = new T_WatchDog(90 * 1000); // seconds: 011's T_WatchDog counts ms
+            this.wdreboottimer = new T_WatchDog(600 * 1000);
             this.wdtimer.WatchDogEvent += this.Wdtimer_WatchDogEvent;
             this.wdreboottimer.WatchDogEvent += this.Wdreboottimer_WatchDogEvent;
         }

@@ -325,6 +325,21 @@ namespace talribex.renteto.fwupdate.HelpyGSM
             return result == true;
         }
 
+        /// <summary>
+        ///     Clean up any resources being used: the sender closes its port.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                components?.Dispose();
+                fwsender?.Dispose();
+                controlExtension?.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             var componentResourceManager =
