@@ -18,6 +18,7 @@ namespace talribex.renteto.configurator
         private static readonly Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>> DEVICE_WINDOWS =
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
+                { Enum_Devices.Gsm500Elms, (s, c, r) => new talribex.renteto.devlib.elms.Dev_ELMS(s, c, r, Enum_Devices.Gsm500Elms) },
             };
 
         [STAThread]

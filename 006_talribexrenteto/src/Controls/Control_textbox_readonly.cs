@@ -29,7 +29,8 @@ namespace talribex.renteto.controls
             UNSIGNED_INT_32,
             FLOAT,
             INT_16,
-            INT_32
+            INT_32,
+            ASCII
         }
 
         public override Enum_DefaultType DataType => Enum_DefaultType.TEXT_READ_ONLY;

@@ -14,16 +14,24 @@ namespace talribex.renteto.devlib.elms
 		protected TabControl tabBlock;
 		protected TabPage tab_main;
 		private TabPage tab_sensors;
+#if ELMS_PENDING_PAGES
 		private Page_sensors page_sensors;
+#endif
 		private Page_main page_main;
 		private TabPage tab_settings;
 		private Page_floorsSettings page_floorsSettings;
+#if ELMS_PENDING_PAGES
 		private Page_alarms page_alarms1;
+#endif
 		private talribex.renteto.controls.Control_numeric_elms num_pwd;
 		private TabPage tab_counters;
+#if ELMS_PENDING_PAGES
 		private Page_floorsCounters page_floorsCounters1;
+#endif
 		private TabPage tab_inputs;
+#if ELMS_PENDING_PAGES
 		private Page_inputs page_inputs1;
+#endif
 
 		/// <summary>
 		/// Clean up any resources being used.
@@ -51,16 +59,24 @@ namespace talribex.renteto.devlib.elms
 			this.tabBlock = new System.Windows.Forms.TabControl();
 			this.tab_main = new System.Windows.Forms.TabPage();
 			this.num_pwd = new talribex.renteto.controls.Control_numeric_elms();
+#if ELMS_PENDING_PAGES
 			this.page_alarms1 = new talribex.renteto.devlib.elms.Pages.Page_alarms();
+#endif
 			this.page_main = new talribex.renteto.devlib.elms.Pages.Page_main();
 			this.tab_sensors = new System.Windows.Forms.TabPage();
+#if ELMS_PENDING_PAGES
 			this.page_sensors = new talribex.renteto.devlib.elms.Pages.Page_sensors();
+#endif
 			this.tab_counters = new System.Windows.Forms.TabPage();
+#if ELMS_PENDING_PAGES
 			this.page_floorsCounters1 = new talribex.renteto.devlib.elms.Pages.Page_floorsCounters();
+#endif
 			this.tab_settings = new System.Windows.Forms.TabPage();
 			this.page_floorsSettings = new talribex.renteto.devlib.elms.Pages.Page_floorsSettings();
 			this.tab_inputs = new System.Windows.Forms.TabPage();
+#if ELMS_PENDING_PAGES
 			this.page_inputs1 = new talribex.renteto.devlib.elms.Pages.Page_inputs();
+#endif
 			this.tabBlock.SuspendLayout();
 			this.tab_main.SuspendLayout();
 			this.tab_sensors.SuspendLayout();
@@ -83,7 +99,9 @@ namespace talribex.renteto.devlib.elms
 			// tab_main
 			// 
 			this.tab_main.Controls.Add(this.num_pwd);
+#if ELMS_PENDING_PAGES
 			this.tab_main.Controls.Add(this.page_alarms1);
+#endif
 			this.tab_main.Controls.Add(this.page_main);
 			resources.ApplyResources(this.tab_main, "tab_main");
 			this.tab_main.Name = "tab_main";
@@ -92,11 +110,13 @@ namespace talribex.renteto.devlib.elms
 			// 
 			resources.ApplyResources(this.num_pwd, "num_pwd");
 			this.num_pwd.Name = "num_pwd";
+#if ELMS_PENDING_PAGES
 			// 
 			// page_alarms1
 			// 
 			resources.ApplyResources(this.page_alarms1, "page_alarms1");
 			this.page_alarms1.Name = "page_alarms1";
+#endif
 			// 
 			// page_main
 			// 
@@ -105,27 +125,35 @@ namespace talribex.renteto.devlib.elms
 			// 
 			// tab_sensors
 			// 
+#if ELMS_PENDING_PAGES
 			this.tab_sensors.Controls.Add(this.page_sensors);
+#endif
 			resources.ApplyResources(this.tab_sensors, "tab_sensors");
 			this.tab_sensors.Name = "tab_sensors";
 			this.tab_sensors.UseVisualStyleBackColor = true;
+#if ELMS_PENDING_PAGES
 			// 
 			// page_sensors
 			// 
 			resources.ApplyResources(this.page_sensors, "page_sensors");
 			this.page_sensors.Name = "page_sensors";
+#endif
 			// 
 			// tab_counters
 			// 
+#if ELMS_PENDING_PAGES
 			this.tab_counters.Controls.Add(this.page_floorsCounters1);
+#endif
 			resources.ApplyResources(this.tab_counters, "tab_counters");
 			this.tab_counters.Name = "tab_counters";
 			this.tab_counters.UseVisualStyleBackColor = true;
+#if ELMS_PENDING_PAGES
 			// 
 			// page_floorsCounters1
 			// 
 			resources.ApplyResources(this.page_floorsCounters1, "page_floorsCounters1");
 			this.page_floorsCounters1.Name = "page_floorsCounters1";
+#endif
 			// 
 			// tab_settings
 			// 
@@ -142,14 +170,18 @@ namespace talribex.renteto.devlib.elms
 			// tab_inputs
 			// 
 			resources.ApplyResources(this.tab_inputs, "tab_inputs");
+#if ELMS_PENDING_PAGES
 			this.tab_inputs.Controls.Add(this.page_inputs1);
+#endif
 			this.tab_inputs.Name = "tab_inputs";
 			this.tab_inputs.UseVisualStyleBackColor = true;
+#if ELMS_PENDING_PAGES
 			// 
 			// page_inputs1
 			// 
 			resources.ApplyResources(this.page_inputs1, "page_inputs1");
 			this.page_inputs1.Name = "page_inputs1";
+#endif
 			// 
 			// Dev_ELMS
 			// 

@@ -25,8 +25,9 @@ namespace talribex.renteto.devlib.elms
 			mainControl = tabBlock;
 			toolsToolStripMenuItem.Visible = superpippo && DomainUser.isOemEnabled();
 			updateMessagesToolStripMenuItem.Visible = superpippo && DomainUser.isOemEnabled();
-			page_main.firmVerion_enable = superpippo;
+			if (superpippo) page_main.EnableFirmware();
 			commandSender = page_main;
+			UseElmsRegisters();
 		}
 
 		public Dev_ELMS()
@@ -44,6 +45,8 @@ namespace talribex.renteto.devlib.elms
 		public void InitNameResources( out NameResourceClass resource )
 		{
 			Dev_ELMS__spec.InitNameResources_static( out resource );
+			DEVICE_SPECIFIC_DATA = Dev_ELMS__spec.DEVICE_SPECIFIC_DATA;
+			SERIAL_CONNECTION_ARGS = Dev_ELMS__spec.SERIAL_CONNECTION_ARGS;
 			DeviceImage = Properties.Rocom_resources.ELMS_137x77;
 			ManualImage = Properties.Rocom_resources.PDF_ELMS;
 		}
@@ -124,19 +127,23 @@ namespace talribex.renteto.devlib.elms
 			var com = communication;
 			var lineCollection = new List<CodeRequest>();
 			protocolParams.serialize_customString( lineCollection, customCommand.parseCommand( command.Scope ) );
-			com.sendCommand( lineCollection );
+			com.SendData( lineCollection );
 		}
 
 		protected override void OperationToDoBefore_ReadingProgammation()
 		{
+#if ELMS_PENDING_PAGES
 			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
+#endif
 			num_pwd.resetLastErrorNumber();
 			num_pwd.setConnectionLayout();
 		}
 
 		protected override void OperationToDoBefore_SendingProgammation()
 		{
+#if ELMS_PENDING_PAGES
 			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
+#endif
 			num_pwd.resetLastErrorNumber();
 			num_pwd.setConnectionLayout();
 		}
@@ -150,21 +157,12 @@ namespace talribex.renteto.devlib.elms
 		{
 			get
 			{
+				// the base's layout: versions, serial only on USB, channels, product name, PID, VID
 				return new object[]
 				{
-					SerialPort.GetPortNames(),
-					new WindowService( Html_Resources.htt_help_login_ELMS, Html_Resources.htm_help_alarm, Html_Resources.htm_help_main, Html_Resources.htm_help_sensors, Html_Resources.htm_help_counters,
-						Html_Resources.htm_help_params, Html_Resources.htm_help_params, Html_Resources.htm_help_eeprom),
-					Resource.page_main,
-					"ERROR_INVERT_VALUES",
-					"No useful info found में", false, "RE.ELMS/",
-					null, Resource.tab_sensors, Resource.tab_counters,
-					Resource.tab_settings, new NodeForGroup(), Enum_DeviceMode.SYNCHRONOUS, Resource.es_stant_service,
-					Resource.com_hardfail,
-					null, false, "Manual@standard.16b",
-					true, DeviceGUIBase.DEVICE_UPDATE_ADDRESS,
-					DeviceGUIBase.DEVICE_BAUD_RATE, DeviceGUIBase.DEVICE_BAUD_RATE_CLOCKED, ProtocolDataManager.ProtocolMode.N_23_34_66,
-					default( (Dictionary<int, string> errors, int? lastError) ),
+					default( (Dictionary<int, string> options, int index) ), false,
+					Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.QRCODE | Enum_DeviceMode.SECURE_DIGITAL,
+					"ELMS", string.Empty, string.Empty,
 				};
 			}
 		}
@@ -180,8 +178,8 @@ namespace talribex.renteto.devlib.elms
 					Parity.None,
 					Handshake.None,
 					StopBits.Two,
-					DeviceGUIBase.IS_COMMUNICATION_SERIAL //isCommunicationSerial
-					// 6
+					8, false, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, ";", false, 1, // Comm_serial's order, no intro or password
+					ProtocolDataManager.ProtocolMode.ELMS
 				};
 			}
 		}

@@ -6,8 +6,6 @@ namespace talribex.renteto.devlib.elms.Pages
     using System.Collections.Generic;
     using talribex.smsQR;
     using SolnoTro;
-    using SolnoTro.basic;
-    using SolnoTro.devices;
 
     public class Page_main : Page__model, IPage_commandSender
     {
@@ -158,7 +156,7 @@ namespace talribex.renteto.devlib.elms.Pages
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.tableLayoutPanel1);
-            this.MainLayout = this.tableLayoutPanel1;
+            this.MainPanel = this.tableLayoutPanel1;
             this.Name = "Page_main";
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
