@@ -17,7 +17,7 @@ ELMS frame (20 bytes): 0x57, 0xF8, synch byte 0xFC (+2 write, +1 four data bytes
   with the stored value and the write bit cleared.
 
 usage: configurator_device.py <tty> <store folder> [--password 1234] [--intro RENTETO] [--reply OK] [--pwprefix PWD]
-                              [--pwsep '#'] [--sep ';'] [--no-answer]
+                              [--pwsep '#'] [--sep ';'] [--no-answer] [--preset NAME=VALUE,...]
        configurator_device.py --tcp <store folder> [same options]   (writes the port it listens on to <store>/port)"""
 import argparse, json, os, socket, termios, tty
 
@@ -37,6 +37,7 @@ class Device:
         self.params_file = os.path.join(self.store, 'params.json')
         self.params = json.load(open(self.params_file)) if os.path.exists(self.params_file) else {}
         self.log = []
+        self.params.update(kv.split('=', 1) for kv in args.preset.split(',') if kv)
 
     def save(self):
         json.dump(self.params, open(self.params_file, 'w'))
@@ -141,6 +142,7 @@ def main():
     p.add_argument('--pwsep', default='#')
     p.add_argument('--sep', default=';')
     p.add_argument('--no-answer', action='store_true')
+    p.add_argument('--preset', default='', help='NAME=VALUE,... stored before the first frame (an ELMS register: its address)')
     args = p.parse_args()
     os.makedirs(args.store, exist_ok=True)
     device = Device(args)
