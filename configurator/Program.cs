@@ -18,6 +18,7 @@ namespace talribex.renteto.configurator
         private static readonly Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>> DEVICE_WINDOWS =
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
+                { Enum_Devices.YAIRX9, (s, c, r) => new talribex.renteto.devlib.helpygsm.Dev_HelpyGSM(s, c, r) },   // the selector's Helpy GSM button
             };
 
         [STAThread]

@@ -648,7 +648,7 @@ namespace talribex.renteto.devlib
 
         private void butt_helpycompact_q_Click(object sender, EventArgs e) => SetSelected(sender, Enum_Devices.yairCompact_q);
 
-        private void Butt_helpyGsm400_Click(object sender, EventArgs e) => SetSelected(sender, Enum_Devices.YAIR2WVachad); 
+        private void Butt_helpyGsm400_Click(object sender, EventArgs e) => SetSelected(sender, Enum_Devices.YAIRX9); 
 
         /// <summary>
         /// Combo box is triggered

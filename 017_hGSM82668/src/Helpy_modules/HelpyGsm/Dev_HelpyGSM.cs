@@ -10,6 +10,12 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+// Until 006's Control_moreCombos (gsm500), Control_moreNumerics and Control_protocolID (gsmmod) and
+// Control_MultiLanguageRelaxMessage (hgsm) are in the build, the nearest controls in the build hold these fields; remove these lines then.
+using Control_moreCombos = talribex.renteto.controls.Control_comboWithSwitch;
+using Control_moreNumerics = talribex.renteto.controls.Control_numeric;
+using Control_protocolID = talribex.renteto.controls.Control_textbox;
+using Control_MultiLanguageRelaxMessage = talribex.renteto.controls.Control_comboWithSwitch;
 
 namespace talribex.renteto.devlib.helpygsm
 {
@@ -230,8 +236,8 @@ namespace talribex.renteto.devlib.helpygsm
             ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem3, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem4, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem5, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
-            ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem4, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
-            ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem5, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
+            ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem8, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
+            ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem9, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem6, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem7, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.TreeNodeDesignerDeploymentList.AllocateClient(control_phonebookitem10, ElveVex.CommandOptionsDeploymentList.AllocateClient(control_phonebookitem1));
@@ -246,8 +252,8 @@ namespace talribex.renteto.devlib.helpygsm
             ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem3, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem4, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem5, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
-            ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem4, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
-            ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem5, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
+            ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem8, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
+            ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem9, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem6, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem7, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));
             ElveVex.ViewManagerDeploymentList.AllocateClient(control_phonebookitem10, ElveVex.DriveDictionaryDeploymentList.AllocateClient(control_phonebookitem1));

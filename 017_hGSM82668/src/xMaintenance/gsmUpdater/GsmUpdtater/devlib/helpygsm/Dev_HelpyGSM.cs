@@ -5,7 +5,6 @@ using talribex.renteto.devlib.TE300;
 using talribex.renteto.fup;
 using talribex.renteto.fwupdate.HelpyGSM;
 using talribex.renteto.general;
-using talribex.renteto.logger;
 using talribex.renteto.messages;
 using talribex.renteto.msgupdate.HelpyGSM;
 using talribex.smsQR;
