@@ -457,6 +457,7 @@ namespace talribex.renteto.devlib
         public static readonly Enum_Devices[] USED_DEVICES_CODES = new Enum_Devices[]
         {
             Enum_Devices.YAIRachad,
+            Enum_Devices.YAIRX9,   // the Helpy GSM (GSM400) button, its window in the build (017)
             Enum_Devices.YAIR2WVachad,
             Enum_Devices.YAIR2WTLachad,
             Enum_Devices.YAIR2WLCPachad,
@@ -515,10 +516,12 @@ namespace talribex.renteto.devlib
             {Enum_Devices.GsmFgate,        "GSM-600 GC"},
             {Enum_Devices.GsmFgate_net,    "GSM-600 NET"},
             {Enum_Devices.GsmFgate_sodReq, "GSM-600 GC new FW"},
+            {Enum_Devices.YAIRX9,          "HELPY GSM"},
         };
 
         private static readonly System.Collections.Generic.Dictionary<Enum_Devices, Image> DEVICES_LOGOS = new Dictionary<Enum_Devices, Image>
         {
+            {Enum_Devices.YAIRX9, null },   // no Helpy GSM picture in the repo
             {Enum_Devices.YAIRachad,  renteto.devlib.Properties.Resources.logo_ellissoidale_yair1_2 },
             {Enum_Devices.YAIR2WVachad,  renteto.devlib.Properties.Resources.logo3},
             {Enum_Devices.YAIR2WTLachad,  renteto.devlib.Properties.Resources.logo_ellissoidale_yair2wtl},
