@@ -19,6 +19,7 @@ namespace talribex.renteto.configurator
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
                 { Enum_Devices.Gsm500Elms, (s, c, r) => new talribex.renteto.devlib.elms.Dev_ELMS(s, c, r, Enum_Devices.Gsm500Elms) },
+                { Enum_Devices.YAIRX9, (s, c, r) => new talribex.renteto.devlib.helpygsm.Dev_HelpyGSM(s, c, r) },   // the selector's Helpy GSM button
             };
 
         [STAThread]
