@@ -18,6 +18,7 @@ namespace talribex.renteto.configurator
         private static readonly Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>> DEVICE_WINDOWS =
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
+                { Enum_Devices.Gsm500Fcontrollo, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500(s, c, r) },
             };
 
         [STAThread]

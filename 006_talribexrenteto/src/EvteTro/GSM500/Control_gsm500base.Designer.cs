@@ -59,7 +59,7 @@ namespace talribex.renteto.controls.gsm500
             this.tof_enable.ForeColorSecondary = System.Drawing.Color.White;
             this.tof_enable.Name = "tof_enable";
             this.tof_enable.OnOffSwitchCorners = talribex.T_controls.Corners.TopRight;
-            this.tof_enable.RoundCorners = true;
+            this.tof_enable.Rounded = true;
             this.tof_enable.OnOffChangedEvenNotEnabled += new talribex.T_controls.OnOffChangedEventHandler(this.tof_enable_OnOffChangedEvenNotEnabled);
             this.tof_enable.Click += new System.EventHandler(this.tof_enable_Click);
             // 

@@ -32,7 +32,9 @@ namespace talribex.renteto.devlib.gsm3g4g
 
             //////// this is the main control that gives the dimension to the devicegui
             this.mainControl = this.tabBlock;
-            
+            this.DEVICE_SPECIFIC_DATA = Gsm500Devices.DeviceSpecificData(deviceType);
+            this.SERIAL_CONNECTION_ARGS = Gsm500Devices.SerialConnectionArgs();
+            this.Text = this.DeviceProductName;
         }
 
         #endregion //Constructors

@@ -1,0 +1,21 @@
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using talribex.renteto.devlib.gsm3g4g;
+
+namespace talribex.renteto.devlib
+{
+    /// <summary>The members the GSM500 / GSM600 / 3G / 4G windows (013) call on the base window.</summary>
+    public partial class DeviceGUIBase
+    {
+        /// <summary>the window's strings in the thread's UI culture (the base's constructor set it)</summary>
+        protected void InitCulture() => Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture;
+
+        /// <summary>gives the device password to each password-holding control of the pages; on a live channel they follow its password</summary>
+        protected void SetPasswordProtectedControls(bool isRealTimeCommunication, Control pages)
+        {
+            foreach (var control in GetAllControls<Control>(pages))
+                if (control is IPasswordProtected holder) holder.SetOrChangePassword(isRealTimeCommunication ? communication?.GetPassword() : tb_password.Text);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Namespaces the 013 files and their 006 controls name in `using` lines that hold nothing they use (the obfuscated
+// original's libraries): declared empty so that the using lines stand as they are.
+namespace talribex.renteto.dataloggers { }
+namespace talribex.utility { }
+namespace talribex.utility.data { }
+namespace talribex.utility.io { }
+namespace talribex.utility.ui { }
+namespace talribex.renteto.common { }
+namespace talribex.renteto.controls.base_micro { }
+namespace talribex.tools.flashTransfer { }
+namespace talribex.renteto.PI { }
