@@ -13,5 +13,12 @@ namespace talribex.renteto.controls.SimpleElements
 
         /// <summary> a leading '+' is allowed (AllowPlusChar) </summary>
         public bool AllowInternationalPrefix { get => AllowPlusChar; set => AllowPlusChar = value; }
+
+        /// <summary> checks the number now (its rules, without showing) and tells whether it is valid </summary>
+        public bool IsValidNow()
+        {
+            Check(true);
+            return IsValid;
+        }
     }
 }

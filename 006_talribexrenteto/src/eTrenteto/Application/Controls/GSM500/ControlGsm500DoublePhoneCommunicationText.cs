@@ -70,7 +70,7 @@ namespace talribex.renteto.controls.gsm500 {
         {
             // se non è abilitato è ok, se è abilitata parte il controllo
             return tof_enable.Enabled
-                ? tb_component1.IsValid :
+                ? tb_component1.IsValidNow() :
                 true;
         }
         #endregion

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using talribex.renteto.communicators;
+using talribex.renteto.controls;
+using talribex.renteto.controls.gsm500;
+using talribex.renteto.controls.SimpleElements;
+using talribex.renteto.devlib;
+using talribex.renteto.devlib.gsm3g4g;
+using talribex.renteto.general;
+using Xunit;
+
+namespace talribex.renteto.Tests
+{
+    /// <summary>013: the GSM500 / GSM600 / 3G / 4G windows from the configurator's start, against the configurator device stand-in.</summary>
+    public class Gsm500Tests
+    {
+        private const string Device = "configurator/configurator_device.py";
+
+        /// <summary>the window the configurator's start (configurator/Program.cs, DEVICE_WINDOWS) creates for the selector's button</summary>
+        private static DeviceGUIBase Start(Enum_Devices button)
+        {
+            var program = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
+                .GetType("talribex.renteto.configurator.Program");
+            var map = (Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>)program
+                .GetField("DEVICE_WINDOWS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return map[button](false, CultureInfo.InvariantCulture, "IT");
+        }
+
+        /// <summary>the window on the serial stand-in, its password given as the user does</summary>
+        private static DeviceGUIBase OpenOnSerial(Enum_Devices button, SerialDevice device)
+        {
+            var window = Start(button);
+            window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
+            window.Show();
+            Application.DoEvents();
+            UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
+            ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
+            return window;
+        }
+
+        /// <summary>answers a message box with its first button (OK), noting its text</summary>
+        private static bool Answer(Form form, List<string> shown)
+        {
+            if (!(form is talribex.T_controls.T_MsgBox)) return false;
+            shown.Add(form.Text + ": " + form.Controls.Find("lbl_msg", true).Single().Text);
+            ((Button)form.AcceptButton).PerformClick();
+            return true;
+        }
+
+        /// <summary>clicks the toolbar button and answers its questions with OK, then waits until done() holds; the messages shown</summary>
+        private static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done)
+        {
+            var shown = new List<string>();
+            using (UiScript.RunWithin(30000, f => Answer(f, shown), f => Answer(f, shown), f => Answer(f, shown)))
+            {
+                UiScript.Field<ToolStripButton>(window, button).PerformClick();
+                var until = DateTime.Now.AddSeconds(30);
+                while (!done() && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
+            }
+            foreach (var text in shown) Console.WriteLine("BOX: " + text);
+            return shown;
+        }
+
+        private static T Page<T>(DeviceGUIBase window) where T : Control => UiScript.Descendants<T>(window).Single();
+
+        private static PhoneTextBox Number(Control page, string control) =>
+            UiScript.Field<PhoneTextBox>(page.Controls.Find(control, true).Single(), "tb_component1");
+
+        private static Dictionary<string, string> Stored(SerialDevice device)
+        {
+            var file = Path.Combine(device.Store, "params.json");
+            if (!File.Exists(file)) return new Dictionary<string, string>();
+            return File.ReadAllText(file).Trim('{', '}', ' ').Split(new[] { ", " }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(p => p.Split(new[] { ": " }, 2, StringSplitOptions.None)).ToDictionary(p => p[0].Trim('"'), p => p[1].Trim('"'));
+        }
+
+        [Fact]
+        public void Gsm500WritesItsPhoneNumbersAndANewReadShowsThem()
+        {
+            using (var device = new SerialDevice(100, Device))
+            {
+                using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
+                {
+                    var phonebook = Page<Panel_phonebook>(window);
+                    Number(phonebook, "control_preset1").Text = "0212345678";
+                    Number(phonebook, "control_dialed6").Text = "3331234567";
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("PHONE6D", out var v) && v.Contains("3331234567"));
+                    window.Close();
+                }
+                Assert.Contains("0212345678", Stored(device)["PHONE1P"]);
+                using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
+                {
+                    var phonebook = Page<Panel_phonebook>(window);
+                    Toolbar(window, "butt_serial_readAll", () => Number(phonebook, "control_dialed6").Text != "");
+                    Assert.Equal("0212345678", Number(phonebook, "control_preset1").Text);
+                    Assert.Equal("3331234567", Number(phonebook, "control_dialed6").Text);
+                    window.Close();
+                }
+            }
+        }
+    }
+}
