@@ -19,6 +19,9 @@ namespace talribex.renteto.configurator
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
                 { Enum_Devices.Gsm500Fcontrollo, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500(s, c, r) },
+                { Enum_Devices.Gsm500FcontrolloGC, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GC(s, c, r) },
+                { Enum_Devices.Gsm500FcontrolloGD, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GD(s, c, r) },
+                { Enum_Devices.GsmFgate, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM600_GC(s, c, r) },
             };
 
         [STAThread]

@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 using talribex.renteto.devlib.gsm3g4g;
+using talribex.renteto.general;
 
 namespace talribex.renteto.devlib
 {
@@ -10,6 +11,9 @@ namespace talribex.renteto.devlib
     {
         /// <summary>the window's strings in the thread's UI culture (the base's constructor set it)</summary>
         protected void InitCulture() => Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture;
+
+        /// <summary>the name resource every window starts from (its own resources override it)</summary>
+        protected void InitCommonResource(out NameResourceClass resource) => resource = new NameResourceClass();
 
         /// <summary>gives the device password to each password-holding control of the pages; on a live channel they follow its password</summary>
         protected void SetPasswordProtectedControls(bool isRealTimeCommunication, Control pages)

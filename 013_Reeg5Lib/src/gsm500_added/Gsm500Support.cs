@@ -146,6 +146,9 @@ namespace talribex.renteto.devlib.gsm3g4g
 
         /// <summary>the window's six-numbers mode (SetSixNumbersMode)</summary>
         public static void BackgroundSymbolFactoryAllocateClient(this Panel_phonebook page, bool six) => page.SetSixNumbersMode(six);
+
+        /// <summary>every number of the phonebook shown and usable (six of each)</summary>
+        public static void EnableAll(this Panel_phonebook page) => page.Show6Numbers = true;
     }
 }
 

@@ -9,3 +9,10 @@ namespace talribex.renteto.common { }
 namespace talribex.renteto.controls.base_micro { }
 namespace talribex.tools.flashTransfer { }
 namespace talribex.renteto.PI { }
+namespace talribex.renteto.database { }
+namespace talribex.renteto.basicElement { }
+namespace talribex.renteto.devlib.credit_management { }
+namespace talribex.renteto.devlib.p1_p2_hottap { }
+namespace talribex.renteto.myCom.modbus.logical { }
+namespace talribex.renteto.resourceHolders { }
+namespace talribex.renteto.ui { }

@@ -1,7 +1,146 @@
+using System.Linq;
+using System.Windows.Forms;
+using talribex.renteto.controls;
+using talribex.renteto.controls.SimpleElements;
+using talribex.renteto.general;
+
 namespace talribex.renteto.devlib.gsm3g4g
 {
+    /// <summary>
+    /// The alarms page of the GSM500 windows. Its settings are those of 014's Panel_alarms_mod (gsmmod), which waits
+    /// for Control_protocolID (gsmmod): until the two are joined the page stands empty.
+    /// </summary>
     public class Panel_alarms : Page__model { }
+
+    /// <summary>The credit page of the GSM500 windows (no source of its settings exists in the repo): it stands empty.</summary>
     public class Panel_credit : Page__model { }
-    public class Panel_mainSettings : Page__model { }
-    public class Panel_advancedSettings : Page__model { }
+
+    /// <summary>
+    /// The GC page of the GC/GD/600 GC windows. Its settings are those of 014's Panel_GC_mod (gsmmod, obfuscated):
+    /// until the two are joined the page stands empty.
+    /// </summary>
+    public class Panel_GC : Page__model { }
+
+    /// <summary>The data-notification page of the 4G VoLTE window (no source of its settings exists): it stands empty.</summary>
+    public class Panel_dataNotification : Page__model { }
+
+    /// <summary>Builds the plain pages' controls: a titled table of rows.</summary>
+    internal static class PlainPage
+    {
+        internal static TableLayoutPanel Table(Page__model page, string title)
+        {
+            var table = new TableLayoutPanel { Name = "tableLayoutPanel1", Dock = DockStyle.Fill, ColumnCount = 1, AutoScroll = true };
+            table.Controls.Add(new TitleLabel { Name = "label3", Text = title, Dock = DockStyle.Fill });
+            page.Controls.Add(table);
+            return table;
+        }
+
+        /// <summary>a list setting: "CODE=value" written, "CODE?" read</summary>
+        internal static Control_comboWithSwitch Combo(TableLayoutPanel table, string name, string code, string title, string items, params string[] values)
+        {
+            var combo = new Control_comboWithSwitch { Name = name, Command = code + "=", Command_fill = code + "?", UseSwitch = false,
+                Combo_title = title, Combo_strings_list = items, Combo_value = values, Width = 420 };
+            table.Controls.Add(combo);
+            return combo;
+        }
+    }
+
+    /// <summary>
+    /// The main settings page of the GSM500 windows, written plainly from the field list of the first commit's obfuscated
+    /// Panel_mainSettings (its calls go through lost helpers, its values through a lost encrypted table): national prefix
+    /// and CLIR; roaming and CLIP date/time wait for their 006 controls (Control_gsm500DoubleTextbox, Control_gsm500CLIPdateTime).
+    /// </summary>
+    public class Panel_mainSettings : Page__model
+    {
+        private readonly TableLayoutPanel tableLayoutPanel1;
+        private readonly Control_textbox control_nationalPrefix;
+        private readonly Control_comboWithSwitch control_CLIR;
+
+        public Panel_mainSettings()
+        {
+            Name = "Panel_mainSettings";
+            tableLayoutPanel1 = PlainPage.Table(this, "Main settings");
+            control_nationalPrefix = new Control_textbox { Name = "control_nationalPrefix", Command = "NATPREFIX=", Command_fill = "NATPREFIX?",
+                Text_title_text = "National prefix", Text_MaxLen = 6, Text_AllowEmpty = true, Width = 420 };
+            tableLayoutPanel1.Controls.Add(control_nationalPrefix);
+            control_CLIR = PlainPage.Combo(tableLayoutPanel1, "control_CLIR", "CLIR", "Caller ID restriction (CLIR)", "network|hidden|shown", "0", "1", "2");
+        }
+    }
+
+    /// <summary>
+    /// The advanced settings page of the GSM500 windows, written plainly from the field list and the readable methods of the
+    /// first commit's obfuscated Panel_advancedSettings (its calls go through lost helpers, its item lists and version numbers
+    /// through a lost encrypted table): the line, tone, DTMF, codec and technology settings and the SMS admin phone; the device
+    /// password waits for its 006 control (Control_gsm500DoubleTextbox).
+    /// </summary>
+    public class Panel_advancedSettings : Page__model
+    {
+        /// <summary>the first version of the eSmart 5G models the version rules count from</summary>
+        internal const int ESMART5G_FIRST_VERSION = 1;
+
+        private readonly TableLayoutPanel tableLayoutPanel1;
+        private readonly Control_comboWithSwitch control_lineUsageMode, control_lineInterdigitTime, control_transmitGain, control_receiveGain,
+            control_lineVoltage, control_lineTones, control_DTMFDuration, control_DTMFVolume, control_Codec, control_technology;
+        private readonly controls.gsm500.ControlGsm500DoublePhoneCommunicationText _controlSmSadminPhoneCommunicationRestriction;
+
+        public Panel_advancedSettings()
+        {
+            Name = "Panel_advancedSettings";
+            tableLayoutPanel1 = PlainPage.Table(this, "Advanced settings");
+            control_lineUsageMode = PlainPage.Combo(tableLayoutPanel1, "control_lineUsageMode", "LINEMODE", "Line usage", "GSM only|GSM and PSTN|PSTN backup", "0", "1", "2");
+            control_lineInterdigitTime = PlainPage.Combo(tableLayoutPanel1, "control_lineInterdigitTime", "INTERDIGIT", "Interdigit time", "3 s|5 s|7 s", "3", "5", "7");
+            control_transmitGain = PlainPage.Combo(tableLayoutPanel1, "control_transmitGain", "TXGAIN", "Transmit gain", "low|normal|high", "0", "1", "2");
+            control_receiveGain = PlainPage.Combo(tableLayoutPanel1, "control_receiveGain", "RXGAIN", "Receive gain", "low|normal|high", "0", "1", "2");
+            control_lineVoltage = PlainPage.Combo(tableLayoutPanel1, "control_lineVoltage", "LINEVOLT", "Line voltage", "24 V|36 V|48 V", "24", "36", "48");
+            control_lineTones = PlainPage.Combo(tableLayoutPanel1, "control_lineTones", "TONES", "Line tones", "Europe|USA|UK", "0", "1", "2");
+            control_DTMFDuration = PlainPage.Combo(tableLayoutPanel1, "control_DTMFDuration", "DTMFDUR", "DTMF duration", "70 ms|100 ms|150 ms", "70", "100", "150");
+            control_DTMFVolume = PlainPage.Combo(tableLayoutPanel1, "control_DTMFVolume", "DTMFVOL", "DTMF volume", "low|normal|high", "0", "1", "2");
+            control_Codec = PlainPage.Combo(tableLayoutPanel1, "control_Codec", "CODEC", "Codec", "AMR|EFR|FR", "0", "1", "2");
+            control_technology = PlainPage.Combo(tableLayoutPanel1, "control_technology", "TECH", "Technology", "automatic|2G|3G|4G", "0", "2", "3", "4");
+            _controlSmSadminPhoneCommunicationRestriction = new controls.gsm500.ControlGsm500DoublePhoneCommunicationText
+                { Name = "_controlSmSadminPhoneCommunicationRestriction", Command = "ADMINSMS", Command_fill = "ADMINSMS?", intro_text = "SMS admin phone", Width = 420, Height = 52 };
+            tableLayoutPanel1.Controls.Add(_controlSmSadminPhoneCommunicationRestriction);
+        }
+
+        /// <summary>the eSmart 01001 gives two line voltages and no line usage; the other models have no tones, DTMF, codec or technology</summary>
+        public override void SetExtraControls(Enum_Devices deviceModel, bool isRealTimeConnection)
+        {
+            if (deviceModel == Enum_Devices.eSmart01001)
+            {
+                control_lineVoltage.Combo_strings_list = "24 V|48 V";
+                control_lineVoltage.Combo_value = new[] { "24", "48" };
+                tableLayoutPanel1.Controls.Remove(control_lineUsageMode);
+            }
+            else
+            {
+                foreach (var control in new Control[] { control_lineTones, control_DTMFDuration, control_DTMFVolume, control_Codec, control_technology })
+                    tableLayoutPanel1.Controls.Remove(control);
+            }
+        }
+
+        /// <summary>
+        /// the eSmart 5G models by the version read: the first has two line voltages, the fourth two line usages; past the
+        /// fourth the line voltage and line usage are no longer set
+        /// </summary>
+        public override void SetExtraControls_afterVersionDetected(Enum_Devices deviceModel, int selectedVersion)
+        {
+            if (deviceModel != Enum_Devices.eSmart5GOne && deviceModel != Enum_Devices.eSmart5GOnePlus && deviceModel != Enum_Devices.eSmart5G) return;
+            switch (selectedVersion - ESMART5G_FIRST_VERSION)
+            {
+                case 0:
+                    control_lineVoltage.Combo_strings_list = "24 V|48 V";
+                    control_lineVoltage.Combo_value = new[] { "24", "48" };
+                    return;
+                case 1:
+                case 2:
+                    return;
+                case 3:
+                    control_lineUsageMode.Combo_strings_list = "GSM and PSTN|PSTN backup";
+                    control_lineUsageMode.Combo_value = new[] { "1", "2" };
+                    return;
+            }
+            control_lineVoltage.Visible = false;
+            control_lineUsageMode.Visible = false;
+        }
+    }
 }

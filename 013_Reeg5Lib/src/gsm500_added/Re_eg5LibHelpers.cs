@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using talribex.renteto.devlib.gsm3g4g;
+using talribex.renteto.general;
+
+// The obfuscator's helpers the obfuscated 013 windows (Dev_gsm500_GD, Dev_GSM600_GC) call, each one line doing the one
+// WinForms call its arguments and target show (read against the plain designer of their twin Dev_gsm500_GC), and the
+// obfuscator's string and int tables in their plainest form (the encrypted resources "Re_eg5Lib$"/"%" are lost).
+namespace Re_eg5Lib
+{
+    /// <summary>The obfuscator's string table: offset → string (gaps/devlib_012_013.md §13.4; 922, 968, 1185 read from the twin designer).</summary>
+    internal static class ActivatorConverterMenuItemSet
+    {
+        private static readonly Dictionary<int, string> EXTRA = new Dictionary<int, string>
+            { { 922, "panel_GC1" }, { 968, "Dev_gsm500_GD" }, { 1185, "Dev_GSM600_GC" } };
+
+        internal static string AllocateClient(int offset) =>
+            EXTRA.TryGetValue(offset, out var s) ? s : talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(offset);
+    }
+
+    /// <summary>
+    /// The obfuscator's int table of the two windows: the six-numbers phonebook (1), the designers' child indexes (0) and
+    /// ResumeLayout(false) (0).
+    /// </summary>
+    internal static class DriveLoaderMenuItemSet
+    {
+        private static readonly Dictionary<int, int> INTS = new Dictionary<int, int>
+        {
+            { 928, 1 }, { 892, 0 }, { 896, 0 }, { 900, 0 }, { 904, 0 }, { 908, 0 }, { 912, 0 }, { 916, 0 }, { 920, 0 }, { 924, 0 },
+            { 1368, 1 }, { 1332, 0 }, { 1336, 0 }, { 1340, 0 }, { 1344, 0 }, { 1348, 0 }, { 1352, 0 }, { 1356, 0 }, { 1360, 0 }, { 1364, 0 },
+        };
+
+        internal static int AllocateClient(int offset) => INTS[offset];
+    }
+
+    internal static class ServerDictionaryMenuItemSet
+    {
+        internal static void AllocateClient(Dev_gsm500_GD form) => typeof(Dev_gsm500_GD).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+    }
+
+    internal static class ToolbarResolverMenuItemSet
+    {
+        internal static void AllocateClient(Dev_GSM600_GC form) => typeof(Dev_GSM600_GC).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+    }
+
+    internal static class PartitionInvokerMenuItemSet
+    {
+        internal static void AllocateClient(Control control) => control.SuspendLayout();
+
+        internal static void UpdateStream(Control control) => control.SuspendLayout();
+    }
+
+    internal static class ProcessFactoryMenuItemSet
+    {
+        internal static void AllocateClient(Control control) => control.ResumeLayout();
+    }
+
+    internal static class SymbolFactoryMenuItemSet
+    {
+        internal static void AllocateClient(Panel_phonebook page, bool six) => page.SetSixNumbersMode(six);
+    }
+
+    internal static class DomainEventArgsMenuItemSet
+    {
+        internal static void AllocateClient(out NameResourceClass resource) => resource = new NameResourceClass();
+    }
+
+    internal static class ComponentConverterMenuItemSet
+    {
+        internal static void AllocateClient(out NameResourceClass resource) => resource = new NameResourceClass();
+    }
+
+    internal static class AddinAttributeMenuItemSet
+    {
+        internal static void AllocateClient(Control form, string attributes) => talribex.renteto.PI.Settings_point.Instance.BackgroundAddinAttributeAllocateClient(form, attributes);
+    }
+
+    internal static class FunctionDictionaryMenuItemSet
+    {
+        internal static string AllocateClient() => talribex.renteto.devlib.gsm3g4g.Properties.Resources.Attributes_gsm500;
+    }
+
+    internal static class AssistantCollectionMenuItemSet
+    {
+        internal static string AllocateClient() => talribex.renteto.devlib.gsm3g4g.Properties.Resources.Attributes_gsm500;
+    }
+
+    internal static class ReferenceSiteMenuItemSet
+    {
+        internal static void AllocateClient(IContainer components) => components.Dispose();
+    }
+
+    /// <summary>base.Dispose(disposing) of the window (Dev_gsm500's, called without virtual dispatch)</summary>
+    internal static class ReferenceTableMenuItemSet
+    {
+        internal static void AllocateClient(Dev_gsm500 form, bool disposing) =>
+            ((Action<bool>)Activator.CreateInstance(typeof(Action<bool>), form, typeof(Dev_gsm500).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null).MethodHandle.GetFunctionPointer()))(disposing);
+    }
+
+    internal static class TemplateAttributeMenuItemSet
+    {
+        internal static ComponentResourceManager AllocateClient(Type type) => new ComponentResourceManager(type);
+    }
+
+    internal static class BuilderHelperMenuItemSet
+    {
+        internal static Type AllocateClient(RuntimeTypeHandle handle) => Type.GetTypeFromHandle(handle);
+    }
+
+    internal static class DriveTreeMenuItemSet
+    {
+        internal static RuntimeTypeHandle AllocateClient() => typeof(Dev_gsm500_GD).TypeHandle;
+    }
+
+    internal static class DomainStreamMenuItemSet
+    {
+        internal static RuntimeTypeHandle AllocateClient() => typeof(Dev_GSM600_GC).TypeHandle;
+    }
+
+    internal static class EditorResolverMenuItemSet
+    {
+        internal static Panel_GC AllocateClient() => new Panel_GC();
+    }
+
+    internal static class BitmapProviderMenuItemSet
+    {
+        internal static void AllocateClient(ComponentResourceManager resources, object target, string name) => resources.ApplyResources(target, name);
+    }
+
+    internal static class AssistantSerializerMenuItemSet
+    {
+        internal static Control.ControlCollection AllocateClient(Control control) => control.Controls;
+    }
+
+    internal static class VectorTokenMenuItemSet
+    {
+        internal static void AllocateClient(Control.ControlCollection controls, Control control) => controls.Add(control);
+    }
+
+    internal static class OutlineProviderMenuItemSet
+    {
+        internal static void AllocateClient(Control.ControlCollection controls, Control control, int index) => controls.SetChildIndex(control, index);
+    }
+
+    internal static class OptionsMenuItemSet
+    {
+        internal static void AllocateClient(Control control, string name) => control.Name = name;
+
+        internal static void UpdateStream(Control control, string name) => control.Name = name;
+    }
+
+    internal static class MenuItemOptionsMenuItemSet
+    {
+        internal static void AllocateClient(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+
+        internal static void UpdateStream(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+    }
+
+    internal static class ToolboxSerializerMenuItemSet
+    {
+        internal static void AllocateClient(Control control) => control.PerformLayout();
+    }
+
+    /// <summary>the GSM600 logo (012's LOGO_GSM600)</summary>
+    internal static class StubLayoutMenuItemSet
+    {
+        internal static Image AllocateClient() => talribex.renteto.devlib.Properties.Resources.LOGO_GSM600;
+    }
+
+    /// <summary>the window's device picture (DeviceImage, the logo of its title panel)</summary>
+    internal static class DeploymentDictionaryMenuItemSet
+    {
+        internal static void AllocateClient(Form form, Image logo) =>
+            typeof(talribex.renteto.devlib.DeviceGUIBase).GetProperty("DeviceImage", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, logo);
+    }
+}
