@@ -20,6 +20,10 @@ namespace talribex.renteto.configurator
             {
                 { Enum_Devices.Gsm500Elms, (s, c, r) => new talribex.renteto.devlib.elms.Dev_ELMS(s, c, r, Enum_Devices.Gsm500Elms) },
                 { Enum_Devices.YAIRX9, (s, c, r) => new talribex.renteto.devlib.helpygsm.Dev_HelpyGSM(s, c, r) },   // the selector's Helpy GSM button
+                { Enum_Devices.Gsm500Fcontrollo, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500(s, c, r) },
+                { Enum_Devices.Gsm500FcontrolloGC, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GC(s, c, r) },
+                { Enum_Devices.Gsm500FcontrolloGD, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GD(s, c, r) },
+                { Enum_Devices.GsmFgate, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM600_GC(s, c, r) },
             };
 
         [STAThread]
