@@ -18,6 +18,9 @@ namespace talribex.renteto.configurator
         private static readonly Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>> DEVICE_WINDOWS =
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
+                { Enum_Devices.T3Gevox, (s, c, r) => new devlib.gsm3gmod.Dev_3GEvox(s, c, r) },
+                { Enum_Devices.YRelayRouterSodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
+                { Enum_Devices.GsmFgate_sodReq, (s, c, r) => new devlib.gsm3gmod.Dev_GSM600_ElvonixReq(s, c, r) },
             };
 
         [STAThread]

@@ -12,7 +12,7 @@ using talribex.serialLog;
 
 namespace talribex.renteto.communicators
 {
-    public sealed class Comm_serial : CommunicationBase
+    public sealed partial class Comm_serial : CommunicationBase
     {
         #region Private Fields
 

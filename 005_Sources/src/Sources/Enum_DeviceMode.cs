@@ -22,5 +22,6 @@ namespace talribex.renteto.communicators {
       Device_TX2DTMF=SMS2DTMF,
       Device_QR2DTMF=QR2DTMF
       , smsMode=SMSDIRECT, smsModeFixedTimings=SMS2DTMF, OperatingMode=HE_CONTROL // the names 012's device window uses
+      , AppMode=SERIAL|OFFLINE // the modes of the gsm3gmod devices' tables (014): the module on its serial line, offline
     }
   }

@@ -10,7 +10,7 @@ namespace talribex.renteto.protocol
     public sealed partial class ProtocolDataManager : IDisposable
     {
 
-        public enum ProtocolMode {RENTETO, ELMS}
+        public enum ProtocolMode {RENTETO, ELMS, Protocol_Basic_V1 = RENTETO /* the name 014 gives the RENTETO text frames */}
 
         public event EventHandler<ProtocolData> PDataReceivedEvent;
         public event EventHandler<string> TrashReceivedEvent;

@@ -30,6 +30,9 @@ namespace talribex.renteto.devlib.gsm3gmod
                 case Enum_Devices.EG107G: break;
                 case Enum_Devices.EG141G: break;
                 case Enum_Devices.EG144G: break;
+                case Enum_Devices.GSM_3G: break; // the three gsm3gmod windows that carry the page
+                case Enum_Devices.GSM_4G_Router_Elvonix_Req: break;
+                case Enum_Devices.Demo: break;
                 default: throw new ArgumentOutOfRangeException(this.Text, deviceModel, null);
             }
             bool ok;
@@ -37,6 +40,9 @@ namespace talribex.renteto.devlib.gsm3gmod
             {
                 case Enum_Devices.EG107G:
                 case Enum_Devices.EG144G: ok = true; break;
+                case Enum_Devices.GSM_3G:
+                case Enum_Devices.GSM_4G_Router_Elvonix_Req:
+                case Enum_Devices.Demo: ok = true; break;
                 case Enum_Devices.EG141G: ok = false; break;
                 default: throw new ArgumentOutOfRangeException(this.Text, deviceModel, null);
             }

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 namespace talribex.renteto.controls.SimpleElements {
-  public sealed class TitleLabel : System.Windows.Forms.Label {
+  public sealed partial class TitleLabel : System.Windows.Forms.Label {
     private System.ComponentModel.IContainer components;
 
     public TitleLabel() : base() {

@@ -22,8 +22,12 @@ namespace talribex.renteto.devlib.gsm3gmod
     public class Dev_3GEvox : Dev_GSM_mode_base, IDeviceGUISpecific
     {
         private System.ComponentModel.IContainer components;
+#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
         private Panel_R2R_mod panel_r2r;
+#endif
+#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
+#endif
 
         public Dev_3GEvox(
             bool superpippo
@@ -42,8 +46,8 @@ namespace talribex.renteto.devlib.gsm3gmod
         public void InitNameResources(out NameResourceClass resource)
         {
             Dev_3GEvox__specs.InitNameResources_static(out resource);
-            DeviceSpecificData = Dev_3GEvox__specs.DEVICE_SPECIFIC_DATA;
-            SerialConnectionArgs = Dev_3GEvox__specs.SERIAL_CONNECTION_ARGS;
+            DeviceSpecificData = Gsm3gmodHost.DeviceData(Dev_3GEvox__specs.DEVICE_SPECIFIC_DATA, resource.PRODUCT_NAME);
+            SerialConnectionArgs = Gsm3gmodHost.SerialArgs(Dev_3GEvox__specs.SERIAL_CONNECTION_ARGS);
         }
 
         public void SetSpecificDeviceControls()
@@ -63,8 +67,8 @@ namespace talribex.renteto.devlib.gsm3gmod
 
             fwFile = new GSM600_sodreq_firmwareUpdate_serial(
             NameResource,
-            Culture,
-            Region,
+            DEVICE_SPECIFIC_DATA,
+            SERIAL_CONNECTION_ARGS,
             @string,
             false);
             try
@@ -130,8 +134,12 @@ namespace talribex.renteto.devlib.gsm3gmod
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Dev_3GEvox));
+#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             panel_r2r = new Panel_R2R_mod();
+#endif
+#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             panel_GC_mod2 = new Panel_GC_mod();
+#endif
             tabBlock.SuspendLayout();
             tab_advanced.SuspendLayout();
             tab_alarms.SuspendLayout();
@@ -139,20 +147,30 @@ namespace talribex.renteto.devlib.gsm3gmod
             tab_data.SuspendLayout();
             tab_phonebook.SuspendLayout();
             SuspendLayout();
+#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             tab_advanced.Controls.Add(panel_r2r);
             tab_advanced.Controls.SetChildIndex(panel_r2r, 0);
+#endif
+#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             tab_advanced.Controls.SetChildIndex(panel_advancedSettings, 0);
             tab_alarms.Controls.Add(panel_GC_mod2);
             tab_alarms.Controls.SetChildIndex(panel_GC_mod2, 0);
+#endif
             tab_alarms.Controls.SetChildIndex(panel_alarms_mod, 0);
             resources.ApplyResources(tab_data, "tab_data");
             resources.ApplyResources(panel_GPRS_mod1, "panel_GPRS_mod1");
             resources.ApplyResources(panel_alarms_mod, "panel_alarms_mod");
+#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             resources.ApplyResources(panel_advancedSettings, "panel_advancedSettings");
+#endif
+#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             resources.ApplyResources(panel_r2r, "panel_r2r");
             panel_r2r.Name = "panel_r2r";
+#endif
+#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             resources.ApplyResources(panel_GC_mod2, "panel_GC_mod2");
             panel_GC_mod2.Name = "panel_GC_mod2";
+#endif
             resources.ApplyResources(this, "$this");
             Name = "Dev_3GEvox";
             tabBlock.ResumeLayout(false);

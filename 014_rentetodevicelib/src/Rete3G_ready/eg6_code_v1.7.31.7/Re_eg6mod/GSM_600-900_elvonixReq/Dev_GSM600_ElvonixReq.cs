@@ -15,8 +15,12 @@ namespace talribex.renteto.devlib.gsm3gmod
     public partial class Dev_GSM600_ElvonixReq : Dev_GSM_mode_base, IDeviceGUISpecific
     {
         private IContainer components;
+#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
         protected Panel_R2R_mod panel_R2R_mod1;
+#endif
+#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
+#endif
 
         public Dev_GSM600_ElvonixReq(bool superpippo, CultureInfo culture, string region, Enum_Devices deviceType = Enum_Devices.Demo) : base(superpippo, culture, region, deviceType)
         {
@@ -31,9 +35,9 @@ namespace talribex.renteto.devlib.gsm3gmod
         {
             Dev_GSM600_ElvonixReq__specs.InitNameResources_static(out resource);
 
-            this.SetDeviceSpecificData(Dev_GSM600_ElvonixReq__specs.DEVICE_SPECIFIC_DATA);
+            this.SetDeviceSpecificData(Gsm3gmodHost.DeviceData(Dev_GSM600_ElvonixReq__specs.DEVICE_SPECIFIC_DATA, resource.PRODUCT_NAME));
 
-            this.SetSerialConnectionArgs(Dev_GSM600_ElvonixReq__specs.SERIAL_CONNECTION_ARGS);
+            this.SetSerialConnectionArgs(Gsm3gmodHost.SerialArgs(Dev_GSM600_ElvonixReq__specs.SERIAL_CONNECTION_ARGS));
         }
 
         public void SetSpecificDeviceControls()

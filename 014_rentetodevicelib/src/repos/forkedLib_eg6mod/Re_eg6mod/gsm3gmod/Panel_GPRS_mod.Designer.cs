@@ -103,6 +103,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             this.control_apnUrl.TabIndex = 3;
             this.control_apnUrl.TextInternal = "";
             this.control_apnUrl.Type = talribex.renteto.controls.Control_textbox.kind.Numer;
+            resources.ApplyResources(this.control_apnUrl, "control_apnUrl");
             // 
             // control_apnUsername
             // 
@@ -125,6 +126,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             this.control_apnUsername.TabIndex = 4;
             this.control_apnUsername.TextInternal = "";
             this.control_apnUsername.Type = talribex.renteto.controls.Control_textbox.kind.Null;
+            resources.ApplyResources(this.control_apnUsername, "control_apnUsername");
             // 
             // control_apnPsw
             // 
@@ -147,6 +149,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             this.control_apnPsw.TabIndex = 5;
             this.control_apnPsw.TextInternal = "";
             this.control_apnPsw.Type = talribex.renteto.controls.Control_textbox.kind.Null;
+            resources.ApplyResources(this.control_apnPsw, "control_apnPsw");
 
             // 
             // Panel_GPRS_mod

@@ -22,7 +22,7 @@ namespace talribex.renteto.devlib.gsm3gmod
                 MESSAGE_SET_FILE_FILTER = "",
                 MESSAGES_SET_FILE_EXTENSION = "",
                 FW_FILE_MARKER_PRODUCT_CODE = "",
-                PRODUCT_NAME = "",
+                PRODUCT_NAME = "4G Router",
                 MESSAGE_PROJECT_FILE_EXTENSION = "",
                 FTP_LANGUAGES_SET_SUBFOLDER = Res_common.lang_ftp_subfolder,
             };
@@ -69,7 +69,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             Parity.None, //Parity
             Handshake.RequestToSend,
             StopBits.One,
-            10
+            8
         };
 
     }
