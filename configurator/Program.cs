@@ -20,6 +20,7 @@ namespace talribex.renteto.configurator
             {
                 { Enum_Devices.T3Gevox, (s, c, r) => new devlib.gsm3gmod.Dev_3GEvox(s, c, r) },
                 { Enum_Devices.YRelayRouterSodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
+                { Enum_Devices.T4G_router_sodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
                 { Enum_Devices.GsmFgate_sodReq, (s, c, r) => new devlib.gsm3gmod.Dev_GSM600_ElvonixReq(s, c, r) },
             };
 

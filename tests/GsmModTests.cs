@@ -34,7 +34,13 @@ namespace talribex.renteto.Tests
 
         private static T Field<T>(object owner, string name) => UiScript.Field<T>(owner, name);
 
-        private static T Control<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
+        private static T Control<T>(Control root, string name) where T : Control => root.Controls.Find(name, true).OfType<T>().First();
+
+        /// <summary>the number box of a phone number control</summary>
+        private static Control Number(Control root, string name) => Field<Control>(Control<Control_phoneNumber>(root, name), "tb_phone");
+
+        /// <summary>the text box of a text control</summary>
+        private static TextBox Text(Control root, string name) => Field<TextBox>(Control<Control_textbox>(root, name), "tb_component");
 
         /// <summary>the window on the stand-in's serial line, its password given, shown</summary>
         private static DeviceGUIBase OnSerial(Enum_Devices device, SerialDevice standIn)
@@ -44,16 +50,25 @@ namespace talribex.renteto.Tests
             window.Show();
             Application.DoEvents();
             Field<TextBoxWithRules>(window, "tb_password").Text = "1234";
-            Field<ToolStripButton>(window, "butt_changePassword").PerformClick();
+            Field<Button>(window, "butt_changePassword").PerformClick();
             return window;
         }
 
+        /// <summary>answers a message box with OK; its message goes to shown</summary>
+        private static bool Ok(Form f, List<string> shown)
+        {
+            if (!(f is T_MsgBox)) return false;
+            shown?.Add(Field<Label>(f, "lbl_msg").Text);
+            UiScript.Descendants<Button>(f).First(b => b.DialogResult == DialogResult.OK).PerformClick();
+            return true;
+        }
+
         /// <summary>clicks the toolbar button, answers its question with OK, waits until the stand-in has answered</summary>
-        private static void Toolbar(DeviceGUIBase window, string button, SerialDevice standIn)
+        private static void Toolbar(DeviceGUIBase window, string button, SerialDevice standIn, List<string> shown = null)
         {
             var log = Path.Combine(standIn.Store, "frames.log");
             var before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
-            using (UiScript.Run(f => f is T_messageBox && UiScript.Click(f, "butt_OK")))
+            using (UiScript.RunWithin(3000, f => Ok(f, shown), f => Ok(f, shown)))
                 Field<ToolStripButton>(window, button).PerformClick();
             for (int i = 0; i < 200 && (!File.Exists(log) || File.ReadAllLines(log).Length == before); i++) { Thread.Sleep(50); Application.DoEvents(); }
             for (int i = 0; i < 20; i++) { Thread.Sleep(50); Application.DoEvents(); }
@@ -65,7 +80,7 @@ namespace talribex.renteto.Tests
 
         [Theory]
         [InlineData(Enum_Devices.T3Gevox, typeof(Dev_3GEvox))]
-        [InlineData(Enum_Devices.YRelayRouterSodReq, typeof(Dev_4GRouter_ElvonixReq))]
+        [InlineData(Enum_Devices.T4G_router_sodReq, typeof(Dev_4GRouter_ElvonixReq))]
         [InlineData(Enum_Devices.GsmFgate_sodReq, typeof(Dev_GSM600_ElvonixReq))]
         public void EachWindowOpensFromItsSelectorButtonWithItsTabs(Enum_Devices device, Type window)
         {
@@ -78,6 +93,87 @@ namespace talribex.renteto.Tests
                 Assert.Equal(new[] { "Phonebook", "Settings", "Alarms", "Advanced", "Data" },
                     Field<TabControl>(form, "tabBlock").TabPages.Cast<TabPage>().Select(t => t.Text));
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void WriteStoresTheNumbersAndSettingsInTheDeviceAndReadAllBringsThemBack()
+        {
+            using (var device = new SerialDevice(110, Device))
+            {
+                using (var window = OnSerial(Enum_Devices.T3Gevox, device))
+                {
+                    Number(window, "control_preset1").Text = "0212345678";
+                    Number(window, "control_autotest_number").Text = "3331234567";
+                    Text(window, "control_apnUsername").Text = "web";
+                    Toolbar(window, "butt_serial_sendAll", device);
+                    window.Close();
+                }
+                var stored = Params(device);
+                Assert.Equal("0212345678", stored["PRESET1"]);
+                Assert.Equal("3331234567", stored["ATNUM"]);
+                Assert.Equal("web", stored["APNUSER"]);
+
+                using (var window = OnSerial(Enum_Devices.T3Gevox, device))
+                {
+                    Toolbar(window, "butt_serial_readAll", device);
+                    Assert.Equal("0212345678", Number(window, "control_preset1").Text);
+                    Assert.Equal("3331234567", Number(window, "control_autotest_number").Text);
+                    Assert.Equal("web", Text(window, "control_apnUsername").Text);
+                    window.Close();
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("4GR.E12.07", 1)]
+        [InlineData("4GR.R12.07", 2)]
+        [InlineData("4GR.X12.07", 76)]
+        [InlineData("GSM600 1.2", 76)]
+        public void TheRoutersVersionStringSelectsTheEuropeOrTheRussiaVersion(string version, int index)
+        {
+            using (var window = (Dev_4GRouter_ElvonixReq)Window(Enum_Devices.T4G_router_sodReq))
+            {
+                Assert.Equal(index, window.DoThingsAfterVersionDetection_specific(version));
+                Assert.Equal(new[] { "Europe", "Russia" }, window.AvailableVersions.options.Values);
+            }
+        }
+
+        [Fact]
+        public void UpdateFirmwareOpensTheGsm600FirmwareDialogOnTheWindowsPort()
+        {
+            using (var device = new SerialDevice(111, Device))
+            using (var window = OnSerial(Enum_Devices.GsmFgate_sodReq, device))
+            {
+                string port = null;
+                using (var ui = UiScript.Run(f =>
+                {
+                    if (!(f is GSM600_sodreq_firmwareUpdate_serial)) return false;
+                    port = Field<T_controls.SerialComboSelector>(f, "combo_ports").SelectedPort;
+                    f.Close();
+                    return true;
+                }))
+                {
+                    Field<ToolStripMenuItem>(window, "updateFirmwareToolStripMenuItem").PerformClick();
+                    Assert.True(ui.Finished);
+                }
+                Assert.Equal(device.Port, port);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void AnApnTheControlRefusesStopsTheWriteWithItsMessage()
+        {
+            using (var device = new SerialDevice(112, Device))
+            using (var window = OnSerial(Enum_Devices.T4G_router_sodReq, device))
+            {
+                Text(window, "control_apnUrl").Text = "internet.it";
+                var shown = new List<string>();
+                Toolbar(window, "butt_serial_sendAll", device, shown);
+                Assert.Contains(shown, m => m.Contains("control_apnUrl"));
+                Assert.False(File.Exists(Path.Combine(device.Store, "params.json")));
+                window.Close();
             }
         }
     }

@@ -129,7 +129,7 @@ namespace talribex.renteto.devlib
                 return Enum_generationResult.ERROR_NOCONFIG;
             }
             specific_error_string = ExtraCheckErrorFunction();
-            if (specific_error_string != null)
+            if (!string.IsNullOrEmpty(specific_error_string)) // the device windows answer string.Empty when their check finds nothing
             {
                 return Enum_generationResult.ERROR_EXTRACHECKERRORFUNCTION;
             }
