@@ -1,13 +1,6 @@
-using talribex.renteto.attributes;
-using talribex.renteto.comonResources;
-using talribex.renteto.configs;
 using talribex.renteto.controls;
-using talribex.renteto.devlib.base_files;
 using talribex.renteto.general;
-using talribex.renteto.utilities.serverProvider;
 using talribex.smsQR;
-using Mammut_FTool;
-using Mammut_FTool.comonResources;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -69,7 +62,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                     return;
 
                 List<CodeRequest> requests = new List<CodeRequest>();
-                requests.Add(new CodeRequest(cr, command.askCode));
+                requests.Add(new CodeRequest(cr, (int)command.askCode));
                 s(this, requests);
 
             }
@@ -108,6 +101,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                     TableLayoutHelper.ShowRow(this.tableLayoutPanel4, command_ComnetUnregister);
                     TableLayoutHelper.ShowRow(this.tableLayoutPanel4, command_readCSQ);
                     break;
+                case Enum_Devices.Helpy: case Enum_Devices.HELPY_2W: case Enum_Devices.HELP_Y2W: case Enum_Devices.H2WVQ: case Enum_Devices.H2W_2G: case Enum_Devices.H2W_4G: case Enum_Devices.HELPY2W_4G:
                 case Enum_Devices.J200S:
                 case Enum_Devices.J100S:
                     break;
@@ -118,8 +112,8 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             if (this.page_phonebook != null)
             {
 
-                this.command_forceEvent.comboItems = this.page_phonebook.EventNames;
-                this.command_forceEvent.comboValues = this.page_phonebook.EventCodes;
+                this.command_forceEvent.Combo_strings_2_list = this.page_phonebook.StringsForEvents;
+                this.command_forceEvent.Combo_value = this.page_phonebook.ValuesForEvents;
 
             }
             else

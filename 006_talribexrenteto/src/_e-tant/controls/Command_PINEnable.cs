@@ -9,7 +9,7 @@ using talribex.T_controls;
 
 namespace talribex.renteto.controls
 {
-    public class Command_PINEnable : Command_base, IReceiverControl
+    public partial class Command_PINEnable : Command_base, IReceiverControl
     {
         public event EventHandler<string> DataParsed;
 
@@ -85,12 +85,12 @@ namespace talribex.renteto.controls
                 if (tb_component.isValid())
                 {
                     return string.Format(@"{0}{1}{2}{3}{4}{5}{6}",
-                    talribex.renteto.Properties.Resources.save,
+                    talribex.renteto.controls.Properties.Resources.save,
                     fixed_part,
                     "\n",
                     tb_component.Text,
                     "\n",
-                    combo_component.CurrentOption.Value,
+                    combo_component.SelectedIndex,
                     "\n"
                     );
                 }
@@ -138,7 +138,7 @@ namespace talribex.renteto.controls
             // 
             // combo_component
             // 
-            this.combo_component.CurrentOption = null;
+            this.combo_component.SelectedIndex = -1;
             resources.ApplyResources(this.combo_component, "combo_component");
             this.combo_component.FormattingEnabled = true;
             this.combo_component.Items.AddRange(new object[] {

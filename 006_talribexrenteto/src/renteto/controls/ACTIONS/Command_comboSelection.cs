@@ -6,7 +6,7 @@ namespace talribex.renteto.controls {
   /// <summary>
   /// UserControl da mettere nei command selector. Aderisce ad ICommandControl
   /// </summary>
-  public class Command_comboSelection : Command_base {
+  public partial class Command_comboSelection : Command_base {
 
     public Command_comboSelection() {
       this.InitializeComponent();
