@@ -24,7 +24,11 @@ namespace talribex.T_controls
         /// <summary> the name 006's designers use for BottomRight </summary>
         Southeast = BottomRight,
         /// <summary> the name 006's designers use for Right </summary>
-        TopRightBottomRight = Right
+        TopRightBottomRight = Right,
+        /// <summary> the names 007's dialogs use: one bottom corner, or two opposite corners </summary>
+        SE = BottomRight,
+        SW = BottomLeft,
+        Spot2 = TopRight | BottomLeft
     }
 
     /// <summary>
