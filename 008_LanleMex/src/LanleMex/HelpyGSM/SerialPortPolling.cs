@@ -23,8 +23,9 @@ namespace talribex.renteto.msgupdate
                 {
                     while (port.IsOpen && port.BaseStream == opened)
                     {
-                        if (port.BytesToRead > 0) handler(port, null);
-                        else Thread.Sleep(5);
+                        if (port.BytesToRead == 0) { Thread.Sleep(5); continue; }
+                        try { handler(port, null); }
+                        catch (TimeoutException) { } // another reader of the port took the bytes first
                     }
                 }
                 catch (Exception ex) when (ex is InvalidOperationException || ex is IOException || ex is ObjectDisposedException)
