@@ -64,14 +64,23 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>clicks the toolbar button, answers its question with OK, waits until the stand-in has answered</summary>
-        private static void Toolbar(DeviceGUIBase window, string button, SerialDevice standIn, List<string> shown = null)
+        private static void Toolbar(DeviceGUIBase window, string button, SerialDevice standIn, List<string> shown = null, bool answered = true)
         {
             var log = Path.Combine(standIn.Store, "frames.log");
             var before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
             using (UiScript.RunWithin(3000, f => Ok(f, shown), f => Ok(f, shown)))
                 Field<ToolStripButton>(window, button).PerformClick();
-            for (int i = 0; i < 200 && (!File.Exists(log) || File.ReadAllLines(log).Length == before); i++) { Thread.Sleep(50); Application.DoEvents(); }
-            for (int i = 0; i < 20; i++) { Thread.Sleep(50); Application.DoEvents(); }
+            // the exchange is over when the stand-in's log has grown and then stays the same for 2 s (20 s at most)
+            int Lines() => File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            int last = before, still = 0;
+            for (int i = 0; answered && i < 400 && (last == before || still < 40); i++)
+            {
+                Thread.Sleep(50);
+                Application.DoEvents();
+                var now = Lines();
+                still = now == last ? still + 1 : 0;
+                last = now;
+            }
         }
 
         private static Dictionary<string, string> Params(SerialDevice standIn) =>
@@ -170,7 +179,7 @@ namespace talribex.renteto.Tests
             {
                 Text(window, "control_apnUrl").Text = "internet.it";
                 var shown = new List<string>();
-                Toolbar(window, "butt_serial_sendAll", device, shown);
+                Toolbar(window, "butt_serial_sendAll", device, shown, answered: false);
                 Assert.Contains(shown, m => m.Contains("control_apnUrl"));
                 Assert.False(File.Exists(Path.Combine(device.Store, "params.json")));
                 window.Close();
