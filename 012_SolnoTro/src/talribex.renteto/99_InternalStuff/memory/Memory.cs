@@ -129,7 +129,7 @@ namespace talribex.renteto.devlib
                 return Enum_generationResult.ERROR_NOCONFIG;
             }
             specific_error_string = ExtraCheckErrorFunction();
-            if (!string.IsNullOrEmpty(specific_error_string)) // the device windows answer string.Empty when their check finds nothing
+            if (!string.IsNullOrEmpty(specific_error_string))
             {
                 return Enum_generationResult.ERROR_EXTRACHECKERRORFUNCTION;
             }
