@@ -90,5 +90,55 @@ namespace talribex.renteto.Tests
                 Assert.Equal(SynchStatus.READ_AND_EQUAL, state);
             }
         }
+
+        /// <summary>waits for the condition on the window; a message box meanwhile is answered OK</summary>
+        private static Func<Form, bool> Until(Func<Dev_ELMS, bool> condition) => f => f is Dev_ELMS w ? condition(w) : Answer("OK")(f) && false;
+
+        private static void Set(Control_numeric_elms control, int value) =>
+            UiScript.Field<NumericUpDown>(control, "numeric_component").Value = value;
+
+        private static string Stored(SerialDevice board, int register)
+        {
+            var file = Path.Combine(board.Store, "params.json");
+            var text = File.Exists(file) ? File.ReadAllText(file) : string.Empty;
+            var key = "\"" + register + "\": \"";
+            int at = text.IndexOf(key, StringComparison.Ordinal);
+            return at < 0 ? null : text.Substring(at + key.Length, text.IndexOf('"', at + key.Length) - at - key.Length);
+        }
+
+        [Fact]
+        public void WriteAllAndSmartSendStoreTheValuesOnTheBoardAndANewReadShowsThem()
+        {
+            using (var board = new SerialDevice(121, Board))
+            {
+                string shown = null;
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Set(Floor(w, 1), 9); return true; }), Press("butt_serial_sendAll"),
+                    Until(w => Stored(board, 101) == "9"),
+                    W(w => { Set(Floor(w, 2), 11); return true; }), Press("butt_serial_smart"),
+                    Until(w => Stored(board, 102) == "11"),
+                    W(w => { Set(Floor(w, 1), 0); Set(Floor(w, 2), 0); return true; }), Press("butt_serial_readAll"),
+                    Until(w => Floor(w, 2).GetCompleteCommand(false) == "102W11"),
+                    W(w => { shown = Floor(w, 1).GetCompleteCommand(false); return true; }));
+                Assert.Equal("9", Stored(board, 101));
+                Assert.Equal("11", Stored(board, 102));
+                Assert.Equal("101W9", shown);
+            }
+        }
+
+        [Fact]
+        public void TheSdChannelWritesTheRegistersIntoTheCardsCommandFile()
+        {
+            var card = Path.Combine(Path.GetTempPath(), "talribex-tests", "elms-sd");
+            if (Directory.Exists(card)) Directory.Delete(card, true);
+            Directory.CreateDirectory(Path.Combine(card, "SETTINGS"));
+            var file = Path.Combine(card, "SETTINGS", "lastSentCodes.txt");
+            Start(new[] { card }, "butt_SDCard", W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 3; Set(Floor(w, 1), 5); return true; }), Press("butt_sd_write"),
+                Until(w => File.Exists(file) && File.ReadAllText(file).Contains("133W")));
+            var lines = File.ReadAllLines(file);
+            Assert.Contains("101W5", lines);
+            Assert.Contains("133W0", lines);
+        }
+
     }
 }

@@ -108,7 +108,7 @@ namespace talribex.renteto.devlib.elms
 
 		string IDeviceGUIBase.ExtraCheckErrorFunction()
 		{
-			return string.Empty;
+			return null; // no error (Memory takes any string, even empty, for one)
 		}
 
 
