@@ -140,5 +140,27 @@ namespace talribex.renteto.Tests
             Assert.Contains("133W0", lines);
         }
 
+
+        private static bool Menu(Form w, string item)
+        {
+            UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void EditSelectsAndDeselectsTheControlsAndToolsCleansThem()
+        {
+            bool[] afterDeselect = null, afterSelect = null;
+            string cleaned = null;
+            Start(new string[0], "butt_offline",
+                W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 3; return true; }),
+                W(w => Menu(w, "deselectAllToolStripMenuItem") && (afterDeselect = new[] { Floor(w, 1).Selected, Floor(w, 33).Selected }) != null),
+                W(w => Menu(w, "selectAllToolStripMenuItem") && (afterSelect = new[] { Floor(w, 1).Selected, Floor(w, 33).Selected }) != null),
+                W(w => { Set(Floor(w, 4), 8); return Menu(w, "cleanAllToolStripMenuItem"); }),
+                Until(w => (cleaned = Floor(w, 4).GetCompleteCommand(false)) == "104W0"));
+            Assert.Equal(new[] { false, false }, afterDeselect);
+            Assert.Equal(new[] { true, true }, afterSelect);
+            Assert.Equal("104W0", cleaned);
+        }
     }
 }
