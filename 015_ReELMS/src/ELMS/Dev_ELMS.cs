@@ -161,7 +161,7 @@ namespace talribex.renteto.devlib.elms
 				return new object[]
 				{
 					default( (Dictionary<int, string> options, int index) ), false,
-					Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.QRCODE | Enum_DeviceMode.SECURE_DIGITAL,
+					Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.SECURE_DIGITAL, // the base opens no QR channel (SetWorkingMode)
 					"ELMS", string.Empty, string.Empty,
 				};
 			}
