@@ -28,6 +28,7 @@ namespace talribex.renteto.configurator
             Application.SetCompatibleTextRenderingDefault(false);
             const bool superpippo = false;
             const string region = "IT";
+            GlobalOptions.useAutoUpdate = GlobalOptions.useAutoSms = true;   // the host offers the Tools menu's update entries
 
             Enum_Devices device;
             using (var selector = new DeviceSelector())

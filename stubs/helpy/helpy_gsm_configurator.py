@@ -5,14 +5,14 @@ in <store>/params.json) with the reads a Helpy GSM answers from the start: the v
 "4G"/"LTE" in it make the window show SIM expiry in place of credit alarm and SIM date), the backup battery (BATT) and the
 power (PWR). A command without "=" (RELAY, AUTOTEST, PINON, PLAY0, ...) is stored empty and logged, as any set-command.
 
-usage: helpy_gsm_configurator.py <tty> <store folder> [--version 'HELPY GSM 4G V3.2'] [configurator_device.py options]"""
+usage: helpy_gsm_configurator.py <tty> <store folder> [--version 'HELPY GSM 4G (V3.2)'] [configurator_device.py options]"""
 import argparse, os, sys
 
 sys.path.insert(0, os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'configurator'))
 import configurator_device  # noqa: E402
 
 own = argparse.ArgumentParser(add_help=False)
-own.add_argument('--version', default='HELPY GSM 4G V3.2')
+own.add_argument('--version', default='HELPY GSM 4G (V3.2)')
 OPTIONS, rest = own.parse_known_args()
 sys.argv = [sys.argv[0]] + rest
 
