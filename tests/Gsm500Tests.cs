@@ -13,6 +13,8 @@ using talribex.renteto.controls.SimpleElements;
 using talribex.renteto.devlib;
 using talribex.renteto.devlib.gsm3g4g;
 using talribex.renteto.general;
+using talribex.renteto.protocol;
+using talribex.smsQR;
 using Xunit;
 
 namespace talribex.renteto.Tests
@@ -63,7 +65,6 @@ namespace talribex.renteto.Tests
                 var until = DateTime.Now.AddSeconds(30);
                 while (!done() && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
             }
-            foreach (var text in shown) Console.WriteLine("BOX: " + text);
             return shown;
         }
 
@@ -102,6 +103,57 @@ namespace talribex.renteto.Tests
                     Assert.Equal("3331234567", Number(phonebook, "control_dialed6").Text);
                     window.Close();
                 }
+            }
+        }
+        [Fact]
+        public void EachMappedButtonOpensItsWindowWithTheTabsItsDesignerSets()
+        {
+            foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD, Enum_Devices.GsmFgate })
+                using (var window = Start(button))
+                {
+                    window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
+                    window.Show();
+                    Application.DoEvents();
+                    var tabs = UiScript.Descendants<TabControl>(window).Single(t => t.Name == "tabBlock");
+                    Assert.Equal(new[] { "tab_phonebook", "tab_settings", "tab_alarms", "tab_advanced" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
+                    Assert.Single(UiScript.Descendants<Panel_phonebook>(window));
+                    window.Close();
+                }
+        }
+
+        [Fact]
+        public void ThePhonebookShowsSixNumbersOfEachKindOrFiveAsTheModelSays()
+        {
+            using (var window = Start(Enum_Devices.Gsm500Fcontrollo))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
+                window.Show();
+                Application.DoEvents();
+                var phonebook = Page<Panel_phonebook>(window);
+                int Shown() => UiScript.Descendants<ControlGsm500DoublePhoneCommunicationText>(phonebook).Count(c => c.Visible);
+                Assert.Equal(12, Shown());
+                phonebook.SetSixNumbersMode(false);
+                Assert.Equal(10, Shown());
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void TheModelAndTheVersionReadDecideWhichAdvancedSettingsShow()
+        {
+            using (var gsm500 = new Panel_advancedSettings())
+            using (var eSmart = new Panel_advancedSettings())
+            {
+                Control Find(Control page, string name) => page.Controls.Find(name, true).SingleOrDefault();
+                gsm500.SetExtraControls(Enum_Devices.x3310, false);
+                Assert.Null(Find(gsm500, "control_lineTones"));
+                Assert.NotNull(Find(gsm500, "control_lineUsageMode"));
+
+                eSmart.SetExtraControls_afterVersionDetected(Enum_Devices.eSmart5G, Panel_advancedSettings.ESMART5G_FIRST_VERSION + 3);
+                Assert.Equal(new[] { "1", "2" }, ((Control_comboWithSwitch)Find(eSmart, "control_lineUsageMode")).Combo_value);
+                eSmart.SetExtraControls_afterVersionDetected(Enum_Devices.eSmart5G, Panel_advancedSettings.ESMART5G_FIRST_VERSION + 4);
+                Assert.False(Find(eSmart, "control_lineVoltage").Visible);
+                Assert.False(Find(eSmart, "control_lineUsageMode").Visible);
             }
         }
     }

@@ -35,12 +35,17 @@ namespace talribex.renteto.devlib.gsm3g4g
             return table;
         }
 
+        /// <summary>the list's first item chosen (a list with nothing chosen is not valid)</summary>
+        internal static void SelectFirst(Control_comboWithSwitch combo) =>
+            combo.Controls.Find("combo_component", true).OfType<ComboBox>().Single().SelectedIndex = 0;
+
         /// <summary>a list setting: "CODE=value" written, "CODE?" read</summary>
         internal static Control_comboWithSwitch Combo(TableLayoutPanel table, string name, string code, string title, string items, params string[] values)
         {
             var combo = new Control_comboWithSwitch { Name = name, Command = code + "=", Command_fill = code + "?", UseSwitch = false,
                 Combo_title = title, Combo_strings_list = items, Combo_value = values, Width = 420 };
             table.Controls.Add(combo);
+            SelectFirst(combo);
             return combo;
         }
     }
@@ -61,7 +66,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             Name = "Panel_mainSettings";
             tableLayoutPanel1 = PlainPage.Table(this, "Main settings");
             control_nationalPrefix = new Control_textbox { Name = "control_nationalPrefix", Command = "NATPREFIX=", Command_fill = "NATPREFIX?",
-                Text_title_text = "National prefix", Text_MaxLen = 6, Text_AllowEmpty = true, Width = 420 };
+                Text_title_text = "National prefix", Text_MaxLen = 6, Optional = 1, Width = 420 };
             tableLayoutPanel1.Controls.Add(control_nationalPrefix);
             control_CLIR = PlainPage.Combo(tableLayoutPanel1, "control_CLIR", "CLIR", "Caller ID restriction (CLIR)", "network|hidden|shown", "0", "1", "2");
         }
@@ -109,6 +114,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             {
                 control_lineVoltage.Combo_strings_list = "24 V|48 V";
                 control_lineVoltage.Combo_value = new[] { "24", "48" };
+                PlainPage.SelectFirst(control_lineVoltage);
                 tableLayoutPanel1.Controls.Remove(control_lineUsageMode);
             }
             else
@@ -130,6 +136,7 @@ namespace talribex.renteto.devlib.gsm3g4g
                 case 0:
                     control_lineVoltage.Combo_strings_list = "24 V|48 V";
                     control_lineVoltage.Combo_value = new[] { "24", "48" };
+                    PlainPage.SelectFirst(control_lineVoltage);
                     return;
                 case 1:
                 case 2:
@@ -137,6 +144,7 @@ namespace talribex.renteto.devlib.gsm3g4g
                 case 3:
                     control_lineUsageMode.Combo_strings_list = "GSM and PSTN|PSTN backup";
                     control_lineUsageMode.Combo_value = new[] { "1", "2" };
+                    PlainPage.SelectFirst(control_lineUsageMode);
                     return;
             }
             control_lineVoltage.Visible = false;

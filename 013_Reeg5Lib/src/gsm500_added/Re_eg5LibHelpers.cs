@@ -97,8 +97,20 @@ namespace Re_eg5Lib
     /// <summary>base.Dispose(disposing) of the window (Dev_gsm500's, called without virtual dispatch)</summary>
     internal static class ReferenceTableMenuItemSet
     {
-        internal static void AllocateClient(Dev_gsm500 form, bool disposing) =>
-            ((Action<bool>)Activator.CreateInstance(typeof(Action<bool>), form, typeof(Dev_gsm500).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null).MethodHandle.GetFunctionPointer()))(disposing);
+        private static readonly Action<Dev_gsm500, bool> BASE_DISPOSE = BaseDispose();
+
+        internal static void AllocateClient(Dev_gsm500 form, bool disposing) => BASE_DISPOSE(form, disposing);
+
+        private static Action<Dev_gsm500, bool> BaseDispose()
+        {
+            var method = new System.Reflection.Emit.DynamicMethod("BaseDispose", null, new[] { typeof(Dev_gsm500), typeof(bool) }, typeof(Dev_gsm500), true);
+            var il = method.GetILGenerator();
+            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
+            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_1);
+            il.Emit(System.Reflection.Emit.OpCodes.Call, typeof(Dev_gsm500).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null));
+            il.Emit(System.Reflection.Emit.OpCodes.Ret);
+            return (Action<Dev_gsm500, bool>)method.CreateDelegate(typeof(Action<Dev_gsm500, bool>));
+        }
     }
 
     internal static class TemplateAttributeMenuItemSet
