@@ -65,7 +65,7 @@ namespace talribex.renteto.Tests
             Assert.Equal(new[] { "Main", "Sensors", "Counters", "Settings", "Inputs" }, tabs);
         }
 
-        private static Control_numeric_elms Floor(Form w, int n) => Control<Control_numeric_elms>(w, "control_numeric_elms" + n);
+        private static Control_numeric_elms Floor(Form w, int n) => w.Controls.Find("page_floorsSettings", true).Single().Controls.Find("control_numeric_elms" + n, true).OfType<Control_numeric_elms>().Single();
 
         /// <summary>clicks the toolbar button once the step has returned (its confirmation is modal)</summary>
         private static Func<Form, bool> Press(string button) => W(w =>
@@ -88,6 +88,20 @@ namespace talribex.renteto.Tests
                 Assert.Equal("101W7", floor1);
                 Assert.Equal("133W30", floor33);
                 Assert.Equal(SynchStatus.READ_AND_EQUAL, state);
+            }
+        }
+
+        [Fact]
+        public void ReadAllFillsTheAlarmBitmapFromTheBoard()
+        {
+            using (var board = new SerialDevice(122, Board, "--preset 4=5"))
+            {
+                string[] bits = null;
+                Start(new[] { board.Port }, "butt_serial",
+                    Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => UiScript.Field<Label>(Control<Control_bitmap_viewer_16bit>(w, "control_bitmap_selector1"), "text_byte15").Text != "" && Shot("alarms")),
+                    W(w => { var v = Control<Control_bitmap_viewer_16bit>(w, "control_bitmap_selector1"); bits = new[] { 0, 1, 2 }.Select(i => UiScript.Field<Label>(v, "text_byte" + i).Text).ToArray(); return true; }));
+                Assert.Equal(new[] { "{ON]", "[OFF]", "{ON]" }, bits);
             }
         }
 

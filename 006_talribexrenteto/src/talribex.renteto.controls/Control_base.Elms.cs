@@ -51,6 +51,14 @@ namespace talribex.renteto.controls
         [Category("Z Aspetto")] public bool ShowTooltips { get; set; }
         [Category("Z Aspetto")] public bool AllowMultiSelect { get; set; }
 
+        /// <summary> the status bits the board gave with the value (ELMS alarms) </summary>
+        [Category("Z Programmazione"), DefaultValue(typeof(ushort), "0")]
+        public ushort Status { get; set; }
+
+        /// <summary> the user may change the value (not read-only) </summary>
+        [Browsable(false)]
+        public bool UserEditable { get => !IsReadonly; set => IsReadonly = !value; }
+
         /// <summary> the producer's mode: the control may be changed and sent </summary>
         public void SetAdvancedMode(bool advanced) => IsReadonly = !advanced;
 

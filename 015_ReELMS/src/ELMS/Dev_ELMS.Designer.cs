@@ -20,9 +20,7 @@ namespace talribex.renteto.devlib.elms
 		private Page_main page_main;
 		private TabPage tab_settings;
 		private Page_floorsSettings page_floorsSettings;
-#if ELMS_PENDING_PAGES
 		private Page_alarms page_alarms1;
-#endif
 		private talribex.renteto.controls.Control_numeric_elms num_pwd;
 		private TabPage tab_counters;
 #if ELMS_PENDING_PAGES
@@ -59,9 +57,7 @@ namespace talribex.renteto.devlib.elms
 			this.tabBlock = new System.Windows.Forms.TabControl();
 			this.tab_main = new System.Windows.Forms.TabPage();
 			this.num_pwd = new talribex.renteto.controls.Control_numeric_elms();
-#if ELMS_PENDING_PAGES
 			this.page_alarms1 = new talribex.renteto.devlib.elms.Pages.Page_alarms();
-#endif
 			this.page_main = new talribex.renteto.devlib.elms.Pages.Page_main();
 			this.tab_sensors = new System.Windows.Forms.TabPage();
 #if ELMS_PENDING_PAGES
@@ -99,9 +95,7 @@ namespace talribex.renteto.devlib.elms
 			// tab_main
 			// 
 			this.tab_main.Controls.Add(this.num_pwd);
-#if ELMS_PENDING_PAGES
 			this.tab_main.Controls.Add(this.page_alarms1);
-#endif
 			this.tab_main.Controls.Add(this.page_main);
 			resources.ApplyResources(this.tab_main, "tab_main");
 			this.tab_main.Name = "tab_main";
@@ -110,13 +104,11 @@ namespace talribex.renteto.devlib.elms
 			// 
 			resources.ApplyResources(this.num_pwd, "num_pwd");
 			this.num_pwd.Name = "num_pwd";
-#if ELMS_PENDING_PAGES
 			// 
 			// page_alarms1
 			// 
 			resources.ApplyResources(this.page_alarms1, "page_alarms1");
 			this.page_alarms1.Name = "page_alarms1";
-#endif
 			// 
 			// page_main
 			// 

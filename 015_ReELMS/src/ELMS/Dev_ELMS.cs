@@ -132,18 +132,14 @@ namespace talribex.renteto.devlib.elms
 
 		protected override void OperationToDoBefore_ReadingProgammation()
 		{
-#if ELMS_PENDING_PAGES
 			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
-#endif
 			num_pwd.resetLastErrorNumber();
 			num_pwd.setConnectionLayout();
 		}
 
 		protected override void OperationToDoBefore_SendingProgammation()
 		{
-#if ELMS_PENDING_PAGES
 			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
-#endif
 			num_pwd.resetLastErrorNumber();
 			num_pwd.setConnectionLayout();
 		}

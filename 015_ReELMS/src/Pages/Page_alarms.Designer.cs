@@ -76,7 +76,6 @@ namespace talribex.renteto.devlib.elms.Pages
             // 
             this.tableLayoutPanel1.SetColumnSpan(this.titleLabel1, 2);
             resources.ApplyResources(this.titleLabel1, "titleLabel1");
-            this.titleLabel1.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.titleLabel1.Name = "titleLabel1";
             // 
             // control_numeric_elms31

@@ -7,6 +7,10 @@ namespace talribex.renteto.controls
         [System.ComponentModel.Category("Z Programmazione"), System.ComponentModel.DefaultValue(typeof(ushort), "0")]
         public ushort ErrorCode { get; set; }
 
+        /// <summary> the status word the board gave with the value </summary>
+        [System.ComponentModel.Category("Z Programmazione"), System.ComponentModel.DefaultValue(typeof(uint), "0")]
+        public uint StatusValue { get; set; }
+
         public void resetLastErrorNumber() => ErrorCode = 0;
 
         /// <summary> the value goes with every read and send (the board's password) </summary>

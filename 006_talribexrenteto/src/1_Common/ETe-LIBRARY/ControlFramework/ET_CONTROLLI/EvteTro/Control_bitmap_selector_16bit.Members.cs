@@ -62,6 +62,29 @@ namespace talribex.renteto.controls
             return true;
         }
 
+        /// <summary> how the switches are set: one bit each (bit) or the whole value (value) </summary>
+        public enum inputTypes { bit, value }
+
+        [System.ComponentModel.Category("Z Programmazione"), System.ComponentModel.DefaultValue(inputTypes.bit)]
+        public inputTypes InputType { get; set; }
+
+        /// <summary> the bit set by the input (InputType bit) </summary>
+        [System.ComponentModel.Category("Z Programmazione"), System.ComponentModel.DefaultValue(typeof(ushort), "0")]
+        public ushort InputBit { get; set; }
+
+        /// <summary> the bits the user may switch (bit i: switch i enabled) </summary>
+        [System.ComponentModel.Category("Z Programmazione"), System.ComponentModel.DefaultValue(typeof(ushort), "65535")]
+        public ushort EditableBit
+        {
+            get => _editableBit;
+            set { _editableBit = value; for (int i = 0; i < 16; i++) _controls[i].Enabled = (value & (1 << i)) != 0; }
+        }
+        private ushort _editableBit = 0xFFFF;
+
+        /// <summary> the title shows the status bits (Status) </summary>
+        [System.ComponentModel.Category("Z Aspetto"), System.ComponentModel.DefaultValue(false)]
+        public bool ShowStatusInTitle { get; set; }
+
         /// <summary> the user switched a bit </summary>
         private void AutoCreateResponseString() => ExecuteChanged();
 
