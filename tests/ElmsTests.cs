@@ -16,14 +16,16 @@ namespace talribex.renteto.Tests
         private const string Board = "configurator/configurator_device.py";
 
         /// <summary>runs the configurator's Main with these arguments: ELMS in the selector, then the channel button, then the steps on the window</summary>
-        private static void Start(string[] args, string channel, params Func<Form, bool>[] steps)
+        private static void Start(string[] args, string channel, params Func<Form, bool>[] steps) => StartWithin(30000, args, channel, steps);
+
+        private static void StartWithin(int timeoutMs, string[] args, string channel, params Func<Form, bool>[] steps)
         {
             var main = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
                 .GetType("talribex.renteto.configurator.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
             var all = new Func<Form, bool>[] { f => UiScript.Click(f, "butt_elms") && UiScript.Click(f, "but_OK"), f => UiScript.Click(f, channel) && UiScript.Click(f, "but_OK") }
                 .Concat(steps)
                 .Concat(new Func<Form, bool>[] { f => { if (f is Dev_ELMS) f.Close(); return f is Dev_ELMS; } }).ToArray();
-            using (var script = UiScript.Run(all))
+            using (var script = UiScript.RunWithin(timeoutMs, all))
             {
                 main.Invoke(null, new object[] { args });
                 Assert.True(script.Finished);
@@ -102,6 +104,19 @@ namespace talribex.renteto.Tests
                     Until(w => UiScript.Field<Label>(Control<Control_bitmap_viewer_16bit>(w, "control_bitmap_selector1"), "text_byte15").Text != "" && Shot("alarms")),
                     W(w => { var v = Control<Control_bitmap_viewer_16bit>(w, "control_bitmap_selector1"); bits = new[] { 0, 1, 2 }.Select(i => UiScript.Field<Label>(v, "text_byte" + i).Text).ToArray(); return true; }));
                 Assert.Equal(new[] { "{ON]", "[OFF]", "{ON]" }, bits);
+            }
+        }
+
+        [Fact]
+        public void AReadWithNoBoardAnsweringEndsInTheTimeoutMessage()
+        {
+            using (var board = new SerialDevice(123, Board, "--no-answer"))
+            {
+                string state = null;
+                StartWithin(120000, new[] { board.Port }, "butt_serial",
+                    Press("butt_serial_readAll"), Answer("OK"),
+                    W(w => (state = UiScript.Field<ToolStripItem>(w, "lbl_transmitState").Text) == "No answer from the device"));
+                Assert.Equal("No answer from the device", state);
             }
         }
 

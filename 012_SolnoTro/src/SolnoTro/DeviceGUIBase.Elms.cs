@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using talribex.renteto.communicators;
 using talribex.renteto.controls;
 
 namespace talribex.renteto.devlib
@@ -10,5 +11,11 @@ namespace talribex.renteto.devlib
         internal static List<T> AllControls<T>(Control container) where T : Control => GetAllControls<T>(container);
 
         internal void UseAsVersionControl(IReceiverControl control) => SetVersionController(this, control);
+
+        /// <summary> the serial channel's timeout (no answer after its retries) shows the base's message (DeviceGUIBase_TransmissionTimeout) </summary>
+        internal void ShowTimeoutOf(CommunicationBase channel)
+        {
+            if (channel is Comm_serial serial) serial.TransmissionTimeout += DeviceGUIBase_TransmissionTimeout;
+        }
     }
 }

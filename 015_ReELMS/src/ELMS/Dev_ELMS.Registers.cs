@@ -44,6 +44,7 @@ namespace talribex.renteto.devlib.elms
             {
                 registersChannel = communication;
                 communication.DataReceivedEvent += RegisterAnswerReceived;
+                ShowTimeoutOf(communication);
             }
         }
 
