@@ -17,7 +17,7 @@ using System.Drawing;
 
 namespace talribex.renteto.devlib.helpy2w
 {
-    public class Dev_Helpy2W_base : DeviceGUIBase, IDeviceGUIBase, appinfo.IVersionReactive
+    public partial class Dev_Helpy2W_base : DeviceGUIBase, IDeviceGUIBase, IVersionReactive
     {
         public class TabPageComparer : IComparer<TabPage>
         {

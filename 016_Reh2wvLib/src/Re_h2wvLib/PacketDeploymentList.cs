@@ -1,5 +1,23 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using talribex.T_controls;
+using talribex.renteto.communicators;
+using talribex.renteto.controls;
+using talribex.renteto.controls.SimpleElements;
+using talribex.renteto.devlib;
+using talribex.renteto.devlib.helpy2w;
+using talribex.renteto.devlib.helpy2w.Pages;
+using talribex.renteto.fwupdate.Helpy2WV;
+using talribex.renteto.general;
+using talribex.renteto.msgupdate.Helpy2W;
+using talribex.T_FTools.dev;
 namespace Re_h2wvLib
 {
 	#region DiskDictionaryDeploymentList
@@ -24,6 +42,7 @@ namespace Re_h2wvLib
     internal sealed class DiskListDeploymentList
 	{
 		protected internal static readonly DiskListDeploymentList childQuery = new DiskListDeploymentList();
+		internal static void AllocateClient(Page_call page, EventHandler<int> handler) => page.LanguageChangedEvent += handler;
 	}
 	#endregion
 	#region DiskLoaderDeploymentList
@@ -90,6 +109,7 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneInfoDeploymentList
 	{
 		internal static readonly DockingPaneInfoDeploymentList childQuery = new DockingPaneInfoDeploymentList();
+		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.GetDeviceSettingsArguments(name);
 	}
 	#endregion
 	#region DockingPaneLoaderDeploymentList
@@ -108,12 +128,14 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneQueueDeploymentList
 	{
 		protected internal static readonly DockingPaneQueueDeploymentList childQuery = new DockingPaneQueueDeploymentList();
+		internal static object AllocateClient(TabPage tab) => tab.Tag;
 	}
 	#endregion
 	#region DockingPaneServiceDeploymentList
     internal sealed class DockingPaneServiceDeploymentList
 	{
 		protected internal static readonly DockingPaneServiceDeploymentList childQuery = new DockingPaneServiceDeploymentList();
+		internal static void AllocateClient(Control control, string text) => control.AccessibleDescription = text;
 	}
 	#endregion
 	#region DomainOptionsDeploymentList
@@ -126,6 +148,8 @@ namespace Re_h2wvLib
     internal sealed class DomainProviderDeploymentList
 	{
 		internal static readonly DomainProviderDeploymentList childQuery = new DomainProviderDeploymentList();
+		internal static void UpdateStream(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+		internal static void AllocateClient(Control control, bool performLayout) => control.ResumeLayout(performLayout);
 		protected internal static readonly DomainProviderDeploymentList lastCancel = new DomainProviderDeploymentList();
 	}
 	#endregion
@@ -133,6 +157,7 @@ namespace Re_h2wvLib
     internal sealed class DomainQueueDeploymentList
 	{
 		internal static readonly DomainQueueDeploymentList childQuery = new DomainQueueDeploymentList();
+		internal static T_Button AllocateClient() => new T_Button();
 	}
 	#endregion
 	#region DomainSiteDeploymentList
@@ -176,6 +201,7 @@ namespace Re_h2wvLib
     internal sealed class DriveProviderDeploymentList
 	{
 		protected internal static readonly DriveProviderDeploymentList childQuery = new DriveProviderDeploymentList();
+		internal static string AllocateClient(Control_comboWithSwitch control) => control.ComboSelectedValue;
 	}
 	#endregion
 	#region DriveQueueDeploymentList
@@ -236,12 +262,14 @@ namespace Re_h2wvLib
     internal sealed class EditorTokenDeploymentList
 	{
 		internal static readonly EditorTokenDeploymentList childQuery = new EditorTokenDeploymentList();
+		internal static RichTextBox AllocateClient() => new RichTextBox();
 	}
 	#endregion
 	#region EmulatorConverterDeploymentList
     internal sealed class EmulatorConverterDeploymentList
 	{
 		internal static readonly EmulatorConverterDeploymentList childQuery = new EmulatorConverterDeploymentList();
+		internal static Color AllocateClient() => Color.LimeGreen;
 	}
 	#endregion
 	#region EmulatorDeploymentList
@@ -254,6 +282,7 @@ namespace Re_h2wvLib
     internal sealed class EmulatorDictionaryDeploymentList
 	{
 		protected internal static readonly EmulatorDictionaryDeploymentList childQuery = new EmulatorDictionaryDeploymentList();
+		internal static void AllocateClient(Comm_serial port) => port.ResetLog();
 	}
 	#endregion
 	#region EmulatorEditorDeploymentList
@@ -272,6 +301,7 @@ namespace Re_h2wvLib
     internal sealed class EmulatorHelperDeploymentList
 	{
 		protected internal static readonly EmulatorHelperDeploymentList childQuery = new EmulatorHelperDeploymentList();
+		internal static void AllocateClient(SaveFileDialog dialog, string filter) => dialog.Filter = filter;
 	}
 	#endregion
 	#region EmulatorInfoDeploymentList
@@ -290,6 +320,7 @@ namespace Re_h2wvLib
     internal sealed class EmulatorStreamDeploymentList
 	{
 		protected internal static readonly EmulatorStreamDeploymentList childQuery = new EmulatorStreamDeploymentList();
+		internal static string AllocateClient(Control_comboWithSwitch control) => control.ComboSelectedValue;
 	}
 	#endregion
 	#region EmulatorTableDeploymentList
@@ -326,6 +357,7 @@ namespace Re_h2wvLib
     internal sealed class FileInfoDeploymentList
 	{
 		internal static readonly FileInfoDeploymentList childQuery = new FileInfoDeploymentList();
+		internal static void AllocateClient(Dev_Helpy2W_base window, string[] lines) => window.Helpy2W_DeviceLog(lines);
 	}
 	#endregion
 	#region FileLayoutDeploymentList
@@ -428,6 +460,7 @@ namespace Re_h2wvLib
     internal sealed class FormInvokerDeploymentList
 	{
 		internal static readonly FormInvokerDeploymentList childQuery = new FormInvokerDeploymentList();
+		internal static void AllocateClient(Form window, EventHandler handler) => window.Load += handler;
 	}
 	#endregion
 	#region FormListDeploymentList
@@ -458,6 +491,7 @@ namespace Re_h2wvLib
     internal sealed class FormSetDeploymentList
 	{
 		protected internal static readonly FormSetDeploymentList childQuery = new FormSetDeploymentList();
+		internal static void AllocateClient(Comm_HeControl hecontrol, EventHandler handler) => hecontrol.TransmissionTimeout += handler;
 	}
 	#endregion
 	#region FormSettingsDeploymentList
@@ -482,18 +516,21 @@ namespace Re_h2wvLib
     internal sealed class FunctionDesignerDeploymentList
 	{
 		protected internal static readonly FunctionDesignerDeploymentList childQuery = new FunctionDesignerDeploymentList();
+		internal static void AllocateClient(Command_base command, string text) => command.AdvertMessage = text;
 	}
 	#endregion
 	#region FunctionInfoDeploymentList
     internal sealed class FunctionInfoDeploymentList
 	{
 		protected internal static readonly FunctionInfoDeploymentList childQuery = new FunctionInfoDeploymentList();
+		internal static void AllocateClient(CommunicationBase comm) => comm.CloseCommunication();
 	}
 	#endregion
 	#region FunctionManagerDeploymentList
     internal sealed class FunctionManagerDeploymentList
 	{
 		internal static readonly FunctionManagerDeploymentList childQuery = new FunctionManagerDeploymentList();
+		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, deviceSettings, serialArgs, header, portName, locker);
 	}
 	#endregion
 	#region FunctionOptionsDeploymentList
@@ -536,12 +573,15 @@ namespace Re_h2wvLib
     internal sealed class GroupContextDeploymentList
 	{
 		protected internal static readonly GroupContextDeploymentList childQuery = new GroupContextDeploymentList();
+		internal static Enum_SDFolders AllocateClient(SD_Folder folder) => folder.FolderType;
 	}
 	#endregion
 	#region GroupConverterDeploymentList
     internal sealed class GroupConverterDeploymentList
 	{
 		protected internal static readonly GroupConverterDeploymentList childQuery = new GroupConverterDeploymentList();
+		internal static void AllocateClient(Control control, bool enabled) => control.Enabled = enabled;
+		internal static void UpdateStream(Control control, bool enabled) => control.Enabled = enabled;
 		internal static readonly GroupConverterDeploymentList lastCancel = new GroupConverterDeploymentList();
 	}
 	#endregion
@@ -567,6 +607,7 @@ namespace Re_h2wvLib
     internal sealed class GroupServiceDeploymentList
 	{
 		internal static readonly GroupServiceDeploymentList childQuery = new GroupServiceDeploymentList();
+		internal static TableLayoutPanel AllocateClient() => new TableLayoutPanel();
 	}
 	#endregion
 	#region GroupSettingsDeploymentList
@@ -591,6 +632,7 @@ namespace Re_h2wvLib
     internal sealed class IconDeploymentList
 	{
 		internal static readonly IconDeploymentList childQuery = new IconDeploymentList();
+		internal static void AllocateClient(DeviceGUIBase window) => MessageBox.Show(window, "Read the device's version first (Real-time commands, Version).", window.Text);
 	}
 	#endregion
 	#region IconDesignerDeploymentList
@@ -639,6 +681,7 @@ namespace Re_h2wvLib
     internal sealed class IconSiteDeploymentList
 	{
 		protected internal static readonly IconSiteDeploymentList childQuery = new IconSiteDeploymentList();
+		internal static void AllocateClient(Comm_serial port) => port.StopLog();
 	}
 	#endregion
 	#region IconStackDeploymentList
@@ -651,6 +694,7 @@ namespace Re_h2wvLib
     internal sealed class ImageContextDeploymentList
 	{
 		protected internal static readonly ImageContextDeploymentList childQuery = new ImageContextDeploymentList();
+		internal static void AllocateClient(T_Button button, string text) => button.ButtonText = text;
 	}
 	#endregion
 	#region ImageDesignerDeploymentList
@@ -675,12 +719,14 @@ namespace Re_h2wvLib
     internal sealed class ImageSiteDeploymentList
 	{
 		internal static readonly ImageSiteDeploymentList childQuery = new ImageSiteDeploymentList();
+		internal static DialogResult AllocateClient(string message, string title, T_MsgBoxButtons buttons, T_MsgBoxIcon icon) => new T_MsgBox().Show(message, title, buttons, icon);
 	}
 	#endregion
 	#region ImageStreamDeploymentList
     internal sealed class ImageStreamDeploymentList
 	{
 		protected internal static readonly ImageStreamDeploymentList childQuery = new ImageStreamDeploymentList();
+		internal static void AllocateClient(Command_base command, ContentAlignment alignment) => command.CaptionAlignment = alignment;
 	}
 	#endregion
 	#region ImageTableDeploymentList
@@ -705,6 +751,7 @@ namespace Re_h2wvLib
     internal sealed class LineEventArgsDeploymentList
 	{
 		internal static readonly LineEventArgsDeploymentList childQuery = new LineEventArgsDeploymentList();
+		internal static void AllocateClient(Exception ex) => MessageBox.Show(ex.Message);
 	}
 	#endregion
 	#region LineLoaderDeploymentList
@@ -723,6 +770,7 @@ namespace Re_h2wvLib
     internal sealed class LineProviderDeploymentList
 	{
 		protected internal static readonly LineProviderDeploymentList childQuery = new LineProviderDeploymentList();
+		internal static void AllocateClient(Form window) => window.Refresh();
 	}
 	#endregion
 	#region LineStackDeploymentList
@@ -735,6 +783,8 @@ namespace Re_h2wvLib
     internal sealed class MemoryDeploymentList
 	{
 		internal static readonly MemoryDeploymentList childQuery = new MemoryDeploymentList();
+		internal static void AllocateClient(ControlExtensions_nonStatic executer, Action code) => executer.SmartInvoke(code);
+		internal static void UpdateStream(ControlExtensions_nonStatic executer, Action code) => executer.SmartInvoke(code);
 		protected internal static readonly MemoryDeploymentList lastCancel = new MemoryDeploymentList();
 	}
 	#endregion
@@ -802,6 +852,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryTokenDeploymentList
 	{
 		protected internal static readonly MemoryTokenDeploymentList childQuery = new MemoryTokenDeploymentList();
+		internal static string AllocateClient(SaveFileDialog dialog) => dialog.FileName;
 	}
 	#endregion
 	#region MemoryTypeDeploymentList
@@ -820,12 +871,14 @@ namespace Re_h2wvLib
     internal sealed class MenuContextDeploymentList
 	{
 		protected internal static readonly MenuContextDeploymentList childQuery = new MenuContextDeploymentList();
+		internal static void AllocateClient(TabControl.TabPageCollection pages) => pages.Clear();
 	}
 	#endregion
 	#region MenuDesignerDeploymentList
     internal sealed class MenuDesignerDeploymentList
 	{
 		internal static readonly MenuDesignerDeploymentList childQuery = new MenuDesignerDeploymentList();
+		internal static void AllocateClient(Control control) => control.ResumeLayout();
 	}
 	#endregion
 	#region MenuDictionaryDeploymentList
@@ -892,12 +945,14 @@ namespace Re_h2wvLib
     internal sealed class MenuItemSerializerDeploymentList
 	{
 		protected internal static readonly MenuItemSerializerDeploymentList childQuery = new MenuItemSerializerDeploymentList();
+		internal static void AllocateClient(NumericUpDown num, HorizontalAlignment alignment) => num.TextAlign = alignment;
 	}
 	#endregion
 	#region MenuItemServiceDeploymentList
     internal sealed class MenuItemServiceDeploymentList
 	{
 		protected internal static readonly MenuItemServiceDeploymentList childQuery = new MenuItemServiceDeploymentList();
+		internal static void AllocateClient(T_Button button, bool visible) => button.BorderVisible = visible;
 	}
 	#endregion
 	#region MenuItemStreamDeploymentList
@@ -910,6 +965,7 @@ namespace Re_h2wvLib
     internal sealed class MenuItemTypeDeploymentList
 	{
 		protected internal static readonly MenuItemTypeDeploymentList childQuery = new MenuItemTypeDeploymentList();
+		internal static string AllocateClient(CultureInfo culture) => culture.Name;
 	}
 	#endregion
 	#region MenuProviderDeploymentList
@@ -928,6 +984,7 @@ namespace Re_h2wvLib
     internal sealed class MenuResolverDeploymentList
 	{
 		protected internal static readonly MenuResolverDeploymentList childQuery = new MenuResolverDeploymentList();
+		internal static void AllocateClient(Command_base command, int width) => command.ControlWidth = width;
 	}
 	#endregion
 	#region MenuServiceDeploymentList
@@ -958,6 +1015,7 @@ namespace Re_h2wvLib
     internal sealed class MenuTreeDeploymentList
 	{
 		protected internal static readonly MenuTreeDeploymentList childQuery = new MenuTreeDeploymentList();
+		internal static void AllocateClient(Comm_HeControl hecontrol) => hecontrol.StopLog();
 	}
 	#endregion
 	#region MethodDeploymentList
@@ -1000,6 +1058,7 @@ namespace Re_h2wvLib
     internal sealed class MethodStackDeploymentList
 	{
 		protected internal static readonly MethodStackDeploymentList childQuery = new MethodStackDeploymentList();
+		internal static void AllocateClient(TabControl tabs, bool multiline) => tabs.Multiline = multiline;
 	}
 	#endregion
 	#region MethodStreamDeploymentList
@@ -1030,6 +1089,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkDictionaryDeploymentList
 	{
 		internal static readonly NetworkDictionaryDeploymentList childQuery = new NetworkDictionaryDeploymentList();
+		internal static Type AllocateClient(RuntimeTypeHandle handle) => Type.GetTypeFromHandle(handle);
 	}
 	#endregion
 	#region NetworkEventArgsDeploymentList
@@ -1144,6 +1204,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsQueueDeploymentList
 	{
 		protected internal static readonly OptionsQueueDeploymentList childQuery = new OptionsQueueDeploymentList();
+		internal static void AllocateClient(TextBox box, bool readOnly) => box.ReadOnly = readOnly;
 	}
 	#endregion
 	#region OptionsScopeDeploymentList
@@ -1180,12 +1241,14 @@ namespace Re_h2wvLib
     internal sealed class OutlineHelperDeploymentList
 	{
 		internal static readonly OutlineHelperDeploymentList childQuery = new OutlineHelperDeploymentList();
+		internal static void AllocateClient(DeviceGUIBase window, IReceiverControl control) => window.Helpy2W_SetVersionController(control);
 	}
 	#endregion
 	#region OutlineListDeploymentList
     internal sealed class OutlineListDeploymentList
 	{
 		protected internal static readonly OutlineListDeploymentList childQuery = new OutlineListDeploymentList();
+		internal static void AllocateClient(Command_base command, Color color) => command.FocussedColor = color;
 	}	
 	#endregion
 	#region OutlineResolverDeploymentList
@@ -1216,6 +1279,7 @@ namespace Re_h2wvLib
     internal sealed class OutlineTreeDeploymentList
 	{
 		protected internal static readonly OutlineTreeDeploymentList childQuery = new OutlineTreeDeploymentList();
+		internal static void AllocateClient(TabPage tab, string sortKey) => tab.Tag = sortKey;
 	}
 	#endregion
 	#region PackageAttributeDeploymentList
@@ -1234,6 +1298,7 @@ namespace Re_h2wvLib
     internal sealed class PackageEventArgsDeploymentList
 	{
 		internal static readonly PackageEventArgsDeploymentList childQuery = new PackageEventArgsDeploymentList();
+		internal static TabControl AllocateClient() => new TabControl();
 	}
 	#endregion
 	#region PackageHelperDeploymentList
@@ -1252,12 +1317,14 @@ namespace Re_h2wvLib
     internal sealed class PackageProviderDeploymentList
 	{
 		protected internal static readonly PackageProviderDeploymentList childQuery = new PackageProviderDeploymentList();
+		internal static string AllocateClient(Command_textReceiver receiver) => receiver.Value;
 	}
 	#endregion
 	#region PackageQueueDeploymentList
     internal sealed class PackageQueueDeploymentList
 	{
 		protected internal static readonly PackageQueueDeploymentList childQuery = new PackageQueueDeploymentList();
+		internal static void AllocateClient(Control control, bool enabled) => control.Enabled = enabled;
 	}
 	#endregion
 	#region PackageResolverDeploymentList
@@ -1270,12 +1337,14 @@ namespace Re_h2wvLib
     internal sealed class PackageServiceDeploymentList
 	{
 		internal static readonly PackageServiceDeploymentList childQuery = new PackageServiceDeploymentList();
+		internal static void AllocateClient(DeviceGUIBase window, bool isRealTime, TabControl tabs) => window.Helpy2W_SetDevicePasswordController(isRealTime, tabs);
 	}
 	#endregion
 	#region PackageSettingsDeploymentList
     internal sealed class PackageSettingsDeploymentList
 	{
 		protected internal static readonly PackageSettingsDeploymentList childQuery = new PackageSettingsDeploymentList();
+		internal static void AllocateClient(Page_commands page, IPage_phonebook phonebook) => page.page_phonebook = phonebook;
 	}
 	#endregion
 	#region PackageStreamDeploymentList
@@ -1354,6 +1423,7 @@ namespace Re_h2wvLib
     internal sealed class PaneAttributeDeploymentList
 	{
 		protected internal static readonly PaneAttributeDeploymentList childQuery = new PaneAttributeDeploymentList();
+		internal static void AllocateClient(CommunicationBase comm) => comm.OpenCommunication();
 	}
 	#endregion
 	#region PaneEditorDeploymentList
@@ -1372,6 +1442,7 @@ namespace Re_h2wvLib
     internal sealed class PaneTokenDeploymentList
 	{
 		internal static readonly PaneTokenDeploymentList childQuery = new PaneTokenDeploymentList();
+		internal static HELPY2W_MessageUploader AllocateClient(NameResourceClass resource, string root, string folder, string subFolder) => new HELPY2W_MessageUploader(resource, root, folder, subFolder);
 	}
 	#endregion
 	#region PaneTreeDeploymentList
@@ -1384,6 +1455,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionAttributeDeploymentList
 	{
 		protected internal static readonly PartitionAttributeDeploymentList childQuery = new PartitionAttributeDeploymentList();
+		internal static void AllocateClient(Control control, Color color) => control.BackColor = color;
 	}
 	#endregion
 	#region PartitionContextDeploymentList
@@ -1402,6 +1474,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionDesignerDeploymentList
 	{
 		internal static readonly PartitionDesignerDeploymentList childQuery = new PartitionDesignerDeploymentList();
+		internal static Page_speakerUnit_config AllocateClient() => new Page_speakerUnit_config();
 	}
 	#endregion
 	#region PartitionLoaderDeploymentList
@@ -1414,6 +1487,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionQueueDeploymentList
 	{
 		protected internal static readonly PartitionQueueDeploymentList childQuery = new PartitionQueueDeploymentList();
+		internal static TabControl.TabPageCollection AllocateClient(TabControl tabs) => tabs.TabPages;
 	}
 	#endregion
 	#region PartitionStreamDeploymentList
@@ -1426,6 +1500,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionTokenDeploymentList
 	{
 		protected internal static readonly PartitionTokenDeploymentList childQuery = new PartitionTokenDeploymentList();
+		internal static DialogResult AllocateClient(SaveFileDialog dialog) => dialog.ShowDialog();
 	}
 	#endregion
 	#region PartitionTreeDeploymentList
@@ -1468,6 +1543,7 @@ namespace Re_h2wvLib
     internal sealed class PathQueueDeploymentList
 	{
 		internal static readonly PathQueueDeploymentList childQuery = new PathQueueDeploymentList();
+		internal static void AllocateClient(Control control) => control.SuspendLayout();
 	}
 	#endregion
 	#region PathScopeDeploymentList
@@ -1480,6 +1556,7 @@ namespace Re_h2wvLib
     internal sealed class PathSetDeploymentList
 	{
 		internal static readonly PathSetDeploymentList childQuery = new PathSetDeploymentList();
+		internal static CultureInfo AllocateClient() => CultureInfo.CurrentUICulture;
 	}
 	#endregion
 	#region PathSettingsDeploymentList
@@ -1492,6 +1569,7 @@ namespace Re_h2wvLib
     internal sealed class PathTableDeploymentList
 	{
 		protected internal static readonly PathTableDeploymentList childQuery = new PathTableDeploymentList();
+		internal static void AllocateClient(Control control) => control.Dispose();
 		internal static readonly PathTableDeploymentList lastCancel = new PathTableDeploymentList();
 	}
 	#endregion
@@ -1505,12 +1583,14 @@ namespace Re_h2wvLib
     internal sealed class PcitureAttributeDeploymentList
 	{
 		protected internal static readonly PcitureAttributeDeploymentList childQuery = new PcitureAttributeDeploymentList();
+		internal static bool AllocateClient(T_OnOffSwitch toggle) => toggle.Checked;
 	}
 	#endregion
 	#region PcitureHelperDeploymentList
     internal sealed class PcitureHelperDeploymentList
 	{
 		internal static readonly PcitureHelperDeploymentList childQuery = new PcitureHelperDeploymentList();
+		internal static void AllocateClient(Form window) => window.Activate();
 	}
 	#endregion
 	#region PcitureLoaderDeploymentList
@@ -1541,18 +1621,407 @@ namespace Re_h2wvLib
     internal sealed class PcitureSerializerDeploymentList
 	{
 		protected internal static readonly PcitureSerializerDeploymentList childQuery = new PcitureSerializerDeploymentList();
+		internal static void AllocateClient(Comm_serial port, bool disable) => port.DisableOpenCommunicationCommand = disable;
 	}
 	#endregion
 	#region PcitureSiteDeploymentList
     internal sealed class PcitureSiteDeploymentList
 	{
 		protected internal static readonly PcitureSiteDeploymentList childQuery = new PcitureSiteDeploymentList();
+		internal static DialogResult AllocateClient(Form dialog) => dialog.ShowDialog();
 	}
 	#endregion
 	#region PcitureStackDeploymentList
     internal sealed class PcitureStackDeploymentList
 	{
 		protected internal static readonly PcitureStackDeploymentList childQuery = new PcitureStackDeploymentList();
+	}
+	#endregion
+	#region AssistantContextDeploymentList
+    internal sealed class AssistantContextDeploymentList
+	{
+		internal static int AllocateClient(string a, string b) => string.Compare(a, b, StringComparison.Ordinal);
+	}
+	#endregion
+	#region BookmarkAttributeDeploymentList
+    internal sealed class BookmarkAttributeDeploymentList
+	{
+		internal static string AllocateClient(object value) => value?.ToString();
+	}
+	#endregion
+	#region DirectoryInvokerDeploymentList
+    internal sealed class DirectoryInvokerDeploymentList
+	{
+		internal static void AllocateClient(Dev_Helpy2W_base window) => window.Helpy2W_InitializeComponent();
+	}
+	#endregion
+	#region CommandSerializerDeploymentList
+    internal sealed class CommandSerializerDeploymentList
+	{
+		internal static void AllocateClient(Control control, string text) => control.Text = text;
+	}
+	#endregion
+	#region BuilderAttributeDeploymentList
+    internal sealed class BuilderAttributeDeploymentList
+	{
+		internal static string AllocateClient(object value) => value as string;
+	}
+	#endregion
+	#region ControlAttributeDeploymentList
+    internal sealed class ControlAttributeDeploymentList
+	{
+		internal static string[] AllocateClient(int length) => new string[length];
+	}
+	#endregion
+	#region BuilderEditorDeploymentList
+    internal sealed class BuilderEditorDeploymentList
+	{
+		internal static int AllocateClient(Tuple<string[], int, int> e) => e.Item2;
+	}
+	#endregion
+	#region StubTreeDeploymentList
+    internal sealed class StubTreeDeploymentList
+	{
+		internal static int AllocateClient(string[] lines) => lines.Length;
+	}
+	#endregion
+	#region CommandFactoryDeploymentList
+    internal sealed class CommandFactoryDeploymentList
+	{
+		internal static string AllocateClient(ref int value) => value.ToString();
+	}
+	#endregion
+	#region AspectSerializerDeploymentList
+    internal sealed class AspectSerializerDeploymentList
+	{
+		internal static int AllocateClient(Tuple<int, int> e) => e.Item1;
+	}
+	#endregion
+	#region DialogAttributeDeploymentList
+    internal sealed class DialogAttributeDeploymentList
+	{
+		internal static int AllocateClient(Tuple<int, int> e) => e.Item2;
+	}
+	#endregion
+	#region ConnectionAttributeDeploymentList
+    internal sealed class ConnectionAttributeDeploymentList
+	{
+		internal static StringBuilder AllocateClient() => new StringBuilder();
+	}
+	#endregion
+	#region AspectHelperDeploymentList
+    internal sealed class AspectHelperDeploymentList
+	{
+		internal static bool AllocateClient(Control control) => control != null;
+	}
+	#endregion
+	#region DirectoryInfoDeploymentList
+    internal sealed class DirectoryInfoDeploymentList
+	{
+		internal static bool AllocateClient(string a, string b) => string.Equals(a, b);
+	}
+	#endregion
+	#region ClientEventArgsDeploymentList
+    internal sealed class ClientEventArgsDeploymentList
+	{
+		internal static void AllocateClient(StringBuilder errors, string text) => errors.Append(text);
+	}
+	#endregion
+	#region DialogHelperDeploymentList
+    internal sealed class DialogHelperDeploymentList
+	{
+		internal static string AllocateClient(string a, string b) => string.Concat(a, b);
+	}
+	#endregion
+	#region ClientTableDeploymentList
+    internal sealed class ClientTableDeploymentList
+	{
+		internal static void AllocateClient(Page_alarms page, ref StringBuilder errors) => page.CheckSpecialControls(ref errors);
+	}
+	#endregion
+	#region DeviceTreeDeploymentList
+    internal sealed class DeviceTreeDeploymentList
+	{
+		internal static Control.ControlCollection AllocateClient(Control control) => control.Controls;
+		internal static Control.ControlCollection UpdateStream(Control control) => control.Controls;
+	}
+	#endregion
+	#region WindowStackDeploymentList
+    internal sealed class WindowStackDeploymentList
+	{
+		internal static Comm_serial AllocateClient(CommunicationBase comm) => comm as Comm_serial;
+	}
+	#endregion
+	#region ActivatorQueueDeploymentList
+    internal sealed class ActivatorQueueDeploymentList
+	{
+		internal static void AllocateClient(string text) => System.Diagnostics.Debug.WriteLine(text);
+	}
+	#endregion
+	#region BitmapInfoDeploymentList
+    internal sealed class BitmapInfoDeploymentList
+	{
+		internal static void AllocateClient(Comm_HeControl hecontrol) => hecontrol.ResetLog();
+	}
+	#endregion
+	#region CommandTypeDeploymentList
+    internal sealed class CommandTypeDeploymentList
+	{
+		internal static Comm_QRCode AllocateClient(CommunicationBase comm) => comm as Comm_QRCode;
+	}
+	#endregion
+	#region ToolbarFactoryDeploymentList
+    internal sealed class ToolbarFactoryDeploymentList
+	{
+		internal static Comm_Offline AllocateClient(CommunicationBase comm) => comm as Comm_Offline;
+	}
+	#endregion
+	#region PluginServiceDeploymentList
+    internal sealed class PluginServiceDeploymentList
+	{
+		internal static Comm_sdCard AllocateClient(CommunicationBase comm) => comm as Comm_sdCard;
+	}
+	#endregion
+	#region BitmapServiceDeploymentList
+    internal sealed class BitmapServiceDeploymentList
+	{
+		internal static SaveFileDialog AllocateClient() => new SaveFileDialog();
+	}
+	#endregion
+	#region DatabaseResolverDeploymentList
+    internal sealed class DatabaseResolverDeploymentList
+	{
+		internal static void AllocateClient(Comm_serial port, int blockSize, int blocks) => port.AskLog(blockSize, blocks);
+	}
+	#endregion
+	#region ActionTypeDeploymentList
+    internal sealed class ActionTypeDeploymentList
+	{
+		internal static int AllocateClient(NumericUpDown num) => (int)num.Value;
+	}
+	#endregion
+	#region ActivatorDictionaryDeploymentList
+    internal sealed class ActivatorDictionaryDeploymentList
+	{
+		internal static bool AllocateClient(DeviceGUIBase window) => window.Helpy2W_SimplifiedView;
+	}
+	#endregion
+	#region ContextTypeDeploymentList
+    internal sealed class ContextTypeDeploymentList
+	{
+		internal static void AllocateClient(Page_commands page, string cultureCode) => page.CreatePlayButtonList(cultureCode);
+	}
+	#endregion
+	#region AspectContextDeploymentList
+    internal sealed class AspectContextDeploymentList
+	{
+		internal static CommunicationBase AllocateClient(CommunicationBase comm) => comm;
+	}
+	#endregion
+	#region SymbolTypeDeploymentList
+    internal sealed class SymbolTypeDeploymentList
+	{
+		internal static Command_textReceiver AllocateClient(Page_commands page) => page.command_version;
+	}
+	#endregion
+	#region ControlLayoutDeploymentList
+    internal sealed class ControlLayoutDeploymentList
+	{
+		internal static bool AllocateClient(DeviceGUIBase window, string versionText, ref Version version, ref ProductCustomization customization, ref string header) => !window.Helpy2W_GetMicroVersion(versionText, ref version, ref customization, ref header);
+	}
+	#endregion
+	#region BookmarkSettingsDeploymentList
+    internal sealed class BookmarkSettingsDeploymentList
+	{
+		internal static void AllocateClient(IDisposable value) => value.Dispose();
+	}
+	#endregion
+	#region VectorDesignerDeploymentList
+    internal sealed class VectorDesignerDeploymentList
+	{
+		internal static List<SD_Folder> AllocateClient(object value) => value as List<SD_Folder> ?? new List<SD_Folder>();
+	}
+	#endregion
+	#region ConfigSettingsDeploymentList
+    internal sealed class ConfigSettingsDeploymentList
+	{
+		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, deviceSettings, root, folder);
+	}
+	#endregion
+	#region DeviceAttributeDeploymentList
+    internal sealed class DeviceAttributeDeploymentList
+	{
+		internal static Comm_sdCard AllocateClient(CommunicationBase comm) => comm as Comm_sdCard;
+	}
+	#endregion
+	#region AspectInvokerDeploymentList
+    internal sealed class AspectInvokerDeploymentList
+	{
+		internal static HELPY2W_MessageUploader AllocateClient(NameResourceClass resource, Version version, string header, string versionString, bool locker) => new HELPY2W_MessageUploader(resource, version, header, versionString, locker);
+	}
+	#endregion
+	#region ComponentEditorDeploymentList
+    internal sealed class ComponentEditorDeploymentList
+	{
+		internal static bool AllocateClient(Form dialog) => dialog.IsDisposed;
+	}
+	#endregion
+	#region ClientInvokerDeploymentList
+    internal sealed class ClientInvokerDeploymentList
+	{
+		internal static void AllocateClient(List<TabPage> tabs, IComparer<TabPage> comparer) => tabs.Sort(comparer);
+	}
+	#endregion
+	#region ActivityTreeDeploymentList
+    internal sealed class ActivityTreeDeploymentList
+	{
+		internal static RuntimeTypeHandle AllocateClient() => typeof(Dev_Helpy2W_base).TypeHandle;
+	}
+	#endregion
+	#region DeploymentStreamDeploymentList
+    internal sealed class DeploymentStreamDeploymentList
+	{
+		internal static TabPage AllocateClient() => new TabPage();
+	}
+	#endregion
+	#region BookmarkTreeDeploymentList
+    internal sealed class BookmarkTreeDeploymentList
+	{
+		internal static Page_speakerUnit_audio AllocateClient() => new Page_speakerUnit_audio();
+	}
+	#endregion
+	#region ContextAttributeDeploymentList
+    internal sealed class ContextAttributeDeploymentList
+	{
+		internal static TextBox AllocateClient() => new TextBox();
+	}
+	#endregion
+	#region ActivityStackDeploymentList
+    internal sealed class ActivityStackDeploymentList
+	{
+		internal static void AllocateClient(ComponentResourceManager resources, object target, string name) => resources.ApplyResources(target, name);
+	}
+	#endregion
+	#region CommandLayoutDeploymentList
+    internal sealed class CommandLayoutDeploymentList
+	{
+		internal static void UpdateStream(Control control, string name) => control.Name = name;
+		internal static void AllocateClient(Control control, string name) => control.Name = name;
+	}
+	#endregion
+	#region AddinFactoryDeploymentList
+    internal sealed class AddinFactoryDeploymentList
+	{
+		internal static void AllocateClient(TabControl tabs, bool hotTrack) => tabs.HotTrack = hotTrack;
+	}
+	#endregion
+	#region BookmarkStreamDeploymentList
+    internal sealed class BookmarkStreamDeploymentList
+	{
+		internal static void AllocateClient(TabControl tabs, int index) => tabs.SelectedIndex = index;
+	}
+	#endregion
+	#region BookmarkListDeploymentList
+    internal sealed class BookmarkListDeploymentList
+	{
+		internal static Color AllocateClient() => SystemColors.Control;
+	}
+	#endregion
+	#region ConditionTokenDeploymentList
+    internal sealed class ConditionTokenDeploymentList
+	{
+		internal static void AllocateClient(TableLayoutControlCollection controls, Control control, int column, int row) => controls.Add(control, column, row);
+	}
+	#endregion
+	#region DeviceResolverDeploymentList
+    internal sealed class DeviceResolverDeploymentList
+	{
+		internal static TableLayoutControlCollection AllocateClient(TableLayoutPanel table) => table.Controls;
+	}
+	#endregion
+	#region ConditionEventArgsDeploymentList
+    internal sealed class ConditionEventArgsDeploymentList
+	{
+		internal static Color AllocateClient(int r, int g, int b) => Color.FromArgb(r, g, b);
+	}
+	#endregion
+	#region ConditionTypeDeploymentList
+    internal sealed class ConditionTypeDeploymentList
+	{
+		internal static void AllocateClient(T_Button button, int radius) => button.Radius = radius;
+	}
+	#endregion
+	#region ConfigInvokerDeploymentList
+    internal sealed class ConfigInvokerDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, bool value) => command.CanReplaceParams = value;
+	}
+	#endregion
+	#region DatabaseStreamDeploymentList
+    internal sealed class DatabaseStreamDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, string text) => command.commandTitle = text ?? string.Empty;
+	}
+	#endregion
+	#region DeploymentSettingsDeploymentList
+    internal sealed class DeploymentSettingsDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, int spacer) => command.InternalSpacer = spacer;
+	}
+	#endregion
+	#region ClientDesignerDeploymentList
+    internal sealed class ClientDesignerDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, string text) => command.embedContent = text ?? command.embedContent;
+	}
+	#endregion
+	#region ControlQueueDeploymentList
+    internal sealed class ControlQueueDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, string text) => command.embedCaption = text;
+	}
+	#endregion
+	#region AddinSettingsDeploymentList
+    internal sealed class AddinSettingsDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, bool value) => command.showEmbedTxtBox = value;
+	}
+	#endregion
+	#region DeviceProviderDeploymentList
+    internal sealed class DeviceProviderDeploymentList
+	{
+		internal static void AllocateClient(Command_base command, bool value) => command.enableAutorepeat = value;
+	}
+	#endregion
+	#region AssemblySettingsDeploymentList
+    internal sealed class AssemblySettingsDeploymentList
+	{
+		internal static void AllocateClient(T_OnOffSwitch toggle, bool value) => toggle.Checked = value;
+	}
+	#endregion
+	#region ConnectionTokenDeploymentList
+    internal sealed class ConnectionTokenDeploymentList
+	{
+		internal static void AllocateClient(T_OnOffSwitch toggle, Color color) => toggle.CheckedBackColor = color;
+	}
+	#endregion
+	#region ConditionStackDeploymentList
+    internal sealed class ConditionStackDeploymentList
+	{
+		internal static void AllocateClient(Control control, string text) => control.AccessibleName = text;
+	}
+	#endregion
+	#region ActivityServiceDeploymentList
+    internal sealed class ActivityServiceDeploymentList
+	{
+		internal static void AllocateClient(Control.ControlCollection controls, Control control, int index) => controls.SetChildIndex(control, index);
+	}
+	#endregion
+	#region DirectoryScopeDeploymentList
+    internal sealed class DirectoryScopeDeploymentList
+	{
+		internal static void UpdateStream(Control control) => control.PerformLayout();
+		internal static void AllocateClient(Control control) => control.PerformLayout();
 	}
 	#endregion
 }

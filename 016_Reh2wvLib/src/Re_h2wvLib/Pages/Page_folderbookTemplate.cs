@@ -1,5 +1,21 @@
 using talribex.renteto.devlib.helpy2w.Pages;
 using System.Collections.Generic;
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.ComponentModel;
+using talribex.T_controls;
+using talribex.renteto.communicators;
+using talribex.renteto.controls;
+using talribex.renteto.controls.SimpleElements;
+using talribex.renteto.devlib;
+using talribex.renteto.devlib.helpy2w;
+using talribex.renteto.general;
+using talribex.renteto.fwupdate.Helpy2WV;
+using talribex.renteto.msgupdate.Helpy2W;
+using talribex.T_FTools.dev;
+using System.Text;
+using System.Globalization;
 
 namespace Re_h2wvLib
 {
@@ -26,12 +42,14 @@ namespace Re_h2wvLib
     }
     internal sealed class PluginSettingsDeploymentList {
         internal static readonly PluginSettingsDeploymentList childQuery;
+        internal static Command_singleButton AllocateClient() => new Command_singleButton();
     }
     internal sealed class PluginTokenDeploymentList {
         internal static readonly PluginTokenDeploymentList childQuery;
     }
     internal sealed class ProcessAttributeDeploymentList {
         protected internal static readonly ProcessAttributeDeploymentList childQuery;
+        internal static string[] AllocateClient(Tuple<string[], int, int> e) => e.Item1;
     }
     internal sealed class ProcessCollectionDeploymentList {
         internal static readonly ProcessCollectionDeploymentList childQuery;
@@ -41,6 +59,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessDesignerDeploymentList {
         protected internal static readonly ProcessDesignerDeploymentList childQuery;
+        internal static void AllocateClient(T_Button button, int width) => button.BorderWidth = width;
     }
     internal sealed class ProcessDictionaryDeploymentList {
         protected internal static readonly ProcessDictionaryDeploymentList childQuery;
@@ -51,9 +70,12 @@ namespace Re_h2wvLib
     internal sealed class ProcessScopeDeploymentList {
         internal static readonly ProcessScopeDeploymentList lastCancel;
         protected internal static readonly ProcessScopeDeploymentList childQuery;
+        internal static List<SD_Folder> AllocateClient(SD_Folder folder) => folder.SubFolders;
+        internal static List<SD_Folder> UpdateStream(SD_Folder folder) => folder.SubFolders;
     }
     internal sealed class ProcessSerializerDeploymentList {
         protected internal static readonly ProcessSerializerDeploymentList childQuery;
+        internal static void AllocateClient(TabControl.TabPageCollection pages, TabPage[] tabs) => pages.AddRange(tabs);
     }
     internal sealed class ProcessSetDeploymentList {
         protected internal static readonly ProcessSetDeploymentList childQuery;
@@ -66,6 +88,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessTableDeploymentList {
         protected internal static readonly ProcessTableDeploymentList childQuery;
+        internal static void AllocateClient(NumericUpDown num, int value) => num.Minimum = value;
     }
     internal sealed class ProjectAttributeDeploymentList {
         internal static readonly ProjectAttributeDeploymentList childQuery;
@@ -78,18 +101,22 @@ namespace Re_h2wvLib
     }
     internal sealed class ProjectInfoDeploymentList {
         internal static readonly ProjectInfoDeploymentList childQuery;
+        internal static void AllocateClient(Form window) => window.Show();
     }
     internal sealed class ProjectLoaderDeploymentList {
         protected internal static readonly ProjectLoaderDeploymentList childQuery;
+        internal static void AllocateClient(Form dialog, EventHandler handler) => dialog.FormClosed += (s, e) => handler(s, e);
     }
     internal sealed class ProjectManagerDeploymentList {
         internal static readonly ProjectManagerDeploymentList childQuery;
     }
     internal sealed class ProjectQueueDeploymentList {
         internal static readonly ProjectQueueDeploymentList childQuery;
+        internal static T_OnOffSwitch AllocateClient() => new T_OnOffSwitch();
     }
     internal sealed class ProjectSerializerDeploymentList {
         internal static readonly ProjectSerializerDeploymentList childQuery;
+        internal static string AllocateClient(string format, object a, object b) => string.Format(format, a, b);
     }
     internal sealed class ProjectSiteDeploymentList {
         protected internal static readonly ProjectSiteDeploymentList childQuery;
@@ -108,6 +135,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueEditorDeploymentList {
         protected internal static readonly QueueEditorDeploymentList childQuery;
+        internal static string AllocateClient(Comm_serial port) => port.DefinedSerialPortName;
     }
     internal sealed class QueueFactoryDeploymentList {
         internal static readonly QueueFactoryDeploymentList childQuery;
@@ -117,15 +145,18 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueLayoutDeploymentList {
         internal static readonly QueueLayoutDeploymentList childQuery;
+        internal static TitleLabel AllocateClient() => new TitleLabel();
     }
     internal sealed class QueueManagerDeploymentList {
         internal static readonly QueueManagerDeploymentList childQuery;
+        internal static void AllocateClient(Control control) => control.ResumeLayout();
     }
     internal sealed class QueueProviderDeploymentList {
         internal static readonly QueueProviderDeploymentList childQuery;
     }
     internal sealed class QueueTableDeploymentList {
         protected internal static readonly QueueTableDeploymentList childQuery;
+        internal static void AllocateClient(Control.ControlCollection controls, Control control) => controls.Add(control);
     }
     internal sealed class QueueTokenDeploymentList {
         internal static readonly QueueTokenDeploymentList childQuery;
@@ -138,6 +169,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ReferenceQueueDeploymentList {
         internal static readonly ReferenceQueueDeploymentList childQuery;
+        internal static void AllocateClient(Dev_Helpy2W_base window, bool disposing) => window.Helpy2W_BaseDispose(disposing);
     }
     internal sealed class ReferenceScopeDeploymentList {
         internal static readonly ReferenceScopeDeploymentList childQuery;
@@ -159,6 +191,7 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistryCollectionDeploymentList {
         protected internal static readonly RegistryCollectionDeploymentList childQuery;
+        internal static void AllocateClient(Form dialog, EventHandler handler) => dialog.FormClosed += (s, e) => handler(s, e);
     }
     internal sealed class RegistryConverterDeploymentList {
         internal static readonly RegistryConverterDeploymentList childQuery;
@@ -177,6 +210,7 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistryLoaderDeploymentList {
         protected internal static readonly RegistryLoaderDeploymentList childQuery;
+        internal static string AllocateClient(Control_comboWithSwitch control) => control.ComboSelectedValue;
     }
     internal sealed class RegistryManagerDeploymentList {
         protected internal static readonly RegistryManagerDeploymentList childQuery;
@@ -189,9 +223,11 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistryResolverDeploymentList {
         protected internal static readonly RegistryResolverDeploymentList childQuery;
+        internal static int AllocateClient(string text) => text.Length;
     }
     internal sealed class RegistrySerializerDeploymentList {
         protected internal static readonly RegistrySerializerDeploymentList childQuery;
+        internal static void AllocateClient(RichTextBox box, string text) => box.AppendText(text);
     }
     internal sealed class RegistrySetDeploymentList {
         protected internal static readonly RegistrySetDeploymentList childQuery;
@@ -210,6 +246,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceAttributeDeploymentList {
         internal static readonly ResourceAttributeDeploymentList childQuery;
+        internal static ComponentResourceManager AllocateClient(Type type) => new ComponentResourceManager(type);
     }
     internal sealed class ResourceConverterDeploymentList {
         protected internal static readonly ResourceConverterDeploymentList childQuery;
@@ -228,6 +265,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceServiceDeploymentList {
         protected internal static readonly ResourceServiceDeploymentList childQuery;
+        internal static bool AllocateClient(Form dialog) => dialog.Visible;
     }
     internal sealed class ResourceSetDeploymentList {
         internal static readonly ResourceSetDeploymentList childQuery;
@@ -252,6 +290,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SelectionLoaderDeploymentList {
         protected internal static readonly SelectionLoaderDeploymentList childQuery;
+        internal static void AllocateClient(Page_alarms page, EventHandler handler) => page.SetMessageLanguageAsInvalidEvent += handler;
     }
     internal sealed class SelectionQueueDeploymentList {
         internal static readonly SelectionQueueDeploymentList childQuery;
@@ -273,6 +312,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ServerDeploymentList {
         protected internal static readonly ServerDeploymentList childQuery;
+        internal static void AllocateClient(TabControl.TabPageCollection pages, TabPage tab) => pages.Remove(tab);
     }
     internal sealed class ServerDesignerDeploymentList {
         protected internal static readonly ServerDesignerDeploymentList childQuery;
@@ -282,6 +322,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ServerHelperDeploymentList {
         internal static readonly ServerHelperDeploymentList childQuery;
+        internal static Page_commands AllocateClient(Dev_Helpy2W_base window) => window.Helpy2W_PageCommands;
     }
     internal sealed class ServerLayoutDeploymentList {
         internal static readonly ServerLayoutDeploymentList childQuery;
@@ -297,9 +338,11 @@ namespace Re_h2wvLib
     }
     internal sealed class ServerSiteDeploymentList {
         protected internal static readonly ServerSiteDeploymentList childQuery;
+        internal static void AllocateClient(Command_base command, Color color) => command.BackColor = color;
     }
     internal sealed class ServerStreamDeploymentList {
         internal static readonly ServerStreamDeploymentList childQuery;
+        internal static void AllocateClient(Form window, bool visible) => window.Visible = visible;
     }
     internal sealed class ServerTokenDeploymentList {
         protected internal static readonly ServerTokenDeploymentList childQuery;
@@ -330,18 +373,22 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionSettingsDeploymentList {
         internal static readonly SolutionSettingsDeploymentList childQuery;
+        internal static Page_alarms AllocateClient() => new Page_alarms();
     }
     internal sealed class SolutionTokenDeploymentList {
         internal static readonly SolutionTokenDeploymentList childQuery;
     }
     internal sealed class SolutionTreeDeploymentList {
         protected internal static readonly SolutionTreeDeploymentList childQuery;
+        internal static void AllocateClient(Control control, EventHandler handler) => control.Click += handler;
     }
     internal sealed class SolutionTypeDeploymentList {
         protected internal static readonly SolutionTypeDeploymentList childQuery;
+        internal static void AllocateClient(Page_call page) => page.SetSimplifiedView();
     }
     internal sealed class StoreAttributeDeploymentList {
         protected internal static readonly StoreAttributeDeploymentList childQuery;
+        internal static void AllocateClient(SaveFileDialog dialog, string extension) => dialog.DefaultExt = extension;
     }
     internal sealed class StoreCollectionDeploymentList {
         internal static readonly StoreCollectionDeploymentList childQuery;
@@ -351,6 +398,7 @@ namespace Re_h2wvLib
     }
     internal sealed class StoreConverterDeploymentList {
         protected internal static readonly StoreConverterDeploymentList childQuery;
+        internal static void AllocateClient(RichTextBox box, string path, RichTextBoxStreamType type) => box.SaveFile(path, type);
     }
     internal sealed class StoreDictionaryDeploymentList {
         protected internal static readonly StoreDictionaryDeploymentList childQuery;
@@ -369,6 +417,7 @@ namespace Re_h2wvLib
     }
     internal sealed class StoreResolverDeploymentList {
         protected internal static readonly StoreResolverDeploymentList childQuery;
+        internal static void AllocateClient(NumericUpDown num, int value) => num.Maximum = value;
     }
     internal sealed class StoreTreeDeploymentList {
         protected internal static readonly StoreTreeDeploymentList childQuery;
@@ -384,9 +433,11 @@ namespace Re_h2wvLib
     }
     internal sealed class StreamEditorDeploymentList {
         internal static readonly StreamEditorDeploymentList childQuery;
+        internal static string AllocateClient() => Environment.NewLine;
     }
     internal sealed class StreamEventArgsDeploymentList {
         internal static readonly StreamEventArgsDeploymentList childQuery;
+        internal static object[] AllocateClient(DeviceGUIBase window) => window.Helpy2W_DeviceSpecificData;
     }
     internal sealed class StreamListDeploymentList {
         protected internal static readonly StreamListDeploymentList childQuery;
@@ -396,12 +447,14 @@ namespace Re_h2wvLib
     }
     internal sealed class StreamStreamDeploymentList {
         internal static readonly StreamStreamDeploymentList childQuery;
+        internal static Page_device AllocateClient() => new Page_device();
     }
     internal sealed class StreamTokenDeploymentList {
         protected internal static readonly StreamTokenDeploymentList childQuery;
     }
     internal sealed class StreamTreeDeploymentList {
         protected internal static readonly StreamTreeDeploymentList childQuery;
+        internal static void AllocateClient(Comm_serial port, EventHandler handler) => port.TransmissionTimeout += handler;
     }
     internal sealed class StreamTypeDeploymentList {
         internal static readonly StreamTypeDeploymentList childQuery;
@@ -417,21 +470,27 @@ namespace Re_h2wvLib
     }
     internal sealed class StubQueueDeploymentList {
         internal static readonly StubQueueDeploymentList childQuery;
+        internal static void AllocateClient(Form window) => window.Hide();
     }
     internal sealed class StubServiceDeploymentList {
         protected internal static readonly StubServiceDeploymentList childQuery;
+        internal static void AllocateClient(Control.ControlCollection controls) => controls.Clear();
     }
     internal sealed class StubSettingsDeploymentList {
         protected internal static readonly StubSettingsDeploymentList childQuery;
+        internal static void AllocateClient(TableLayoutPanel table, Control control, int span) => table.SetColumnSpan(control, span);
     }
     internal sealed class StubStreamDeploymentList {
         protected internal static readonly StubStreamDeploymentList childQuery;
+        internal static CultureInfo AllocateClient(CultureInfo culture) => culture.Parent.Name.Length == 0 ? culture : culture.Parent;
     }
     internal sealed class SymbolCollectionDeploymentList {
         protected internal static readonly SymbolCollectionDeploymentList childQuery;
+        internal static void AllocateClient(Control control, int index) => control.TabIndex = index;
     }
     internal sealed class SymbolDeploymentList {
         protected internal static readonly SymbolDeploymentList childQuery;
+        internal static void AllocateClient(Command_base command, string text) => command.askCmd = text;
     }
     internal sealed class SymbolManagerDeploymentList {
         protected internal static readonly SymbolManagerDeploymentList childQuery;
@@ -444,9 +503,11 @@ namespace Re_h2wvLib
     }
     internal sealed class SymbolSetDeploymentList {
         internal static readonly SymbolSetDeploymentList childQuery;
+        internal static void AllocateClient(bool enabled, Control control) => control.Enabled = enabled;
     }
     internal sealed class SymbolSiteDeploymentList {
         internal static readonly SymbolSiteDeploymentList childQuery;
+        internal static IComparer<TabPage> AllocateClient() => new Dev_Helpy2W_base.TabPageComparer();
     }
     internal sealed class SymbolStackDeploymentList {
         internal static readonly SymbolStackDeploymentList childQuery;
@@ -456,6 +517,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SymbolTokenDeploymentList {
         protected internal static readonly SymbolTokenDeploymentList childQuery;
+        internal static void AllocateClient(Command_base command, bool value) => command.showAsButton = value;
     }
     internal sealed class TemplateCollectionDeploymentList {
         protected internal static readonly TemplateCollectionDeploymentList childQuery;
@@ -469,6 +531,8 @@ namespace Re_h2wvLib
     internal sealed class TemplateFactoryDeploymentList {
         internal static readonly TemplateFactoryDeploymentList lastCancel;
         protected internal static readonly TemplateFactoryDeploymentList childQuery;
+        internal static string AllocateClient(SD_Folder folder) => folder.FolderName;
+        internal static string UpdateStream(SD_Folder folder) => folder.FolderName;
     }
     internal sealed class TemplateInvokerDeploymentList {
         internal static readonly TemplateInvokerDeploymentList childQuery;
@@ -481,6 +545,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateQueueDeploymentList {
         internal static readonly TemplateQueueDeploymentList childQuery;
+        internal static void AllocateClient(ControlExtensions_nonStatic executer, Action code) => executer.SmartInvoke(code);
     }
     internal sealed class TemplateSerializerDeploymentList {
         internal static readonly TemplateSerializerDeploymentList childQuery;
@@ -508,6 +573,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileDeploymentList {
         internal static readonly TextFileDeploymentList childQuery;
+        internal static Page_commands AllocateClient() => new Page_commands();
     }
     internal sealed class TextFileDictionaryDeploymentList {
         protected internal static readonly TextFileDictionaryDeploymentList childQuery;
@@ -517,6 +583,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileInfoDeploymentList {
         protected internal static readonly TextFileInfoDeploymentList childQuery;
+        internal static void AllocateClient(ToolStripItem item, bool visible) => item.Visible = visible;
     }
     internal sealed class TextFileLayoutDeploymentList {
         internal static readonly TextFileLayoutDeploymentList childQuery;
@@ -529,6 +596,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileResolverDeploymentList {
         protected internal static readonly TextFileResolverDeploymentList childQuery;
+        internal static void AllocateClient(Control control) => control.BackColor = Color.LightSalmon;
     }
     internal sealed class TextFileScopeDeploymentList {
         protected internal static readonly TextFileScopeDeploymentList childQuery;
@@ -541,9 +609,11 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileSiteDeploymentList {
         protected internal static readonly TextFileSiteDeploymentList childQuery;
+        internal static void AllocateClient(RichTextBox box) => box.Clear();
     }
     internal sealed class TextFileTypeDeploymentList {
         protected internal static readonly TextFileTypeDeploymentList childQuery;
+        internal static void AllocateClient(ToolStripItem item, EventHandler handler) => item.Click += handler;
     }
     internal sealed class ToolbarConverterDeploymentList {
         protected internal static readonly ToolbarConverterDeploymentList childQuery;
@@ -553,6 +623,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolbarHelperDeploymentList {
         protected internal static readonly ToolbarHelperDeploymentList childQuery;
+        internal static void AllocateClient(RichTextBox box) => box.ScrollToCaret();
     }
     internal sealed class ToolbarLayoutDeploymentList {
         protected internal static readonly ToolbarLayoutDeploymentList childQuery;
@@ -574,15 +645,23 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxDictionaryDeploymentList {
         internal static readonly ToolboxDictionaryDeploymentList childQuery;
+        internal static object[] AllocateClient(DeviceGUIBase window) => window.Helpy2W_SerialConnectionArgs;
     }
     internal sealed class ToolboxFactoryDeploymentList {
         protected internal static readonly ToolboxFactoryDeploymentList childQuery;
+        internal static void AllocateClient(Control control, Corners corners) => Helpy2W_Corners(control, corners);
+        private static void Helpy2W_Corners(Control control, Corners corners)
+        {
+            if (control is T_Button button) button.RoundedCorner = corners;
+            else if (control is T_OnOffSwitch toggle) toggle.Corners = corners;
+        }
     }
     internal sealed class ToolboxInfoDeploymentList {
         protected internal static readonly ToolboxInfoDeploymentList childQuery;
     }
     internal sealed class ToolboxProviderDeploymentList {
         protected internal static readonly ToolboxProviderDeploymentList childQuery;
+        internal static bool AllocateClient(HELPY2W_MessageUploader uploader) => !uploader.IsDisposed;
     }
     internal sealed class ToolboxResolverDeploymentList {
         protected internal static readonly ToolboxResolverDeploymentList childQuery;
@@ -601,6 +680,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TreeNodeSetDeploymentList {
         protected internal static readonly TreeNodeSetDeploymentList childQuery;
+        internal static void AllocateClient(T_OnOffSwitch toggle, bool value) => toggle.DontUseOnOffText = value;
     }
     internal sealed class TreeNodeStackDeploymentList {
         internal static readonly TreeNodeStackDeploymentList childQuery;
@@ -610,6 +690,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TreeNodeTreeDeploymentList {
         protected internal static readonly TreeNodeTreeDeploymentList childQuery;
+        internal static void AllocateClient(T_OnOffSwitch toggle, bool value) => toggle.DontChangeColorWhenUnchecked = value;
     }
     internal sealed class VectorDeploymentList {
         protected internal static readonly VectorDeploymentList childQuery;
@@ -665,9 +746,11 @@ namespace Re_h2wvLib
     }
     internal sealed class ViewSiteDeploymentList {
         internal static readonly ViewSiteDeploymentList childQuery;
+        internal static MyNumeric AllocateClient() => new MyNumeric();
     }
     internal sealed class ViewStreamDeploymentList {
         protected internal static readonly ViewStreamDeploymentList childQuery;
+        internal static void AllocateClient(Comm_HeControl hecontrol, int blockSize, int blocks) => hecontrol.AskLog(blockSize, blocks);
     }
     internal sealed class WindowAttributeDeploymentList {
         internal static readonly WindowAttributeDeploymentList childQuery;
@@ -677,12 +760,15 @@ namespace Re_h2wvLib
     }
     internal sealed class WindowDesignerDeploymentList {
         internal static readonly WindowDesignerDeploymentList childQuery;
+        internal static Page_call AllocateClient() => new Page_call();
     }
     internal sealed class WindowFactoryDeploymentList {
         protected internal static readonly WindowFactoryDeploymentList childQuery;
+        internal static void AllocateClient(NumericUpDown num, int value) => num.Value = value;
     }
     internal sealed class WindowInfoDeploymentList {
         internal static readonly WindowInfoDeploymentList childQuery;
+        internal static void AllocateClient(Dev_Helpy2W_base window, object sender, EventArgs e) => window.Helpy2W_BaseEndOfSerialDataBlock(sender, e);
     }
     internal sealed class WindowListDeploymentList {
         internal static readonly WindowListDeploymentList childQuery;
@@ -707,13 +793,17 @@ namespace Re_h2wvLib
     }
     internal sealed class XmlFileEditorDeploymentList {
         protected internal static readonly XmlFileEditorDeploymentList childQuery;
+        internal static TabPage[] AllocateClient(List<TabPage> tabs) => tabs.ToArray();
     }
     internal sealed class XmlFileEventArgsDeploymentList {
         protected internal static readonly XmlFileEventArgsDeploymentList lastCancel;
         internal static readonly XmlFileEventArgsDeploymentList childQuery;
+        internal static void AllocateClient(Control control) => control.SuspendLayout();
+        internal static void UpdateStream(Control control) => control.SuspendLayout();
     }
     internal sealed class XmlFileInfoDeploymentList {
         protected internal static readonly XmlFileInfoDeploymentList childQuery;
+        internal static int AllocateClient(Tuple<string[], int, int> e) => e.Item3;
     }
     internal sealed class XmlFileLayoutDeploymentList {
         protected internal static readonly XmlFileLayoutDeploymentList childQuery;

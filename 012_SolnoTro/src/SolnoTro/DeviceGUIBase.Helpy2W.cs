@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using talribex.renteto.controls;
+using talribex.renteto.general;
+
+namespace talribex.renteto.devlib
+{
+    /// <summary>
+    /// What the Helpy 2W windows' helpers (016, Re_h2wvLib) reach on the base, each forwarding to the base's own member.
+    /// </summary>
+    public partial class DeviceGUIBase
+    {
+        /// <summary> the device's table (DeviceSpecificData) </summary>
+        internal object[] Helpy2W_DeviceSpecificData => DeviceSpecificData;
+
+        /// <summary> the serial settings (SerialConnectionArgs) </summary>
+        internal object[] Helpy2W_SerialConnectionArgs => SerialConnectionArgs;
+
+        /// <summary> the window shows its simplified view </summary>
+        internal bool Helpy2W_SimplifiedView => simplifiedView;
+
+        /// <summary> the command whose answer carries the version (BaseSetVersionController) </summary>
+        internal void Helpy2W_SetVersionController(IReceiverControl control) => BaseSetVersionController(control);
+
+        /// <summary> the password button is lit while the channel is not real time (SwitchOnPasswordButton) </summary>
+        internal void Helpy2W_SetDevicePasswordController(bool isRealTime, TabControl tabs) => SwitchOnPasswordButton(!isRealTime);
+
+        /// <summary> the version, customization and options of a version answer (GetVersion) </summary>
+        internal bool Helpy2W_GetMicroVersion(string versionText, ref Version version, ref ProductCustomization customization, ref string header) =>
+            versionText != null && GetVersion(versionText, out version, out customization, out header);
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using talribex.renteto.devlib.helpy2w.Pages;
+
+namespace talribex.renteto.devlib.helpy2w
+{
+    /// <summary>
+    /// What the obfuscated half's helpers (Re_h2wvLib) reach on the 2W base: its designer, its log box, its commands page,
+    /// and the base class's own members the obfuscator had turned into helper calls (called here as base.X).
+    /// </summary>
+    public partial class Dev_Helpy2W_base
+    {
+        internal void Helpy2W_InitializeComponent() => InitializeComponent();
+
+        internal void Helpy2W_DeviceLog(string[] lines) => DeviceLog(lines);
+
+        internal Page_commands Helpy2W_PageCommands => page_commands;
+
+        internal void Helpy2W_BaseEndOfSerialDataBlock(object sender, EventArgs e) => base.DeviceGUIBase_EndOfSerialDataBlockReceiveEvent(sender, e);
+
+        internal void Helpy2W_BaseDispose(bool disposing) => base.Dispose(disposing);
+    }
+}

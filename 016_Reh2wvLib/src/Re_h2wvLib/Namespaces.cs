@@ -1,0 +1,7 @@
+// Namespaces the 016 files name in `using` lines that hold nothing they use (the obfuscated original's libraries):
+// declared empty so that the using lines stand as they are.
+namespace talribex.renteto.appinfo { }
+namespace talribex.renteto.security { }
+namespace talribex.renteto.interfaces { }
+namespace talribex.renteto.tools.errors { }
+namespace talribex.renteto.general.names { }

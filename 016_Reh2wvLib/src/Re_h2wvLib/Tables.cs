@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+
+namespace Re_h2wvLib
+{
+    /// <summary>
+    /// The obfuscator's int table (the lost encrypted resource "Re_h2wvLib%") in its plainest form: offset → value, for the
+    /// offsets the built files read. The values are the ones the layout and the callers need (sizes, cells, colours,
+    /// enum values, the device's table indexes); an offset not listed reads 0 (false, the first enum value).
+    /// </summary>
+    internal sealed class BitmapSerializerDeploymentList
+    {
+        private static readonly Dictionary<int, int> Values = new Dictionary<int, int>
+        {
+            // Dev_Helpy2W_base: its title is the product name of the device's table; the Tools items are shown
+            { 992, 3 }, { 996, 1 }, { 1000, 1 }, { 1004, 1 },
+            // log finished: one line "end"; stop off, start/reset/size/number on
+            { 30864, 1 }, { 30868, 0 }, { 30872, 0 }, { 30876, 1 }, { 30880, 1 }, { 30884, 1 }, { 30888, 1 },
+            // log started: stop on, the rest off; a new log starts its row count and its first line
+            { 30892, 1 }, { 30896, 0 }, { 30900, 0 }, { 30904, 0 }, { 30908, 0 }, { 30912, 0 }, { 30916, 1 }, { 30920, 0 },
+            // serial: the block size is fixed at 64 and not editable
+            { 392, 64 }, { 396, 0 },
+            // "not available on this channel": OK button, information icon (3 times)
+            { 400, (int)talribex.T_controls.T_MsgBoxButtons.OK }, { 404, (int)talribex.T_controls.T_MsgBoxIcon.Information },
+            { 420, (int)talribex.T_controls.T_MsgBoxButtons.OK }, { 424, (int)talribex.T_controls.T_MsgBoxIcon.Information },
+            { 428, (int)talribex.T_controls.T_MsgBoxButtons.OK }, { 432, (int)talribex.T_controls.T_MsgBoxIcon.Information },
+            // save log: DialogResult.OK, a non-empty name, plain text
+            { 408, 1 }, { 412, 0 }, { 416, 1 },
+            // the commands tab stays for serial, TCP and HeControl
+            { 436, 2 }, { 440, 4 }, { 444, 64 },
+            // transmission timeout: stop off, the rest on
+            { 972, 0 }, { 976, 1 }, { 980, 1 }, { 984, 1 }, { 988, 1 },
+            // firmware: not locked; the port does not reopen by itself while the dialog works, then it does
+            { 448, 0 }, { 452, 1 }, { 30924, 0 }, { 30928, 1 },
+            // SD folders: the device's table cell 6 holds its List<SD_Folder>; firmware, messages and their xml subfolder
+            { 456, 6 }, { 30932, 2 }, { 488, 6 }, { 30936, 1 }, { 30940, 4 },
+            // messages: not locked; the window is disabled (and stays shown) while the uploader works
+            { 460, 0 }, { 464, 1 }, { 30944, 0 }, { 30948, 1 }, { 30952, 1 }, { 468, 0 }, { 472, 1 }, { 476, 0 }, { 480, 1 }, { 484, 1 },
+            // tab control: single line, hot tracking, first tab
+            { 500, 0 }, { 504, 1 }, { 508, 0 },
+            // log table cells (column, row): 4 columns, the log box over the last row
+            { 512, 0 }, { 516, 2 },   // titleLabel3 "read"
+            { 520, 0 }, { 524, 1 },   // start
+            { 528, 1 }, { 532, 1 },   // stop
+            { 536, 1 }, { 540, 2 },   // read counter
+            { 544, 2 }, { 548, 1 },   // reset counter
+            { 552, 0 }, { 556, 3 },   // save
+            { 560, 1 }, { 564, 3 },   // clear
+            { 568, 2 }, { 572, 2 },   // titleLabel5 "rows"
+            { 576, 3 }, { 580, 2 },   // rows
+            { 584, 0 }, { 588, 4 },   // log box
+            { 592, 3 }, { 596, 1 },   // command button
+            { 600, 2 }, { 604, 3 },   // auto-scroll
+            { 608, 2 }, { 612, 0 },   // titleLabel1 "blocks"
+            { 616, 3 }, { 620, 3 },   // titleLabel4
+            { 624, 3 }, { 628, 0 },   // blocks number
+            { 632, 0 }, { 636, 0 },   // block size label
+            { 640, 1 }, { 644, 0 },   // block size
+            // buttons: back colour, no border, border width 1, radius 10, all corners round
+            { 648, 144 }, { 652, 238 }, { 656, 144 }, { 660, 0 }, { 664, 1 }, { 668, 10 }, { 672, 15 },
+            { 676, 255 }, { 680, 160 }, { 684, 122 }, { 688, 0 }, { 692, 1 }, { 696, 10 }, { 700, 15 },
+            { 704, 1 },
+            { 708, 220 }, { 712, 220 }, { 716, 220 }, { 720, 0 }, { 724, 1 }, { 728, 10 }, { 732, 15 },
+            { 736, 173 }, { 740, 216 }, { 744, 230 }, { 748, 0 }, { 752, 1 }, { 756, 10 }, { 760, 15 },
+            { 764, 220 }, { 768, 220 }, { 772, 220 }, { 776, 0 }, { 780, 1 }, { 784, 10 }, { 788, 15 },
+            { 792, 1 }, { 796, 4 },
+            // the command button of the log tab
+            { 800, 0 }, { 804, 248 }, { 808, 248 }, { 812, 255 }, { 816, 1 }, { 820, 200 }, { 824, 238 }, { 828, 232 }, { 832, 170 },
+            { 836, (int)System.Drawing.ContentAlignment.MiddleLeft }, { 840, 0 }, { 844, 0 }, { 848, 9 }, { 852, 1 },
+            // auto-scroll switch: on
+            { 856, 240 }, { 860, 240 }, { 864, 240 }, { 868, 1 }, { 872, 1 }, { 876, 0 }, { 880, 0 }, { 884, 15 }, { 888, 1 },
+            // blocks number 1..1000 (10), block size 1..4096 (64), right aligned
+            { 892, 1000 }, { 896, 1 }, { 900, (int)System.Windows.Forms.HorizontalAlignment.Right }, { 904, 10 },
+            { 908, 4096 }, { 912, 1 }, { 916, (int)System.Windows.Forms.HorizontalAlignment.Right }, { 920, 64 },
+            { 924, 0 },
+        };
+
+        internal static int AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : 0;
+
+        internal static float br(int offset) => AllocateClient(offset);
+    }
+
+    /// <summary>
+    /// The obfuscator's string table (the lost encrypted resource "Re_h2wvLib$", read by ResourceStrings.Get) in its plainest
+    /// form: offset → text. Resource keys, control names and the tabs' two-letter sort keys follow from the offsets' lengths; the texts are written plainly.
+    /// </summary>
+    internal sealed class EmulatorScopeDeploymentList
+    {
+        private static readonly Dictionary<int, string> Values = new Dictionary<int, string>
+        {
+            { 1, "tab_phonebook" }, { 28, "tabBlock" }, { 45, "tab_call" }, { 62, "tab_device" }, { 83, "tab_handsFree_config" },
+            { 124, "tab_handsFree_audio" }, { 163, "tab_log" }, { 178, "tab_alarms" }, { 199, "page_call" }, { 218, "page_device" },
+            { 661, "$this" },
+            { 1245, "-" }, { 1248, "Message language: choose a language" },
+            { 1253, "0 / 0" }, { 1264, "0" }, { 1267, "log reset (serial)" }, { 1330, "log reset (HeControl)" },
+            { 1381, "The log is not available on this channel." }, { 1478, "Error" },
+            { 1489, "txt" }, { 1500, "File txt|*.txt" },
+            { 1529, "log start (serial)" }, { 1594, "log start (HeControl)" }, { 1647, "The log is not available on this channel." },
+            { 1750, "log stop (serial)" }, { 1819, "log stop (HeControl)" },
+            { 1876, "it-IT" }, { 1887, "en-GB" }, { 1898, "de-DE" }, { 1909, "fr-FR" }, { 1920, "es-ES" },
+            { 1931, "\n" },
+            { 1934, "titleLabel4" }, { 1957, "titleLabel3" }, { 1980, "titleLabel5" }, { 2003, "lbl_logBlockSize" },
+            { 2036, "03" }, { 2041, "page_alarms" }, { 2064, "02" }, { 2069, "tab_commands" }, { 2094, "07" },
+            { 2099, "page_commands" }, { 2126, "04" }, { 2131, "05" }, { 2136, "page_speakerUnit_config1" },
+            { 2185, "06" }, { 2190, "page_speakerUnit_audio1" }, { 2237, "08" }, { 2242, "tableLayoutPanel6" },
+            { 2277, "butt_startLog" }, { 2304, "butt_stopLog" }, { 2329, "tb_readCounter" }, { 2358, "butt_resetLogCounter" },
+            { 2399, "butt_saveLog" }, { 2424, "butt_clearLog" }, { 2451, "tb_rowsNumber" }, { 2478, "rtb_log" },
+            { 2493, "command_singleButton13" }, { 2538, "log." }, { 2547, "tof_autoscrollLog" }, { 2582, "titleLabel1" },
+            { 2605, "num_logBlocksNumber" }, { 2644, "num_logBlockSize" }, { 2677, "01" }, { 2682, "Dev_Helpy2W_base" },
+            { 22253, "--- end of log ---" }, { 22342, "{0} / {1}" }, { 22361, "--- log start ---" },
+        };
+
+        internal static string AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : string.Empty;
+    }
+
+    /// <summary> the obfuscator's untyped null constant, used as a null string </summary>
+    internal sealed class ActivityQueueDeploymentList
+    {
+        internal static readonly string childQuery = null;
+    }
+}
