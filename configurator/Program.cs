@@ -18,6 +18,16 @@ namespace talribex.renteto.configurator
         private static readonly Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>> DEVICE_WINDOWS =
             new Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>
             {
+                { Enum_Devices.Gsm500Elms, (s, c, r) => new talribex.renteto.devlib.elms.Dev_ELMS(s, c, r, Enum_Devices.Gsm500Elms) },
+                { Enum_Devices.YAIRX9, (s, c, r) => new talribex.renteto.devlib.helpygsm.Dev_HelpyGSM(s, c, r) },   // the selector's Helpy GSM button
+                { Enum_Devices.Gsm500Fcontrollo, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500(s, c, r) },
+                { Enum_Devices.Gsm500FcontrolloGC, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GC(s, c, r) },
+                { Enum_Devices.Gsm500FcontrolloGD, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GD(s, c, r) },
+                { Enum_Devices.GsmFgate, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM600_GC(s, c, r) },
+                { Enum_Devices.T3Gevox, (s, c, r) => new devlib.gsm3gmod.Dev_3GEvox(s, c, r) },
+                { Enum_Devices.YRelayRouterSodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
+                { Enum_Devices.T4G_router_sodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
+                { Enum_Devices.GsmFgate_sodReq, (s, c, r) => new devlib.gsm3gmod.Dev_GSM600_ElvonixReq(s, c, r) },
             };
 
         [STAThread]
