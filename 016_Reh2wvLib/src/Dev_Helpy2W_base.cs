@@ -44,7 +44,9 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.XmlFileEventArgsDeploymentList.AllocateClient(this);
             Re_h2wvLib.CommandSerializerDeploymentList.AllocateClient(this, Re_h2wvLib.BuilderAttributeDeploymentList.AllocateClient(Re_h2wvLib.StreamEventArgsDeploymentList.AllocateClient(this)[Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(992)]));
 
+#if H2W_PENDING_PAGES
             Re_h2wvLib.SelectionLoaderDeploymentList.AllocateClient(this.page_alarms, (s, args) => { Re_h2wvLib.TextFileResolverDeploymentList.AllocateClient(page_call.control_messagesLanguage); });
+#endif
 
             Re_h2wvLib.TextFileInfoDeploymentList.AllocateClient(toolsToolStripMenuItem, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(996) != 0);
             Re_h2wvLib.TextFileInfoDeploymentList.AllocateClient(updateFirmwareToolStripMenuItem, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(1000) != 0);
@@ -64,7 +66,9 @@ namespace talribex.renteto.devlib.helpy2w
         private T_Button butt_saveLog;
         private T_Button butt_clearLog;
         private T_OnOffSwitch tof_autoscrollLog;
+#if H2W_PENDING_PAGES
         private Page_alarms page_alarms;
+#endif
         private T_Button butt_startLog;
         private MyNumeric num_logBlockSize;
         private MyNumeric num_logBlocksNumber;
@@ -85,9 +89,11 @@ namespace talribex.renteto.devlib.helpy2w
         protected TabPage tab_alarms;
         protected Page_call page_call;
         private Page_commands page_commands;
+#if H2W_PENDING_PAGES
         private Page_speakerUnit_config page_speakerUnit_config1;
         private Page_speakerUnit_audio page_speakerUnit_audio1;
         protected Page_device page_device;
+#endif
         protected TabPage tab_phonebook;
 
         public bool UseHoursModeForAutotest { get; set; }
@@ -172,8 +178,10 @@ namespace talribex.renteto.devlib.helpy2w
                 }
             }
 
+#if H2W_PENDING_PAGES
             if (Re_h2wvLib.AspectHelperDeploymentList.AllocateClient(page_alarms))
                 Re_h2wvLib.ClientTableDeploymentList.AllocateClient(page_alarms, ref e);
+#endif
             return Re_h2wvLib.BookmarkAttributeDeploymentList.AllocateClient(e);
         }
 
@@ -371,7 +379,11 @@ namespace talribex.renteto.devlib.helpy2w
                 return;
             Re_h2wvLib.MemoryDeploymentList.AllocateClient(a, () =>
             {
+#if H2W_PENDING_PAGES
                 lock (page_device)
+#else
+                lock (this)
+#endif
                 {
                     Re_h2wvLib.PackageQueueDeploymentList.AllocateClient(butt_stopLog, (Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(972) != 0));
                     Re_h2wvLib.PackageQueueDeploymentList.AllocateClient(butt_startLog, (Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(976) != 0));
@@ -617,18 +629,26 @@ namespace talribex.renteto.devlib.helpy2w
             var resources = Re_h2wvLib.ResourceAttributeDeploymentList.AllocateClient(Re_h2wvLib.NetworkDictionaryDeploymentList.AllocateClient(Re_h2wvLib.ActivityTreeDeploymentList.AllocateClient()));
             this.lbl_logBlockSize = Re_h2wvLib.QueueLayoutDeploymentList.AllocateClient();
             this.tab_alarms = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
+#if H2W_PENDING_PAGES
             this.page_alarms = Re_h2wvLib.SolutionSettingsDeploymentList.AllocateClient();
+#endif
             this.tab_call = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.page_call = Re_h2wvLib.WindowDesignerDeploymentList.AllocateClient();
             this.tab_commands = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.page_commands = Re_h2wvLib.TextFileDeploymentList.AllocateClient();
             this.tabBlock = Re_h2wvLib.PackageEventArgsDeploymentList.AllocateClient();
             this.tab_device = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
+#if H2W_PENDING_PAGES
             this.page_device = Re_h2wvLib.StreamStreamDeploymentList.AllocateClient();
+#endif
             this.tab_handsFree_config = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
+#if H2W_PENDING_PAGES
             this.page_speakerUnit_config1 = Re_h2wvLib.PartitionDesignerDeploymentList.AllocateClient();
+#endif
             this.tab_handsFree_audio = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
+#if H2W_PENDING_PAGES
             this.page_speakerUnit_audio1 = Re_h2wvLib.BookmarkTreeDeploymentList.AllocateClient();
+#endif
             this.tab_log = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.tableLayoutPanel6 = Re_h2wvLib.GroupServiceDeploymentList.AllocateClient();
             this.butt_startLog = Re_h2wvLib.DomainQueueDeploymentList.AllocateClient();
@@ -668,12 +688,14 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.lbl_logBlockSize, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2003));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.lbl_logBlockSize, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2003));
 
+#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_alarms), this.page_alarms);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(178));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(178));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2036));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.page_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2041));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2041));
+#endif
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_call), this.page_call);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_call, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(45));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_call, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(45));
@@ -702,26 +724,32 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tabBlock, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(28));
             Re_h2wvLib.BookmarkStreamDeploymentList.AllocateClient(tabBlock, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(508));
 
+#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_device), this.page_device);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(62));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(62));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2126));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, page_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(218));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(218));
+#endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_handsFree_config, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
+#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_handsFree_config), this.page_speakerUnit_config1);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(83));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(83));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2131));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, page_speakerUnit_config1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2136));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_speakerUnit_config1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2136));
+#endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_handsFree_audio, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
+#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_handsFree_audio), this.page_speakerUnit_audio1);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_handsFree_audio, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(124));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_handsFree_audio, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(124));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_handsFree_audio, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2185));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.page_speakerUnit_audio1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2190));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_speakerUnit_audio1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2190));
+#endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_log, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_log), this.tableLayoutPanel6);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, tab_log, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(163));

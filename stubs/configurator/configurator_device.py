@@ -8,7 +8,7 @@ frame's text is appended to <store>/frames.log, every set-command to the device 
 RENTETO frame: 0x57, id, length (2 bytes, high first), data, 16-bit sum of id, length and data (high first), 0x03.
   Text in:  <intro><password prefix><password><password separator><command><separator><command>...
   Text out: <reply><password prefix><password><password separator><answer><separator><answer>...
-  A wrong password is answered "ERROR PASSWORD" and nothing is stored. "LOG<first>,<rows>" asks for log rows:
+  A set-command may be led by the password ("1234NAME=VALUE"). A wrong password is answered "ERROR PASSWORD" and nothing is stored. "LOG<first>,<rows>" asks for log rows:
   "LOG:<first>,<total>:" and the rows, one a line; "LOGRESET" empties the log ("LOG:0,0:").
 HeControl (--tcp): the same frames; the text is <password scheme with the password><separator><command>...; the answer
   the answers joined by the separator; a wrong password gets no answer.
@@ -46,6 +46,8 @@ class Device:
         json.dump(self.params, open(self.params_file, 'w'))
 
     def command(self, cmd):
+        if cmd.startswith(self.args.password) and '=' in cmd[len(self.args.password):]:
+            cmd = cmd[len(self.args.password):]  # a set-command led by the password (006's numeric controls)
         if cmd.endswith('?'):
             return '%s=%s' % (cmd[:-1], self.params.get(cmd[:-1], ''))
         name, _, value = cmd.partition('=')

@@ -91,6 +91,7 @@ namespace talribex.renteto.controls
         UNKNOWN = NOT_READ, READING = READ_AND_EQUAL, SYNCHED = READ_AND_EQUAL, GOOD_SYNCHRO = READ_AND_EQUAL,
         ERROR = READ_BUT_DIFFERENT, UNCHANGED = READ_BUT_DIFFERENT, MISSING_SYNCHRO = READ_BUT_DIFFERENT, CRITICAL_SYNCHRO = READ_BUT_DIFFERENT,
         sync = READ_AND_EQUAL, async = NOT_READ, // the ELMS pages' read modes (SynchMode)
+        notSynchronized = NOT_READ, // the Helpy 2W protocols page
     };
 
 }

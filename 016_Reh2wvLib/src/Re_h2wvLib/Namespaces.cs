@@ -5,3 +5,7 @@ namespace talribex.renteto.security { }
 namespace talribex.renteto.interfaces { }
 namespace talribex.renteto.tools.errors { }
 namespace talribex.renteto.general.names { }
+namespace talribex.renteto.devlib.helpy2w.Class.Config { }
+namespace talribex.renteto.CtrlLib { }
+namespace talribex.renteto.protocolview.utility { }
+namespace talribex.renteto.protocolview.Dialog { }

@@ -1474,7 +1474,9 @@ namespace Re_h2wvLib
     internal sealed class PartitionDesignerDeploymentList
 	{
 		internal static readonly PartitionDesignerDeploymentList childQuery = new PartitionDesignerDeploymentList();
+#if H2W_PENDING_PAGES
 		internal static Page_speakerUnit_config AllocateClient() => new Page_speakerUnit_config();
+#endif
 	}
 	#endregion
 	#region PartitionLoaderDeploymentList
@@ -1736,7 +1738,9 @@ namespace Re_h2wvLib
 	#region ClientTableDeploymentList
     internal sealed class ClientTableDeploymentList
 	{
+#if H2W_PENDING_PAGES
 		internal static void AllocateClient(Page_alarms page, ref StringBuilder errors) => page.CheckSpecialControls(ref errors);
+#endif
 	}
 	#endregion
 	#region DeviceTreeDeploymentList
@@ -1887,7 +1891,9 @@ namespace Re_h2wvLib
 	#region BookmarkTreeDeploymentList
     internal sealed class BookmarkTreeDeploymentList
 	{
+#if H2W_PENDING_PAGES
 		internal static Page_speakerUnit_audio AllocateClient() => new Page_speakerUnit_audio();
+#endif
 	}
 	#endregion
 	#region ContextAttributeDeploymentList

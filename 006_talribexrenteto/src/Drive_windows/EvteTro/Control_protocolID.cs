@@ -4,7 +4,7 @@ namespace talribex.renteto.controls
     /// A protocol identifier (the P100 ID of the alarm pages): a text box sending its text after its command. The plain
     /// form of the obfuscated Control_protocolID.Designer.cs beside it, whose constants are in a resource not in the repo.
     /// </summary>
-    public class Control_protocolID : Control_textbox
+    public partial class Control_protocolID : Control_textbox
     {
         /// <summary>The identifier in the older format (kept as the pages set it).</summary>
         public bool useOld { get; set; }

@@ -290,7 +290,9 @@ namespace Re_h2wvLib
     }
     internal sealed class SelectionLoaderDeploymentList {
         protected internal static readonly SelectionLoaderDeploymentList childQuery;
+#if H2W_PENDING_PAGES
         internal static void AllocateClient(Page_alarms page, EventHandler handler) => page.SetMessageLanguageAsInvalidEvent += handler;
+#endif
     }
     internal sealed class SelectionQueueDeploymentList {
         internal static readonly SelectionQueueDeploymentList childQuery;
@@ -373,7 +375,9 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionSettingsDeploymentList {
         internal static readonly SolutionSettingsDeploymentList childQuery;
+#if H2W_PENDING_PAGES
         internal static Page_alarms AllocateClient() => new Page_alarms();
+#endif
     }
     internal sealed class SolutionTokenDeploymentList {
         internal static readonly SolutionTokenDeploymentList childQuery;
@@ -447,7 +451,9 @@ namespace Re_h2wvLib
     }
     internal sealed class StreamStreamDeploymentList {
         internal static readonly StreamStreamDeploymentList childQuery;
+#if H2W_PENDING_PAGES
         internal static Page_device AllocateClient() => new Page_device();
+#endif
     }
     internal sealed class StreamTokenDeploymentList {
         protected internal static readonly StreamTokenDeploymentList childQuery;

@@ -24,15 +24,15 @@ namespace talribex.renteto.devlib.helpy2w.Pages
         {
             control_messagesLanguage = new Control_comboWithSwitch
             {
-                Name = "control_messagesLanguage", Combo_title = "Message language", Command = "LANG",
-                Combo_strings_list = "-;Italiano;English;Deutsch;Français;Español", Combo_value = new[] { "-", "0", "1", "2", "3", "4" },
+                Name = "control_messagesLanguage", Combo_title = "Message language", Command = "LANG=", Command_fill = "LANG?",
+                Combo_strings_list = "-|Italiano|English|Deutsch|Français|Español", Combo_value = new[] { "-", "0", "1", "2", "3", "4" },
             };
             control_multiLanguageMessage = new Control_comboWithSwitch
             {
-                Name = "control_multiLanguageMessage", Combo_title = "Multi-language message", Command = "MLMSG",
-                Combo_strings_list = "-;off;on", Combo_value = new[] { "-", "0", "1" },
+                Name = "control_multiLanguageMessage", Combo_title = "Multi-language message", Command = "MLMSG=", Command_fill = "MLMSG?",
+                Combo_strings_list = "-|off|on", Combo_value = new[] { "-", "0", "1" },
             };
-            num_messageVolLevel = new Control_numeric { Name = "num_messageVolLevel", Title = "Message volume", Command = "MSGVOL", Minimum = 0, Maximum = 9 };
+            num_messageVolLevel = new Control_numeric { Name = "num_messageVolLevel", Title = "Message volume", Command = "MSGVOL=", Command_fill = "MSGVOL?", Minimum = 0, Maximum = 9 };
             control_messagesLanguage.ComboIndexChangedEvent += (s, index) => { if (index > 0) LanguageChangedEvent?.Invoke(this, index - 1); };
 
             table.Controls.Add(control_messagesLanguage);

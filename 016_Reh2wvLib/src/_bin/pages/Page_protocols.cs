@@ -11,6 +11,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages {
             switch (devType) {
                 case talribex.renteto.general.Enum_Devices.ETdevice:
                 case talribex.renteto.general.Enum_Devices.P100Device:
+                case talribex.renteto.general.Enum_Devices.Helpy: case talribex.renteto.general.Enum_Devices.HELPY_2W: case talribex.renteto.general.Enum_Devices.HELP_Y2W: case talribex.renteto.general.Enum_Devices.H2WVQ: case talribex.renteto.general.Enum_Devices.H2W_2G: case talribex.renteto.general.Enum_Devices.H2W_4G: case talribex.renteto.general.Enum_Devices.HELPY2W_4G:
 
                     break;
                 case talribex.renteto.general.Enum_Devices.ETybackWireless:
