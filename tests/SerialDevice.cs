@@ -23,6 +23,7 @@ namespace talribex.renteto.Tests
             Store = Path.Combine(Path.GetTempPath(), "talribex-tests", "device" + number);
             if (Directory.Exists(Store)) Directory.Delete(Store, true);
             // the pair of this test alone (stubs/serial/pair.sh starts the same), stopped by its own process id
+            File.Delete(Port); File.Delete("/tmp/ttyDEVICE" + number); // links a killed pair left behind, lest they pass for the new ones
             _pair = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link=/tmp/ttyDEVICE{number}") { UseShellExecute = false });
             WaitFor(() => File.Exists(Port) && File.Exists("/tmp/ttyDEVICE" + number));
             if (standIn == null) return;

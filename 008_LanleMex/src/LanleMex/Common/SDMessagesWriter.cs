@@ -362,7 +362,7 @@ namespace talribex.renteto.msgupdate.Common
 		void AudioConverter_EndOfConversion(object sender, EventArgs e)
 		{
 			this.controlExtension.SafeBeginExecution(()=>{
-			                                  	this.watchDog.Restart();
+			                                  	this.watchDog.Stop();
 			                                  	this.Halt();
 			                                  	this.CreateDataList();
 			                                  	this.CopyDataToSD();
