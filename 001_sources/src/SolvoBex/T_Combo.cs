@@ -21,6 +21,15 @@ namespace talribex.T_controls
             set { Items.Clear(); if (value != null) Items.AddRange(value); }
         }
 
+        /// <summary> the selected item, -1: none (Control_moreCombos) </summary>
+        [System.ComponentModel.Browsable(false)]
+        public int selectedIndex64 { get => SelectedIndex; set => SelectedIndex = value < Items.Count ? value : -1; }
+
+        public int getSelectedIndex() => SelectedIndex;
+
+        [System.ComponentModel.Browsable(false)]
+        public bool enablee { get => Enabled; set => Enabled = value; }
+
         /// <summary> designer settings of the list; the combo keeps them </summary>
         [System.ComponentModel.Browsable(false)]
         public bool OnlyChangeOnClick { get; set; }

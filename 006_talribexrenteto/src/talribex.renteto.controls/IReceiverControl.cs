@@ -14,7 +14,7 @@ namespace talribex.renteto.controls
         // the controls' own names: parsed
         Ok = PARSED_AND_EQUAL, RP_OK = PARSED_AND_EQUAL, Succesfull = PARSED_AND_EQUAL, found = PARSED_AND_EQUAL,
         correct = PARSED_AND_EQUAL, Done = PARSED_AND_EQUAL, OidOk = PARSED_AND_EQUAL, MatchedCorrectly = PARSED_AND_EQUAL,
-        OkAbove = PARSED_AND_EQUAL, PostPonedLoad = PARSED_AND_EQUAL, NotDisplayed = PARSED_AND_EQUAL, _return = PARSED_AND_EQUAL,
+        OkAbove = PARSED_AND_EQUAL, NotDisplayed = PARSED_AND_EQUAL, _return = PARSED_AND_EQUAL,
         // not this control's reply
         WrongCommand = NOT_PARSABLE, WrongComm = NOT_PARSABLE, ReallyWrongCommand = NOT_PARSABLE, NoMatch = NOT_PARSABLE,
         UNRECOGNIZED = NOT_PARSABLE, notFound = NOT_PARSABLE, NotFound = NOT_PARSABLE,
@@ -23,6 +23,7 @@ namespace talribex.renteto.controls
         InvalidCommand = NOT_PARSABLE, StartAndEndIncorrect = NOT_PARSABLE, InitialStringError = NOT_PARSABLE,
         ERROR_WRONG_PROTOCOL = NOT_PARSABLE, NoreverseParsing = NOT_PARSABLE, Unknown = NOT_PARSABLE, NotTested = NOT_PARSABLE,
         OidWrong = NOT_PARSABLE,
+        PostPonedLoad = NOT_PARSABLE, // Control_moreCombos: the reply is not its own (its header)
         // this control's reply, but a value it refuses
         BadLength = PARSE_ERROR, CannotDoIt = PARSE_ERROR, ConvertionError = PARSE_ERROR,
         DataInputAllegatoNonCompatibile = PARSE_ERROR, ERROR = PARSE_ERROR, ERROR_CONVERSION = PARSE_ERROR,

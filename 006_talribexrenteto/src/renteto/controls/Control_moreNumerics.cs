@@ -7,7 +7,7 @@ using System.Text;
 
 namespace talribex.renteto.controls
 {
-    public class Control_moreNumerics : Control_base
+    public partial class Control_moreNumerics : Control_base
     {
         bool _show3, _show4;
         public Control_moreNumerics()
@@ -323,7 +323,7 @@ namespace talribex.renteto.controls
             try
             {
 
-                ReverseParseResult retValue = new ReverseParseResult();
+                ReverseParseResult retValue = ReverseParseResult.PARSED_AND_EQUAL;
 
                 if (!base.CommonReverseParse(this, ref str, readFromDevice))
                 {
@@ -332,11 +332,11 @@ namespace talribex.renteto.controls
 
                 if (str.Length !=
                     (GetCMDString().Length +
-                    (GetSelectionCode(this.numeric_component_1.Value)).Length +
-                    (GetSelectionCode(this.numeric_component_2.Value)).Length +
-                    ((this.ShowGroup3) ? (GetSelectionCode(this.numeric_component_3.Value)).Length : 0) +
-                    ((this.ShowGroup4) ? (GetSelectionCode(this.numeric_component_4.Value)).Length : 0) +
-                    1))
+                    (GetSelectionCode(this.numeric_component_1.Maximum)).Length +
+                    (GetSelectionCode(this.numeric_component_2.Maximum)).Length +
+                    ((this.ShowGroup3) ? (GetSelectionCode(this.numeric_component_3.Maximum)).Length : 0) +
+                    ((this.ShowGroup4) ? (GetSelectionCode(this.numeric_component_4.Maximum)).Length : 0) +
+                    (2 + (ShowGroup3 ? 1 : 0) + (ShowGroup4 ? 1 : 0)) + TerminationChar.Length))
                 {
                     return ReverseParseResult.Error_GeneralParsingError;
                 }

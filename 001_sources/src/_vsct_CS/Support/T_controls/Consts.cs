@@ -26,6 +26,9 @@ namespace talribex.T_controls
 
         #endregion
 
+        /// <summary> separator of the texts in a combo's list (Control_moreCombos) </summary>
+        public const string TOKENS = "|";
+
         #region validation tips
 
         public const string CUSTOM_VALIDATION = "Il valore non rispetta la regola richiesta";

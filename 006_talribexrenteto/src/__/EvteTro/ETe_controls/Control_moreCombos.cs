@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace talribex.renteto.controls
 {
-    public class Control_moreCombos : Control_base
+    public partial class Control_moreCombos : Control_base
     {
         #region Private Data
 
@@ -149,7 +149,7 @@ namespace talribex.renteto.controls
             }
         }
 
-        [Category("Z Layout"), DefaultValue("[Text]")]
+        [Category("Z Layout")]
         public int combo_title_width_2
         {
             get { return Convert.ToInt32(panel_inner.ColumnStyles[0].Width); }
@@ -385,7 +385,7 @@ namespace talribex.renteto.controls
 
         private void combo_component_1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            base.OnResize();
+            base.OnResize(e);
         }
 
         protected override bool CheckValidity()
