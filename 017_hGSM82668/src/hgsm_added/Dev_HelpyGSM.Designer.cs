@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using talribex.renteto.controls;
 using talribex.renteto.controls.Helpy_GSM;
 using talribex.renteto.controls.SimpleElements;
-using Control_moreCombos = talribex.renteto.controls.Control_comboWithSwitch;
-using Control_moreNumerics = talribex.renteto.controls.Control_numeric;
-using Control_protocolID = talribex.renteto.controls.Control_textbox;
 using Control_MultiLanguageRelaxMessage = talribex.renteto.controls.Control_comboWithSwitch;
 
 namespace talribex.renteto.devlib.helpygsm
@@ -53,6 +50,10 @@ namespace talribex.renteto.devlib.helpygsm
 
         private static Control_comboWithSwitch Combo(string texts, params string[] values) =>
             new Control_comboWithSwitch { Combo_value = values, Combo_strings_list = texts };
+
+        /// <summary>an output: its mode and its state at start, each 0 / 1</summary>
+        private static Control_moreCombos OutputCombos() =>
+            new Control_moreCombos { combo_title_combo_1 = "Mode", Combo_strings_1_list = "0|1", combo_title_combo_2 = "At start", Combo_strings_2_list = "0|1" };
 
         private static Control_singleSwitch Switch() => new Control_singleSwitch { SwitchOnCode = "1", SwitchOffCode = "0" };
 
@@ -161,11 +162,11 @@ namespace talribex.renteto.devlib.helpygsm
             control_speakingUnitTimoeut = Row(tableLayoutPanel6, Combo("30 s|60 s|120 s|180 s", "030", "060", "120", "180"), "control_speakingUnitTimoeut", "SPKTO", "Speaking unit timeout");
             control_comboWithSwitch6 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch6", "SNFA", "SNF alarm");
             control_snfs = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_snfs", "SNFS", "SNFS");
-            control_snfo = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum = 99 }, "control_snfo", "SNFO", "SNFO");
-            control_moreNumerics1 = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum = 99 }, "control_moreNumerics1", "VOL", "Volumes");
-            control_moreCombos1 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_moreCombos1", "OUT1", "Output 1");
-            control_moreCombos2 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_moreCombos2", "OUT2", "Output 2");
-            control_moreCombos3 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_moreCombos3", "OUT3", "Output 3");
+            control_snfo = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99 }, "control_snfo", "SNFO", "SNFO");
+            control_moreNumerics1 = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99 }, "control_moreNumerics1", "VOL", "Volumes");
+            control_moreCombos1 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos1", "OUT1", "Output 1");
+            control_moreCombos2 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos2", "OUT2", "Output 2");
+            control_moreCombos3 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos3", "OUT3", "Output 3");
             control_comboWithSwitch7 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch7", "ECHO", "Echo cancelling");
             control_comboWithSwitch8 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch8", "BEEP", "Beep");
             control_comboWithSwitch11 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch11", "LED", "LED");

@@ -10,11 +10,7 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-// Until 006's Control_moreCombos (gsm500), Control_moreNumerics and Control_protocolID (gsmmod) and
-// Control_MultiLanguageRelaxMessage (hgsm) are in the build, the nearest controls in the build hold these fields; remove these lines then.
-using Control_moreCombos = talribex.renteto.controls.Control_comboWithSwitch;
-using Control_moreNumerics = talribex.renteto.controls.Control_numeric;
-using Control_protocolID = talribex.renteto.controls.Control_textbox;
+// Until 006's Control_MultiLanguageRelaxMessage is in the build, the nearest control in the build holds this field; remove these lines then.
 using Control_MultiLanguageRelaxMessage = talribex.renteto.controls.Control_comboWithSwitch;
 
 namespace talribex.renteto.devlib.helpygsm
