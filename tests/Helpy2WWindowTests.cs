@@ -60,7 +60,15 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>clicks the toolbar button, answers its message boxes with OK, waits until done() holds; the boxes' texts</summary>
-        private static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done, int seconds = 30)
+        private static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done, int seconds = 30) =>
+            Answering(() => UiScript.Field<ToolStripButton>(window, button).PerformClick(), done, seconds);
+
+        /// <summary>writes the controls the user selected (Choose) as the base's send does, answering its message boxes</summary>
+        private static List<string> Send(DeviceGUIBase window, Func<bool> done, int seconds = 30) =>
+            Answering(() => typeof(DeviceGUIBase).GetMethod("SendProgrammation", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(window, new object[] { Enum_ProgrammationMode.ONLYSELECTED, null }), done, seconds);
+
+        private static List<string> Answering(Action start, Func<bool> done, int seconds)
         {
             var shown = new List<string>();
             Func<Form, bool> ok = f =>
@@ -72,12 +80,23 @@ namespace talribex.renteto.Tests
             };
             using (UiScript.RunWithin(30000, ok, ok, ok))
             {
-                UiScript.Field<ToolStripButton>(window, button).PerformClick();
+                start();
                 var until = DateTime.Now.AddSeconds(seconds);
                 while (!done() && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             }
             return shown;
         }
+
+        /// <summary>what the user writes (Edit > deselect all, then these); the alarm codes given apart (codes), as the check wants</summary>
+        private static void Choose(DeviceGUIBase window, string[] codes, params Control_base[] controls)
+        {
+            var boxes = UiScript.Descendants<SpecialControl_textboxFilled>(window).ToList();
+            for (int i = 0; i < boxes.Count; i++) UiScript.Field<TextBox>(boxes[i], "tb_component").Text = codes[i];
+            foreach (var c in UiScript.Descendants<Control_base>(window)) c.SelectControl(false, true);
+            foreach (var c in controls) c.SelectControl(true, true);
+        }
+
+        private static readonly string[] CODES = { "11", "22", "33", "44" };
 
         private static Dictionary<string, string> Stored(SerialDevice device)
         {
@@ -88,7 +107,7 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
-        public void ControllerWritesItsCallSettingsAndANewReadShowsThem()
+        public void ControllerWritesItsCallAndAlarmSettingsAndANewReadShowsThem()
         {
             using (var device = new SerialDevice(130, "configurator/configurator_device.py"))
             {
@@ -100,16 +119,28 @@ namespace talribex.renteto.Tests
                     call.control_multiLanguageMessage.selectedIndex = 1;
                     foreach (var id in UiScript.Descendants<Control_protocolID>(window))
                         UiScript.Field<TextBox>(id, "tb_component").Text = "1234";
-                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("MSGVOL"));
+                    var watchdog = UiScript.Field<Control_comboWithSwitch>(UiScript.Descendants<Page_alarms>(window).Single(), "control_comboWithSwitch2");
+                    watchdog.selectedIndex = 1;
+                    Choose(window, CODES, UiScript.Descendants<SpecialControl_textboxFilled>(window)
+                        .Concat(new Control_base[] { call.num_messageVolLevel, call.control_messagesLanguage, call.control_multiLanguageMessage, watchdog }).ToArray());
+                    Send(window, () => Stored(device).ContainsKey("MSGVOL") && Stored(device).ContainsKey("CODE4"));
+                    UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_alarms");
+                    Shot("controller-alarms");
                     window.Close();
                 }
                 Assert.Equal("07", Stored(device)["MSGVOL"]);
                 Assert.Equal("1", Stored(device)["LANG"]);
+                Assert.Equal(new[] { "11", "22", "33", "44", "1" }, new[] { "CODE1", "CODE2", "CODE3", "CODE4", "WDOG" }.Select(k => Stored(device)[k]));
                 using (var window = OnSerial("butt_helpy2wcontroller", device))
                 {
                     var volume = UiScript.Field<NumericUpDown>(UiScript.Descendants<Page_call>(window).Single().num_messageVolLevel, "numeric_component");
-                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 7);
+                    var alarms = UiScript.Descendants<Page_alarms>(window).Single();
+                    var code3 = UiScript.Field<TextBox>(UiScript.Field<Control>(alarms, "control_code3"), "tb_component");
+                    var watchdog = UiScript.Field<Control_comboWithSwitch>(alarms, "control_comboWithSwitch2");
+                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 7 && code3.Text == "33" && watchdog.selectedIndex == 1);
                     Assert.Equal(7, volume.Value);
+                    Assert.Equal("33", code3.Text);
+                    Assert.Equal(1, watchdog.selectedIndex);
                     window.Close();
                 }
             }
@@ -123,9 +154,29 @@ namespace talribex.renteto.Tests
             {
                 foreach (var id in UiScript.Descendants<Control_protocolID>(window))
                     UiScript.Field<TextBox>(id, "tb_component").Text = "1234";
-                var shown = Toolbar(window, "butt_serial_sendAll", () => false, 3);
+                var call = UiScript.Descendants<Page_call>(window).Single();
+                Choose(window, CODES, call.num_messageVolLevel);
+                var shown = Send(window, () => false, 3);
                 Assert.Contains(shown, text => text.Contains("Message language: choose a language"));
                 Assert.DoesNotContain("MSGVOL", Stored(device).Keys);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void TwoEqualAlarmCodesStopTheWriteWithTheCodesMessage()
+        {
+            using (var device = new SerialDevice(132, "configurator/configurator_device.py"))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                var call = UiScript.Descendants<Page_call>(window).Single();
+                call.control_messagesLanguage.selectedIndex = 2;
+                call.control_multiLanguageMessage.selectedIndex = 1;
+                Choose(window, new[] { "11", "22", "22", "44" }, UiScript.Descendants<SpecialControl_textboxFilled>(window).ToArray());
+                var shown = Send(window, () => false, 3);
+                Assert.Contains(shown, text => text.Contains("Alarm code 2 and Alarm code 3 have the same code"));
+                Assert.DoesNotContain(shown, text => text.Contains("Message language"));
+                Assert.DoesNotContain("CODE1", Stored(device).Keys);
                 window.Close();
             }
         }

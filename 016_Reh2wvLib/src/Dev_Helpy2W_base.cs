@@ -44,9 +44,7 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.XmlFileEventArgsDeploymentList.AllocateClient(this);
             Re_h2wvLib.CommandSerializerDeploymentList.AllocateClient(this, Re_h2wvLib.BuilderAttributeDeploymentList.AllocateClient(Re_h2wvLib.StreamEventArgsDeploymentList.AllocateClient(this)[Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(992)]));
 
-#if H2W_PENDING_PAGES
             Re_h2wvLib.SelectionLoaderDeploymentList.AllocateClient(this.page_alarms, (s, args) => { Re_h2wvLib.TextFileResolverDeploymentList.AllocateClient(page_call.control_messagesLanguage); });
-#endif
 
             Re_h2wvLib.TextFileInfoDeploymentList.AllocateClient(toolsToolStripMenuItem, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(996) != 0);
             Re_h2wvLib.TextFileInfoDeploymentList.AllocateClient(updateFirmwareToolStripMenuItem, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(1000) != 0);
@@ -66,9 +64,7 @@ namespace talribex.renteto.devlib.helpy2w
         private T_Button butt_saveLog;
         private T_Button butt_clearLog;
         private T_OnOffSwitch tof_autoscrollLog;
-#if H2W_PENDING_PAGES
         private Page_alarms page_alarms;
-#endif
         private T_Button butt_startLog;
         private MyNumeric num_logBlockSize;
         private MyNumeric num_logBlocksNumber;
@@ -178,10 +174,8 @@ namespace talribex.renteto.devlib.helpy2w
                 }
             }
 
-#if H2W_PENDING_PAGES
             if (Re_h2wvLib.AspectHelperDeploymentList.AllocateClient(page_alarms))
                 Re_h2wvLib.ClientTableDeploymentList.AllocateClient(page_alarms, ref e);
-#endif
             return Re_h2wvLib.BookmarkAttributeDeploymentList.AllocateClient(e);
         }
 
@@ -629,9 +623,7 @@ namespace talribex.renteto.devlib.helpy2w
             var resources = Re_h2wvLib.ResourceAttributeDeploymentList.AllocateClient(Re_h2wvLib.NetworkDictionaryDeploymentList.AllocateClient(Re_h2wvLib.ActivityTreeDeploymentList.AllocateClient()));
             this.lbl_logBlockSize = Re_h2wvLib.QueueLayoutDeploymentList.AllocateClient();
             this.tab_alarms = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
-#if H2W_PENDING_PAGES
             this.page_alarms = Re_h2wvLib.SolutionSettingsDeploymentList.AllocateClient();
-#endif
             this.tab_call = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.page_call = Re_h2wvLib.WindowDesignerDeploymentList.AllocateClient();
             this.tab_commands = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
@@ -688,14 +680,12 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.lbl_logBlockSize, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2003));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.lbl_logBlockSize, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2003));
 
-#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_alarms), this.page_alarms);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(178));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(178));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2036));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.page_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2041));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_alarms, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2041));
-#endif
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_call), this.page_call);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_call, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(45));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_call, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(45));

@@ -1738,9 +1738,7 @@ namespace Re_h2wvLib
 	#region ClientTableDeploymentList
     internal sealed class ClientTableDeploymentList
 	{
-#if H2W_PENDING_PAGES
 		internal static void AllocateClient(Page_alarms page, ref StringBuilder errors) => page.CheckSpecialControls(ref errors);
-#endif
 	}
 	#endregion
 	#region DeviceTreeDeploymentList

@@ -290,9 +290,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SelectionLoaderDeploymentList {
         protected internal static readonly SelectionLoaderDeploymentList childQuery;
-#if H2W_PENDING_PAGES
         internal static void AllocateClient(Page_alarms page, EventHandler handler) => page.SetMessageLanguageAsInvalidEvent += handler;
-#endif
     }
     internal sealed class SelectionQueueDeploymentList {
         internal static readonly SelectionQueueDeploymentList childQuery;
@@ -375,9 +373,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionSettingsDeploymentList {
         internal static readonly SolutionSettingsDeploymentList childQuery;
-#if H2W_PENDING_PAGES
         internal static Page_alarms AllocateClient() => new Page_alarms();
-#endif
     }
     internal sealed class SolutionTokenDeploymentList {
         internal static readonly SolutionTokenDeploymentList childQuery;

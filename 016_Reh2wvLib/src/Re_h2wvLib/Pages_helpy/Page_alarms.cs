@@ -62,11 +62,12 @@ public partial class Page_alarms : Page__model
         if (deviceModel != Enum_Devices.FE3)
             tableLayoutPanel1.RemoveControl(combo_alarmButton_2);
 
-        control_speakingUnitTimoeut.Label = Properties.Resources.SpeakingUnitTimeout_label;
-        control_speakingUnitTimoeut.combo.Items.AddRange(Properties.Resources.SpeakingUnitTimeout_values.Split(new[] { ';' }));
+        control_speakingUnitTimoeut.labelText = Properties.Resources.SpeakingUnitTimeout_label;
+        control_speakingUnitTimoeut.externalTextArray = Properties.Resources.SpeakingUnitTimeout_values.Split(new[] { ';' });
 
         switch (deviceModel)
         {
+            case Enum_Devices.Helpy: case Enum_Devices.HELPY_2W: case Enum_Devices.HELP_Y2W: case Enum_Devices.H2WVQ:
             case Enum_Devices.ET3:
             case Enum_Devices.ETa: 
                 SetValues(Page_alarms.AuxiliaryMode.Normal);
@@ -82,6 +83,7 @@ public partial class Page_alarms : Page__model
                 tableLayoutPanel1.RemoveControl(this.control_auxAlarmMessage);
                 tableLayoutPanel1.RemoveControl(this.control_auxAlarmMessage_simplified);
                 break;
+            case Enum_Devices.H2W_2G: case Enum_Devices.H2W_4G: case Enum_Devices.HELPY2W_4G:
             case Enum_Devices.ET3_Monitoring:
                 SetValues(Page_alarms.AuxiliaryMode.Radioset);
                 tableLayoutPanel1.RemoveControl(this.control_numeric8);
