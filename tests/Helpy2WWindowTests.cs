@@ -182,6 +182,41 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void HandsFreeCloneCopiesUnitOneToTheOthersAndTheyAreWrittenAndReadBack()
+        {
+            using (var device = new SerialDevice(133, "configurator/configurator_device.py"))
+            {
+                using (var window = OnSerial("butt_helpy2wcontroller", device))
+                {
+                    var page = UiScript.Descendants<Page_speakerUnit_config>(window).Single();
+                    var units = Enumerable.Range(1, 16).Select(n => UiScript.Field<Control_moreCombos>(page, "multicombo_hf" + n)).ToList();
+                    units[0].SelectedIndexes = new[] { 1, 5, 7, -1 };
+                    UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_handsFree_config");
+                    var shown = Answering(() => UiScript.Field<Button>(page, "butt_hsf_clone").PerformClick(), () => true, 1);
+                    Assert.Contains(shown, text => text.Contains("Copy Unit 1 to the other units?"));
+                    Assert.All(units, u => Assert.Equal(new[] { 1, 5, 7 }, u.SelectedIndexes.Take(3)));
+                    Shot("controller-handsfree");
+
+                    var call = UiScript.Descendants<Page_call>(window).Single();
+                    call.control_messagesLanguage.selectedIndex = 1;
+                    call.control_multiLanguageMessage.selectedIndex = 1;
+                    Choose(window, CODES, units[15]);
+                    Send(window, () => Stored(device).ContainsKey("HF16"));
+                    window.Close();
+                }
+                Assert.Equal("1,5,7,", Stored(device)["HF16"]);
+                Assert.DoesNotContain("HF02", Stored(device).Keys);
+                using (var window = OnSerial("butt_helpy2wcontroller", device))
+                {
+                    var unit16 = UiScript.Field<Control_moreCombos>(UiScript.Descendants<Page_speakerUnit_config>(window).Single(), "multicombo_hf16");
+                    Toolbar(window, "butt_serial_readAll", () => unit16.SelectedIndexes[2] == 7);
+                    Assert.Equal(new[] { 1, 5, 7 }, unit16.SelectedIndexes.Take(3));
+                    window.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void ControllerButtonOpensTheWindowWithItsTabs()
         {
             using (var window = OpenFromStart("butt_helpy2wcontroller"))

@@ -85,8 +85,8 @@ namespace talribex.renteto.devlib.helpy2w
         protected TabPage tab_alarms;
         protected Page_call page_call;
         private Page_commands page_commands;
-#if H2W_PENDING_PAGES
         private Page_speakerUnit_config page_speakerUnit_config1;
+#if H2W_PENDING_PAGES
         private Page_speakerUnit_audio page_speakerUnit_audio1;
         protected Page_device page_device;
 #endif
@@ -634,9 +634,7 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_device = Re_h2wvLib.StreamStreamDeploymentList.AllocateClient();
 #endif
             this.tab_handsFree_config = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
-#if H2W_PENDING_PAGES
             this.page_speakerUnit_config1 = Re_h2wvLib.PartitionDesignerDeploymentList.AllocateClient();
-#endif
             this.tab_handsFree_audio = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
 #if H2W_PENDING_PAGES
             this.page_speakerUnit_audio1 = Re_h2wvLib.BookmarkTreeDeploymentList.AllocateClient();
@@ -723,14 +721,12 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(218));
 #endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_handsFree_config, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
-#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_handsFree_config), this.page_speakerUnit_config1);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(83));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(83));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2131));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, page_speakerUnit_config1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2136));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_speakerUnit_config1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2136));
-#endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_handsFree_audio, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
 #if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_handsFree_audio), this.page_speakerUnit_audio1);

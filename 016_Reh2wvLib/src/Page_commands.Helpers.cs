@@ -32,6 +32,15 @@ namespace talribex.renteto.devlib.helpy2w.Pages
         }
     }
 
+    /// <summary> the reason an ArgumentTypeException gives </summary>
+    public enum Enum_DoNotUse { PLEASE_CHECK }
+
+    /// <summary> a device model a page's switch was not written for (Page_speakerUnit_config) </summary>
+    public class ArgumentTypeException : ArgumentException
+    {
+        public ArgumentTypeException(string where, Enum_DoNotUse reason, object value) : base(where + ": " + reason + " " + value) { }
+    }
+
     /// <summary>
     /// A device model that a page's switch does not handle.
     /// </summary>

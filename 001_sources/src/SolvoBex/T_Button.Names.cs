@@ -54,6 +54,16 @@ namespace talribex.T_controls
         [DefaultValue(false)]
         public bool BorderVisible { get; set; }
 
+        /// <summary> corner radius and corners (CornerRadius, RoundCorners), as the Helpy 2W pages name them </summary>
+        [Browsable(false)]
+        public int BorderRadius { get => CornerRadius; set => CornerRadius = value; }
+        [Browsable(false)]
+        public Corners cornerStyle { get => RoundCorners; set => RoundCorners = value; }
+
+        /// <summary> the button stays pressed until clicked again; the Helpy 2W pages set it off </summary>
+        [DefaultValue(false)]
+        public bool isToggle { get; set; }
+
         /// <summary> a second text 012's designer clears; the button shows Text </summary>
         [Browsable(false)]
         public string ButtonText { get; set; }

@@ -1474,9 +1474,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionDesignerDeploymentList
 	{
 		internal static readonly PartitionDesignerDeploymentList childQuery = new PartitionDesignerDeploymentList();
-#if H2W_PENDING_PAGES
 		internal static Page_speakerUnit_config AllocateClient() => new Page_speakerUnit_config();
-#endif
 	}
 	#endregion
 	#region PartitionLoaderDeploymentList

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace talribex.renteto.devlib.helpy2w.Pages
 {
-	public class Page_speakerUnit_config:Page__model
+	public partial class Page_speakerUnit_config:Page__model
 	{
 		private IContainer components=null;
 		private System.Windows.Forms.TableLayoutPanel table_handsfree;
@@ -61,6 +61,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 		{
 			switch(devType)
 			{
+				case Enum_Devices.Helpy: case Enum_Devices.HELPY_2W: case Enum_Devices.HELP_Y2W: case Enum_Devices.H2WVQ: case Enum_Devices.H2W_2G: case Enum_Devices.H2W_4G: case Enum_Devices.HELPY2W_4G:
 				case Enum_Devices.H2W_BOOT:
 				case Enum_Devices.HW_BOOT:
 				case Enum_Devices.ICE_PR:

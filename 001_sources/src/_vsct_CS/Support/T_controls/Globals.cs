@@ -28,6 +28,8 @@ namespace talribex.T_controls
         /// <summary> the names 007's dialogs use: one bottom corner, or two opposite corners </summary>
         SE = BottomRight,
         SW = BottomLeft,
+        /// <summary> the name the Helpy 2W hands-free page uses for square corners </summary>
+        NoneRound = None,
         Spot2 = TopRight | BottomLeft
     }
 

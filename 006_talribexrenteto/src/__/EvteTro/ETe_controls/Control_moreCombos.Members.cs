@@ -51,13 +51,33 @@ namespace talribex.renteto.controls
         /// <summary> the control takes the height of the rows it shows </summary>
         private void SetData_inControls(bool a, bool b)
         {
-            Height = panel_inner.Top + panel_inner.GetPreferredSize(new Size(panel_inner.Width, 0)).Height;
+            panel_inner.Height = panel_inner.GetPreferredSize(new Size(panel_inner.Width, 0)).Height;
+            Height = panel_inner.Top + panel_inner.Height;
         }
 
         /// <summary> the context of the last show / hide of a group (Locked: a group was hidden) </summary>
         private Enum_Context _context = Enum_Context.Current;
 
         private void ChangeContext(Enum_Context context) => _context = context;
+
+        /// <summary> the selected item of each of the four combos (-1: none) </summary>
+        [System.ComponentModel.Browsable(false)]
+        public int[] SelectedIndexes
+        {
+            get => new[] { combo_component_1.SelectedIndex, combo_component_2.SelectedIndex, combo_component_3.SelectedIndex, combo_component_4.SelectedIndex };
+            set
+            {
+                var combos = new[] { combo_component_1, combo_component_2, combo_component_3, combo_component_4 };
+                for (int i = 0; i < combos.Length && i < value.Length; i++) combos[i].selectedIndex64 = value[i];
+            }
+        }
+
+        /// <summary> selects the combos' items from a ',' list of indexes (the Helpy 2W hands-free clone) </summary>
+        public void SetStringByMsup(string indexes, int action, bool raiseEvents) =>
+            SelectedIndexes = Array.ConvertAll(indexes.Split(','), int.Parse);
+
+        /// <summary> the speaker unit's function: the item of the first combo </summary>
+        public int GetCurrentFunction() => combo_component_1.SelectedIndex;
 
         /// <summary> the columns and rows of the designer's table: title and combo, one row each </summary>
         protected override void OnControlAdded(ControlEventArgs e)
