@@ -121,23 +121,30 @@ namespace talribex.renteto.Tests
                         UiScript.Field<TextBox>(id, "tb_component").Text = "1234";
                     var watchdog = UiScript.Field<Control_comboWithSwitch>(UiScript.Descendants<Page_alarms>(window).Single(), "control_comboWithSwitch2");
                     watchdog.selectedIndex = 1;
+                    var phone = UiScript.Field<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(UiScript.Descendants<Page_phonebook_2w>(window).Single(), "control_phonebookitem3");
+                    UiScript.Field<ComboBox>(phone, "combo_alarmType").SelectedIndex = 1;
+                    UiScript.Field<ComboBox>(phone, "combo_alarmMode").SelectedIndex = 1;
+                    UiScript.Field<Control>(phone, "tb_phone").Text = "+393331234567";
+                    Shot("controller-phonebook");
                     Choose(window, CODES, UiScript.Descendants<SpecialControl_textboxFilled>(window)
-                        .Concat(new Control_base[] { call.num_messageVolLevel, call.control_messagesLanguage, call.control_multiLanguageMessage, watchdog }).ToArray());
-                    Send(window, () => Stored(device).ContainsKey("MSGVOL") && Stored(device).ContainsKey("CODE4"));
+                        .Concat(new Control_base[] { call.num_messageVolLevel, call.control_messagesLanguage, call.control_multiLanguageMessage, watchdog, phone }).ToArray());
+                    Send(window, () => Stored(device).ContainsKey("MSGVOL") && Stored(device).ContainsKey("CODE4") && Stored(device).ContainsKey("TEL03"));
                     UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_alarms");
                     Shot("controller-alarms");
                     window.Close();
                 }
                 Assert.Equal("07", Stored(device)["MSGVOL"]);
                 Assert.Equal("1", Stored(device)["LANG"]);
-                Assert.Equal(new[] { "11", "22", "33", "44", "1" }, new[] { "CODE1", "CODE2", "CODE3", "CODE4", "WDOG" }.Select(k => Stored(device)[k]));
+                Assert.Equal(new[] { "11", "22", "33", "44", "1", "1,1,+393331234567" }, new[] { "CODE1", "CODE2", "CODE3", "CODE4", "WDOG", "TEL03" }.Select(k => Stored(device)[k]));
                 using (var window = OnSerial("butt_helpy2wcontroller", device))
                 {
                     var volume = UiScript.Field<NumericUpDown>(UiScript.Descendants<Page_call>(window).Single().num_messageVolLevel, "numeric_component");
                     var alarms = UiScript.Descendants<Page_alarms>(window).Single();
                     var code3 = UiScript.Field<TextBox>(UiScript.Field<Control>(alarms, "control_code3"), "tb_component");
                     var watchdog = UiScript.Field<Control_comboWithSwitch>(alarms, "control_comboWithSwitch2");
-                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 7 && code3.Text == "33" && watchdog.selectedIndex == 1);
+                    var phone = UiScript.Field<Control>(UiScript.Field<Control>(UiScript.Descendants<Page_phonebook_2w>(window).Single(), "control_phonebookitem3"), "tb_phone");
+                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 7 && code3.Text == "33" && watchdog.selectedIndex == 1 && phone.Text == "+393331234567");
+                    Assert.Equal("+393331234567", phone.Text);
                     Assert.Equal(7, volume.Value);
                     Assert.Equal("33", code3.Text);
                     Assert.Equal(1, watchdog.selectedIndex);

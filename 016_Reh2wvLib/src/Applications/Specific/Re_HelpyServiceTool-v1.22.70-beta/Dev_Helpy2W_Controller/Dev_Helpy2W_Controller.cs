@@ -24,9 +24,7 @@ namespace talribex.renteto.devlib.helpy2w {
   public class Dev_Helpy2W_Controller : Dev_Helpy2W_base, IDeviceGUISpecific {
     private IContainer components;
     private Page_protocols page_protocols1;
-#if H2W_PHONEBOOK_2W
     private Page_phonebook_2w page_phonebook_2w1;
-#endif
 
     /// <summary>
     /// Initializes a new instance of the <see cref="Dev_Helpy2W_Controller"/> class.
@@ -86,17 +84,13 @@ namespace talribex.renteto.devlib.helpy2w {
     /// </summary>
     private void InitializeComponent() {
             this.page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
-#if H2W_PHONEBOOK_2W
             this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
-#endif
             this.tab_phonebook.SuspendLayout();
             this.tabBlock.SuspendLayout();
             this.tab_call.SuspendLayout();
             this.tab_device.SuspendLayout();
             this.SuspendLayout();
-#if H2W_PHONEBOOK_2W
             this.tab_phonebook.Controls.Add(this.page_phonebook_2w1);
-#endif
             this.tab_phonebook.Controls.Add(this.page_protocols1);
             this.tab_phonebook.Size = new System.Drawing.Size(0x53, 0x27);
             this.tabBlock.Size = new System.Drawing.Size(80, 55);
@@ -110,17 +104,15 @@ namespace talribex.renteto.devlib.helpy2w {
             this.page_device.Size = new System.Drawing.Size(0x23f, 300);
 #endif
             this.page_protocols1.Dock = System.Windows.Forms.DockStyle.None;
-            this.page_protocols1.Location = new System.Drawing.Point(60, 180);
+            this.page_protocols1.Location = new System.Drawing.Point(90, 670);
             this.page_protocols1.Name = "page_protocols1";
             this.page_protocols1.Size = new System.Drawing.Size(600, 600);
             this.page_protocols1.TabIndex = 100;
-#if H2W_PHONEBOOK_2W
             this.page_phonebook_2w1.Dock = System.Windows.Forms.DockStyle.None;
             this.page_phonebook_2w1.Location = new System.Drawing.Point(90, 60);
-            this.page_phonebook_2w1.Name = global::Re_h2wvLib.Properties.Resources.Page_AdrBook_editNew_Title;
+            this.page_phonebook_2w1.Name = "page_phonebook_2w1";
             this.page_phonebook_2w1.Size = new System.Drawing.Size(600, 600);
             this.page_phonebook_2w1.TabIndex = 150;
-#endif
             this.MinimumSize = new System.Drawing.Size(50, 50);
             this.Name = "Dev_Helpy2W_Controller";
             this.tab_phonebook.ResumeLayout(false);

@@ -52,6 +52,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                         this.RemoveAlarmModeByCode("main");
                         break;
                     }
+                case Enum_Devices.Helpy: case Enum_Devices.HELPY_2W: case Enum_Devices.HELP_Y2W: case Enum_Devices.H2WVQ: case Enum_Devices.H2W_2G: case Enum_Devices.H2W_4G: case Enum_Devices.HELPY2W_4G:
                 case Enum_Devices.helpy1:
                 case Enum_Devices.helpy3:
                 case Enum_Devices.helpy4:
