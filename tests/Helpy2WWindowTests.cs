@@ -223,6 +223,47 @@ namespace talribex.renteto.Tests
             }
         }
 
+        private const string StandIn = "helpy/helpy_2w_configurator.py";
+
+        private static void Click(DeviceGUIBase window, string button) => ((Button)UiScript.Field<Control>(window, button)).PerformClick();
+
+        private static void WaitFor(Func<bool> done, int seconds = 20)
+        {
+            var until = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        [Fact]
+        public void LogTabReadsTheDeviceLogStopsResetsAndSavesItToATextFile()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "talribex-tests", "h2w-log-" + Guid.NewGuid().ToString("N") + ".txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            using (var device = new SerialDevice(134, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_log");
+                var log = UiScript.Field<RichTextBox>(window, "rtb_log");
+                Click(window, "butt_startLog");
+                WaitFor(() => log.Text.Contains("EVENT alarm reset"));
+                Shot("controller-log");
+                Assert.Contains("EVENT alarm unit 1", log.Text);
+                Assert.Equal("4", UiScript.Field<TextBox>(window, "tb_rowsNumber").Text);
+
+                Click(window, "butt_stopLog");
+                Click(window, "butt_resetLogCounter");
+                WaitFor(() => File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Contains("LOGRESET"), 5);
+                Assert.Contains("LOGRESET", File.ReadAllLines(Path.Combine(device.Store, "frames.log")));
+
+                using (UiScript.Run(f => UiScript.ChooseFile(f, file)))
+                {
+                    Click(window, "butt_saveLog");
+                    WaitFor(() => File.Exists(file), 10);
+                }
+                Assert.Contains("EVENT call 01 answered", File.ReadAllText(file));
+                window.Close();
+            }
+        }
+
         [Fact]
         public void ControllerButtonOpensTheWindowWithItsTabs()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.general;
 
@@ -10,6 +11,25 @@ namespace talribex.renteto.devlib
     /// </summary>
     public partial class DeviceGUIBase
     {
+        /// <summary> the channel's device log (serial, HeControl: AskLog) reaches the window's log handlers (IDeviceGUIBase) </summary>
+        private void ForwardDeviceLog()
+        {
+            if (!(this is IDeviceGUIBase window)) return;
+            switch (communication)
+            {
+                case Comm_serial serial:
+                    serial.StartOfLogEvent += window.DeviceGUIBase_StartOfLogEvent;
+                    serial.LogReceivedEvent += window.DeviceGUIBase_LogReceivedEvent;
+                    serial.EndOfLogEvent += window.DeviceGUIBase_EndOfLogEvent;
+                    break;
+                case Comm_HeControl hecontrol:
+                    hecontrol.StartOfLogEvent += window.DeviceGUIBase_StartOfLogEvent;
+                    hecontrol.LogReceivedEvent += window.DeviceGUIBase_LogReceivedEvent;
+                    hecontrol.EndOfLogEvent += window.DeviceGUIBase_EndOfLogEvent;
+                    break;
+            }
+        }
+
         /// <summary> the device's table (DeviceSpecificData) </summary>
         internal object[] Helpy2W_DeviceSpecificData => DeviceSpecificData;
 

@@ -41,6 +41,7 @@ namespace talribex.renteto.devlib
       if (this.communication is talribex.renteto.communicators.IPhoneCommunicationCompliant communicationCompliant)
         lbl_phoneNumber.Text = communicationCompliant.PhoneNumber;
       this.communication.AssignContext((IPhoneCommunicationCompliant) this);
+      this.ForwardDeviceLog();
 #if SMSSENDER // the SMS channel's settings wait for 002 (SMS sender) in the build
       string text = talribex.renteto.workops.AppPaths.SMSCPath(this.tb_password);
       if (!talribex.renteto.workops.AppPaths.isValidData(text))
