@@ -29,6 +29,7 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.T4G_router_sodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
                 { Enum_Devices.GsmFgate_sodReq, (s, c, r) => new devlib.gsm3gmod.Dev_GSM600_ElvonixReq(s, c, r) },
                 { Enum_Devices.YAIR2WController, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_Controller(s, c, r) },
+                { Enum_Devices.YAIR2WVachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2WV(s, c, r) },
             };
 
         [STAThread]

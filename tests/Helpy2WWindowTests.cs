@@ -23,7 +23,7 @@ namespace talribex.renteto.Tests
     public class Helpy2WWindowTests
     {
         /// <summary>the selector's button, then the window the configurator start's map gives for its choice</summary>
-        private static DeviceGUIBase OpenFromStart(string button)
+        internal static DeviceGUIBase OpenFromStart(string button)
         {
             Enum_Devices device;
             using (var selector = new DeviceSelector())
@@ -39,7 +39,7 @@ namespace talribex.renteto.Tests
             return create(false, CultureInfo.GetCultureInfo("en"), "IT");
         }
 
-        private static void Shot(string name)
+        internal static void Shot(string name)
         {
             var folder = Environment.GetEnvironmentVariable("H2W_SHOTS");
             if (string.IsNullOrEmpty(folder)) return;
@@ -48,7 +48,7 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>the window on the configurator stand-in (serial pairs 130-139), its password given as the user does</summary>
-        private static DeviceGUIBase OnSerial(string button, SerialDevice device)
+        internal static DeviceGUIBase OnSerial(string button, SerialDevice device)
         {
             var window = OpenFromStart(button);
             window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
@@ -60,7 +60,7 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>clicks the toolbar button, answers its message boxes with OK, waits until done() holds; the boxes' texts</summary>
-        private static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done, int seconds = 30)
+        internal static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done, int seconds = 30)
         {
             var shown = new List<string>();
             Func<Form, bool> ok = f =>
@@ -79,7 +79,7 @@ namespace talribex.renteto.Tests
             return shown;
         }
 
-        private static Dictionary<string, string> Stored(SerialDevice device)
+        internal static Dictionary<string, string> Stored(SerialDevice device)
         {
             var file = Path.Combine(device.Store, "params.json");
             if (!File.Exists(file)) return new Dictionary<string, string>();

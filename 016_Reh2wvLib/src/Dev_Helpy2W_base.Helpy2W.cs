@@ -18,5 +18,11 @@ namespace talribex.renteto.devlib.helpy2w
         internal void Helpy2W_BaseEndOfSerialDataBlock(object sender, EventArgs e) => base.DeviceGUIBase_EndOfSerialDataBlockReceiveEvent(sender, e);
 
         internal void Helpy2W_BaseDispose(bool disposing) => base.Dispose(disposing);
+
+        internal void Helpy2W_SetTables(object[] device, object[] serial)
+        {
+            DeviceSpecificData = device;
+            SerialConnectionArgs = serial;
+        }
     }
 }

@@ -9,3 +9,4 @@ namespace talribex.renteto.devlib.helpy2w.Class.Config { }
 namespace talribex.renteto.CtrlLib { }
 namespace talribex.renteto.protocolview.utility { }
 namespace talribex.renteto.protocolview.Dialog { }
+namespace talribex.renteto.managers { }

@@ -15,7 +15,7 @@ namespace talribex.renteto.devlib.helpy2w {
     /// <summary>
     /// This is the main class of the page.
     /// </summary>
-    public class Dev_Helpy2WV : Dev_Helpy2W_base, IDeviceGUISpecific {
+    public partial class Dev_Helpy2WV : Dev_Helpy2W_base, IDeviceGUISpecific {
 
         #region INITIALIZATION AND SETTING
         /// <summary>
@@ -34,19 +34,25 @@ namespace talribex.renteto.devlib.helpy2w {
 
         #region SPECIFIC DEVICE AND OVERRIDE
         public void InitNameResources(out NameResourceClass resource) {
+#if H2W_INVENTED_SPEC
             resource = new NameResourceClass();
 
             DirectoryPraticheSpecific = NameResourceClass.Instance.TBXDIRECTORY;
 
             PhonebookFilenameSpecific = NameResourceClass.Instance.PHONEBOOK_FILENAME;
+#else
+            InitDeviceTables(out resource);
+#endif
         }
 
 
         public void SetSpecificDeviceControls() {
+#if H2W_XG_PAGES
 
             page_advanced_xg_P100_speaker1?.InvokeUpdateStream();
 
             Setupper.Setup(this.page_device);
+#endif
         }
 
         protected override void Dispose(bool disposing) {
@@ -60,12 +66,18 @@ namespace talribex.renteto.devlib.helpy2w {
         private void InitializeComponent() {
 
             System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(Dev_Helpy2WV));
+#if H2W_PHONEBOOK_2W
             this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
+#endif
             this.page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
             this.tab_p100 = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
             this.page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
+#endif
             this.tab_comnet = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
             this.panel_DB91 = new talribex.renteto.devlib.helpy2w.Pages.Panel_DB9();
+#endif
 
             #region MAIN FORM
             this.tab_phonebook.SuspendLayout();
@@ -82,11 +94,14 @@ namespace talribex.renteto.devlib.helpy2w {
             // pageDevice1
             // 
             this.tab_phonebook.Anchor = AnchorStyles.None;
+#if H2W_PHONEBOOK_2W
             this.tab_phonebook.Controls.Add(this.page_phonebook_2w1);
+#endif
             this.tab_phonebook.Controls.Add(this.page_protocols1);
             this.tab_phonebook.Location = new System.Drawing.Point(4, 53);
             this.tab_phonebook.Name = "tab_phonebook";
             this.tab_phonebook.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
+#if H2W_PHONEBOOK_2W
             // 
             // page_phonebook_2w1
             // 
@@ -97,6 +112,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.page_phonebook_2w1.Size = new System.Drawing.Size(752, 504);
             this.page_phonebook_2w1.TabIndex = 25;
             this.setup_cmd_Controls(this.page_phonebook_2w1, LC.STRINGS.PAGE_PHONEBOOK_NAME);
+#endif
             // 
             // page_protocols1
             // 
@@ -115,7 +131,9 @@ namespace talribex.renteto.devlib.helpy2w {
             // 
             // tab_p100
             // 
+#if H2W_XG_PAGES
             this.tab_p100.Controls.Add(this.page_advanced_xg_P100_speaker1);
+#endif
             this.tab_p100.Location = new System.Drawing.Point(4, 4);
             this.tab_p100.Name = "tab_p100";
             this.tab_p100.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
@@ -124,6 +142,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.tab_p100.TabIndex = 4;
             this.tab_p100.Text = LC.STRINGS.TAB_ADVANCED_P100_TEXT;
             this.tab_p100.UseVisualStyleBackColor = true;
+#if H2W_XG_PAGES
             // 
             // page_advanced_xg_P100_speaker1
             //             
@@ -137,13 +156,16 @@ namespace talribex.renteto.devlib.helpy2w {
             this.page_advanced_xg_P100_speaker1.Size = new Size(962, 219);
             this.page_advanced_xg_P100_speaker1.TabIndex = 0;
             this.setup_cmd_Controls(this.page_advanced_xg_P100_speaker1, LC.STRINGS.PAGE_P100_NAME);
+#endif
             #endregion TABPAGE ADVANCED P100
 
             #region TABPAGE COMMAND NET
             // 
             // tab_comnet
             // 
+#if H2W_XG_PAGES
             this.tab_comnet.Controls.Add(this.panel_DB91);
+#endif
             this.tab_comnet.Location = new System.Drawing.Point(4, 4);
             this.tab_comnet.Name = "tab_comnet";
             this.tab_comnet.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
@@ -152,6 +174,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.tab_comnet.TabIndex = 5;
             this.tab_comnet.Text = LC.STRINGS.TAB_COMNET_TEXT;
             this.tab_comnet.UseVisualStyleBackColor = true;
+#if H2W_XG_PAGES
             // 
             // panel_DB91
             //             
@@ -165,6 +188,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.panel_DB91.Size = new Size(962, 219);
             this.panel_DB91.TabIndex = 0;
             this.setup_cmd_Controls(this.panel_DB91, LC.STRINGS.PAGE_COMNET_NAME);
+#endif
             #endregion TABPAGE COMMAND NET
 
             #region FORM
@@ -201,10 +225,16 @@ namespace talribex.renteto.devlib.helpy2w {
 
         private IContainer components;
         private talribex.renteto.devlib.helpy2w.Pages.Page_protocols page_protocols1;
+#if H2W_PHONEBOOK_2W
         private talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w page_phonebook_2w1;        
+#endif
         private TabPage tab_p100;
+#if H2W_XG_PAGES
         private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
+#endif
         private TabPage tab_comnet;
+#if H2W_XG_PAGES
         private Panel_DB9 panel_DB91;
+#endif
     }
 }
