@@ -23,7 +23,7 @@ namespace talribex.renteto.Tests
         private const string Stub = "firmware/firmware_device.py";
 
         /// <summary>an Intel HEX text of <paramref name="length"/> data bytes in 16-byte records, with its end record</summary>
-        private static byte[] Hex(int length)
+        internal static byte[] Hex(int length)
         {
             var data = new byte[length];
             new Random(length).NextBytes(data);
@@ -109,7 +109,7 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>clicks the button after the step has ended, so that the window it opens is the next step's</summary>
-        private static bool ClickLater(Form form, string button)
+        internal static bool ClickLater(Form form, string button)
         {
             form.BeginInvoke((Action)(() => UiScript.Click(form, button)));
             return true;

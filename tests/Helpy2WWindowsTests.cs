@@ -1,8 +1,15 @@
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using talribex.renteto.communicators;
 using talribex.renteto.devlib.helpy2w.Pages;
+using talribex.renteto.fwupdate.Helpy2WV;
+using talribex.T_controls;
 using Xunit;
+using static talribex.renteto.Tests.FirmwareTests;
 using static talribex.renteto.Tests.Helpy2WWindowTests;
 
 namespace talribex.renteto.Tests
@@ -36,6 +43,116 @@ namespace talribex.renteto.Tests
                     Assert.Single(UiScript.Descendants<Page_call>(window));
                     window.Close();
                 }
+        }
+    
+        /// <summary>a zip of these files (name → bytes) in a fresh folder of the tests' temp</summary>
+        private static string Package(string name, params (string entry, byte[] bytes)[] files)
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "talribex-tests", "h2w-" + name);
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            foreach (var (entry, bytes) in files)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(dir, "package", entry)));
+                File.WriteAllBytes(Path.Combine(dir, "package", entry), bytes);
+            }
+            ZipFile.CreateFromDirectory(Path.Combine(dir, "package"), Path.Combine(dir, name));
+            return Path.Combine(dir, name);
+        }
+
+        private static byte[] ProductFile(string productCode, byte[] firmware) =>
+            Encoding.ASCII.GetBytes(productCode + "\n2.1.7\n").Concat(firmware).ToArray();
+
+        [Fact]
+        public void UpdateFirmwareOnSerialSendsTheVvPackagesDeviceFirmwareAndMasterVoiceAudio()
+        {
+            byte[] firmware = Hex(600), audio = Hex(300);
+            var vv = Package("helpy2wv.vv", ("fw_DEVICE", ProductFile("HELPY2WV", firmware)), ("fw_MASTERVOICE", ProductFile("MASTERVOICE", audio)));
+            var done = new List<string>();
+            using (var device = new SerialDevice(135, "firmware/firmware_device.py"))
+            using (var window = OpenFromStart("butt_helpy2wv"))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
+                window.Show();
+                Application.DoEvents();
+                UiScript.Descendants<Page_commands>(window).Single().command_version.ReverseParse("version.HELPY 2WV (V2.1.7)", true);
+                string sent = null;
+                byte[] sentFirmware = null;
+                using (var ui = UiScript.Run(
+                           f => f is HELPY2WV_firmwareUpdate_serial && ClickLater(f, "but_openFile"),
+                           f => UiScript.ChooseFile(f, vv),
+                           f =>
+                           {
+                               if (!(f is HELPY2WV_firmwareUpdate_serial) || !UiScript.Field<Button>(f, "butt_update").Enabled) return false;
+                               UiScript.Field<TextBoxWithRules>(f, "tb_password").Text = "1234";
+                               Shot("h2wv-firmware");
+                               return UiScript.Click(f, "butt_update");
+                           },
+                           f =>
+                           {
+                               if (!(f is T_MsgBox)) return false;
+                               done.Add(UiScript.Field<Label>(f, "lbl_msg").Text);
+                               sent = File.ReadAllText(Path.Combine(device.Store, "command.txt"));
+                               sentFirmware = File.ReadAllBytes(Path.Combine(device.Store, "firmware.hex"));
+                               f.Close();
+                               return true;
+                           },
+                           f => f is HELPY2WV_firmwareUpdate_serial && UiScript.Click(f, "butt_audioUpdate"),
+                           f =>
+                           {
+                               if (!(f is T_MsgBox)) return false;
+                               done.Add(UiScript.Field<Label>(f, "lbl_msg").Text);
+                               f.Close();
+                               return true;
+                           },
+                           f => { if (!(f is HELPY2WV_firmwareUpdate_serial)) return false; f.Close(); return true; }))
+                {
+                    UiScript.Field<ToolStripMenuItem>(window, "updateFirmwareToolStripMenuItem").PerformClick();
+                    Assert.True(ui.Finished);
+                }
+                Assert.Equal("DEVICE:1234", sent);
+                Assert.Equal(firmware, sentFirmware);
+                Assert.Equal(new[] { "The firmware has been updated.", "The firmware has been updated." }, done);
+                Assert.Equal("MASTERVOICE:1234", File.ReadAllText(Path.Combine(device.Store, "command.txt")));
+                Assert.Equal(audio, File.ReadAllBytes(Path.Combine(device.Store, "firmware.hex")));
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void UpdateFirmwareOnTheSdCardCopiesTheDeviceFirmwareWithItsCrcFile()
+        {
+            var firmware = Hex(300);
+            var vv = Package("helpy2wv-sd.vv", ("DEVICE/a_firmware.bin", firmware), ("DEVICE/b_firmware.crc", Encoding.ASCII.GetBytes("CRC32=1A2B3C4D\n")));
+            var card = Path.Combine(Path.GetDirectoryName(vv), "card");
+            Directory.CreateDirectory(card);
+            var cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(vv)); // the dialog unpacks into a folder of the current one
+            try
+            {
+                using (var window = OpenFromStart("butt_helpy2wv"))
+                {
+                    window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, card);
+                    window.Show();
+                    Application.DoEvents();
+                    using (var ui = UiScript.Run(
+                               f => f is HELPY2WV_firmwareUpdater_SD && ClickLater(f, "but_openFile"),
+                               f => UiScript.ChooseFile(f, vv),
+                               f => f is HELPY2WV_firmwareUpdater_SD && UiScript.Field<T_Button>(f, "butt_updateDevice").Enabled
+                                                                      && UiScript.Click(f, "butt_updateDevice"),
+                               f => { if (!(f is HELPY2WV_firmwareUpdater_SD)) return false; Shot("h2wv-firmware-sd"); f.Close(); return true; }))
+                    {
+                        UiScript.Field<ToolStripMenuItem>(window, "updateFirmwareToolStripMenuItem").PerformClick();
+                        Assert.True(ui.Finished);
+                    }
+                    window.Close();
+                }
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
+            Assert.Equal(firmware, File.ReadAllBytes(Path.Combine(card, "FIRMWARE", "DEVICE")));
+            Assert.Equal(new[] { "CRC32=1A2B3C4D" }, File.ReadAllLines(Path.Combine(card, "FIRMWARE", "DEVICE.crc")));
         }
     }
 }

@@ -23,6 +23,12 @@ namespace talribex.renteto.devlib.helpy2w
             resource.MASTERVV_CODE = masterVoiceCode;
             return resource;
         }
+
+        /// <summary>
+        /// what 007's 2WV firmware dialogs read of the device (name, package filter, the package's MasterVoice audio and device
+        /// firmware parts, no "ignore firmware"), from the window's table (its product name in cell 3)
+        /// </summary>
+        internal static object[] Firmware(object[] device) => new object[] { device[3], "*.vv", "MASTERVOICE", "DEVICE", 0 };
     }
 
     /// <summary>The texts the 2WV window's designer names (LC.STRINGS), plainly.</summary>

@@ -109,7 +109,7 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneInfoDeploymentList
 	{
 		internal static readonly DockingPaneInfoDeploymentList childQuery = new DockingPaneInfoDeploymentList();
-		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.GetDeviceSettingsArguments(name);
+		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.Helpy2W_DeviceSpecificData[(int)name];   // the SD folders stand in the device table
 	}
 	#endregion
 	#region DockingPaneLoaderDeploymentList
@@ -530,7 +530,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionManagerDeploymentList
 	{
 		internal static readonly FunctionManagerDeploymentList childQuery = new FunctionManagerDeploymentList();
-		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, deviceSettings, serialArgs, header, portName, locker);
+		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Firmware(deviceSettings), serialArgs, header, portName, locker);
 	}
 	#endregion
 	#region FunctionOptionsDeploymentList
@@ -1849,7 +1849,7 @@ namespace Re_h2wvLib
 	#region ConfigSettingsDeploymentList
     internal sealed class ConfigSettingsDeploymentList
 	{
-		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, deviceSettings, root, folder);
+		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Firmware(deviceSettings), root, folder);
 	}
 	#endregion
 	#region DeviceAttributeDeploymentList
