@@ -30,6 +30,8 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.GsmFgate_sodReq, (s, c, r) => new devlib.gsm3gmod.Dev_GSM600_ElvonixReq(s, c, r) },
                 { Enum_Devices.YAIR2WController, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_Controller(s, c, r) },
                 { Enum_Devices.YAIR2WVachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2WV(s, c, r) },
+                { Enum_Devices.YAIR2WG2, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },   // the clear twin of Dev_Helpy2W_2G
+                { Enum_Devices.YAIR2WG4, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },
             };
 
         [STAThread]

@@ -4,20 +4,30 @@ using talribex.renteto.general;
 using System.Globalization;
 
 namespace talribex.renteto.devlib.helpy2w {
-  public class Dev_Helpy2W_4G : Dev_Helpy2W_base, IDeviceGUISpecific {
+  public partial class Dev_Helpy2W_4G : Dev_Helpy2W_base, IDeviceGUISpecific {
     private System.ComponentModel.IContainer components;
     private Pages.Page_protocols page_protocols1;
+#if H2W_XG_PAGES
     private Pages.Page_phonebook_xg page_phonebook_xg1;
+#endif
     private System.Windows.Forms.TabPage tab_advanced_1;
+#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
     private Pages.Page_advanced_xg_P100_alarms page_advanced_xg_1;
+#endif
     private System.Windows.Forms.TabPage tab_advanced_2;
+#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_sms page_advanced_xg_2;
+#endif
     private System.Windows.Forms.TabPage tab_inputs;
+#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
+#endif
     private System.Windows.Forms.TabPage tab_comnet;
+#if H2W_XG_PAGES
     private Pages.Panel_DB9 panel_DB91;
     private Panel_Comnet panel_Comnet1;
+#endif
 
     public Dev_Helpy2W_4G() : base() {
       InitializeComponent();
@@ -29,12 +39,17 @@ namespace talribex.renteto.devlib.helpy2w {
     }
 
     public void InitNameResources( out NameResourceClass resource ) {
+#if H2W_INVENTED_SPEC
       NameResource.GetInstance( out resource );
       DeviceImage = NameResource.DeviceImage;
       DeviceIcon = NameResource.DeviceIcon;
+#else
+      InitDeviceTables( out resource );
+#endif
     }
     //device specific code
     public void SetSpecificDeviceControls() {
+#if H2W_XG_PAGES
       //riempo qualche array per laspeaker
       if( page_advanced_xg_P100_speaker1 != null ) {
         page_advanced_xg_P100_speaker1.FillLabels();
@@ -50,6 +65,7 @@ namespace talribex.renteto.devlib.helpy2w {
             tabBlock.SelectedTab = tab_device;
           }
         ) );
+#endif
     }
 
     /// <summary>
@@ -59,6 +75,7 @@ namespace talribex.renteto.devlib.helpy2w {
       System.Version version;
       ProductCustomization customization;
       string vendor;
+#if H2W_XG_PAGES
       if( !versionString.Contains( m.XG ) ) { //nessuna versione intermedia	xg
         page_phonebook_xg1.hideRow( m.EMPTY ); //nascondo i protocolli X3
         page_device.hideCodiceProdotto(); //nascondo campo codice
@@ -71,6 +88,7 @@ namespace talribex.renteto.devlib.helpy2w {
           page_device.hideBtnConfigFile(); //nascondo il bottone configurazione GW in base al codice prodotto        
         }
       }
+#endif
       return ConnectionSelector.NO_VERSION_CODE_USED;
     }
 
@@ -97,18 +115,28 @@ namespace talribex.renteto.devlib.helpy2w {
     private void InitializeComponent() {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( Dev_Helpy2W_4G ) );
 
+#if H2W_XG_PAGES
       page_phonebook_xg1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_xg();
+#endif
       page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
       tab_advanced_1 = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
       page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
       page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
+#endif
       tab_advanced_2 = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
       page_advanced_xg_2 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_sms();
+#endif
       tab_inputs = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
       page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
+#endif
       tab_comnet = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
       panel_Comnet1 = new talribex.renteto.devlib.helpy2w.Pages.Panel_Comnet();
       panel_DB91 = new talribex.renteto.devlib.helpy2w.Pages.Panel_DB9();
+#endif
 
       //tabPage
       this.tab_phonebook.SuspendLayout();
@@ -124,7 +152,9 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       // tab_phonebook
       //
+#if H2W_XG_PAGES
       this.tab_phonebook.Controls.Add( this.page_phonebook_xg1 );
+#endif
       this.tab_phonebook.Controls.Add( this.page_protocols1 );
       resources.ApplyResources( this.tab_phonebook, "tab_phonebook" );
       //
@@ -177,12 +207,16 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       // page_device
       //
+#if H2W_PENDING_PAGES
       resources.ApplyResources( this.page_device, "page_device" );
+#endif
+#if H2W_XG_PAGES
       //
       // page_phonebook
       //
       resources.ApplyResources( this.page_phonebook_xg1, "page_phonebook_xg1" );
       this.page_phonebook_xg1.Name = "page_phonebook_xg1";
+#endif
       // 
       // page_protocols
       // 
@@ -192,11 +226,14 @@ namespace talribex.renteto.devlib.helpy2w {
       // tab_advanced_1
       // 
       this.tab_advanced_1.BackColor = System.Drawing.SystemColors.Control;
+#if H2W_XG_PAGES
       this.tab_advanced_1.Controls.Add( this.page_advanced_xg_1 );
       tab_advanced_1.Controls.Add( this.page_advanced_xg_P100_speaker1 );
+#endif
       resources.ApplyResources( this.tab_advanced_1, "tab_advanced_1" );
       this.tab_advanced_1.Name = "tab_advanced_1";
       this.tab_advanced_1.Tag = "xg";
+#if H2W_XG_PAGES
       // 
       //  page_advanced_xg_1
       // 
@@ -207,41 +244,53 @@ namespace talribex.renteto.devlib.helpy2w {
       // 
       resources.ApplyResources( this.page_advanced_xg_P100_speaker1, "page_advanced_xg_P100_speaker1" );
       this.page_advanced_xg_P100_speaker1.Name = "page_advanced_xg_P100_speaker1";
+#endif
       // 
       // tab_advanced_2
       // 
       this.tab_advanced_2.BackColor = System.Drawing.SystemColors.Control;
+#if H2W_XG_PAGES
       this.tab_advanced_2.Controls.Add( this.page_advanced_xg_2 );
+#endif
       resources.ApplyResources( this.tab_advanced_2, "tab_advanced_2" );
       this.tab_advanced_2.Name = "tab_advanced_2";
       this.tab_advanced_2.Tag = "xg";
+#if H2W_XG_PAGES
       // 
       // page_advanced_xg_2
       // 
       resources.ApplyResources( this.page_advanced_xg_2, "page_advanced_xg_2" );
       this.page_advanced_xg_2.Name = "page_advanced_xg_2";
+#endif
       //
       //tab_inputs
       //
       this.tab_inputs.BackColor = System.Drawing.SystemColors.Control;
+#if H2W_XG_PAGES
       this.tab_inputs.Controls.Add( this.page_advanced_xg_inputs1 );
+#endif
       resources.ApplyResources( this.tab_inputs, "tab_inputs" );
       this.tab_inputs.Name = "tab_inputs";
       this.tab_inputs.Tag = "xg";
+#if H2W_XG_PAGES
       //
       // page_advanced_xg_inputs1
       //
       resources.ApplyResources( this.page_advanced_xg_inputs1, "page_advanced_xg_inputs1" );
       this.page_advanced_xg_inputs1.Name = "page_advanced_xg_inputs1";
+#endif
       //
       //tab_comnet
       //
       resources.ApplyResources( this.tab_comnet, "tab_comnet" );
       this.tab_comnet.BackColor = System.Drawing.SystemColors.Control;
+#if H2W_XG_PAGES
       this.tab_comnet.Controls.Add( this.panel_Comnet1 );
       this.tab_comnet.Controls.Add( this.panel_DB91 );
+#endif
       this.tab_comnet.Name = "tab_comnet";
       this.tab_comnet.Tag = "xg";
+#if H2W_XG_PAGES
       //
       //panel_Comnet1
       //
@@ -252,6 +301,7 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       resources.ApplyResources( this.panel_DB91, "panel_DB91" );
       this.panel_DB91.Name = "panel_DB91";
+#endif
       //
       //helpy2W_4
       //
