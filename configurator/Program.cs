@@ -32,6 +32,8 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.YAIR2WVachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2WV(s, c, r) },
                 { Enum_Devices.YAIR2WG2, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },   // the clear twin of Dev_Helpy2W_2G
                 { Enum_Devices.YAIR2WG4, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },
+                { Enum_Devices.YAIR_compact, (s, c, r) => new devlib.helpy2w.Dev_Helpy_Compact_Q(s, c, r) },   // the clear twin of Dev_Helpy_Compact
+                { Enum_Devices.yairCompact_q, (s, c, r) => new devlib.helpy2w.Dev_Helpy_Compact_Q(s, c, r) },
             };
 
         [STAThread]

@@ -26,6 +26,8 @@ namespace talribex.renteto.Tests
             ("butt_helpy2wv", "Helpy 2WV", new[] { "tab_p100", "tab_comnet" }),
             ("butt_helpy2w2g", "Helpy 2W 4G", new[] { "tab_advanced_1", "tab_advanced_2", "tab_inputs", "tab_comnet" }),
             ("butt_helpy2w4g", "Helpy 2W 4G", new[] { "tab_advanced_1", "tab_advanced_2", "tab_inputs", "tab_comnet" }),
+            ("butt_helpycompact", "Helpy Compact Q", new[] { "tab_inputs", "tab_advanced_1" }),
+            ("butt_helpycompact_q", "Helpy Compact Q", new[] { "tab_inputs", "tab_advanced_1" }),
         };
 
         [Fact]

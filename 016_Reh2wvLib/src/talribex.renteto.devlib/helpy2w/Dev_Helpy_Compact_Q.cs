@@ -4,15 +4,19 @@ using talribex.renteto.general;
 
 namespace talribex.renteto.devlib.helpy2w
 {
-    public class Dev_Helpy_Compact_Q : Dev_Helpy2W_base, IDeviceGUISpecific
+    public partial class Dev_Helpy_Compact_Q : Dev_Helpy2W_base, IDeviceGUISpecific
     {
         private System.ComponentModel.IContainer components;
         private Pages.Page_protocols page_protocols1;
         private System.Windows.Forms.TabPage tab_inputs;
+#if H2W_XG_PAGES
         private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
         private Pages.Page_phonebook_xg page_phonebook;
+#endif
         private System.Windows.Forms.TabPage tab_advanced_1;
+#if H2W_XG_PAGES
         private Page_advanced_xg_P100_alarms page_advanced_xg_1;
+#endif
 
         public Dev_Helpy_Compact_Q()
         {
@@ -32,10 +36,14 @@ namespace talribex.renteto.devlib.helpy2w
         /// <param name="resource"></param>
         public void InitNameResources(out NameResourceClass resource)
         {
+#if H2W_INVENTED_SPEC
             Dev_Helpy2WV__spec.InitNameResources_static(out resource);
 
             GetStringResource(resource);
             SetResourceLanguages(resource);
+#else
+            InitDeviceTables(out resource);
+#endif
         }
 
         /// <summary>
@@ -44,6 +52,7 @@ namespace talribex.renteto.devlib.helpy2w
         /// </summary>
         public void SetSpecificDeviceControls()
         {
+#if H2W_XG_PAGES
             SetHandsFreeControls(tab_handsFree_audio);
             SetHandsFreeControls(tab_handsFree_config);
 
@@ -51,6 +60,7 @@ namespace talribex.renteto.devlib.helpy2w
 
             page_device.SweldaVikUiEnabled();
             page_device.SetComponentDictionariesAndNAT();
+#endif
         }
 
         /// <summary>
@@ -80,10 +90,14 @@ namespace talribex.renteto.devlib.helpy2w
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_Helpy_Compact_Q));
             this.page_protocols1 = new Pages.Page_protocols();
             this.tab_inputs = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
             this.page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
             this.page_phonebook = new Pages.Page_phonebook_xg();
+#endif
             this.tab_advanced_1 = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
             this.page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
+#endif
             this.tab_phonebook.SuspendLayout();
             this.tabBlock.SuspendLayout();
             this.tab_call.SuspendLayout();
@@ -94,7 +108,9 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // tab_phonebook
             // 
+#if H2W_XG_PAGES
             this.tab_phonebook.Controls.Add(this.page_phonebook);
+#endif
             this.tab_phonebook.Controls.Add(this.page_protocols1);
             this.tab_phonebook.Location = new System.Drawing.Point(4, 29);
             this.tab_phonebook.Margin = new System.Windows.Forms.Padding(0);
@@ -112,8 +128,10 @@ namespace talribex.renteto.devlib.helpy2w
             this.tabBlock.Name = "tabBlock";
             this.tabBlock.Size = new System.Drawing.Size(1476, 705);
             this.tabBlock.Text = "7";
+#if H2W_INVENTED_SPEC
             this.tabBlock.ToolTipText = "7";
             this.tabBlock.UseVisualStyleBackColor = true;
+#endif
             // 
             // tab_call
             // 
@@ -135,13 +153,16 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // tab_inputs
             // 
+#if H2W_XG_PAGES
             this.tab_inputs.Controls.Add(this.page_advanced_xg_inputs1);
+#endif
             this.tab_inputs.Location = new System.Drawing.Point(4, 29);
             this.tab_inputs.Name = "tab_inputs";
             this.tab_inputs.Size = new System.Drawing.Size(1468, 672);
             this.tab_inputs.Text = "3";
             this.tab_inputs.ToolTipText = "3";
             this.tab_inputs.UseVisualStyleBackColor = true;
+#if H2W_XG_PAGES
             // 
             // page_advanced_xg_inputs1
             // 
@@ -182,16 +203,20 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_phonebook.TAB_option_user_name_assignment = false;
             this.page_phonebook.TAB_pickup_group = true;
             this.page_phonebook.TAB_silence_period = true;
+#endif
             // 
             // tab_advanced_1
             // 
+#if H2W_XG_PAGES
             this.tab_advanced_1.Controls.Add(this.page_advanced_xg_1);
+#endif
             this.tab_advanced_1.Location = new System.Drawing.Point(4, 29);
             this.tab_advanced_1.Name = "tab_advanced_1";
             this.tab_advanced_1.Size = new System.Drawing.Size(1468, 672);
             this.tab_advanced_1.Text = "7.1";
             this.tab_advanced_1.ToolTipText = "7.1";
             this.tab_advanced_1.UseVisualStyleBackColor = true;
+#if H2W_XG_PAGES
             // 
             // page_advanced_xg_1
             // 
@@ -200,6 +225,7 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_advanced_xg_1.Name = "page_advanced_xg_1";
             this.page_advanced_xg_1.SetEmulatorMode = false;
             this.page_advanced_xg_1.Size = new System.Drawing.Size(1420, 585);
+#endif
             // 
             // Dev_Helpy_Compact_Q
             // 
