@@ -29,7 +29,10 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.T4G_router_sodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
                 { Enum_Devices.GsmFgate_sodReq, (s, c, r) => new devlib.gsm3gmod.Dev_GSM600_ElvonixReq(s, c, r) },
                 { Enum_Devices.YAIR2WController, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_Controller(s, c, r) },
+                { Enum_Devices.YAIR2WQachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_Controller(s, c, r) },   // the clear twin of Dev_Helpy2W_Q
                 { Enum_Devices.YAIR2WVachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2WV(s, c, r) },
+                { Enum_Devices.YAIR2WTLachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_TL(s, c, r) },
+                { Enum_Devices.YAIR2WLCPachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_LCP(s, c, r) },
                 { Enum_Devices.YAIR2WG2, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },   // the clear twin of Dev_Helpy2W_2G
                 { Enum_Devices.YAIR2WG4, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },
                 { Enum_Devices.YAIR_compact, (s, c, r) => new devlib.helpy2w.Dev_Helpy_Compact_Q(s, c, r) },   // the clear twin of Dev_Helpy_Compact

@@ -24,6 +24,9 @@ namespace talribex.renteto.Tests
         private static readonly (string button, string title, string[] tabs)[] WINDOWS =
         {
             ("butt_helpy2wv", "Helpy 2WV", new[] { "tab_p100", "tab_comnet" }),
+            ("butt_helpy2wq", "Helpy 2W Controller", new string[0]),
+            ("butt_helpy2wtl", "Helpy 2W TL", new[] { "tab_p100" }),
+            ("butt_helpy2wlcp", "Helpy 2W LCP", new[] { "tab_p100" }),
             ("butt_helpy2w2g", "Helpy 2W 4G", new[] { "tab_advanced_1", "tab_advanced_2", "tab_inputs", "tab_comnet" }),
             ("butt_helpy2w4g", "Helpy 2W 4G", new[] { "tab_advanced_1", "tab_advanced_2", "tab_inputs", "tab_comnet" }),
             ("butt_helpycompact", "Helpy Compact Q", new[] { "tab_inputs", "tab_advanced_1" }),

@@ -19,10 +19,8 @@ namespace talribex.renteto.devlib.helpy2w
 
         internal void Helpy2W_BaseDispose(bool disposing) => base.Dispose(disposing);
 
-        internal void Helpy2W_SetTables(object[] device, object[] serial)
-        {
-            DeviceSpecificData = device;
-            SerialConnectionArgs = serial;
-        }
+        internal object[] Helpy2W_Device { set => DeviceSpecificData = value; }
+
+        internal object[] Helpy2W_Serial { set => SerialConnectionArgs = value; }
     }
 }

@@ -11,17 +11,30 @@ namespace talribex.renteto.devlib.helpy2w
     /// </summary>
     internal static class Helpy2W_Tables
     {
-        /// <summary>sets the window's device table and serial settings to the 2W layout; the model's names</summary>
-        internal static NameResourceClass Set(Dev_Helpy2W_base window, string productName, string productCode, string masterVoiceCode)
+        /// <summary>the model's device table: the Controller's under its product name</summary>
+        internal static object[] Device(string productName)
         {
             var device = Dev_Helpy2W_Controller__spec.DEVICE_SPECIFIC_DATA;
             device[3] = productName;
-            window.Helpy2W_SetTables(device, Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS);
+            return device;
+        }
+
+        /// <summary>the model's names: the Controller's under its product name and file markers</summary>
+        internal static NameResourceClass Names(string productName, string productCode, string masterVoiceCode)
+        {
             Dev_Helpy2W_Controller__spec.InitNameResources_static(out var resource);
             resource.PRODUCT_NAME = productName;
             resource.FW_FILE_MARKER_PRODUCT_CODE = resource.MESSAGE_FILE_MARKER_PRODUCT_CODE = productCode;
             resource.MASTERVV_CODE = masterVoiceCode;
             return resource;
+        }
+
+        /// <summary>sets the window's device table and serial settings to the 2W layout; the model's names</summary>
+        internal static NameResourceClass Set(Dev_Helpy2W_base window, string productName, string productCode, string masterVoiceCode)
+        {
+            window.Helpy2W_Device = Device(productName);
+            window.Helpy2W_Serial = Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS;
+            return Names(productName, productCode, masterVoiceCode);
         }
 
         /// <summary>

@@ -10,3 +10,8 @@ namespace talribex.renteto.CtrlLib { }
 namespace talribex.renteto.protocolview.utility { }
 namespace talribex.renteto.protocolview.Dialog { }
 namespace talribex.renteto.managers { }
+namespace talribex.renteto.general.Xgenerate { }
+namespace talribex.renteto.general.framework.devcontrols { }
+namespace talribex.renteto.general.framework.controlsfactory { }
+namespace talribex.renteto.general.framework.controlclasses { }
+namespace ETE_Window_LIB { }

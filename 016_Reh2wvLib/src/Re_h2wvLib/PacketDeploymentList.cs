@@ -327,6 +327,7 @@ namespace Re_h2wvLib
     internal sealed class EmulatorTableDeploymentList
 	{
 		internal static readonly EmulatorTableDeploymentList childQuery = new EmulatorTableDeploymentList();
+		internal static void AllocateClient(out NameResourceClass resource) => resource = talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Names(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP.PRODUCT_NAME, "HELPY2W_LCP", null);
 	}
 	#endregion
 	#region FileContextDeploymentList
@@ -370,6 +371,7 @@ namespace Re_h2wvLib
     internal sealed class FileManagerDeploymentList
 	{
 		internal static readonly FileManagerDeploymentList childQuery = new FileManagerDeploymentList();
+		internal static Font AllocateClient(string family, float size) => new Font(family, size);
 	}
 	#endregion
 	#region FileProviderDeploymentList
@@ -713,6 +715,7 @@ namespace Re_h2wvLib
     internal sealed class ImageOptionsDeploymentList
 	{
 		internal static readonly ImageOptionsDeploymentList childQuery = new ImageOptionsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP window) => window.Helpy2W_Designer();
 	}
 	#endregion
 	#region ImageSiteDeploymentList
@@ -777,6 +780,7 @@ namespace Re_h2wvLib
     internal sealed class LineStackDeploymentList
 	{
 		protected internal static readonly LineStackDeploymentList childQuery = new LineStackDeploymentList();
+		internal static void AllocateClient(Control control, int index) => control.TabIndex = index;
 	}
 	#endregion
 	#region MemoryDeploymentList
@@ -816,6 +820,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryFactoryDeploymentList
 	{
 		protected internal static readonly MemoryFactoryDeploymentList childQuery = new MemoryFactoryDeploymentList();
+		internal static void AllocateClient(Control control, System.Drawing.Size size) => control.Size = size;
 	}
 	#endregion
 	#region MemoryLayoutDeploymentList
@@ -909,6 +914,7 @@ namespace Re_h2wvLib
     internal sealed class MenuItemDesignerDeploymentList
 	{
 		internal static readonly MenuItemDesignerDeploymentList childQuery = new MenuItemDesignerDeploymentList();
+		internal static talribex.renteto.devlib.helpy2w.Pages.Page_protocols AllocateClient() => new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
 	}
 	#endregion
 	#region MenuItemEditorDeploymentList
@@ -1305,6 +1311,7 @@ namespace Re_h2wvLib
     internal sealed class PackageHelperDeploymentList
 	{
 		internal static readonly PackageHelperDeploymentList childQuery = new PackageHelperDeploymentList();
+		internal static object[] AllocateClient() => talribex.renteto.devlib.helpy2w.Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS;
 	}
 	#endregion
 	#region PackageOptionsDeploymentList
@@ -1436,6 +1443,7 @@ namespace Re_h2wvLib
     internal sealed class PaneEventArgsDeploymentList
 	{
 		internal static readonly PaneEventArgsDeploymentList childQuery = new PaneEventArgsDeploymentList();
+		internal static void AllocateClient(out NameResourceClass resource) => resource = talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Names(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_TL.PRODUCT_NAME, "HELPY2W_TL", null);
 	}
 	#endregion
 	#region PaneTokenDeploymentList

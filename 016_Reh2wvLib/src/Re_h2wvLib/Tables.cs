@@ -72,6 +72,25 @@ namespace Re_h2wvLib
             { 892, 1000 }, { 896, 1 }, { 900, (int)System.Windows.Forms.HorizontalAlignment.Right }, { 904, 10 },
             { 908, 4096 }, { 912, 1 }, { 916, (int)System.Windows.Forms.HorizontalAlignment.Right }, { 920, 64 },
             { 924, 0 },
+            // Dev_Helpy2W_TL's designer: tab and page sizes, the tabs' order, page_protocols1, the P100 tab and page, the window;
+            // layouts resume without a new layout (offsets up to 2212 not listed); its device is the base's "Helpy"
+            { 1976, 992 }, { 1980, 624 }, { 1984, 992 }, { 1988, 624 }, { 1992, 7 }, { 1996, 6 }, { 2000, 5 }, { 2004, 4 },
+            { 2008, 3 }, { 2012, 2 }, { 2016, 1 }, { 2020, 0 }, { 2024, 992 }, { 2028, 624 }, { 2032, 992 }, { 2036, 624 },
+            { 2040, 992 }, { 2044, 624 }, { 2048, 992 }, { 2052, 624 }, { 2056, 992 }, { 2060, 624 }, { 2064, 550 }, { 2068, 382 },
+            { 2072, 575 }, { 2076, 300 }, { 2080, 0 }, { 2084, 0 }, { 2088, 0 }, { 2092, 962 }, { 2096, 219 }, { 2100, 9 },
+            { 2104, 0 }, { 2108, 21 }, { 2112, 230 }, { 2116, 752 }, { 2120, 504 }, { 2124, 25 }, { 2128, 9 }, { 2132, 4 },
+            { 2136, 22 }, { 2140, 10 }, { 2144, 992 }, { 2148, 624 }, { 2152, 7 }, { 2156, 1 }, { 2160, 0 }, { 2164, 10 },
+            { 2168, 10 }, { 2172, 962 }, { 2176, 600 }, { 2180, 0 }, { 2184, 1015 }, { 2188, 716 },
+            { 2216, (int)talribex.renteto.general.Enum_Devices.Helpy },
+            // Dev_Helpy2W_LCP's designer: the same layout 604 offsets lower
+            { 1372, 992 }, { 1376, 624 }, { 1380, 992 }, { 1384, 624 }, { 1388, 7 }, { 1392, 6 }, { 1396, 5 }, { 1400, 4 },
+            { 1404, 3 }, { 1408, 2 }, { 1412, 1 }, { 1416, 0 }, { 1420, 992 }, { 1424, 624 }, { 1428, 992 }, { 1432, 624 },
+            { 1436, 992 }, { 1440, 624 }, { 1444, 992 }, { 1448, 624 }, { 1452, 992 }, { 1456, 624 }, { 1460, 550 }, { 1464, 382 },
+            { 1468, 575 }, { 1472, 300 }, { 1476, 0 }, { 1480, 0 }, { 1484, 0 }, { 1488, 962 }, { 1492, 219 }, { 1496, 9 },
+            { 1500, 0 }, { 1504, 21 }, { 1508, 230 }, { 1512, 752 }, { 1516, 504 }, { 1520, 25 }, { 1524, 9 }, { 1528, 4 },
+            { 1532, 22 }, { 1536, 10 }, { 1540, 992 }, { 1544, 624 }, { 1548, 7 }, { 1552, 1 }, { 1556, 0 }, { 1560, 10 },
+            { 1564, 10 }, { 1568, 962 }, { 1572, 600 }, { 1576, 0 }, { 1580, 1015 }, { 1584, 716 },
+            { 1612, (int)talribex.renteto.general.Enum_Devices.Helpy },
         };
 
         internal static int AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : 0;
@@ -106,6 +125,10 @@ namespace Re_h2wvLib
             { 2399, "butt_saveLog" }, { 2424, "butt_clearLog" }, { 2451, "tb_rowsNumber" }, { 2478, "rtb_log" },
             { 2493, "command_singleButton13" }, { 2538, "log." }, { 2547, "tof_autoscrollLog" }, { 2582, "titleLabel1" },
             { 2605, "num_logBlocksNumber" }, { 2644, "num_logBlockSize" }, { 2677, "01" }, { 2682, "Dev_Helpy2W_base" },
+            // the TL and LCP windows: page and tab names, the P100 tab's font, sort key ("xg") and text, the windows' names
+            { 241, "page_protocols1" }, { 338, "xg" }, { 380, "page_advanced_xg_P100_speaker1" }, { 2715, "page_phonebook_2w1" },
+            { 3056, "page_phonebook_2w2" }, { 3093, "Segoe UI" }, { 3110, "tab_p100" }, { 3127, "P100" }, { 3136, "Dev_Helpy2W_LCP" },
+            { 3238, "Dev_Helpy2W_TL" },
             { 22253, "--- end of log ---" }, { 22342, "{0} / {1}" }, { 22361, "--- log start ---" },
         };
 

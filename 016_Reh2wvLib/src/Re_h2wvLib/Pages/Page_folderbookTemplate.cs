@@ -126,6 +126,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueAttributeDeploymentList {
         protected internal static readonly QueueAttributeDeploymentList childQuery;
+        internal static void AllocateClient(Control control, int index) => control.TabIndex = index;
     }
     internal sealed class QueueCollectionDeploymentList {
         protected internal static readonly QueueCollectionDeploymentList childQuery;
@@ -142,6 +143,8 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueHelperDeploymentList {
         internal static readonly QueueHelperDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_TL window, bool disposing) => window.Helpy2W_BaseDisposeTL(disposing);
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP window, bool disposing) => window.Helpy2W_BaseDisposeLCP(disposing);
     }
     internal sealed class QueueLayoutDeploymentList {
         internal static readonly QueueLayoutDeploymentList childQuery;
@@ -506,6 +509,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SymbolServiceDeploymentList {
         internal static readonly SymbolServiceDeploymentList childQuery;
+        internal static void AllocateClient(Form window, System.Drawing.Size size) => window.ClientSize = size;
     }
     internal sealed class SymbolSetDeploymentList {
         internal static readonly SymbolSetDeploymentList childQuery;
@@ -719,6 +723,7 @@ namespace Re_h2wvLib
     }
     internal sealed class VectorSerializerDeploymentList {
         internal static readonly VectorSerializerDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_base window, object[] args) => window.Helpy2W_Serial = args;
     }
     internal sealed class VectorSiteDeploymentList {
         protected internal static readonly VectorSiteDeploymentList childQuery;

@@ -9,7 +9,7 @@ using talribex.renteto.devlib.helpy2w.Pages;
 
 namespace talribex.renteto.devlib.helpy2w
 {
-	public class Dev_Helpy2W_TL : Dev_Helpy2W_base, IDeviceGUISpecific
+	public partial class Dev_Helpy2W_TL : Dev_Helpy2W_base, IDeviceGUISpecific
 	{		
 		private System.ComponentModel.IContainer components;
 
@@ -50,11 +50,13 @@ namespace talribex.renteto.devlib.helpy2w
 		/// </summary>
 		public void SetSpecificDeviceControls()
 		{
+#if H2W_XG_PAGES
 			// fill up the device specific page
             if (this.page_advanced_xg_P100_speaker1 != null)
                 Re_h2wvLib.VectorListDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1);			
 
             Re_h2wvLib.ConfigSerializerDeploymentList.AllocateClient(this.page_device);
+#endif
 
 		}
 		#endregion
@@ -74,18 +76,26 @@ namespace talribex.renteto.devlib.helpy2w
 		#region COMPONENT DESIGNER /// DEVICE SPECIFIC ///
 		#region "pages"
 		private talribex.renteto.devlib.helpy2w.Pages.Page_protocols page_protocols1;
+#if H2W_PHONEBOOK_2W
 		private talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w page_phonebook_2w1;
+#endif
 		private System.Windows.Forms.TabPage tab_p100;
+#if H2W_XG_PAGES
 		private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
+#endif
 		#endregion
 
 		private void InitializeComponent()
 		{
 			this.page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
+#if H2W_PHONEBOOK_2W
 			this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
+#endif
 
             this.tab_p100 = new System.Windows.Forms.TabPage();
+#if H2W_XG_PAGES
             this.page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
+#endif
 
 
 			//////////////////////////////////////////////////////////////////////////
@@ -101,8 +111,10 @@ namespace talribex.renteto.devlib.helpy2w
 			
 			//////////////////////////////////////////////////////////////////////////
 			// set the device tree
+#if H2W_PHONEBOOK_2W
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook),
                 this.page_phonebook_2w1);
+#endif
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook),
                 this.page_protocols1);
 
@@ -129,7 +141,9 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.tab_handsFree_audio, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2048), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2052)));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.tab_alarms, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2056), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2060)));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_call, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2064), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2068)));
+#if H2W_PENDING_PAGES
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_device, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2072), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2076)));
+#endif
 
 			// 
 			// page_protocols_1
@@ -139,6 +153,7 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.page_protocols1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(241));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_protocols1, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2092), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2096)));
             Re_h2wvLib.QueueAttributeDeploymentList.AllocateClient(this.page_protocols1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2100));
+#if H2W_PHONEBOOK_2W
 			// 
 			// page_phonebook_2w1
 			// 
@@ -147,6 +162,7 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.page_phonebook_2w1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2715));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_phonebook_2w1, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2116), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2120)));
             Re_h2wvLib.QueueAttributeDeploymentList.AllocateClient(this.page_phonebook_2w1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2124)); 
+#endif
 
 
 
@@ -156,8 +172,10 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // page_Iadvanced_xg_P100_speaker1
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
+#if H2W_XG_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(this.tab_p100),
                 this.page_advanced_xg_P100_speaker1);   
+#endif
 
             Re_h2wvLib.ClientResolverDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.FileManagerDeploymentList.AllocateClient(Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(3093), Re_h2wvLib.BitmapSerializerDeploymentList.br(2128)));
             Re_h2wvLib.BuilderLoaderDeploymentList.AllocateClient(this.tab_p100, new System.Drawing.Point(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2132), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2136)));
@@ -169,6 +187,7 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(338));
             Re_h2wvLib.CommandSerializerDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(3127));
 
+#if H2W_XG_PAGES
             /// Page_Speaker 
             Re_h2wvLib.AspectManagerDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2156)!=0);
             Re_h2wvLib.ActivitySiteDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, (System.Windows.Forms.DockStyle)Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2160));
@@ -176,6 +195,7 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(380));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2172), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2176)));
             Re_h2wvLib.QueueAttributeDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2180));
+#endif
 
             // symbols
             Re_h2wvLib.SymbolServiceDeploymentList.AllocateClient(this, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2184), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2188)));

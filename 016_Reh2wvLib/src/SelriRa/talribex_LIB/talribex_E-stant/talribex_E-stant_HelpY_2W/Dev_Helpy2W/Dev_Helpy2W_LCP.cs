@@ -16,13 +16,17 @@ using Re_h2wvLib;
 
 namespace talribex.renteto.devlib.helpy2w
 {
-    public class Dev_Helpy2W_LCP : Dev_Helpy2W_base, IDeviceGUISpecific
+    public partial class Dev_Helpy2W_LCP : Dev_Helpy2W_base, IDeviceGUISpecific
     {
         private IContainer components;
         private Page_protocols page_protocols1;
+#if H2W_PHONEBOOK_2W
         private Page_phonebook_2w page_phonebook_2w2;
+#endif
         private TabPage tab_p100;
+#if H2W_XG_PAGES
         private Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
+#endif
 
         #region IDeviceGUIBase
         public Dev_Helpy2W_LCP()
@@ -50,12 +54,14 @@ namespace talribex.renteto.devlib.helpy2w
 
         public void SetSpecificDeviceControls()
         {
+#if H2W_XG_PAGES
 			Page_advanced_xg_P100_speaker speakerPage = page_advanced_xg_P100_speaker1;
 			if (speakerPage != null)
 			{
 				Re_h2wvLib.VectorListDeploymentList.UpdateStream(speakerPage);
 			}
 			Re_h2wvLib.ConfigSerializerDeploymentList.AllocateClient(page_device);
+#endif
         }
         #endregion
 
@@ -74,10 +80,14 @@ namespace talribex.renteto.devlib.helpy2w
 
         private void InitializeComponent()
         {
+#if H2W_PHONEBOOK_2W
 			page_phonebook_2w2 = Re_h2wvLib.OptionsConverterDeploymentList.AllocateClient();
+#endif
 			page_protocols1 = Re_h2wvLib.MenuItemDesignerDeploymentList.AllocateClient();
             tab_p100 = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
+#if H2W_XG_PAGES
 			page_advanced_xg_P100_speaker1 = Re_h2wvLib.BookmarkResolverDeploymentList.AllocateClient();
+#endif
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tab_phonebook);
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tabBlock);
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tab_call);
@@ -85,7 +95,9 @@ namespace talribex.renteto.devlib.helpy2w
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tab_p100);
 			XmlFileEventArgsDeploymentList.AllocateClient(this);
 			// tab_phonebook
+#if H2W_PHONEBOOK_2W
 			QueueTableDeploymentList.AllocateClient(DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook), this.page_phonebook_2w2);
+#endif
 			QueueTableDeploymentList.AllocateClient(DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook), this.page_protocols1);
 			MemoryFactoryDeploymentList.AllocateClient(this.tab_phonebook, new Size(BitmapSerializerDeploymentList.AllocateClient(1372), BitmapSerializerDeploymentList.AllocateClient(1376)));
 			// tabBlock
@@ -106,13 +118,17 @@ namespace talribex.renteto.devlib.helpy2w
 			MemoryFactoryDeploymentList.AllocateClient(this.tab_handsFree_audio, new Size(BitmapSerializerDeploymentList.AllocateClient(1444), BitmapSerializerDeploymentList.AllocateClient(1448)));
 			MemoryFactoryDeploymentList.AllocateClient(this.tab_alarms, new Size(BitmapSerializerDeploymentList.AllocateClient(1452), BitmapSerializerDeploymentList.AllocateClient(1456)));
 			MemoryFactoryDeploymentList.AllocateClient(this.page_call, new Size(BitmapSerializerDeploymentList.AllocateClient(1460), BitmapSerializerDeploymentList.AllocateClient(1464)));
+#if H2W_PENDING_PAGES
 			MemoryFactoryDeploymentList.AllocateClient(this.page_device, new Size(BitmapSerializerDeploymentList.AllocateClient(1468), BitmapSerializerDeploymentList.AllocateClient(1472)));
+#endif
+#if H2W_PHONEBOOK_2W
 			// page_phonebook_2w2
 			ActivitySiteDeploymentList.AllocateClient(this.page_phonebook_2w2, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1476));
 			DirectoryEditorDeploymentList.AllocateClient(this.page_phonebook_2w2, new Point(BitmapSerializerDeploymentList.AllocateClient(1480), BitmapSerializerDeploymentList.AllocateClient(1484)));
 			CommandLayoutDeploymentList.UpdateStream(this.page_phonebook_2w2, EmulatorScopeDeploymentList.AllocateClient(3056));
 			MemoryFactoryDeploymentList.AllocateClient(this.page_phonebook_2w2, new Size(BitmapSerializerDeploymentList.AllocateClient(1488), BitmapSerializerDeploymentList.AllocateClient(1492)));
 			QueueAttributeDeploymentList.AllocateClient(this.page_phonebook_2w2, BitmapSerializerDeploymentList.AllocateClient(1496));
+#endif
 			// page_protocols1
 			ActivitySiteDeploymentList.AllocateClient(this.page_protocols1, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1500));
 			DirectoryEditorDeploymentList.AllocateClient(this.page_protocols1, new Point(BitmapSerializerDeploymentList.AllocateClient(1504), BitmapSerializerDeploymentList.AllocateClient(1508)));
@@ -121,7 +137,9 @@ namespace talribex.renteto.devlib.helpy2w
 			QueueAttributeDeploymentList.AllocateClient(this.page_protocols1, BitmapSerializerDeploymentList.AllocateClient(1520));
 			// tab_p100
 			PartitionAttributeDeploymentList.AllocateClient(this.tab_p100, BookmarkListDeploymentList.AllocateClient());
+#if H2W_XG_PAGES
 			QueueTableDeploymentList.AllocateClient(DeviceTreeDeploymentList.AllocateClient(this.tab_p100), this.page_advanced_xg_P100_speaker1);
+#endif
 			ClientResolverDeploymentList.AllocateClient(this.tab_p100, FileManagerDeploymentList.AllocateClient(EmulatorScopeDeploymentList.AllocateClient(3093), BitmapSerializerDeploymentList.br(1524)));
 			BuilderLoaderDeploymentList.AllocateClient(this.tab_p100, new Point(BitmapSerializerDeploymentList.AllocateClient(1528), BitmapSerializerDeploymentList.AllocateClient(1532)));
 			CommandLayoutDeploymentList.UpdateStream(this.tab_p100, EmulatorScopeDeploymentList.AllocateClient(3110));
@@ -130,6 +148,7 @@ namespace talribex.renteto.devlib.helpy2w
 			LineStackDeploymentList.AllocateClient(this.tab_p100, BitmapSerializerDeploymentList.AllocateClient(1548));
 			OutlineTreeDeploymentList.AllocateClient(this.tab_p100, EmulatorScopeDeploymentList.AllocateClient(338));
 			CommandSerializerDeploymentList.AllocateClient(this.tab_p100, EmulatorScopeDeploymentList.AllocateClient(3127));
+#if H2W_XG_PAGES
 			// page_advanced_xg_P100_speaker1
 			AspectManagerDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, BitmapSerializerDeploymentList.AllocateClient(1552) != 0);
 			ActivitySiteDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1556));
@@ -137,6 +156,7 @@ namespace talribex.renteto.devlib.helpy2w
 			CommandLayoutDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1, EmulatorScopeDeploymentList.AllocateClient(380));
 			MemoryFactoryDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, new Size(BitmapSerializerDeploymentList.AllocateClient(1568), BitmapSerializerDeploymentList.AllocateClient(1572)));
 			QueueAttributeDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, BitmapSerializerDeploymentList.AllocateClient(1576));
+#endif
 			// Dev_Helpy2W_LCP
 			SymbolServiceDeploymentList.AllocateClient(this, new Size(BitmapSerializerDeploymentList.AllocateClient(1580), BitmapSerializerDeploymentList.AllocateClient(1584)));
 			CommandLayoutDeploymentList.AllocateClient(this, EmulatorScopeDeploymentList.AllocateClient(3136));

@@ -1,0 +1,66 @@
+using System.Drawing;
+using System.Windows.Forms;
+using talribex.renteto.devlib;
+using talribex.renteto.devlib.helpy2w;
+
+namespace Re_h2wvLib
+{
+    // The obfuscator's helpers the TL and LCP windows call whose classes the first commit does not declare (their shells are
+    // missing from PacketDeploymentList.cs / Page_folderbookTemplate.cs): each one line doing the one call its arguments and
+    // target show, as in the shells.
+
+    internal sealed class ConfigStreamDeploymentList
+    {
+        internal static void AllocateClient(Dev_Helpy2W_TL window) => window.Helpy2W_Designer();
+    }
+
+    internal sealed class BuilderProviderDeploymentList
+    {
+        internal static void AllocateClient(IDeviceGUISpecific window) => window.SetSpecificDeviceControls();
+    }
+
+    internal sealed class AssemblyTreeDeploymentList
+    {
+        internal static object[] AllocateClient() => Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS;
+    }
+
+    internal sealed class ClientManagerDeploymentList
+    {
+        internal static void AllocateClient(Dev_Helpy2W_base window, object[] data) => window.Helpy2W_Device = data;
+    }
+
+    internal sealed class ActionStackDeploymentList
+    {
+        internal static object[] AllocateClient() => Helpy2W_Tables.Device(Dev_Helpy2W_TL.PRODUCT_NAME);
+    }
+
+    internal sealed class DatabaseTypeDeploymentList
+    {
+        internal static object[] AllocateClient() => Helpy2W_Tables.Device(Dev_Helpy2W_LCP.PRODUCT_NAME);
+    }
+
+    internal sealed class ActivitySiteDeploymentList
+    {
+        internal static void AllocateClient(Control control, DockStyle dock) => control.Dock = dock;
+    }
+
+    internal sealed class DirectoryEditorDeploymentList
+    {
+        internal static void AllocateClient(Control control, Point location) => control.Location = location;
+    }
+
+    internal sealed class BuilderLoaderDeploymentList
+    {
+        internal static void AllocateClient(Control control, Point location) => control.Location = location;
+    }
+
+    internal sealed class ClientResolverDeploymentList
+    {
+        internal static void AllocateClient(Control control, Font font) => control.Font = font;
+    }
+
+    internal sealed class DeviceInfoDeploymentList
+    {
+        internal static void AllocateClient(Control control, Padding padding) => control.Padding = padding;
+    }
+}
