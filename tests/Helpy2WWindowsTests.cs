@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using talribex.renteto.communicators;
+using talribex.renteto.controls;
 using talribex.renteto.devlib.helpy2w.Pages;
 using talribex.renteto.fwupdate.Helpy2WV;
 using talribex.T_controls;
@@ -52,6 +53,36 @@ namespace talribex.renteto.Tests
                 }
         }
     
+        [Fact]
+        public void The2WVWindowWritesItsCallSettingsAndANewReadShowsThem()
+        {
+            using (var device = new SerialDevice(136, "configurator/configurator_device.py"))
+            {
+                using (var window = OnSerial("butt_helpy2wv", device))
+                {
+                    var call = UiScript.Descendants<Page_call>(window).Single();
+                    UiScript.Field<NumericUpDown>(call.num_messageVolLevel, "numeric_component").Value = 4;
+                    call.control_messagesLanguage.selectedIndex = 3;
+                    call.control_multiLanguageMessage.selectedIndex = 1;
+                    foreach (var id in UiScript.Descendants<Control_protocolID>(window))
+                        UiScript.Field<TextBox>(id, "tb_component").Text = "4321";
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("MSGVOL"));
+                    window.Close();
+                }
+                Assert.Equal("4", Stored(device)["MSGVOL"]);
+                using (var window = OnSerial("butt_helpy2wv", device))
+                {
+                    var call = UiScript.Descendants<Page_call>(window).Single();
+                    var volume = UiScript.Field<NumericUpDown>(call.num_messageVolLevel, "numeric_component");
+                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 4);
+                    Shot("h2wv-read");
+                    Assert.Equal(4, volume.Value);
+                    Assert.Equal(3, call.control_messagesLanguage.selectedIndex);
+                    window.Close();
+                }
+            }
+        }
+
         /// <summary>a zip of these files (name → bytes) in a fresh folder of the tests' temp</summary>
         private static string Package(string name, params (string entry, byte[] bytes)[] files)
         {
