@@ -64,9 +64,8 @@ namespace talribex.renteto.Tests
                     UiScript.Field<NumericUpDown>(call.num_messageVolLevel, "numeric_component").Value = 4;
                     call.control_messagesLanguage.selectedIndex = 3;
                     call.control_multiLanguageMessage.selectedIndex = 1;
-                    foreach (var id in UiScript.Descendants<Control_protocolID>(window))
-                        UiScript.Field<TextBox>(id, "tb_component").Text = "4321";
-                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("MSGVOL"));
+                    Choose(window, CODES, call.num_messageVolLevel, call.control_messagesLanguage, call.control_multiLanguageMessage);
+                    Send(window, () => Stored(device).ContainsKey("MSGVOL"));
                     window.Close();
                 }
                 Assert.Equal("4", Stored(device)["MSGVOL"]);

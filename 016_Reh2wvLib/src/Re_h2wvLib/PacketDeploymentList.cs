@@ -1482,9 +1482,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionDesignerDeploymentList
 	{
 		internal static readonly PartitionDesignerDeploymentList childQuery = new PartitionDesignerDeploymentList();
-#if H2W_PENDING_PAGES
 		internal static Page_speakerUnit_config AllocateClient() => new Page_speakerUnit_config();
-#endif
 	}
 	#endregion
 	#region PartitionLoaderDeploymentList
@@ -1746,9 +1744,7 @@ namespace Re_h2wvLib
 	#region ClientTableDeploymentList
     internal sealed class ClientTableDeploymentList
 	{
-#if H2W_PENDING_PAGES
 		internal static void AllocateClient(Page_alarms page, ref StringBuilder errors) => page.CheckSpecialControls(ref errors);
-#endif
 	}
 	#endregion
 	#region DeviceTreeDeploymentList
