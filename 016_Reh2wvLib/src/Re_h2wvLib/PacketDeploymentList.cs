@@ -1174,6 +1174,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsConverterDeploymentList
 	{
 		internal static readonly OptionsConverterDeploymentList childQuery = new OptionsConverterDeploymentList();
+		internal static Page_phonebook_2w AllocateClient() => new Page_phonebook_2w();
 	}
 	#endregion
 	#region OptionsFactoryDeploymentList

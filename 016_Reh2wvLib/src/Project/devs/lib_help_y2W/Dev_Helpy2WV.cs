@@ -66,9 +66,7 @@ namespace talribex.renteto.devlib.helpy2w {
         private void InitializeComponent() {
 
             System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(Dev_Helpy2WV));
-#if H2W_PHONEBOOK_2W
             this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
-#endif
             this.page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
             this.tab_p100 = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
@@ -94,14 +92,11 @@ namespace talribex.renteto.devlib.helpy2w {
             // pageDevice1
             // 
             this.tab_phonebook.Anchor = AnchorStyles.None;
-#if H2W_PHONEBOOK_2W
             this.tab_phonebook.Controls.Add(this.page_phonebook_2w1);
-#endif
             this.tab_phonebook.Controls.Add(this.page_protocols1);
             this.tab_phonebook.Location = new System.Drawing.Point(4, 53);
             this.tab_phonebook.Name = "tab_phonebook";
             this.tab_phonebook.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
-#if H2W_PHONEBOOK_2W
             // 
             // page_phonebook_2w1
             // 
@@ -112,7 +107,6 @@ namespace talribex.renteto.devlib.helpy2w {
             this.page_phonebook_2w1.Size = new System.Drawing.Size(752, 504);
             this.page_phonebook_2w1.TabIndex = 25;
             this.setup_cmd_Controls(this.page_phonebook_2w1, LC.STRINGS.PAGE_PHONEBOOK_NAME);
-#endif
             // 
             // page_protocols1
             // 
@@ -225,9 +219,7 @@ namespace talribex.renteto.devlib.helpy2w {
 
         private IContainer components;
         private talribex.renteto.devlib.helpy2w.Pages.Page_protocols page_protocols1;
-#if H2W_PHONEBOOK_2W
         private talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w page_phonebook_2w1;        
-#endif
         private TabPage tab_p100;
 #if H2W_XG_PAGES
         private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;

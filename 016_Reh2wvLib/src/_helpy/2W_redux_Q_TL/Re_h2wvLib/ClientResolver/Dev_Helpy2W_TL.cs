@@ -76,9 +76,7 @@ namespace talribex.renteto.devlib.helpy2w
 		#region COMPONENT DESIGNER /// DEVICE SPECIFIC ///
 		#region "pages"
 		private talribex.renteto.devlib.helpy2w.Pages.Page_protocols page_protocols1;
-#if H2W_PHONEBOOK_2W
 		private talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w page_phonebook_2w1;
-#endif
 		private System.Windows.Forms.TabPage tab_p100;
 #if H2W_XG_PAGES
 		private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
@@ -88,9 +86,7 @@ namespace talribex.renteto.devlib.helpy2w
 		private void InitializeComponent()
 		{
 			this.page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
-#if H2W_PHONEBOOK_2W
 			this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
-#endif
 
             this.tab_p100 = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
@@ -111,10 +107,8 @@ namespace talribex.renteto.devlib.helpy2w
 			
 			//////////////////////////////////////////////////////////////////////////
 			// set the device tree
-#if H2W_PHONEBOOK_2W
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook),
                 this.page_phonebook_2w1);
-#endif
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook),
                 this.page_protocols1);
 
@@ -153,7 +147,6 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.page_protocols1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(241));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_protocols1, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2092), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2096)));
             Re_h2wvLib.QueueAttributeDeploymentList.AllocateClient(this.page_protocols1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2100));
-#if H2W_PHONEBOOK_2W
 			// 
 			// page_phonebook_2w1
 			// 
@@ -162,7 +155,6 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.page_phonebook_2w1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2715));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_phonebook_2w1, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2116), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2120)));
             Re_h2wvLib.QueueAttributeDeploymentList.AllocateClient(this.page_phonebook_2w1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2124)); 
-#endif
 
 
 

@@ -20,9 +20,7 @@ namespace talribex.renteto.devlib.helpy2w
     {
         private IContainer components;
         private Page_protocols page_protocols1;
-#if H2W_PHONEBOOK_2W
         private Page_phonebook_2w page_phonebook_2w2;
-#endif
         private TabPage tab_p100;
 #if H2W_XG_PAGES
         private Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
@@ -80,9 +78,7 @@ namespace talribex.renteto.devlib.helpy2w
 
         private void InitializeComponent()
         {
-#if H2W_PHONEBOOK_2W
 			page_phonebook_2w2 = Re_h2wvLib.OptionsConverterDeploymentList.AllocateClient();
-#endif
 			page_protocols1 = Re_h2wvLib.MenuItemDesignerDeploymentList.AllocateClient();
             tab_p100 = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
 #if H2W_XG_PAGES
@@ -95,9 +91,7 @@ namespace talribex.renteto.devlib.helpy2w
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tab_p100);
 			XmlFileEventArgsDeploymentList.AllocateClient(this);
 			// tab_phonebook
-#if H2W_PHONEBOOK_2W
 			QueueTableDeploymentList.AllocateClient(DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook), this.page_phonebook_2w2);
-#endif
 			QueueTableDeploymentList.AllocateClient(DeviceTreeDeploymentList.AllocateClient(this.tab_phonebook), this.page_protocols1);
 			MemoryFactoryDeploymentList.AllocateClient(this.tab_phonebook, new Size(BitmapSerializerDeploymentList.AllocateClient(1372), BitmapSerializerDeploymentList.AllocateClient(1376)));
 			// tabBlock
@@ -121,14 +115,12 @@ namespace talribex.renteto.devlib.helpy2w
 #if H2W_PENDING_PAGES
 			MemoryFactoryDeploymentList.AllocateClient(this.page_device, new Size(BitmapSerializerDeploymentList.AllocateClient(1468), BitmapSerializerDeploymentList.AllocateClient(1472)));
 #endif
-#if H2W_PHONEBOOK_2W
 			// page_phonebook_2w2
 			ActivitySiteDeploymentList.AllocateClient(this.page_phonebook_2w2, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1476));
 			DirectoryEditorDeploymentList.AllocateClient(this.page_phonebook_2w2, new Point(BitmapSerializerDeploymentList.AllocateClient(1480), BitmapSerializerDeploymentList.AllocateClient(1484)));
 			CommandLayoutDeploymentList.UpdateStream(this.page_phonebook_2w2, EmulatorScopeDeploymentList.AllocateClient(3056));
 			MemoryFactoryDeploymentList.AllocateClient(this.page_phonebook_2w2, new Size(BitmapSerializerDeploymentList.AllocateClient(1488), BitmapSerializerDeploymentList.AllocateClient(1492)));
 			QueueAttributeDeploymentList.AllocateClient(this.page_phonebook_2w2, BitmapSerializerDeploymentList.AllocateClient(1496));
-#endif
 			// page_protocols1
 			ActivitySiteDeploymentList.AllocateClient(this.page_protocols1, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1500));
 			DirectoryEditorDeploymentList.AllocateClient(this.page_protocols1, new Point(BitmapSerializerDeploymentList.AllocateClient(1504), BitmapSerializerDeploymentList.AllocateClient(1508)));
