@@ -18,5 +18,9 @@ namespace talribex.renteto.devlib.helpy2w
         internal void Helpy2W_BaseEndOfSerialDataBlock(object sender, EventArgs e) => base.DeviceGUIBase_EndOfSerialDataBlockReceiveEvent(sender, e);
 
         internal void Helpy2W_BaseDispose(bool disposing) => base.Dispose(disposing);
+
+        internal object[] Helpy2W_Device { set => DeviceSpecificData = value; }
+
+        internal object[] Helpy2W_Serial { set => SerialConnectionArgs = value; }
     }
 }
