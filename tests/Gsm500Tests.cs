@@ -117,6 +117,7 @@ namespace talribex.renteto.Tests
                     var tabs = UiScript.Descendants<TabControl>(window).Single(t => t.Name == "tabBlock");
                     Assert.Equal(new[] { "tab_phonebook", "tab_settings", "tab_alarms", "tab_advanced" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
                     Assert.Single(UiScript.Descendants<Panel_phonebook>(window));
+                    Assert.Single(UiScript.Descendants<Panel_alarms>(window).Single().Controls.Find("control_techAlarmMode", true));
                     window.Close();
                 }
         }

@@ -7,10 +7,13 @@ using talribex.renteto.general;
 namespace talribex.renteto.devlib.gsm3g4g
 {
     /// <summary>
-    /// The alarms page of the GSM500 windows. Its settings are those of 014's Panel_alarms_mod (gsmmod), which waits
-    /// for Control_protocolID (gsmmod): until the two are joined the page stands empty.
+    /// The alarms page of the GSM500 windows: the settings of 014's Panel_alarms_mod (protocol ID, destination, technical
+    /// alarms, autotest) under the name 013's windows use; every row shows on each GSM500 model.
     /// </summary>
-    public class Panel_alarms : Page__model { }
+    public class Panel_alarms : gsm3gmod.Panel_alarms_mod
+    {
+        public override void SetExtraControls(Enum_Devices deviceModel, bool isRealTimeConnection) { }
+    }
 
     /// <summary>The credit page of the GSM500 windows (no source of its settings exists in the repo): it stands empty.</summary>
     public class Panel_credit : Page__model { }
