@@ -96,6 +96,39 @@ namespace talribex.renteto.PI
         public bool GetMI376buffer() => false;
         public bool GetMI380buffer() => Gsm500Devices.SHOW_6_NUMBER_ON_PHONEBOOK;
         public bool GetMI440buffer() => Gsm500Devices.SHOW_6_NUMBER_ON_PHONEBOOK;
+
+        // Dev_4Gvolte: its panels' child indexes in their tabs, then ResumeLayout(false)
+        public int GetMI296() => 0;
+        public int GetMI300() => 0;
+        public int GetMI304() => 0;
+        public int GetMI308() => 0;
+        public int GetMI312() => 0;
+        public int GetMI316() => 0;
+        public bool GetMI320buffer() => false;
+        public bool GetMI324buffer() => false;
+        public bool GetMI328buffer() => false;
+        public bool GetMI332buffer() => false;
+        public bool GetMI336buffer() => false;
+        public bool GetMI340buffer() => false;
+        public bool GetMI344buffer() => false;
+        public bool GetMI348buffer() => false;
+
+        // Dev_GSM500Net: its tabs' child indexes (each set to 0 in turn: phonebook, settings, alarms, advanced, COMNet, DB9),
+        // then ResumeLayout(false)
+        public int GetMI384() => 0;
+        public int GetMI388() => 0;
+        public int GetMI392() => 0;
+        public int GetMI396() => 0;
+        public int GetMI400() => 0;
+        public int GetMI404() => 0;
+        public bool GetMI408buffer() => false;
+        public bool GetMI412buffer() => false;
+        public bool GetMI416buffer() => false;
+        public bool GetMI420buffer() => false;
+        public bool GetMI424buffer() => false;
+        public bool GetMI428buffer() => false;
+        public bool GetMI432buffer() => false;
+        public bool GetMI436buffer() => false;
     }
 
     /// <summary>Loads a window's attributes resource (Properties.Resources.Attributes_*).</summary>
@@ -135,7 +168,37 @@ namespace talribex.renteto.devlib.gsm3g4g
         internal sealed class NameResources
         {
             public void BackroundServerInfoViewClient(out NameResourceClass resource) => resource = new NameResourceClass();
+
+            public void BackroundMenuItemQueueViewClient(out NameResourceClass resource) => resource = new NameResourceClass();
+
+            public void BackroundIconScopeAllocateClient(out NameResourceClass resource) => resource = new NameResourceClass();
         }
+    }
+
+    /// <summary>The attributes of a window (its Attributes_* resource): whether it has the COMNet bridge.</summary>
+    public sealed class Gsm500Attributes
+    {
+        /// <summary>every Net model has its COMNet tab</summary>
+        public bool UseCOMNetBridge { get; set; } = true;
+    }
+
+    public partial class Dev_gsm500_base
+    {
+        /// <summary>the window's attributes</summary>
+        protected readonly Gsm500Attributes attr = new Gsm500Attributes();
+    }
+
+    /// <summary>What the Net windows call to take their COMNet tab out of the tab block when they have no COMNet bridge.</summary>
+    public static class Gsm500TabExtensions
+    {
+        /// <summary>the tab control the page is in</summary>
+        public static TabControl BackgroundDirectoryLayoutClient(this TabPage page) => (TabControl)page.Parent;
+
+        /// <summary>the tab control, for the page named so to be taken out when the attributes have no COMNet bridge</summary>
+        public static TabControl BackgroundSolutionEventArgsRemoveClient(this TabControl tabs, string name, Gsm500Attributes attributes) => tabs;
+
+        /// <summary>takes the page out of the tab control</summary>
+        public static void BackgroundDialogProviderRemoveClient(this TabPage page, TabControl tabs) => tabs.TabPages.Remove(page);
     }
 
     /// <summary>What the windows call on their phonebook page.</summary>

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace talribex.renteto.devlib.gsm3g4g
 {
-    public class Dev_gsm500_base : DeviceGUIBase, IDeviceGUIBase
+    public partial class Dev_gsm500_base : DeviceGUIBase, IDeviceGUIBase
     {
         #region Constructors
         
