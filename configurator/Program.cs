@@ -25,6 +25,7 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.Gsm500FcontrolloGD, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_GD(s, c, r) },
                 { Enum_Devices.GsmFgate, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM600_GC(s, c, r) },
                 { Enum_Devices.net500Fcontrollo, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM500Net(s, c, r) },
+                { Enum_Devices.T4GvolteBox, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_4Gvolte(s, c, r) },
                 { Enum_Devices.T3Gevox, (s, c, r) => new devlib.gsm3gmod.Dev_3GEvox(s, c, r) },
                 { Enum_Devices.YRelayRouterSodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
                 { Enum_Devices.T4G_router_sodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },

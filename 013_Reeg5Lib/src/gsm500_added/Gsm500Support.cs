@@ -224,3 +224,31 @@ namespace talribex.renteto.devlib
         public static bool DebugMode => System.Diagnostics.Debugger.IsAttached;
     }
 }
+
+namespace talribex.renteto.annotation
+{
+    /// <summary>What a page's control does, for the tools that list the configurable functions of a device.</summary>
+    public enum CtrlFunc
+    {
+        None, AutotestConfigurable, CLIPhoneCallNumberConfigurable, AutotestTransmissionModeConfigurable, AutotestFrequencyConfigurable,
+        CLIcallingDurationConfigurable,
+    }
+
+    /// <summary>Describes a page's control (its description, extra notes and function).</summary>
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class RentetoInfoAttribute : Attribute
+    {
+        public RentetoInfoAttribute(string desc, string extra = "", CtrlFunc ctrlfunc = CtrlFunc.None)
+        {
+            Description = desc;
+            Extra = extra;
+            Function = ctrlfunc;
+        }
+
+        public string Description { get; }
+
+        public string Extra { get; }
+
+        public CtrlFunc Function { get; }
+    }
+}

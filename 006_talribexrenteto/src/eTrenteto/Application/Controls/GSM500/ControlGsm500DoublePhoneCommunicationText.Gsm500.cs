@@ -28,3 +28,14 @@ namespace talribex.renteto.controls.gsm500
         }
     }
 }
+
+namespace talribex.renteto.controls.gsm500
+{
+    /// <summary>The 013 autotest page's names for the number's title, its description and the destination it starts with.</summary>
+    public partial class ControlGsm500DoublePhoneCommunicationText
+    {
+        [Category("Z Layout")] public string TitoloInterno { get => Text_title_text; set => Text_title_text = value; }
+        [Category("Z Informazioni")] public string DescrizioneNumeri { get; set; }
+        [Category("Z Programmazione")] public string NumeroDestinazione { get; set; }
+    }
+}
