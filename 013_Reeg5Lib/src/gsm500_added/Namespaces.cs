@@ -16,3 +16,7 @@ namespace talribex.renteto.devlib.p1_p2_hottap { }
 namespace talribex.renteto.myCom.modbus.logical { }
 namespace talribex.renteto.resourceHolders { }
 namespace talribex.renteto.ui { }
+namespace talribex.renteto.IO { }
+namespace talribex.renteto.devform { }
+namespace talribex.renteto.lib { }
+namespace talribex.renteto.controlsLib { }

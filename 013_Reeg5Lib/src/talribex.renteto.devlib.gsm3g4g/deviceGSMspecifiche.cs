@@ -5,7 +5,7 @@ using Re_eg5Lib;
 
 namespace talribex.renteto.devlib.gsm3g4g
 {
-    public static class Dev_3GNext__spec
+    public static partial class Dev_3GNext__spec
     {
         /// <summary>
         /// show or hide the last number of the telephone number (useful for the _3G Next/S)

@@ -15,5 +15,9 @@ namespace talribex.renteto.devlib.gsm3g4g.Properties
         internal static string Attributes_gsm500_comnet => manager.GetString(nameof(Attributes_gsm500_comnet), Culture);
 
         internal static string Attributes_4Gvolte => manager.GetString(nameof(Attributes_4Gvolte), Culture);
+
+        /// <summary>the 3G / 4G models' logo (a blank placeholder: the art is not in the repo)</summary>
+        internal static System.Drawing.Bitmap LOGO_GSM =>
+            new System.Drawing.Bitmap(typeof(Resources).Assembly.GetManifestResourceStream("talribex.renteto.devlib.gsm3g4g.Properties.LOGO_GSM.png"));
     }
 }
