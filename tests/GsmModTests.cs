@@ -42,6 +42,10 @@ namespace talribex.renteto.Tests
         /// <summary>the text box of a text control</summary>
         private static TextBox Text(Control root, string name) => Field<TextBox>(Control<Control_textbox>(root, name), "tb_component");
 
+        /// <summary>the number box of the R2R panel's relay duration</summary>
+        private static controls.SimpleElements.MyNumeric Relay(Control root) =>
+            Field<controls.SimpleElements.MyNumeric>(Control<controls.gsm500.Control_gsm500relayGsm500>(root, "_controlGsm500RelayDuration"), "numeric_component");
+
         /// <summary>the window on the stand-in's serial line, its password given, shown</summary>
         private static DeviceGUIBase OnSerial(Enum_Devices device, SerialDevice standIn)
         {
@@ -115,6 +119,7 @@ namespace talribex.renteto.Tests
                     Number(window, "control_preset1").Text = "0212345678";
                     Number(window, "control_autotest_number").Text = "3331234567";
                     Text(window, "control_apnUsername").Text = "web";
+                    Relay(window).MyValue = 25;
                     Toolbar(window, "butt_serial_sendAll", device);
                     window.Close();
                 }
@@ -122,6 +127,7 @@ namespace talribex.renteto.Tests
                 Assert.Equal("0212345678", stored["PRESET1"]);
                 Assert.Equal("3331234567", stored["ATNUM"]);
                 Assert.Equal("web", stored["APNUSER"]);
+                Assert.Equal("1234025", stored["R2RDUR"]);   // the relay duration: password and value, 3 digits
 
                 using (var window = OnSerial(Enum_Devices.T3Gevox, device))
                 {
@@ -129,6 +135,7 @@ namespace talribex.renteto.Tests
                     Assert.Equal("0212345678", Number(window, "control_preset1").Text);
                     Assert.Equal("3331234567", Number(window, "control_autotest_number").Text);
                     Assert.Equal("web", Text(window, "control_apnUsername").Text);
+                    Assert.Equal(25, Relay(window).MyValue);
                     window.Close();
                 }
             }

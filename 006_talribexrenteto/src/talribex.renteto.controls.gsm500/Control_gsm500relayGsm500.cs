@@ -7,7 +7,7 @@ using talribex.renteto.controls.SimpleElements;
 
 namespace talribex.renteto.controls.gsm500
 {
-    public class Control_gsm500relayGsm500 : Control_gsm500base
+    public partial class Control_gsm500relayGsm500 : Control_gsm500base
     {
         private System.ComponentModel.IContainer components;
         private Label lbl_numeric;

@@ -2,6 +2,7 @@
 // the libraries they stood for are not in it, and nothing the files call is in them. Declared empty so that those lines stand.
 namespace ET_qrshowlib { }
 namespace talribex.qr { }
+namespace talribex.RenteTo.DataTypes { }
 namespace talribex.utilities { }
 namespace talribex.utils { }
 namespace talribex.renteto.corelib.gsmLogics { }
@@ -9,6 +10,7 @@ namespace talribex.renteto.devlib.GalnelioSpecific { }
 namespace talribex.renteto.devlib.genericheaters { }
 namespace talribex.renteto.devlib.gsm3g { }
 namespace talribex.renteto.devlib.gsmLib { }
+namespace talribex.renteto.devlib.gsm500mod { }
 namespace talribex.renteto.devlib.gsmmod { }
 namespace talribex.renteto.eg_ctrllib { }
 namespace talribex.renteto.eg6control { }

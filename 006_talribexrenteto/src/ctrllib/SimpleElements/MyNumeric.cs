@@ -66,5 +66,13 @@ namespace talribex.renteto.controls.SimpleElements
 
         [Browsable(false)]
         public HorizontalAlignment MyNumericTextAlign { get => TextAlign; set => TextAlign = value; }
+
+        /// <summary> the background of a valid value </summary>
+        [Browsable(false)]
+        public System.Drawing.Color OkBackColor { get; set; }
+
+        /// <summary> the background as it stands </summary>
+        [Browsable(false)]
+        public System.Drawing.Color StandardBackColor { get => BackColor; set => BackColor = value; }
     }
 }

@@ -17,9 +17,7 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
     public partial class Dev_4GRouter_ElvonixReq : Dev_GSM_mode_base, IDeviceGUISpecific
     {
         private System.ComponentModel.IContainer components;
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
         private Panel_R2R_mod panel_r2r;
-#endif
 #if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
 #endif
@@ -118,9 +116,7 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_4GRouter_ElvonixReq));
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             panel_r2r = new Panel_R2R_mod();
-#endif
 #if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             panel_GC_mod2 = new Panel_GC_mod();
 #endif
@@ -131,10 +127,8 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
             tab_data.SuspendLayout();
             tab_phonebook.SuspendLayout();
             SuspendLayout();
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             tab_advanced.Controls.Add(panel_r2r);
             tab_advanced.Controls.SetChildIndex(panel_r2r, 0);
-#endif
 #if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             tab_advanced.Controls.SetChildIndex(panel_advancedSettings, 0);
             tab_alarms.Controls.Add(panel_GC_mod2);
@@ -147,10 +141,8 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
 #if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             resources.ApplyResources(panel_advancedSettings, "panel_advancedSettings");
 #endif
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             resources.ApplyResources(panel_r2r, "panel_r2r");
             panel_r2r.Name = "panel_r2r";
-#endif
 #if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             resources.ApplyResources(panel_GC_mod2, "panel_GC_mod2");
             panel_GC_mod2.Name = "panel_GC_mod2";

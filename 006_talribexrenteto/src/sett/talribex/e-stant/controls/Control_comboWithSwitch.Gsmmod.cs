@@ -16,5 +16,19 @@ namespace talribex.renteto.controls
         public Color backColor { get => BackColor; set => BackColor = value; }
         [DefaultValue(0)]
         public int selectedIndex { get => combo_component.SelectedIndex; set { if (value < combo_component.Items.Count) combo_component.SelectedIndex = value; } }
+        /// <summary> the combo's texts as 014's R2R panel gives them (externalTextArray); the list starts on its first item, as Clear leaves it </summary>
+        [Localizable(true)]
+        public string[] ComboBoxArray { get => externalTextArray; set { externalTextArray = value; if (combo_component.SelectedIndex < 0) selectedIndex = 0; } }
+        /// <summary> the state of the switch </summary>
+        public bool SwitchState { get => tof_value.Checked; set => tof_value.Checked = value; }
+        // the designer's choice of where the values come from (an array or a struct of the device's tables); the R2R panel
+        // sets none of them: the combo's values are its own
+        public bool AccordingArray { get; set; }
+        public int AccordingArrayIndex { get; set; }
+        public bool AccordingStruct { get; set; }
+        public int AccordingStructIndex { get; set; }
+        public int AccordingStructType { get; set; }
+        public int ComboBoxArrayIndex { get; set; }
+        public int ComboBoxArrayLength { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace talribex.renteto
     /// The strings panel_phonebook reads from the obfuscated original's lost string resource, in their plainest form: each
     /// number's title (LabelInnerText); its offered number and deployment paths are empty.
     /// </summary>
-    internal static class Re_eg6mod
+    internal static partial class Re_eg6mod
     {
         internal const string X_3414 = ""; // control_preset5.DeploymentPhoneNumber
         internal const string X_3415 = ""; // control_preset5.DeploymentPhonePath

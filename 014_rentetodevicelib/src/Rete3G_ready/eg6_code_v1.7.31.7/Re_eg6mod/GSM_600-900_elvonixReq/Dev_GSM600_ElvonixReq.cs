@@ -15,9 +15,7 @@ namespace talribex.renteto.devlib.gsm3gmod
     public partial class Dev_GSM600_ElvonixReq : Dev_GSM_mode_base, IDeviceGUISpecific
     {
         private IContainer components;
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
         protected Panel_R2R_mod panel_R2R_mod1;
-#endif
 #if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
 #endif

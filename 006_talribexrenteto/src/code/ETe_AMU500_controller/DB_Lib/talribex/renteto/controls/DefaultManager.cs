@@ -106,6 +106,8 @@ namespace talribex.renteto.controls
         public string Name => Code;
         /// <summary> the default is meant as it stands (a date default is otherwise today) </summary>
         public bool LockConfirmed { get; set; }
+        /// <summary> the default's switch mark (1 or 2: the value is announced, as the gsm500 relay reads it) </summary>
+        public int sign { get; set; }
         private const char SEPARATOR = '§';
         private const string SEPARATOR_STRING = "§";
 
