@@ -42,6 +42,9 @@ namespace talribex.renteto.Tests
         /// <summary>the text box of a text control</summary>
         private static TextBox Text(Control root, string name) => Field<TextBox>(Control<Control_textbox>(root, name), "tb_component");
 
+        /// <summary>the list of a combo control</summary>
+        private static ComboBox Combo(Control root, string name) => Field<ComboBox>(Control<Control_comboWithSwitch>(root, name), "combo_component");
+
         /// <summary>the number box of the R2R panel's relay duration</summary>
         private static controls.SimpleElements.MyNumeric Relay(Control root) =>
             Field<controls.SimpleElements.MyNumeric>(Control<controls.gsm500.Control_gsm500relayGsm500>(root, "_controlGsm500RelayDuration"), "numeric_component");
@@ -120,6 +123,8 @@ namespace talribex.renteto.Tests
                     Number(window, "control_autotest_number").Text = "3331234567";
                     Text(window, "control_apnUsername").Text = "web";
                     Relay(window).MyValue = 25;
+                    Text(window, "control_nationalPrefix").Text = "0039";
+                    Combo(window, "control_lineInterdigitTime").SelectedIndex = 2;
                     Toolbar(window, "butt_serial_sendAll", device);
                     window.Close();
                 }
@@ -128,6 +133,8 @@ namespace talribex.renteto.Tests
                 Assert.Equal("3331234567", stored["ATNUM"]);
                 Assert.Equal("web", stored["APNUSER"]);
                 Assert.Equal("1234025", stored["R2RDUR"]);   // the relay duration: password and value, 3 digits
+                Assert.Equal("0039", stored["NATPREFIX"]);    // Settings and Advanced: 013's twin pages
+                Assert.Equal("7", stored["INTERDIGIT"]);
 
                 using (var window = OnSerial(Enum_Devices.T3Gevox, device))
                 {
@@ -136,6 +143,8 @@ namespace talribex.renteto.Tests
                     Assert.Equal("3331234567", Number(window, "control_autotest_number").Text);
                     Assert.Equal("web", Text(window, "control_apnUsername").Text);
                     Assert.Equal(25, Relay(window).MyValue);
+                    Assert.Equal("0039", Text(window, "control_nationalPrefix").Text);
+                    Assert.Equal(2, Combo(window, "control_lineInterdigitTime").SelectedIndex);
                     window.Close();
                 }
             }

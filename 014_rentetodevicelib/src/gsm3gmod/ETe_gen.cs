@@ -20,6 +20,9 @@ namespace talribex.renteto.devlib.gsm3gmod
         internal static void SetDevicePasswordController(Form form, bool isRealTimeCommunication, TabControl pages) => pages.Enabled = true;
 
         internal static void SetControlEnabled(bool enabled, Control control) => control.Enabled = enabled;
+
+        /// <summary>the control whose answer carries the device's version (the Settings page's version receiver)</summary>
+        internal static void SetVersionController(DeviceGUIBase form, IReceiverControl control) => form.UseAsVersionControl(control);
     }
 
     /// <summary>The gsm3gmod windows' firmware-update helpers: the serial channel the 007 dialog takes over, and back.</summary>

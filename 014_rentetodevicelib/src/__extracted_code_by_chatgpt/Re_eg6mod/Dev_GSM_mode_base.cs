@@ -27,17 +27,13 @@ namespace talribex.renteto.devlib.gsm3gmod
         protected System.Windows.Forms.TabPage tab_advanced;
         protected System.Windows.Forms.TabPage tab_alarms;
         protected System.Windows.Forms.TabPage tab_settings;
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
         protected Panel_mainSettings_mod panel_mainSettings;
-#endif
         protected System.Windows.Forms.TabPage tab_data;
         protected Panel_GPRS_mod panel_GPRS_mod1;
         protected System.Windows.Forms.TabPage tab_phonebook;
         protected Panel_phonebook panel_phonebook;
         protected Panel_alarms_mod panel_alarms_mod;
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
         protected Panel_advancedSettings_mod panel_advancedSettings;
-#endif
 
         #endregion
 
@@ -62,9 +58,7 @@ namespace talribex.renteto.devlib.gsm3gmod
                 this.updateMessagesToolStripMenuItem.Visible =
                 ETe_gen.IsRestrictToDev;
 
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             this.commandSender = this.panel_mainSettings;
-#endif
             this.PerformLayout();
         }
 
@@ -110,9 +104,7 @@ namespace talribex.renteto.devlib.gsm3gmod
 
         public void SetVersionController()
         {
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             ETe_gen.SetVersionController(this, this.panel_mainSettings.command_textReceiver1);
-#endif
         }
 
         public void SetWorking_specific(CommunicationBase comm)
@@ -191,15 +183,11 @@ namespace talribex.renteto.devlib.gsm3gmod
             this.tab_phonebook = new System.Windows.Forms.TabPage();
             this.panel_phonebook = new Panel_phonebook();
             this.tab_settings = new System.Windows.Forms.TabPage();
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             this.panel_mainSettings = new Panel_mainSettings_mod();
-#endif
             this.tab_alarms = new System.Windows.Forms.TabPage();
             this.panel_alarms_mod = new Panel_alarms_mod();
             this.tab_advanced = new System.Windows.Forms.TabPage();
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             this.panel_advancedSettings = new Panel_advancedSettings_mod();
-#endif
             this.tab_data = new System.Windows.Forms.TabPage();
             this.panel_GPRS_mod1 = new Panel_GPRS_mod();
             this.tabBlock.SuspendLayout();
@@ -235,18 +223,14 @@ namespace talribex.renteto.devlib.gsm3gmod
             //
             // tab_settings
             //
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             this.tab_settings.Controls.Add(this.panel_mainSettings);
-#endif
             resources.ApplyResources(this.tab_settings, "tab_settings");
             this.tab_settings.Name = "tab_settings";
             //
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             // panel_mainSettings
             //
             resources.ApplyResources(this.panel_mainSettings, "panel_mainSettings");
             this.panel_mainSettings.Name = "panel_mainSettings";
-#endif
             //
             // tab_alarms
             //
@@ -261,18 +245,14 @@ namespace talribex.renteto.devlib.gsm3gmod
             //
             // tab_advanced
             //
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             this.tab_advanced.Controls.Add(this.panel_advancedSettings);
-#endif
             resources.ApplyResources(this.tab_advanced, "tab_advanced");
             this.tab_advanced.Name = "tab_advanced";
             //
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             // panel_advancedSettings
             //
             resources.ApplyResources(this.panel_advancedSettings, "panel_advancedSettings");
             this.panel_advancedSettings.Name = "panel_advancedSettings";
-#endif
             //
             // tab_data
             //

@@ -18,7 +18,7 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
     {
         private System.ComponentModel.IContainer components;
         private Panel_R2R_mod panel_r2r;
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
 #endif
 
@@ -117,7 +117,7 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_4GRouter_ElvonixReq));
             panel_r2r = new Panel_R2R_mod();
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             panel_GC_mod2 = new Panel_GC_mod();
 #endif
             tabBlock.SuspendLayout();
@@ -129,8 +129,8 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
             SuspendLayout();
             tab_advanced.Controls.Add(panel_r2r);
             tab_advanced.Controls.SetChildIndex(panel_r2r, 0);
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             tab_advanced.Controls.SetChildIndex(panel_advancedSettings, 0);
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             tab_alarms.Controls.Add(panel_GC_mod2);
             tab_alarms.Controls.SetChildIndex(panel_GC_mod2, 0);
 #endif
@@ -138,12 +138,10 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
             resources.ApplyResources(tab_data, "tab_data");
             resources.ApplyResources(panel_GPRS_mod1, "panel_GPRS_mod1");
             resources.ApplyResources(panel_alarms_mod, "panel_alarms_mod");
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             resources.ApplyResources(panel_advancedSettings, "panel_advancedSettings");
-#endif
             resources.ApplyResources(panel_r2r, "panel_r2r");
             panel_r2r.Name = "panel_r2r";
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             resources.ApplyResources(panel_GC_mod2, "panel_GC_mod2");
             panel_GC_mod2.Name = "panel_GC_mod2";
 #endif
