@@ -165,6 +165,23 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void TheVersionTheRouterAnswersOnItsSettingsPageSelectsItsVersion()
+        {
+            using (var device = new SerialDevice(113, Device, "--preset VER=4GR.R12.07"))
+            using (var window = OnSerial(Enum_Devices.T4G_router_sodReq, device))
+            {
+                Field<TabControl>(window, "tabBlock").SelectedIndex = 1;   // Settings
+                Application.DoEvents();
+                var receiver = Control<Command_textReceiver>(window, "command_textReceiver1");
+                Field<Button>(receiver, "butt_activation").PerformClick();
+                for (int i = 0; i < 100 && receiver.Value != "4GR.R12.07"; i++) { Thread.Sleep(50); Application.DoEvents(); }
+                Assert.Equal("4GR.R12.07", receiver.Value);
+                Assert.Equal(2, Field<int>(window, "SelectedVersion"));   // Russia
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void UpdateFirmwareOpensTheGsm600FirmwareDialogOnTheWindowsPort()
         {
             using (var device = new SerialDevice(111, Device))

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using talribex.renteto.communicators;
 
@@ -26,5 +27,21 @@ namespace talribex.renteto.devlib.gsm3gmod.elvonixReq
             { VERSION_INDEX_EUROPE, "Europe" },
             { VERSION_INDEX_RUSSIA, "Russia" },
         };
+
+        /// <summary>the version the device answers on the Settings page (its version receiver) is heard from the start</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            panel_mainSettings.ParsedVersionEvent += (sender, version) => VersionDetected(version);
+        }
+
+        /// <summary>a version string of the device's selects the Europe or the Russia version; the pages follow it</summary>
+        private void VersionDetected(string versionString)
+        {
+            int version = DoThingsAfterVersionDetection_specific(versionString);
+            if (version == ConnectionSelector.NOT_KNOWN_VERSION_INDEX) return;
+            SetSelectedVersion(version);
+            OrganizeTabsAndControls(communication.IsRealTimeCommunication, tabBlock);
+        }
     }
 }
