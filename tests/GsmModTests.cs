@@ -42,6 +42,13 @@ namespace talribex.renteto.Tests
         /// <summary>the text box of a text control</summary>
         private static TextBox Text(Control root, string name) => Field<TextBox>(Control<Control_textbox>(root, name), "tb_component");
 
+        /// <summary>the list of a combo control</summary>
+        private static ComboBox Combo(Control root, string name) => Field<ComboBox>(Control<Control_comboWithSwitch>(root, name), "combo_component");
+
+        /// <summary>the number box of the R2R panel's relay duration</summary>
+        private static controls.SimpleElements.MyNumeric Relay(Control root) =>
+            Field<controls.SimpleElements.MyNumeric>(Control<controls.gsm500.Control_gsm500relayGsm500>(root, "_controlGsm500RelayDuration"), "numeric_component");
+
         /// <summary>the window on the stand-in's serial line, its password given, shown</summary>
         private static DeviceGUIBase OnSerial(Enum_Devices device, SerialDevice standIn)
         {
@@ -115,6 +122,9 @@ namespace talribex.renteto.Tests
                     Number(window, "control_preset1").Text = "0212345678";
                     Number(window, "control_autotest_number").Text = "3331234567";
                     Text(window, "control_apnUsername").Text = "web";
+                    Relay(window).MyValue = 25;
+                    Text(window, "control_nationalPrefix").Text = "0039";
+                    Combo(window, "control_lineInterdigitTime").SelectedIndex = 2;
                     Toolbar(window, "butt_serial_sendAll", device);
                     window.Close();
                 }
@@ -122,6 +132,9 @@ namespace talribex.renteto.Tests
                 Assert.Equal("0212345678", stored["PRESET1"]);
                 Assert.Equal("3331234567", stored["ATNUM"]);
                 Assert.Equal("web", stored["APNUSER"]);
+                Assert.Equal("1234025", stored["R2RDUR"]);   // the relay duration: password and value, 3 digits
+                Assert.Equal("0039", stored["NATPREFIX"]);    // Settings and Advanced: 013's twin pages
+                Assert.Equal("7", stored["INTERDIGIT"]);
 
                 using (var window = OnSerial(Enum_Devices.T3Gevox, device))
                 {
@@ -129,6 +142,9 @@ namespace talribex.renteto.Tests
                     Assert.Equal("0212345678", Number(window, "control_preset1").Text);
                     Assert.Equal("3331234567", Number(window, "control_autotest_number").Text);
                     Assert.Equal("web", Text(window, "control_apnUsername").Text);
+                    Assert.Equal(25, Relay(window).MyValue);
+                    Assert.Equal("0039", Text(window, "control_nationalPrefix").Text);
+                    Assert.Equal(2, Combo(window, "control_lineInterdigitTime").SelectedIndex);
                     window.Close();
                 }
             }
@@ -145,6 +161,23 @@ namespace talribex.renteto.Tests
             {
                 Assert.Equal(index, window.DoThingsAfterVersionDetection_specific(version));
                 Assert.Equal(new[] { "Europe", "Russia" }, window.AvailableVersions.options.Values);
+            }
+        }
+
+        [Fact]
+        public void TheVersionTheRouterAnswersOnItsSettingsPageSelectsItsVersion()
+        {
+            using (var device = new SerialDevice(113, Device, "--preset VER=4GR.R12.07"))
+            using (var window = OnSerial(Enum_Devices.T4G_router_sodReq, device))
+            {
+                Field<TabControl>(window, "tabBlock").SelectedIndex = 1;   // Settings
+                Application.DoEvents();
+                var receiver = Control<Command_textReceiver>(window, "command_textReceiver1");
+                Field<Button>(receiver, "butt_activation").PerformClick();
+                for (int i = 0; i < 100 && receiver.Value != "4GR.R12.07"; i++) { Thread.Sleep(50); Application.DoEvents(); }
+                Assert.Equal("4GR.R12.07", receiver.Value);
+                Assert.Equal(2, Field<int>(window, "SelectedVersion"));   // Russia
+                window.Close();
             }
         }
 
