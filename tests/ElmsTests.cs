@@ -170,6 +170,36 @@ namespace talribex.renteto.Tests
         }
 
 
+        private static Control Page(Form w, string page) => w.Controls.Find(page, true).Single();
+
+        [Fact]
+        public void TheInputsPageReadsItsModesTextsAndDelaysFromTheBoardAndWritesThemBack()
+        {
+            // input 1: contact 1 (normally open), raises 2 (fault); its name "ABCD" in register pair 3000 (low byte first); delay 15 s
+            using (var board = new SerialDevice(124, Board, "--preset 3160=513,3000=1145258561,3170=15"))
+            {
+                string[] shown = null;
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 4; return true; }), Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => UiScript.Descendants<Control_hiddenString>(Page(w, "page_inputs1")).All(h => h.SyncStatus != SynchStatus.NOT_READ) && Shot("inputs")),
+                    W(w =>
+                    {
+                        var page = Page(w, "page_inputs1");
+                        var combo = page.Controls.Find("control_multiByte_combo1", true).Single();
+                        var name = page.Controls.Find("control_superstring_elms1", true).Single();
+                        shown = new[] { UiScript.Field<ComboBox>(combo, "combo_component_byte0").Text, UiScript.Field<ComboBox>(combo, "combo_component_byte1").Text,
+                            UiScript.Field<TextBox>(name, "tb_message").Text, Page(w, "page_inputs1").Controls.Find("control_numeric_elms1", true).OfType<Control_numeric_elms>().Single().GetCompleteCommand(false) };
+                        UiScript.Field<ComboBox>(combo, "combo_component_byte0").SelectedIndex = 2;
+                        UiScript.Field<TextBox>(name, "tb_message").Text = "LIFT";
+                        return true;
+                    }), Press("butt_serial_sendAll"),
+                    Until(w => Stored(board, 3000) != "1145258561" && Stored(board, 3160) == "514"));
+                Assert.Equal(new[] { "1 - Normally open", "2 - Fault", "ABCD", "3170W15" }, shown);
+                Assert.Equal("514", Stored(board, 3160));
+                Assert.Equal(BitConverter.ToUInt32(System.Text.Encoding.ASCII.GetBytes("LIFT"), 0).ToString(), Stored(board, 3000));
+            }
+        }
+
         private static bool Menu(Form w, string item)
         {
             UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();

@@ -92,7 +92,7 @@ namespace talribex.renteto.protocol
             int CKSUM = 0;
 
             for (int i = 0; i < dataLen; i += 2 / 2)
-                CKSUM += frame[7 + i] << (8 * i & 8);
+                CKSUM += frame[7 + i] << (8 * i); // four data bytes: the upper two shifted by 16 and 24
 
             pdata = new ProtocolData(ELMS_MARKER, Encoding.ASCII.GetBytes(string.Format("{0}{1}{2}", length0, (char)(dataLen == 4 ? READ_SYMBOL_4_BYTE : READ_SYMBOL_2_BYTE), CKSUM)));
             buffer.RemoveStartingBytes(8 + dataLen);

@@ -27,9 +27,7 @@ namespace talribex.renteto.devlib.elms
 		private Page_floorsCounters page_floorsCounters1;
 #endif
 		private TabPage tab_inputs;
-#if ELMS_PENDING_PAGES
 		private Page_inputs page_inputs1;
-#endif
 
 		/// <summary>
 		/// Clean up any resources being used.
@@ -70,9 +68,7 @@ namespace talribex.renteto.devlib.elms
 			this.tab_settings = new System.Windows.Forms.TabPage();
 			this.page_floorsSettings = new talribex.renteto.devlib.elms.Pages.Page_floorsSettings();
 			this.tab_inputs = new System.Windows.Forms.TabPage();
-#if ELMS_PENDING_PAGES
 			this.page_inputs1 = new talribex.renteto.devlib.elms.Pages.Page_inputs();
-#endif
 			this.tabBlock.SuspendLayout();
 			this.tab_main.SuspendLayout();
 			this.tab_sensors.SuspendLayout();
@@ -162,18 +158,14 @@ namespace talribex.renteto.devlib.elms
 			// tab_inputs
 			// 
 			resources.ApplyResources(this.tab_inputs, "tab_inputs");
-#if ELMS_PENDING_PAGES
 			this.tab_inputs.Controls.Add(this.page_inputs1);
-#endif
 			this.tab_inputs.Name = "tab_inputs";
 			this.tab_inputs.UseVisualStyleBackColor = true;
-#if ELMS_PENDING_PAGES
 			// 
 			// page_inputs1
 			// 
 			resources.ApplyResources(this.page_inputs1, "page_inputs1");
 			this.page_inputs1.Name = "page_inputs1";
-#endif
 			// 
 			// Dev_ELMS
 			// 

@@ -23,7 +23,7 @@ namespace talribex.renteto.devlib.elms
         private readonly ProtocolParams protocolParams = new ProtocolParams();
         private CommunicationBase registersChannel;
 
-        private static bool FourBytes(Control_base c) => (c as Control_numeric_elms)?.Use4Bytes == true || c.ByteCount == 4;
+        private static bool FourBytes(Control_base c) => (c as Control_numeric_elms)?.Use4Bytes == true || c.ByteCount == 4 || c is Control_hiddenString;
 
         /// <summary> the read and write codes of each register control </summary>
         private void UseElmsRegisters()
@@ -121,3 +121,7 @@ namespace talribex.renteto.devlib.elms
         internal static string parseCommand(this string command, string scope) => string.IsNullOrEmpty(scope) ? command : scope + command;
     }
 }
+
+// Namespaces Page_inputs names in `using` lines that hold nothing it uses (the original's libraries): declared empty
+namespace talribex.genlib.extensions.W { }
+namespace SolnoTro.basic { }

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 
 namespace talribex.renteto.controls
@@ -39,8 +40,11 @@ namespace talribex.renteto.controls
         /// <summary> position of the block in the superstring (page name) </summary>
         public int Index { get => Id; set => Id = value; }
 
-        /// <summary> characters of the long text one block holds: 32 characters, or 16 hex digits with UseBCD (as the superstring cuts it) </summary>
-        public int BlockLength => UseBCD ? 16 : 32;
+        /// <summary> characters of the long text one block holds: 32 characters, or 16 hex digits with UseBCD (as the superstring cuts it);
+        /// a block on an ELMS register (Command_fill "F&lt;n&gt;") holds the register pair n, n+1: four bytes (4 characters, 8 hex digits) </summary>
+        public int BlockLength => ElmsRegister ? (UseBCD ? 8 : 4) : (UseBCD ? 16 : 32);
+
+        private bool ElmsRegister => !string.IsNullOrEmpty(Command_fill);
 
         protected override bool CheckValidity() => true;
 
@@ -49,6 +53,8 @@ namespace talribex.renteto.controls
         public override string GetCompleteCommand(bool maskPassword)
         {
             if (!active) return string.Empty;
+            // an ELMS register pair: its four bytes as one value (low byte first), in decimal as the ELMS frames carry it
+            if (ElmsRegister) return PasswordPrefix(maskPassword) + Command + BitConverter.ToUInt32(message_array.Concat(new byte[4]).Take(4).ToArray(), 0);
             var sb = new StringBuilder(PasswordPrefix(maskPassword) + Command);
             foreach (byte b in message_array) sb.Append(b.ToString("X2", CultureInfo.InvariantCulture));
             return sb.ToString();
@@ -66,6 +72,8 @@ namespace talribex.renteto.controls
                     return ReverseParseResult.NOT_PARSABLE;
                 }
                 string hex = str.Substring(Command.Length);
+                if (ElmsRegister && uint.TryParse(hex, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out uint pair))
+                    hex = BitConverter.ToString(BitConverter.GetBytes(pair)).Replace("-", string.Empty); // the value's four bytes, low first
                 if (hex.Length == 0 || hex.Length % 2 != 0)
                 {
                     ParsedDataEvent?.Invoke(this, false);

@@ -32,7 +32,14 @@ namespace talribex.renteto.controls
         public bool UseBCD { get => Use_BCD; set => Use_BCD = value; }
 
         /// <summary> the blocks that read and send the parts of the text (page name of SetHiddenComponents) </summary>
-        public void InsertControl(List<Control_hiddenString> blocks) => SetHiddenComponents(blocks);
+        public void InsertControl(List<Control_hiddenString> blocks)
+        {
+            SetHiddenComponents(blocks);
+            if (blocks.Count == 0) return;
+            max_string_len = blocks[0].BlockLength; // the text is cut into the blocks' lengths
+            tb_message.MaxLength = max_string_len * blocks.Count;
+            tb_message.AllowEmpty = true; // Use_BCD lets "EVERYTHING" in; an empty text is sent as empty blocks
+        }
 
         private bool PVal_Activated => IsActive;
 
