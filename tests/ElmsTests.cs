@@ -200,6 +200,21 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void TheCountersTabReadsTheStopsPerFloorFromTheBoard()
+        {
+            using (var board = new SerialDevice(125, Board, "--preset 201=123456,233=70000"))
+            {
+                string[] counts = null;
+                Func<Form, int, Control_textbox_readonly> counter = (w, floor) => Page(w, "page_floorsCounters1").Controls.Find("control_textbox_readonly" + floor, true).OfType<Control_textbox_readonly>().Single();
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 2; return true; }), Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => counter(w, 33).SyncStatus != SynchStatus.NOT_READ && Shot("counters")),
+                    W(w => { counts = new[] { 1, 2, 33 }.Select(f => UiScript.Field<Label>(counter(w, f), "tb_component").Text).ToArray(); return true; }));
+                Assert.Equal(new[] { "123456", "0", "70000" }, counts);
+            }
+        }
+
         private static bool Menu(Form w, string item)
         {
             UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();

@@ -23,9 +23,7 @@ namespace talribex.renteto.devlib.elms
 		private Page_alarms page_alarms1;
 		private talribex.renteto.controls.Control_numeric_elms num_pwd;
 		private TabPage tab_counters;
-#if ELMS_PENDING_PAGES
 		private Page_floorsCounters page_floorsCounters1;
-#endif
 		private TabPage tab_inputs;
 		private Page_inputs page_inputs1;
 
@@ -62,9 +60,7 @@ namespace talribex.renteto.devlib.elms
 			this.page_sensors = new talribex.renteto.devlib.elms.Pages.Page_sensors();
 #endif
 			this.tab_counters = new System.Windows.Forms.TabPage();
-#if ELMS_PENDING_PAGES
 			this.page_floorsCounters1 = new talribex.renteto.devlib.elms.Pages.Page_floorsCounters();
-#endif
 			this.tab_settings = new System.Windows.Forms.TabPage();
 			this.page_floorsSettings = new talribex.renteto.devlib.elms.Pages.Page_floorsSettings();
 			this.tab_inputs = new System.Windows.Forms.TabPage();
@@ -129,19 +125,15 @@ namespace talribex.renteto.devlib.elms
 			// 
 			// tab_counters
 			// 
-#if ELMS_PENDING_PAGES
 			this.tab_counters.Controls.Add(this.page_floorsCounters1);
-#endif
 			resources.ApplyResources(this.tab_counters, "tab_counters");
 			this.tab_counters.Name = "tab_counters";
 			this.tab_counters.UseVisualStyleBackColor = true;
-#if ELMS_PENDING_PAGES
 			// 
 			// page_floorsCounters1
 			// 
 			resources.ApplyResources(this.page_floorsCounters1, "page_floorsCounters1");
 			this.page_floorsCounters1.Name = "page_floorsCounters1";
-#endif
 			// 
 			// tab_settings
 			// 
