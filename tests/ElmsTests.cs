@@ -215,6 +215,19 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void TheQrChannelShowsTheCodesOfThePagesValues()
+        {
+            int codes = 0;
+            string[] texts = null;
+            Start(new string[0], "butt_qr",
+                W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 3; Set(Floor(w, 1), 6); return true; }), Press("butt_QR_Send"),
+                f => { if (f is Dev_ELMS || (codes = UiScript.Descendants<PictureBox>(f).Count(p => p.Image != null)) == 0) return Answer("OK")(f) && false; Shot("qr"); f.Close(); return true; },
+                W(w => { texts = UiScript.Field<talribex.smsQR.SMSGenerator>(UiScript.Field<object>(w, "communication"), "smsGenerator").SMSes.ToArray(); return true; }));
+            Assert.True(codes > 0);
+            Assert.Contains("101W6", string.Join(";", texts).Split(';'));
+        }
+
         private static bool Menu(Form w, string item)
         {
             UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using talribex.renteto.communicators;
 using talribex.renteto.controls;
+using talribex.renteto.general;
 
 namespace talribex.renteto.devlib
 {
@@ -12,10 +13,26 @@ namespace talribex.renteto.devlib
 
         internal void UseAsVersionControl(IReceiverControl control) => SetVersionController(this, control);
 
+        /// <summary> 005's QR-code channel: the codes of the commands in the window's command text (intro, password scheme, separators of SERIAL_CONNECTION_ARGS), with the device's image </summary>
+        protected CommunicationBase CreateQRCodeCommunication()
+        {
+            object A(Enum_SerialConnectionArgsNames n) => GetSerialConnectionArguments(n);
+            return new Comm_QRCode(string.Empty, DeviceProductName, A(Enum_SerialConnectionArgsNames.SmsIntro), A(Enum_SerialConnectionArgsNames.PasswordScheme),
+                DeviceImage, string.Empty, A(Enum_SerialConnectionArgsNames.PasswordAndCommandSeparator), A(Enum_SerialConnectionArgsNames.CommandSeparator),
+                A(Enum_SerialConnectionArgsNames.InsertLastCommandSeparator));
+        }
+
         /// <summary> the serial channel's timeout (no answer after its retries) shows the base's message (DeviceGUIBase_TransmissionTimeout) </summary>
         internal void ShowTimeoutOf(CommunicationBase channel)
         {
             if (channel is Comm_serial serial) serial.TransmissionTimeout += DeviceGUIBase_TransmissionTimeout;
         }
+    }
+
+    /// <summary> a send on the QR-code channel (SendProgrammation: commands, their readable lines, the QR mode) in the order Comm_QRCode reads: mode, -, the PDF's lines </summary>
+    internal static class QRCodeChannelCommands
+    {
+        internal static void LoadCommandList(this Comm_QRCode c, List<talribex.smsQR.CodeRequest> list, List<System.Tuple<string, string>> lines, object mode) =>
+            c.SendData(list, mode ?? Enum_QRCODEMode.QRCODE, null, lines);
     }
 }

@@ -157,7 +157,7 @@ namespace talribex.renteto.devlib.elms
 				return new object[]
 				{
 					default( (Dictionary<int, string> options, int index) ), false,
-					Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.SECURE_DIGITAL, // the base opens no QR channel (SetWorkingMode)
+					Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.SECURE_DIGITAL | Enum_DeviceMode.QRCODE,
 					"ELMS", string.Empty, string.Empty,
 				};
 			}

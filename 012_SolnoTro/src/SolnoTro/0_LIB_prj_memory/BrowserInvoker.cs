@@ -35,6 +35,9 @@ namespace talribex.renteto.devlib
         case Enum_DeviceMode.HE_CONTROL:
           this.communication = this.CreateHeControlCommunication(args);
           break;
+        case Enum_DeviceMode.QRCODE:
+          this.communication = this.CreateQRCodeCommunication();
+          break;
         default:
           throw new ArgumentOutOfRangeException(nameof (deviceMode), (object) deviceMode, GlobalStrings.modeNotSupported);
       }
