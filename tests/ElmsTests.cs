@@ -228,6 +228,30 @@ namespace talribex.renteto.Tests
             Assert.Contains("101W6", string.Join(";", texts).Split(';'));
         }
 
+        private static T Sensor<T>(Form w, string name) where T : Control => Page(w, "page_sensors").Controls.Find(name, true).OfType<T>().Single();
+
+        [Fact]
+        public void TheSensorsTabReadsItsLevelsAndValuesFromTheBoard()
+        {
+            // level meter 1 on 301, the first read-only value on 311, door and light (one byte each) on 323
+            using (var board = new SerialDevice(126, Board, "--preset 301=55,311=1234,323=257"))
+            {
+                string[] shown = null;
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 1; return true; }), Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => Sensor<Control_base>(w, "control_multibyte_textbox_readonly1").SyncStatus != SynchStatus.NOT_READ && Shot("sensors")),
+                    W(w =>
+                    {
+                        var values = Sensor<Control_base>(w, "control_multibyte_textbox_readonly1");
+                        shown = new[] { UiScript.Field<Control>(Sensor<Control_levelMeter>(w, "control_levelMeter1"), "text_component").Text,
+                            UiScript.Field<Label>(Sensor<Control_textbox_readonly>(w, "control_textbox1"), "tb_component").Text,
+                            UiScript.Field<Label>(values, "tb_component_byte0").Text, UiScript.Field<Label>(values, "tb_component_byte1").Text };
+                        return true;
+                    }));
+                Assert.Equal(new[] { "55", "1234", "open", "on" }, shown);
+            }
+        }
+
         private static bool Menu(Form w, string item)
         {
             UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();

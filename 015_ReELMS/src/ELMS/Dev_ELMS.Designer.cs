@@ -14,9 +14,7 @@ namespace talribex.renteto.devlib.elms
 		protected TabControl tabBlock;
 		protected TabPage tab_main;
 		private TabPage tab_sensors;
-#if ELMS_PENDING_PAGES
 		private Page_sensors page_sensors;
-#endif
 		private Page_main page_main;
 		private TabPage tab_settings;
 		private Page_floorsSettings page_floorsSettings;
@@ -56,9 +54,7 @@ namespace talribex.renteto.devlib.elms
 			this.page_alarms1 = new talribex.renteto.devlib.elms.Pages.Page_alarms();
 			this.page_main = new talribex.renteto.devlib.elms.Pages.Page_main();
 			this.tab_sensors = new System.Windows.Forms.TabPage();
-#if ELMS_PENDING_PAGES
 			this.page_sensors = new talribex.renteto.devlib.elms.Pages.Page_sensors();
-#endif
 			this.tab_counters = new System.Windows.Forms.TabPage();
 			this.page_floorsCounters1 = new talribex.renteto.devlib.elms.Pages.Page_floorsCounters();
 			this.tab_settings = new System.Windows.Forms.TabPage();
@@ -109,19 +105,15 @@ namespace talribex.renteto.devlib.elms
 			// 
 			// tab_sensors
 			// 
-#if ELMS_PENDING_PAGES
 			this.tab_sensors.Controls.Add(this.page_sensors);
-#endif
 			resources.ApplyResources(this.tab_sensors, "tab_sensors");
 			this.tab_sensors.Name = "tab_sensors";
 			this.tab_sensors.UseVisualStyleBackColor = true;
-#if ELMS_PENDING_PAGES
 			// 
 			// page_sensors
 			// 
 			resources.ApplyResources(this.page_sensors, "page_sensors");
 			this.page_sensors.Name = "page_sensors";
-#endif
 			// 
 			// tab_counters
 			// 

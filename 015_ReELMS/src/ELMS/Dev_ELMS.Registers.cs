@@ -33,7 +33,7 @@ namespace talribex.renteto.devlib.elms
                 if (c.Command_fill == null || c.Command_fill.Length < 2 || c.Command_fill[0] != 'F' || !int.TryParse(c.Command_fill.Substring(1), out int register)) continue;
                 bool four = FourBytes(c);
                 c.Command_fill = register + (four ? "R" : "r");
-                c.Command = c is Control_textbox_readonly || c is Control_bitmap_viewer_16bit ? c.Command_fill : register + (four ? "W" : "w");
+                c.Command = c is Control_textbox_readonly || c is Control_bitmap_viewer_16bit || c is Control_levelMeter ? c.Command_fill : register + (four ? "W" : "w");
             }
         }
 

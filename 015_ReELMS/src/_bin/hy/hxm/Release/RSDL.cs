@@ -52,6 +52,7 @@ namespace Re_ELMS
 	sealed class ActivatorHelperDeploymentList
 	{
 		protected internal static readonly ActivatorHelperDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, int value) => c.LevelOfPrecedence = value;
 	}
 
 	sealed class ActivatorLayoutDeploymentList
@@ -67,6 +68,7 @@ namespace Re_ELMS
 	sealed class ActivatorStreamDeploymentList
 	{
 		protected internal static readonly ActivatorStreamDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, int[] values) => c.Text_value_byte1 = values;
 	}
 
 	sealed class ActivityResolverDeploymentList
@@ -182,16 +184,19 @@ namespace Re_ELMS
 	sealed class ComponentSetDeploymentList
 	{
 		internal static readonly ComponentSetDeploymentList childQuery;
+		internal static talribex.renteto.controls.SimpleElements.TitleLabel AllocateClient() => new talribex.renteto.controls.SimpleElements.TitleLabel();
 	}
 
 	sealed class ConfigConverterDeploymentList
 	{
 		protected internal static readonly ConfigConverterDeploymentList childQuery;
+		internal static void AllocateClient(System.Windows.Forms.TableLayoutControlCollection cells, System.Windows.Forms.Control c, int column, int row) => cells.Add(c, column, row);
 	}
 
 	sealed class ConfigSiteDeploymentList
 	{
 		internal static readonly ConfigSiteDeploymentList childQuery;
+		internal static System.Windows.Forms.TableLayoutPanel AllocateClient() => new System.Windows.Forms.TableLayoutPanel();
 	}
 
 	sealed class ConnectionLayoutDeploymentList
@@ -227,11 +232,13 @@ namespace Re_ELMS
 	sealed class DatabaseDictionaryDeploymentList
 	{
 		protected internal static readonly DatabaseDictionaryDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string color) => c.BorderColor = System.Drawing.ColorTranslator.FromHtml(color ?? string.Empty);
 	}
 
 	sealed class DatabaseFactoryDeploymentList
 	{
 		protected internal static readonly DatabaseFactoryDeploymentList childQuery;
+		internal static System.Windows.Forms.TableLayoutControlCollection AllocateClient(System.Windows.Forms.TableLayoutPanel panel) => panel.Controls;
 	}
 
 	sealed class DatabaseHelperDeploymentList
@@ -257,6 +264,7 @@ namespace Re_ELMS
 	sealed class DatabaseServiceDeploymentList
 	{
 		protected internal static readonly DatabaseServiceDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox_readonly c, talribex.renteto.controls.Control_textbox_readonly.EnumDataMode mode) => c.DataMode = mode;
 	}
 
 	sealed class DatabaseSettingsDeploymentList
@@ -267,6 +275,7 @@ namespace Re_ELMS
 	sealed class DeploymentConverterDeploymentList
 	{
 		protected internal static readonly DeploymentConverterDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool value) => c.IsSuperpippoControl = value;
 	}
 
 	sealed class DeploymentScopeDeploymentList
@@ -317,6 +326,7 @@ namespace Re_ELMS
 	sealed class DirectoryContextDeploymentList
 	{
 		protected internal static readonly DirectoryContextDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, int width) => c.Titles_width = width;
 	}
 
 	sealed class DirectoryDesignerDeploymentList
@@ -342,11 +352,13 @@ namespace Re_ELMS
 	sealed class DiskAttributeDeploymentList
 	{
 		protected internal static readonly DiskAttributeDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, int width) => c.Controls_width = width;
 	}
 
 	sealed class DiskTableDeploymentList
 	{
 		protected internal static readonly DiskTableDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox_readonly c, int width) => c.Text_title_width = width;
 	}
 
 	sealed class DockingPaneResolverDeploymentList
@@ -392,6 +404,7 @@ namespace Re_ELMS
 	sealed class DriveManagerDeploymentList
 	{
 		internal static readonly DriveManagerDeploymentList childQuery;
+		internal static System.Type AllocateClient(System.RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
 	}
 
 	sealed class DriveOptionsDeploymentList
@@ -427,6 +440,7 @@ namespace Re_ELMS
 	sealed class EmulatorSiteDeploymentList
 	{
 		internal static readonly EmulatorSiteDeploymentList childQuery;
+		internal static talribex.renteto.controls.Control_textbox_readonly AllocateClient() => new talribex.renteto.controls.Control_textbox_readonly();
 	}
 
 	sealed class EmulatorStackDeploymentList
@@ -442,27 +456,32 @@ namespace Re_ELMS
 	sealed class FileQueueDeploymentList
 	{
 		internal static readonly FileQueueDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.devlib.elms.Pages.Page_sensors page) => typeof(talribex.renteto.devlib.elms.Pages.Page_sensors).GetMethod("InitializeComponent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(page, null);
 	}
 
 	sealed class FormFactoryDeploymentList
 	{
 		protected internal static readonly FormFactoryDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_levelMeter c, int level) => c.Max_bar_level = level;
 	}
 
 	sealed class FormHelperDeploymentList
 	{
 		protected internal static readonly FormHelperDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, int address) => c.Address = address;
 	}
 
 	sealed class FormStackDeploymentList
 	{
 		internal static readonly FormStackDeploymentList childQuery;
+		internal static System.Windows.Forms.Control.ControlCollection AllocateClient(System.Windows.Forms.Control c) => c.Controls;
 		protected internal static readonly FormStackDeploymentList lastCancel;
 	}
 
 	sealed class FunctionDeploymentList
 	{
 		protected internal static readonly FunctionDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, int[] values) => c.Text_value_byte0 = values;
 	}
 
 	sealed class FunctionLayoutDeploymentList
@@ -473,6 +492,8 @@ namespace Re_ELMS
 	sealed class FunctionLoaderDeploymentList
 	{
 		internal static readonly FunctionLoaderDeploymentList childQuery;
+		internal static void UpdateStream(System.Windows.Forms.Control c, string name) => c.Name = name;
+		internal static void AllocateClient(System.Windows.Forms.Control c, string name) => c.Name = name;
 		protected internal static readonly FunctionLoaderDeploymentList lastCancel;
 	}
 
@@ -499,6 +520,7 @@ namespace Re_ELMS
 	sealed class ImageAttributeDeploymentList
 	{
 		protected internal static readonly ImageAttributeDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, bool show) => c.Show_byte0 = show;
 	}
 
 	sealed class ImageEditorDeploymentList
@@ -534,12 +556,15 @@ namespace Re_ELMS
 	sealed class MemoryInfoDeploymentList
 	{
 		internal static readonly MemoryInfoDeploymentList childQuery;
+		internal static void UpdateStream(System.Windows.Forms.Control c) => c.PerformLayout();
+		internal static void AllocateClient(System.Windows.Forms.Control c) => c.PerformLayout();
 		protected internal static readonly MemoryInfoDeploymentList lastCancel;
 	}
 
 	sealed class MemoryScopeDeploymentList
 	{
 		protected internal static readonly MemoryScopeDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, bool show) => c.Show_byte1 = show;
 	}
 
 	sealed class MenuConverterDeploymentList
@@ -550,6 +575,7 @@ namespace Re_ELMS
 	sealed class MenuInfoDeploymentList
 	{
 		internal static readonly MenuInfoDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.devlib.Page__model page, System.Windows.Forms.TableLayoutPanel panel) => page.MainPanel = panel;
 	}
 
 	sealed class MenuItemInvokerDeploymentList
@@ -560,6 +586,7 @@ namespace Re_ELMS
 	sealed class MenuItemResolverDeploymentList
 	{
 		protected internal static readonly MenuItemResolverDeploymentList childQuery;
+		internal static void AllocateClient(System.ComponentModel.ComponentResourceManager resources, object c, string name) => resources.ApplyResources(c, name);
 	}
 
 	sealed class MenuItemSiteDeploymentList
@@ -580,6 +607,7 @@ namespace Re_ELMS
 	sealed class MenuStreamDeploymentList
 	{
 		internal static readonly MenuStreamDeploymentList childQuery;
+		internal static void AllocateClient(System.Windows.Forms.ContainerControl c, System.Windows.Forms.AutoScaleMode mode) => c.AutoScaleMode = mode;
 	}
 
 	sealed class MethodScopeDeploymentList
@@ -615,6 +643,8 @@ namespace Re_ELMS
 	sealed class NodeSiteDeploymentList
 	{
 		internal static readonly NodeSiteDeploymentList childQuery;
+		internal static void UpdateStream(System.Windows.Forms.Control c) => c.SuspendLayout();
+		internal static void AllocateClient(System.Windows.Forms.Control c) => c.SuspendLayout();
 		protected internal static readonly NodeSiteDeploymentList lastCancel;
 	}
 
@@ -641,6 +671,7 @@ namespace Re_ELMS
 	sealed class PackageCollectionDeploymentList
 	{
 		protected internal static readonly PackageCollectionDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, int[] values) => c.Text_value_byte3 = values;
 	}
 
 	sealed class PackageContextDeploymentList
@@ -691,6 +722,7 @@ namespace Re_ELMS
 	sealed class PathEditorDeploymentList
 	{
 		internal static readonly PathEditorDeploymentList childQuery;
+		internal static talribex.renteto.controls.Control_multibyte_textbox_readonly AllocateClient() => new talribex.renteto.controls.Control_multibyte_textbox_readonly();
 	}
 
 	sealed class PathInvokerDeploymentList
@@ -711,11 +743,13 @@ namespace Re_ELMS
 	sealed class PathStreamDeploymentList
 	{
 		protected internal static readonly PathStreamDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool value) => c.IsReadOnly = value;
 	}
 
 	sealed class PcitureLayoutDeploymentList
 	{
 		protected internal static readonly PcitureLayoutDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string command) => c.Command_window = command;
 	}
 
 	sealed class PluginEventArgsDeploymentList
@@ -736,6 +770,7 @@ namespace Re_ELMS
 	sealed class ProcessHelperDeploymentList
 	{
 		protected internal static readonly ProcessHelperDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_multibyte_textbox_readonly c, int[] values) => c.Text_value_byte2 = values;
 	}
 
 	sealed class ProcessListDeploymentList
@@ -776,11 +811,13 @@ namespace Re_ELMS
 	sealed class ReferenceResolverDeploymentList
 	{
 		protected internal static readonly ReferenceResolverDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool value) => c.HexFormat = value;
 	}
 
 	sealed class ReferenceTypeDeploymentList
 	{
 		protected internal static readonly ReferenceTypeDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool value) => c.TrackChanges = value;
 	}
 
 	sealed class RegistryDeploymentList
@@ -826,6 +863,7 @@ namespace Re_ELMS
 	sealed class ServerListDeploymentList
 	{
 		protected internal static readonly ServerListDeploymentList childQuery;
+		internal static void AllocateClient(System.Windows.Forms.Control.ControlCollection controls, System.Windows.Forms.Control c) => controls.Add(c);
 	}
 
 	sealed class ServerOptionsDeploymentList
@@ -871,6 +909,7 @@ namespace Re_ELMS
 	sealed class StoreOptionsDeploymentList
 	{
 		internal static readonly StoreOptionsDeploymentList childQuery;
+		internal static System.ComponentModel.ComponentResourceManager AllocateClient(System.Type type) => new System.ComponentModel.ComponentResourceManager(type);
 	}
 
 	sealed class StreamHelperDeploymentList
@@ -881,6 +920,7 @@ namespace Re_ELMS
 	sealed class StreamLoaderDeploymentList
 	{
 		protected internal static readonly StreamLoaderDeploymentList childQuery;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string command) => c.Command_fill = command;
 	}
 
 	sealed class StreamResolverDeploymentList
@@ -896,6 +936,8 @@ namespace Re_ELMS
 	sealed class StubConverterDeploymentList
 	{
 		internal static readonly StubConverterDeploymentList childQuery;
+		internal static void UpdateStream(System.Windows.Forms.Control c, bool performLayout) => c.ResumeLayout(performLayout);
+		internal static void AllocateClient(System.Windows.Forms.Control c, bool performLayout) => c.ResumeLayout(performLayout);
 		protected internal static readonly StubConverterDeploymentList lastCancel;
 	}
 
