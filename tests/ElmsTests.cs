@@ -252,6 +252,20 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void TheSelectorConfirmedWithNoDeviceChosenClosesAndOpensNoWindow()
+        {
+            var main = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
+                .GetType("talribex.renteto.configurator.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var watch = Stopwatch.StartNew();
+            using (var script = UiScript.RunWithin(20000, f => f is talribex.renteto.devlib.DeviceSelector && Shot("selector") && UiScript.Click(f, "but_OK")))
+            {
+                main.Invoke(null, new object[] { new string[0] });
+                Assert.True(script.Finished);
+            }
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(15)); // the start returned by itself: no connection dialog, no window waited
+        }
+
         private static bool Menu(Form w, string item)
         {
             UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();
