@@ -170,6 +170,102 @@ namespace talribex.renteto.Tests
         }
 
 
+        private static Control Page(Form w, string page) => w.Controls.Find(page, true).Single();
+
+        [Fact]
+        public void TheInputsPageReadsItsModesTextsAndDelaysFromTheBoardAndWritesThemBack()
+        {
+            // input 1: contact 1 (normally open), raises 2 (fault); its name "ABCD" in register pair 3000 (low byte first); delay 15 s
+            using (var board = new SerialDevice(124, Board, "--preset 3160=513,3000=1145258561,3170=15"))
+            {
+                string[] shown = null;
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 4; return true; }), Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => UiScript.Descendants<Control_hiddenString>(Page(w, "page_inputs1")).All(h => h.SyncStatus != SynchStatus.NOT_READ) && Shot("inputs")),
+                    W(w =>
+                    {
+                        var page = Page(w, "page_inputs1");
+                        var combo = page.Controls.Find("control_multiByte_combo1", true).Single();
+                        var name = page.Controls.Find("control_superstring_elms1", true).Single();
+                        shown = new[] { UiScript.Field<ComboBox>(combo, "combo_component_byte0").Text, UiScript.Field<ComboBox>(combo, "combo_component_byte1").Text,
+                            UiScript.Field<TextBox>(name, "tb_message").Text, Page(w, "page_inputs1").Controls.Find("control_numeric_elms1", true).OfType<Control_numeric_elms>().Single().GetCompleteCommand(false) };
+                        UiScript.Field<ComboBox>(combo, "combo_component_byte0").SelectedIndex = 2;
+                        UiScript.Field<TextBox>(name, "tb_message").Text = "LIFT";
+                        return true;
+                    }), Press("butt_serial_sendAll"),
+                    Until(w => Stored(board, 3000) != "1145258561" && Stored(board, 3160) == "514"));
+                Assert.Equal(new[] { "1 - Normally open", "2 - Fault", "ABCD", "3170W15" }, shown);
+                Assert.Equal("514", Stored(board, 3160));
+                Assert.Equal(BitConverter.ToUInt32(System.Text.Encoding.ASCII.GetBytes("LIFT"), 0).ToString(), Stored(board, 3000));
+            }
+        }
+
+        [Fact]
+        public void TheCountersTabReadsTheStopsPerFloorFromTheBoard()
+        {
+            using (var board = new SerialDevice(125, Board, "--preset 201=123456,233=70000"))
+            {
+                string[] counts = null;
+                Func<Form, int, Control_textbox_readonly> counter = (w, floor) => Page(w, "page_floorsCounters1").Controls.Find("control_textbox_readonly" + floor, true).OfType<Control_textbox_readonly>().Single();
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 2; return true; }), Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => counter(w, 33).SyncStatus != SynchStatus.NOT_READ && Shot("counters")),
+                    W(w => { counts = new[] { 1, 2, 33 }.Select(f => UiScript.Field<Label>(counter(w, f), "tb_component").Text).ToArray(); return true; }));
+                Assert.Equal(new[] { "123456", "0", "70000" }, counts);
+            }
+        }
+
+        [Fact]
+        public void TheQrChannelShowsTheCodesOfThePagesValues()
+        {
+            int codes = 0;
+            string[] texts = null;
+            Start(new string[0], "butt_qr",
+                W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 3; Set(Floor(w, 1), 6); return true; }), Press("butt_QR_Send"),
+                f => { if (f is Dev_ELMS || (codes = UiScript.Descendants<PictureBox>(f).Count(p => p.Image != null)) == 0) return Answer("OK")(f) && false; Shot("qr"); f.Close(); return true; },
+                W(w => { texts = UiScript.Field<talribex.smsQR.SMSGenerator>(UiScript.Field<object>(w, "communication"), "smsGenerator").SMSes.ToArray(); return true; }));
+            Assert.True(codes > 0);
+            Assert.Contains("101W6", string.Join(";", texts).Split(';'));
+        }
+
+        private static T Sensor<T>(Form w, string name) where T : Control => Page(w, "page_sensors").Controls.Find(name, true).OfType<T>().Single();
+
+        [Fact]
+        public void TheSensorsTabReadsItsLevelsAndValuesFromTheBoard()
+        {
+            // level meter 1 on 301, the first read-only value on 311, door and light (one byte each) on 323
+            using (var board = new SerialDevice(126, Board, "--preset 301=55,311=1234,323=257"))
+            {
+                string[] shown = null;
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 1; return true; }), Press("butt_serial_readAll"), Answer("OK"),
+                    Until(w => Sensor<Control_base>(w, "control_multibyte_textbox_readonly1").SyncStatus != SynchStatus.NOT_READ && Shot("sensors")),
+                    W(w =>
+                    {
+                        var values = Sensor<Control_base>(w, "control_multibyte_textbox_readonly1");
+                        shown = new[] { UiScript.Field<Control>(Sensor<Control_levelMeter>(w, "control_levelMeter1"), "text_component").Text,
+                            UiScript.Field<Label>(Sensor<Control_textbox_readonly>(w, "control_textbox1"), "tb_component").Text,
+                            UiScript.Field<Label>(values, "tb_component_byte0").Text, UiScript.Field<Label>(values, "tb_component_byte1").Text };
+                        return true;
+                    }));
+                Assert.Equal(new[] { "55", "1234", "open", "on" }, shown);
+            }
+        }
+
+        [Fact]
+        public void TheSelectorConfirmedWithNoDeviceChosenClosesAndOpensNoWindow()
+        {
+            var main = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
+                .GetType("talribex.renteto.configurator.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var watch = Stopwatch.StartNew();
+            using (var script = UiScript.RunWithin(20000, f => f is talribex.renteto.devlib.DeviceSelector && Shot("selector") && UiScript.Click(f, "but_OK")))
+            {
+                main.Invoke(null, new object[] { new string[0] });
+                Assert.True(script.Finished);
+            }
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(15)); // the start returned by itself: no connection dialog, no window waited
+        }
+
         private static bool Menu(Form w, string item)
         {
             UiScript.Field<ToolStripMenuItem>(w, item).PerformClick();
