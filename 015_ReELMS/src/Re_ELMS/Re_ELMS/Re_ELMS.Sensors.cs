@@ -7,6 +7,10 @@ namespace Re_ELMS
 {
     // Page_sensors' helpers the obfuscator's shells (RSDL.cs) lack, each the one call its arguments and target show,
     // and the obfuscator's two constant tables (the lost encrypted resources "Re_ELMS%" and "Re_ELMS$") in their plainest form.
+    // Where a helper's target is a designer member, it is the one at the same place in Page_main's plain designer for the same
+    // kind of control (BorderColor, Command_fill, DataMode, HighlightColor, IsReadOnly, HexFormat, SynchMode, Address, Name,
+    // Command_window, ByteCount, TrackChanges); the few that stand where Page_main sets nothing set the control's own
+    // members of that type (the level meter's bar limits, the multibyte value's widths, shown bytes and value lists).
 
     internal sealed class PathEventArgsDeploymentList
     {
