@@ -147,7 +147,7 @@ namespace talribex.renteto.Tests
                     W(w => { Set(Floor(w, 2), 11); return true; }), Press("butt_serial_smart"),
                     Until(w => Stored(board, 102) == "11"),
                     W(w => { Set(Floor(w, 1), 0); Set(Floor(w, 2), 0); return true; }), Press("butt_serial_readAll"),
-                    Until(w => Floor(w, 2).GetCompleteCommand(false) == "102W11"),
+                    Until(w => Floor(w, 2).GetCompleteCommand(false) == "102W11" && Floor(w, 1).GetCompleteCommand(false) == "101W9"), // the floors are read 2 before 1
                     W(w => { shown = Floor(w, 1).GetCompleteCommand(false); return true; }));
                 Assert.Equal("9", Stored(board, 101));
                 Assert.Equal("11", Stored(board, 102));
@@ -264,6 +264,28 @@ namespace talribex.renteto.Tests
                 Assert.True(script.Finished);
             }
             Assert.True(watch.Elapsed < TimeSpan.FromSeconds(15)); // the start returned by itself: no connection dialog, no window waited
+        }
+
+        [Fact]
+        public void TheBoardsPasswordIsItsRegisterAndThePasswordBoxLeavesTheFramesAlone()
+        {
+            // ELMS frames carry register and value only: the board's password is register 2 (num_pwd), sent like any value
+            using (var board = new SerialDevice(127, Board))
+            {
+                Start(new[] { board.Port }, "butt_serial",
+                    W(w =>
+                    {
+                        UiScript.Field<TextBox>(w, "tb_password").Text = "1234";
+                        ((Button)UiScript.Field<Control>(w, "butt_changePassword")).PerformClick();
+                        Set(Control<Control_numeric_elms>(w, "num_pwd"), 123);
+                        UiScript.Field<TextBox>(Page(w, "page_inputs1").Controls.Find("control_superstring_elms1", true).Single(), "tb_message").Text = "LIFT";
+                        return true;
+                    }), Press("butt_serial_sendAll"),
+                    Until(w => Stored(board, 2) != null && Stored(board, 3000) != null && Stored(board, 3160) != null));
+                Assert.Equal("123", Stored(board, 2));
+                Assert.Equal(BitConverter.ToUInt32(System.Text.Encoding.ASCII.GetBytes("LIFT"), 0).ToString(), Stored(board, 3000));
+                Assert.Equal("0", Stored(board, 3160));
+            }
         }
 
         private static bool Menu(Form w, string item)

@@ -132,7 +132,7 @@ namespace talribex.renteto.controls {
 
         public override String GetCompleteCommand(Boolean maskPassword) {
             if(!CheckValidity()) return String.Empty;
-            var builder = new StringBuilder(PasswordPrefix(maskPassword) + Command);
+            var builder = new StringBuilder(Command); // as Control_numeric_elms: the ELMS frames carry no password
             var bytes = new Byte[4];
             for(Int32 j = 0; j < (_use4Bytes ? 4 : 2); j++)
                 if(_controls[j].SelectedIndex >= 0) bytes[j] = (Byte)_values[j][_controls[j].SelectedIndex];

@@ -53,8 +53,8 @@ namespace talribex.renteto.controls
         public override string GetCompleteCommand(bool maskPassword)
         {
             if (!active) return string.Empty;
-            // an ELMS register pair: its four bytes as one value (low byte first), in decimal as the ELMS frames carry it
-            if (ElmsRegister) return PasswordPrefix(maskPassword) + Command + BitConverter.ToUInt32(message_array.Concat(new byte[4]).Take(4).ToArray(), 0);
+            // an ELMS register pair: its four bytes as one value (low byte first), in decimal as the ELMS frames carry it (no password)
+            if (ElmsRegister) return Command + BitConverter.ToUInt32(message_array.Concat(new byte[4]).Take(4).ToArray(), 0);
             var sb = new StringBuilder(PasswordPrefix(maskPassword) + Command);
             foreach (byte b in message_array) sb.Append(b.ToString("X2", CultureInfo.InvariantCulture));
             return sb.ToString();
