@@ -90,275 +90,102 @@ namespace Re_ELMS
     {
         private static readonly Dictionary<int, int> Values = new Dictionary<int, int>
         {
-            { 5508, 0 }, // control_levelMeter1: column
-            { 5512, 1 }, // row
-            { 5516, 0 }, // titleLabel1: column
-            { 5520, 0 }, // row
-            { 5524, 0 }, // control_levelMeter2: column
-            { 5528, 2 }, // row
-            { 5532, 0 }, // control_levelMeter6: column
-            { 5536, 6 }, // row
-            { 5540, 0 }, // control_levelMeter7: column
-            { 5544, 7 }, // row
-            { 5548, 0 }, // control_levelMeter3: column
-            { 5552, 3 }, // row
-            { 5556, 0 }, // control_levelMeter8: column
-            { 5560, 8 }, // row
-            { 5564, 0 }, // control_levelMeter4: column
-            { 5568, 4 }, // row
-            { 5572, 0 }, // control_levelMeter5: column
-            { 5576, 5 }, // row
-            { 5580, 0 }, // control_levelMeter9: column
-            { 5584, 9 }, // row
-            { 5588, 0 }, // control_levelMeter10: column
-            { 5592, 10 }, // row
-            { 5596, 1 }, // control_textbox_readonly3: column
-            { 5600, 4 }, // row
-            { 5604, 1 }, // control_textbox1: column
-            { 5608, 1 }, // row
-            { 5612, 1 }, // control_textbox_readonly1: column
-            { 5616, 2 }, // row
-            { 5620, 1 }, // control_textbox_readonly5: column
-            { 5624, 6 }, // row
-            { 5628, 1 }, // control_textbox_readonly2: column
-            { 5632, 3 }, // row
-            { 5636, 1 }, // control_textbox_readonly4: column
-            { 5640, 5 }, // row
-            { 5644, 1 }, // control_textbox_readonly8: column
-            { 5648, 8 }, // row
-            { 5652, 1 }, // control_textbox_readonly9: column
-            { 5656, 9 }, // row
-            { 5660, 1 }, // control_textbox_readonly10: column
-            { 5664, 10 }, // row
-            { 5668, 1 }, // control_textbox_readonly11: column
-            { 5672, 11 }, // row
-            { 5676, 1 }, // control_textbox_readonly12: column
-            { 5680, 12 }, // row
-            { 5684, 1 }, // control_textbox_readonly6: column
-            { 5688, 7 }, // row
-            { 5692, 0 }, // control_multibyte_textbox_readonly1: column
-            { 5696, 11 }, // row
-            { 5700, 0 }, // control_levelMeter1: LevelOfPrecedence
-            { 5704, 1 }, // control_levelMeter1: IsReadOnly
-            { 5708, 0 }, // control_levelMeter1: HexFormat
-            { 5712, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter1: SynchMode
-            { 5716, 100 }, // control_levelMeter1: Max_bar_level
-            { 5720, 0 }, // control_levelMeter1: Address
-            { 5724, 0 }, // control_levelMeter1: Min_bar_level
-            { 5728, 2 }, // control_levelMeter1: ByteCount
+            { 5508, 0 }, { 5512, 1 }, // control_levelMeter1: column, row
+            { 5516, 0 }, { 5520, 0 }, // titleLabel1: column, row
+            { 5524, 0 }, { 5528, 2 }, // control_levelMeter2: column, row
+            { 5532, 0 }, { 5536, 6 }, // control_levelMeter6: column, row
+            { 5540, 0 }, { 5544, 7 }, // control_levelMeter7: column, row
+            { 5548, 0 }, { 5552, 3 }, // control_levelMeter3: column, row
+            { 5556, 0 }, { 5560, 8 }, // control_levelMeter8: column, row
+            { 5564, 0 }, { 5568, 4 }, // control_levelMeter4: column, row
+            { 5572, 0 }, { 5576, 5 }, // control_levelMeter5: column, row
+            { 5580, 0 }, { 5584, 9 }, // control_levelMeter9: column, row
+            { 5588, 0 }, { 5592, 10 }, // control_levelMeter10: column, row
+            { 5596, 1 }, { 5600, 4 }, // control_textbox_readonly3: column, row
+            { 5604, 1 }, { 5608, 1 }, // control_textbox1: column, row
+            { 5612, 1 }, { 5616, 2 }, // control_textbox_readonly1: column, row
+            { 5620, 1 }, { 5624, 6 }, // control_textbox_readonly5: column, row
+            { 5628, 1 }, { 5632, 3 }, // control_textbox_readonly2: column, row
+            { 5636, 1 }, { 5640, 5 }, // control_textbox_readonly4: column, row
+            { 5644, 1 }, { 5648, 8 }, // control_textbox_readonly8: column, row
+            { 5652, 1 }, { 5656, 9 }, // control_textbox_readonly9: column, row
+            { 5660, 1 }, { 5664, 10 }, // control_textbox_readonly10: column, row
+            { 5668, 1 }, { 5672, 11 }, // control_textbox_readonly11: column, row
+            { 5676, 1 }, { 5680, 12 }, // control_textbox_readonly12: column, row
+            { 5684, 1 }, { 5688, 7 }, // control_textbox_readonly6: column, row
+            { 5692, 0 }, { 5696, 11 }, // control_multibyte_textbox_readonly1: column, row
+            { 5700, 0 }, { 5704, 1 }, { 5708, 0 }, { 5712, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter1: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5716, 100 }, { 5720, 0 }, { 5724, 0 }, { 5728, 2 }, // control_levelMeter1: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5732, 0 }, // control_levelMeter1: TrackChanges
-            { 5736, 0 }, // control_levelMeter2: LevelOfPrecedence
-            { 5740, 1 }, // control_levelMeter2: IsReadOnly
-            { 5744, 0 }, // control_levelMeter2: HexFormat
-            { 5748, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter2: SynchMode
-            { 5752, 100 }, // control_levelMeter2: Max_bar_level
-            { 5756, 0 }, // control_levelMeter2: Address
-            { 5760, 0 }, // control_levelMeter2: Min_bar_level
-            { 5764, 2 }, // control_levelMeter2: ByteCount
+            { 5736, 0 }, { 5740, 1 }, { 5744, 0 }, { 5748, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter2: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5752, 100 }, { 5756, 0 }, { 5760, 0 }, { 5764, 2 }, // control_levelMeter2: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5768, 0 }, // control_levelMeter2: TrackChanges
-            { 5772, 0 }, // control_levelMeter6: LevelOfPrecedence
-            { 5776, 1 }, // control_levelMeter6: IsReadOnly
-            { 5780, 0 }, // control_levelMeter6: HexFormat
-            { 5784, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter6: SynchMode
-            { 5788, 100 }, // control_levelMeter6: Max_bar_level
-            { 5792, 0 }, // control_levelMeter6: Address
-            { 5796, 0 }, // control_levelMeter6: Min_bar_level
-            { 5800, 2 }, // control_levelMeter6: ByteCount
+            { 5772, 0 }, { 5776, 1 }, { 5780, 0 }, { 5784, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter6: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5788, 100 }, { 5792, 0 }, { 5796, 0 }, { 5800, 2 }, // control_levelMeter6: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5804, 0 }, // control_levelMeter6: TrackChanges
-            { 5808, 0 }, // control_levelMeter7: LevelOfPrecedence
-            { 5812, 1 }, // control_levelMeter7: IsReadOnly
-            { 5816, 0 }, // control_levelMeter7: HexFormat
-            { 5820, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter7: SynchMode
-            { 5824, 100 }, // control_levelMeter7: Max_bar_level
-            { 5828, 0 }, // control_levelMeter7: Address
-            { 5832, 0 }, // control_levelMeter7: Min_bar_level
-            { 5836, 2 }, // control_levelMeter7: ByteCount
+            { 5808, 0 }, { 5812, 1 }, { 5816, 0 }, { 5820, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter7: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5824, 100 }, { 5828, 0 }, { 5832, 0 }, { 5836, 2 }, // control_levelMeter7: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5840, 0 }, // control_levelMeter7: TrackChanges
-            { 5844, 0 }, // control_levelMeter3: LevelOfPrecedence
-            { 5848, 1 }, // control_levelMeter3: IsReadOnly
-            { 5852, 0 }, // control_levelMeter3: HexFormat
-            { 5856, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter3: SynchMode
-            { 5860, 100 }, // control_levelMeter3: Max_bar_level
-            { 5864, 0 }, // control_levelMeter3: Address
-            { 5868, 0 }, // control_levelMeter3: Min_bar_level
-            { 5872, 2 }, // control_levelMeter3: ByteCount
+            { 5844, 0 }, { 5848, 1 }, { 5852, 0 }, { 5856, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter3: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5860, 100 }, { 5864, 0 }, { 5868, 0 }, { 5872, 2 }, // control_levelMeter3: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5876, 0 }, // control_levelMeter3: TrackChanges
-            { 5880, 0 }, // control_levelMeter8: LevelOfPrecedence
-            { 5884, 1 }, // control_levelMeter8: IsReadOnly
-            { 5888, 0 }, // control_levelMeter8: HexFormat
-            { 5892, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter8: SynchMode
-            { 5896, 100 }, // control_levelMeter8: Max_bar_level
-            { 5900, 0 }, // control_levelMeter8: Address
-            { 5904, 0 }, // control_levelMeter8: Min_bar_level
-            { 5908, 2 }, // control_levelMeter8: ByteCount
+            { 5880, 0 }, { 5884, 1 }, { 5888, 0 }, { 5892, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter8: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5896, 100 }, { 5900, 0 }, { 5904, 0 }, { 5908, 2 }, // control_levelMeter8: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5912, 0 }, // control_levelMeter8: TrackChanges
-            { 5916, 0 }, // control_levelMeter4: LevelOfPrecedence
-            { 5920, 1 }, // control_levelMeter4: IsReadOnly
-            { 5924, 0 }, // control_levelMeter4: HexFormat
-            { 5928, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter4: SynchMode
-            { 5932, 100 }, // control_levelMeter4: Max_bar_level
-            { 5936, 0 }, // control_levelMeter4: Address
-            { 5940, 0 }, // control_levelMeter4: Min_bar_level
-            { 5944, 2 }, // control_levelMeter4: ByteCount
+            { 5916, 0 }, { 5920, 1 }, { 5924, 0 }, { 5928, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter4: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5932, 100 }, { 5936, 0 }, { 5940, 0 }, { 5944, 2 }, // control_levelMeter4: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5948, 0 }, // control_levelMeter4: TrackChanges
-            { 5952, 0 }, // control_levelMeter5: LevelOfPrecedence
-            { 5956, 1 }, // control_levelMeter5: IsReadOnly
-            { 5960, 0 }, // control_levelMeter5: HexFormat
-            { 5964, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter5: SynchMode
-            { 5968, 100 }, // control_levelMeter5: Max_bar_level
-            { 5972, 0 }, // control_levelMeter5: Address
-            { 5976, 0 }, // control_levelMeter5: Min_bar_level
-            { 5980, 2 }, // control_levelMeter5: ByteCount
+            { 5952, 0 }, { 5956, 1 }, { 5960, 0 }, { 5964, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter5: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 5968, 100 }, { 5972, 0 }, { 5976, 0 }, { 5980, 2 }, // control_levelMeter5: Max_bar_level, Address, Min_bar_level, ByteCount
             { 5984, 0 }, // control_levelMeter5: TrackChanges
-            { 5988, 0 }, // control_levelMeter9: LevelOfPrecedence
-            { 5992, 1 }, // control_levelMeter9: IsReadOnly
-            { 5996, 0 }, // control_levelMeter9: HexFormat
-            { 6000, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter9: SynchMode
-            { 6004, 100 }, // control_levelMeter9: Max_bar_level
-            { 6008, 0 }, // control_levelMeter9: Address
-            { 6012, 0 }, // control_levelMeter9: Min_bar_level
-            { 6016, 2 }, // control_levelMeter9: ByteCount
+            { 5988, 0 }, { 5992, 1 }, { 5996, 0 }, { 6000, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter9: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 6004, 100 }, { 6008, 0 }, { 6012, 0 }, { 6016, 2 }, // control_levelMeter9: Max_bar_level, Address, Min_bar_level, ByteCount
             { 6020, 0 }, // control_levelMeter9: TrackChanges
-            { 6024, 0 }, // control_levelMeter10: LevelOfPrecedence
-            { 6028, 1 }, // control_levelMeter10: IsReadOnly
-            { 6032, 0 }, // control_levelMeter10: HexFormat
-            { 6036, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter10: SynchMode
-            { 6040, 100 }, // control_levelMeter10: Max_bar_level
-            { 6044, 0 }, // control_levelMeter10: Address
-            { 6048, 0 }, // control_levelMeter10: Min_bar_level
-            { 6052, 2 }, // control_levelMeter10: ByteCount
+            { 6024, 0 }, { 6028, 1 }, { 6032, 0 }, { 6036, (int)talribex.renteto.controls.SynchStatus.sync }, // control_levelMeter10: LevelOfPrecedence, IsReadOnly, HexFormat, SynchMode
+            { 6040, 100 }, { 6044, 0 }, { 6048, 0 }, { 6052, 2 }, // control_levelMeter10: Max_bar_level, Address, Min_bar_level, ByteCount
             { 6056, 0 }, // control_levelMeter10: TrackChanges
-            { 6060, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly3: DataMode
-            { 6064, 0 }, // control_textbox_readonly3: LevelOfPrecedence
-            { 6068, 1 }, // control_textbox_readonly3: IsReadOnly
-            { 6072, 0 }, // control_textbox_readonly3: HexFormat
-            { 6076, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly3: SynchMode
-            { 6080, 0 }, // control_textbox_readonly3: Address
-            { 6084, 150 }, // control_textbox_readonly3: Text_title_width
-            { 6088, 2 }, // control_textbox_readonly3: ByteCount
+            { 6060, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6064, 0 }, { 6068, 1 }, { 6072, 0 }, // control_textbox_readonly3: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6076, (int)talribex.renteto.controls.SynchStatus.sync }, { 6080, 0 }, { 6084, 150 }, { 6088, 2 }, // control_textbox_readonly3: SynchMode, Address, Text_title_width, ByteCount
             { 6092, 0 }, // control_textbox_readonly3: TrackChanges
-            { 6096, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox1: DataMode
-            { 6100, 0 }, // control_textbox1: LevelOfPrecedence
-            { 6104, 1 }, // control_textbox1: IsReadOnly
-            { 6108, 0 }, // control_textbox1: HexFormat
-            { 6112, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox1: SynchMode
-            { 6116, 0 }, // control_textbox1: Address
-            { 6120, 150 }, // control_textbox1: Text_title_width
-            { 6124, 2 }, // control_textbox1: ByteCount
+            { 6096, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6100, 0 }, { 6104, 1 }, { 6108, 0 }, // control_textbox1: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6112, (int)talribex.renteto.controls.SynchStatus.sync }, { 6116, 0 }, { 6120, 150 }, { 6124, 2 }, // control_textbox1: SynchMode, Address, Text_title_width, ByteCount
             { 6128, 0 }, // control_textbox1: TrackChanges
-            { 6132, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly1: DataMode
-            { 6136, 0 }, // control_textbox_readonly1: LevelOfPrecedence
-            { 6140, 1 }, // control_textbox_readonly1: IsReadOnly
-            { 6144, 0 }, // control_textbox_readonly1: HexFormat
-            { 6148, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly1: SynchMode
-            { 6152, 0 }, // control_textbox_readonly1: Address
-            { 6156, 150 }, // control_textbox_readonly1: Text_title_width
-            { 6160, 2 }, // control_textbox_readonly1: ByteCount
+            { 6132, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6136, 0 }, { 6140, 1 }, { 6144, 0 }, // control_textbox_readonly1: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6148, (int)talribex.renteto.controls.SynchStatus.sync }, { 6152, 0 }, { 6156, 150 }, { 6160, 2 }, // control_textbox_readonly1: SynchMode, Address, Text_title_width, ByteCount
             { 6164, 0 }, // control_textbox_readonly1: TrackChanges
-            { 6168, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly5: DataMode
-            { 6172, 0 }, // control_textbox_readonly5: LevelOfPrecedence
-            { 6176, 1 }, // control_textbox_readonly5: IsReadOnly
-            { 6180, 0 }, // control_textbox_readonly5: HexFormat
-            { 6184, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly5: SynchMode
-            { 6188, 0 }, // control_textbox_readonly5: Address
-            { 6192, 0 }, // control_textbox_readonly5: IsSuperpippoControl
-            { 6196, 150 }, // control_textbox_readonly5: Text_title_width
-            { 6200, 2 }, // control_textbox_readonly5: ByteCount
-            { 6204, 0 }, // control_textbox_readonly5: TrackChanges
-            { 6208, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly2: DataMode
-            { 6212, 0 }, // control_textbox_readonly2: LevelOfPrecedence
-            { 6216, 1 }, // control_textbox_readonly2: IsReadOnly
-            { 6220, 0 }, // control_textbox_readonly2: HexFormat
-            { 6224, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly2: SynchMode
-            { 6228, 0 }, // control_textbox_readonly2: Address
-            { 6232, 150 }, // control_textbox_readonly2: Text_title_width
-            { 6236, 2 }, // control_textbox_readonly2: ByteCount
+            { 6168, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6172, 0 }, { 6176, 1 }, { 6180, 0 }, // control_textbox_readonly5: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6184, (int)talribex.renteto.controls.SynchStatus.sync }, { 6188, 0 }, { 6192, 0 }, { 6196, 150 }, // control_textbox_readonly5: SynchMode, Address, IsSuperpippoControl, Text_title_width
+            { 6200, 2 }, { 6204, 0 }, // control_textbox_readonly5: ByteCount, TrackChanges
+            { 6208, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6212, 0 }, { 6216, 1 }, { 6220, 0 }, // control_textbox_readonly2: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6224, (int)talribex.renteto.controls.SynchStatus.sync }, { 6228, 0 }, { 6232, 150 }, { 6236, 2 }, // control_textbox_readonly2: SynchMode, Address, Text_title_width, ByteCount
             { 6240, 0 }, // control_textbox_readonly2: TrackChanges
-            { 6244, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly4: DataMode
-            { 6248, 0 }, // control_textbox_readonly4: LevelOfPrecedence
-            { 6252, 1 }, // control_textbox_readonly4: IsReadOnly
-            { 6256, 0 }, // control_textbox_readonly4: HexFormat
-            { 6260, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly4: SynchMode
-            { 6264, 0 }, // control_textbox_readonly4: Address
-            { 6268, 150 }, // control_textbox_readonly4: Text_title_width
-            { 6272, 2 }, // control_textbox_readonly4: ByteCount
+            { 6244, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6248, 0 }, { 6252, 1 }, { 6256, 0 }, // control_textbox_readonly4: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6260, (int)talribex.renteto.controls.SynchStatus.sync }, { 6264, 0 }, { 6268, 150 }, { 6272, 2 }, // control_textbox_readonly4: SynchMode, Address, Text_title_width, ByteCount
             { 6276, 0 }, // control_textbox_readonly4: TrackChanges
-            { 6280, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly8: DataMode
-            { 6284, 0 }, // control_textbox_readonly8: LevelOfPrecedence
-            { 6288, 1 }, // control_textbox_readonly8: IsReadOnly
-            { 6292, 0 }, // control_textbox_readonly8: HexFormat
-            { 6296, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly8: SynchMode
-            { 6300, 0 }, // control_textbox_readonly8: Address
-            { 6304, 150 }, // control_textbox_readonly8: Text_title_width
-            { 6308, 2 }, // control_textbox_readonly8: ByteCount
+            { 6280, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6284, 0 }, { 6288, 1 }, { 6292, 0 }, // control_textbox_readonly8: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6296, (int)talribex.renteto.controls.SynchStatus.sync }, { 6300, 0 }, { 6304, 150 }, { 6308, 2 }, // control_textbox_readonly8: SynchMode, Address, Text_title_width, ByteCount
             { 6312, 0 }, // control_textbox_readonly8: TrackChanges
-            { 6316, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly9: DataMode
-            { 6320, 0 }, // control_textbox_readonly9: LevelOfPrecedence
-            { 6324, 1 }, // control_textbox_readonly9: IsReadOnly
-            { 6328, 0 }, // control_textbox_readonly9: HexFormat
-            { 6332, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly9: SynchMode
-            { 6336, 0 }, // control_textbox_readonly9: Address
-            { 6340, 150 }, // control_textbox_readonly9: Text_title_width
-            { 6344, 2 }, // control_textbox_readonly9: ByteCount
+            { 6316, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6320, 0 }, { 6324, 1 }, { 6328, 0 }, // control_textbox_readonly9: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6332, (int)talribex.renteto.controls.SynchStatus.sync }, { 6336, 0 }, { 6340, 150 }, { 6344, 2 }, // control_textbox_readonly9: SynchMode, Address, Text_title_width, ByteCount
             { 6348, 0 }, // control_textbox_readonly9: TrackChanges
-            { 6352, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly10: DataMode
-            { 6356, 0 }, // control_textbox_readonly10: LevelOfPrecedence
-            { 6360, 1 }, // control_textbox_readonly10: IsReadOnly
-            { 6364, 0 }, // control_textbox_readonly10: HexFormat
-            { 6368, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly10: SynchMode
-            { 6372, 0 }, // control_textbox_readonly10: Address
-            { 6376, 150 }, // control_textbox_readonly10: Text_title_width
-            { 6380, 2 }, // control_textbox_readonly10: ByteCount
+            { 6352, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6356, 0 }, { 6360, 1 }, { 6364, 0 }, // control_textbox_readonly10: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6368, (int)talribex.renteto.controls.SynchStatus.sync }, { 6372, 0 }, { 6376, 150 }, { 6380, 2 }, // control_textbox_readonly10: SynchMode, Address, Text_title_width, ByteCount
             { 6384, 0 }, // control_textbox_readonly10: TrackChanges
-            { 6388, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly11: DataMode
-            { 6392, 0 }, // control_textbox_readonly11: LevelOfPrecedence
-            { 6396, 1 }, // control_textbox_readonly11: IsReadOnly
-            { 6400, 0 }, // control_textbox_readonly11: HexFormat
-            { 6404, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly11: SynchMode
-            { 6408, 0 }, // control_textbox_readonly11: Address
-            { 6412, 150 }, // control_textbox_readonly11: Text_title_width
-            { 6416, 2 }, // control_textbox_readonly11: ByteCount
+            { 6388, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6392, 0 }, { 6396, 1 }, { 6400, 0 }, // control_textbox_readonly11: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6404, (int)talribex.renteto.controls.SynchStatus.sync }, { 6408, 0 }, { 6412, 150 }, { 6416, 2 }, // control_textbox_readonly11: SynchMode, Address, Text_title_width, ByteCount
             { 6420, 0 }, // control_textbox_readonly11: TrackChanges
-            { 6424, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly12: DataMode
-            { 6428, 0 }, // control_textbox_readonly12: LevelOfPrecedence
-            { 6432, 1 }, // control_textbox_readonly12: IsReadOnly
-            { 6436, 0 }, // control_textbox_readonly12: HexFormat
-            { 6440, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly12: SynchMode
-            { 6444, 0 }, // control_textbox_readonly12: Address
-            { 6448, 150 }, // control_textbox_readonly12: Text_title_width
-            { 6452, 2 }, // control_textbox_readonly12: ByteCount
+            { 6424, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6428, 0 }, { 6432, 1 }, { 6436, 0 }, // control_textbox_readonly12: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6440, (int)talribex.renteto.controls.SynchStatus.sync }, { 6444, 0 }, { 6448, 150 }, { 6452, 2 }, // control_textbox_readonly12: SynchMode, Address, Text_title_width, ByteCount
             { 6456, 0 }, // control_textbox_readonly12: TrackChanges
-            { 6460, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, // control_textbox_readonly6: DataMode
-            { 6464, 0 }, // control_textbox_readonly6: LevelOfPrecedence
-            { 6468, 1 }, // control_textbox_readonly6: IsReadOnly
-            { 6472, 0 }, // control_textbox_readonly6: HexFormat
-            { 6476, (int)talribex.renteto.controls.SynchStatus.sync }, // control_textbox_readonly6: SynchMode
-            { 6480, 0 }, // control_textbox_readonly6: Address
-            { 6484, 0 }, // control_textbox_readonly6: IsSuperpippoControl
-            { 6488, 150 }, // control_textbox_readonly6: Text_title_width
-            { 6492, 2 }, // control_textbox_readonly6: ByteCount
-            { 6496, 0 }, // control_textbox_readonly6: TrackChanges
-            { 6500, 120 }, // control_multibyte_textbox_readonly1: Controls_width
-            { 6504, 0 }, // control_multibyte_textbox_readonly1: LevelOfPrecedence
-            { 6508, 1 }, // control_multibyte_textbox_readonly1: IsReadOnly
-            { 6512, 0 }, // control_multibyte_textbox_readonly1: HexFormat
-            { 6516, (int)talribex.renteto.controls.SynchStatus.sync }, // control_multibyte_textbox_readonly1: SynchMode
-            { 6520, 0 }, // control_multibyte_textbox_readonly1: Address
-            { 6524, 1 }, // control_multibyte_textbox_readonly1: Show_byte0
-            { 6528, 1 }, // control_multibyte_textbox_readonly1: Show_byte1
-            { 6532, 2 }, // values of a byte: two
-            { 6536, 0 }, // byte value index
-            { 6540, 0 }, // byte value
-            { 6544, 1 }, // byte value index
-            { 6548, 1 }, // byte value
-            { 6552, 2 }, // values of a byte: two
-            { 6556, 0 }, // byte value index
-            { 6560, 0 }, // byte value
-            { 6564, 1 }, // byte value index
-            { 6568, 1 }, // byte value
-            { 6572, 100 }, // control_multibyte_textbox_readonly1: Titles_width
-            { 6576, 0 }, // control_multibyte_textbox_readonly1: TrackChanges
-            { 6580, 0 }, // control_multibyte_textbox_readonly1: Use4Bytes
+            { 6460, (int)talribex.renteto.controls.Control_textbox_readonly.EnumDataMode.UNSIGNED_INT_16 }, { 6464, 0 }, { 6468, 1 }, { 6472, 0 }, // control_textbox_readonly6: DataMode, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6476, (int)talribex.renteto.controls.SynchStatus.sync }, { 6480, 0 }, { 6484, 0 }, { 6488, 150 }, // control_textbox_readonly6: SynchMode, Address, IsSuperpippoControl, Text_title_width
+            { 6492, 2 }, { 6496, 0 }, // control_textbox_readonly6: ByteCount, TrackChanges
+            { 6500, 120 }, { 6504, 0 }, { 6508, 1 }, { 6512, 0 }, // control_multibyte_textbox_readonly1: Controls_width, LevelOfPrecedence, IsReadOnly, HexFormat
+            { 6516, (int)talribex.renteto.controls.SynchStatus.sync }, { 6520, 0 }, { 6524, 1 }, { 6528, 1 }, // control_multibyte_textbox_readonly1: SynchMode, Address, Show_byte0, Show_byte1
+            { 6532, 2 }, { 6536, 0 }, { 6540, 0 }, { 6544, 1 }, // values of a byte: two, byte value index, byte value, byte value index
+            { 6548, 1 }, { 6552, 2 }, { 6556, 0 }, { 6560, 0 }, // values of a byte: byte value, two, byte value index, byte value
+            { 6564, 1 }, { 6568, 1 }, // values of a byte: byte value index, byte value
+            { 6572, 100 }, { 6576, 0 }, { 6580, 0 }, // control_multibyte_textbox_readonly1: Titles_width, TrackChanges, Use4Bytes
             { 6584, (int)System.Windows.Forms.AutoScaleMode.Font }, // this: AutoScaleMode
             { 6588, 0 }, // tableLayoutPanel1: ResumeLayout(performLayout)
             { 6592, 0 }, // this: ResumeLayout(performLayout)
