@@ -85,7 +85,7 @@ namespace talribex.renteto.Tests
                 SynchStatus state = SynchStatus.NOT_READ;
                 Start(new[] { board.Port }, "butt_serial",
                     Press("butt_serial_readAll"), Answer("OK"),
-                    W(w => Floor(w, 33).SyncStatus != SynchStatus.NOT_READ && Shot("read")),
+                    Until(w => Floor(w, 1).SyncStatus != SynchStatus.NOT_READ && Floor(w, 33).SyncStatus != SynchStatus.NOT_READ && Shot("read")),
                     W(w => { floor1 = Floor(w, 1).GetCompleteCommand(false); floor33 = Floor(w, 33).GetCompleteCommand(false); state = Floor(w, 1).SyncStatus; return true; }));
                 Assert.Equal("101W7", floor1);
                 Assert.Equal("133W30", floor33);
