@@ -265,6 +265,32 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void LogTabReadsTheDeviceLogOverHeControl()
+        {
+            var store = Path.Combine(Path.GetTempPath(), "talribex-tests", "h2w-hecontrol-" + Guid.NewGuid().ToString("N"));
+            var peer = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", $"{SerialDevice.Root}/stubs/{StandIn} --tcp {store}") { UseShellExecute = false });
+            try
+            {
+                WaitFor(() => File.Exists(Path.Combine(store, "ready")), 10);
+                using (var window = OpenFromStart("butt_helpy2wcontroller"))
+                {
+                    window.SetWorkingMode(Enum_DeviceMode.HE_CONTROL, "127.0.0.1", int.Parse(File.ReadAllText(Path.Combine(store, "port"))), "+390000001", "");
+                    window.Show();
+                    Application.DoEvents();
+                    UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
+                    ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
+                    UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_log");
+                    var log = UiScript.Field<RichTextBox>(window, "rtb_log");
+                    Click(window, "butt_startLog");
+                    WaitFor(() => log.Text.Contains("EVENT alarm reset"));
+                    Assert.Contains("EVENT alarm unit 1", log.Text);
+                    Answering(window.Close, () => true, 1);   // closing a HeControl connection asks first
+                }
+            }
+            finally { peer.Kill(); }
+        }
+
+        [Fact]
         public void ControllerButtonOpensTheWindowWithItsTabs()
         {
             using (var window = OpenFromStart("butt_helpy2wcontroller"))

@@ -11,7 +11,7 @@ RENTETO frame: 0x57, id, length (2 bytes, high first), data, 16-bit sum of id, l
   A set-command may be led by the password ("1234NAME=VALUE"). A wrong password is answered "ERROR PASSWORD" and nothing is stored. "LOG<first>,<rows>" asks for log rows:
   "LOG:<first>,<total>:" and the rows, one a line; "LOGRESET" empties the log ("LOG:0,0:").
 HeControl (--tcp): the same frames; the text is <password scheme with the password><separator><command>...; the answer
-  the answers joined by the separator; a wrong password gets no answer.
+  the answers joined by the separator; a wrong password gets no answer. LOG / LOGRESET as on the serial line.
 ELMS frame (20 bytes): 0x57, 0xF8, synch byte 0xFC (+2 write, +1 four data bytes), 0, address (2 bytes, high first),
   0, value (2 or 4 bytes, low first), padding. A write stores the value at the address; the answer is the same frame
   with the stored value and the write bit cleared.
@@ -78,6 +78,8 @@ class Device:
 
     def hecontrol_text(self, text):
         a = self.args
+        if text.startswith('LOG'):
+            return self.renteto_text(text)  # the device log, asked as on the serial line
         head, _, body = text.partition(a.sep)
         if head != a.pwprefix + a.password:
             return None
