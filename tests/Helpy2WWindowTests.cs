@@ -291,6 +291,35 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void CommandsTabReachesTheDeviceAndShowsItsVersionReply()
+        {
+            using (var device = new SerialDevice(135, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_commands");
+                var page = UiScript.Descendants<Page_commands>(window).Single();
+                var version = UiScript.Field<TextBox>(page.command_version, "tb_component");
+                page.command_version.PerformClick();
+                WaitFor(() => version.Text.Contains("XG"));
+                Assert.Equal("HELPY 2W XG 1.6", version.Text);
+                var play = (FlowLayoutPanel)typeof(Page_commands).GetField("flowpanel_play", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                var frames = Path.Combine(device.Store, "frames.log");
+                var shown = Answering(() =>
+                {
+                    foreach (var name in new[] { "command_readPower", "command_readCSQ", "command_resetMsg1", "command_relay1Activation" })
+                        UiScript.Field<Command_base>(page, name).PerformClick();
+                    play.Controls.OfType<Command_singleButton>().Single(b => b.Name == "command_play4").PerformClick();
+                }, () => File.ReadAllText(frames).Contains("play 4.") && UiScript.Field<TextBox>(UiScript.Field<Control>(page, "command_readCSQ"), "tb_component").Text != "", 20);
+                Shot("controller-commands");
+                Assert.Equal("21,0", UiScript.Field<TextBox>(UiScript.Field<Control>(page, "command_readCSQ"), "tb_component").Text);
+                var sent = File.ReadAllText(frames);
+                foreach (var command in new[] { "version.", "power.", "CSQ.", "reset 1,abc", "__customAction5", "play 4." })
+                    Assert.Contains("#" + command, sent);
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void ControllerButtonOpensTheWindowWithItsTabs()
         {
             using (var window = OpenFromStart("butt_helpy2wcontroller"))

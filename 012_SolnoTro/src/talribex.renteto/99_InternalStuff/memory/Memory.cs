@@ -185,6 +185,7 @@ namespace talribex.renteto.devlib
                 }
             }
             var ctrlRO = this.receiverOnlyList.FirstOrDefault(x => toParse.StartsString(x.Code + FirstArgumentSeparator));
+            ctrlRO = ctrlRO ?? this.receiverOnlyList.FirstOrDefault(x => x.IsReplyTo(toParse)); // a reply led by its request ("version." -> "version.<text>")
             if (ctrlRO != null)
             {
                 var res = ctrlRO.ReverseParse(toParse, readFromDevice);
