@@ -301,7 +301,7 @@ namespace talribex.renteto.Tests
                 var version = UiScript.Field<TextBox>(page.command_version, "tb_component");
                 page.command_version.PerformClick();
                 WaitFor(() => version.Text.Contains("XG"));
-                Assert.Equal("HELPY 2W XG 1.6", version.Text);
+                Assert.Equal("HELPY 2W XG (V1.6)", version.Text);
                 var play = (FlowLayoutPanel)typeof(Page_commands).GetField("flowpanel_play", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                 var frames = Path.Combine(device.Store, "frames.log");
                 var shown = Answering(() =>
@@ -315,6 +315,49 @@ namespace talribex.renteto.Tests
                 var sent = File.ReadAllText(frames);
                 foreach (var command in new[] { "version.", "power.", "CSQ.", "reset 1,abc", "__customAction5", "play 4." })
                     Assert.Contains("#" + command, sent);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void UpdateMessagesOpensThe2WUploaderOnTheWindowsPortOrOnTheCardFolder()
+        {
+            talribex.renteto.devlib.GlobalOptions.useAutoUpdate = talribex.renteto.devlib.GlobalOptions.useAutoSms = true;   // as the start sets them
+            using (var device = new SerialDevice(136, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                UiScript.Descendants<Page_commands>(window).Single().command_version.ReverseParse("version.HELPY 2W XG (V1.6)", true);
+                string port = null;
+                using (UiScript.Run(f => f is talribex.renteto.msgupdate.Common.Common_ModeSelector && UiScript.Click(f, "butt_CUSTOM"), f =>
+                {
+                    if (!(f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader)) return false;
+                    port = UiScript.Field<talribex.T_controls.SerialComboSelector>(f, "serial_selector").SelectedPort;
+                    Shot("controller-messages-serial");
+                    f.Close();
+                    return true;
+                }))
+                    UiScript.Field<ToolStripMenuItem>(window, "updateMessagesToolStripMenuItem").PerformClick();
+                Assert.Equal(device.Port, port);
+                window.Close();
+            }
+            var card = Path.Combine(Path.GetTempPath(), "talribex-tests", "h2w-card");
+            Directory.CreateDirectory(card);
+            using (var window = OpenFromStart("butt_helpy2wcontroller"))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, card);
+                window.Show();
+                Application.DoEvents();
+                string[] sd = null;
+                using (UiScript.Run(f => f is talribex.renteto.msgupdate.Common.Common_ModeSelector && UiScript.Click(f, "butt_CUSTOM"), f =>
+                {
+                    if (!(f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader)) return false;
+                    sd = new[] { UiScript.Field<string>(f, "SD_root"), UiScript.Field<string>(f, "SD_messageFolder") };
+                    f.Close();
+                    return true;
+                }))
+                    UiScript.Field<ToolStripMenuItem>(window, "updateMessagesToolStripMenuItem").PerformClick();
+                Assert.Equal(card, sd?[0]);
+                Assert.NotNull(sd[1]);
                 window.Close();
             }
         }

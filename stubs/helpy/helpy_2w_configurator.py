@@ -7,14 +7,14 @@ in <store>/params.json, its device log read with LOG<first>,<rows>) with the rea
 ("play N.", "reset N,abc", "closehf.", "save,0,", the relays' "__customActionN", ...) answered with the command itself;
 each is written to the device log ("CMD <command>"). The log starts with a few device events.
 
-usage: helpy_2w_configurator.py <tty> <store folder> [--version 'HELPY 2W XG 1.6'] [configurator_device.py options]"""
+usage: helpy_2w_configurator.py <tty> <store folder> [--version 'HELPY 2W XG (V1.6)'] [configurator_device.py options]"""
 import argparse, os, sys
 
 sys.path.insert(0, os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'configurator'))
 import configurator_device  # noqa: E402
 
 own = argparse.ArgumentParser(add_help=False)
-own.add_argument('--version', default='HELPY 2W XG 1.6')
+own.add_argument('--version', default='HELPY 2W XG (V1.6)')
 OPTIONS, rest = own.parse_known_args()
 sys.argv = [sys.argv[0]] + rest
 

@@ -109,7 +109,8 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneInfoDeploymentList
 	{
 		internal static readonly DockingPaneInfoDeploymentList childQuery = new DockingPaneInfoDeploymentList();
-		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.GetDeviceSettingsArguments(name);
+		/// <summary> a cell of the device's table (DEVICE_SPECIFIC_DATA: the SD folders are cell 6) </summary>
+		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.Helpy2W_DeviceSpecificData?[(int)name];
 	}
 	#endregion
 	#region DockingPaneLoaderDeploymentList
