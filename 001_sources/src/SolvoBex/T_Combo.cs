@@ -27,6 +27,10 @@ namespace talribex.T_controls
 
         public int getSelectedIndex() => SelectedIndex;
 
+        /// <summary> the list opens as wide as its longest item (Control_MultiLanguageRelaxMessage sets it off) </summary>
+        [System.ComponentModel.DefaultValue(false)]
+        public bool AutoWidth { get; set; }
+
         [System.ComponentModel.Browsable(false)]
         public bool enablee { get => Enabled; set => Enabled = value; }
 

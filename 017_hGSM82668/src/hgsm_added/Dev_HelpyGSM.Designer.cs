@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using talribex.renteto.controls;
 using talribex.renteto.controls.Helpy_GSM;
 using talribex.renteto.controls.SimpleElements;
-using Control_MultiLanguageRelaxMessage = talribex.renteto.controls.Control_comboWithSwitch;
+using talribex.renteto.controls.Helpy_2W;
 
 namespace talribex.renteto.devlib.helpygsm
 {
@@ -104,7 +104,7 @@ namespace talribex.renteto.devlib.helpygsm
             control_code4 = Row(tableLayoutPanel3, new SpecialControl_textboxFilled { Text_title_text = "Code 4", Text_MaxLen = 4 }, "control_code4", "COD4", "Code 4");
             label5 = Title(tableLayoutPanel3, "Messages and installation");
             control_messagesLanguage = Row(tableLayoutPanel3, Combo("1|2|3|4|5|6", NUMBERS_1_TO_6), "control_messagesLanguage", "LANG", "Messages language");
-            control_multiLanguageMessage = Row(tableLayoutPanel3, Combo("1|2|3|4|5|6", NUMBERS_1_TO_6), "control_multiLanguageMessage", "MLANG", "Multi-language message");
+            control_multiLanguageMessage = Row(tableLayoutPanel3, new Control_MultiLanguageRelaxMessage { Combo_strings_list = "1|2|3|4|5|6", Combo_value = NUMBERS_1_TO_6 }, "control_multiLanguageMessage", "MLANG", "Multi-language message");
             combo_TypeOfInstallation = Row(tableLayoutPanel3, Combo("Single line|Multilink", "0", "1"), "combo_TypeOfInstallation", "INST", "Type of installation");
             tof_multilink = Row(tableLayoutPanel3, Switch(), "tof_multilink", "MLINK", "Multilink terminal");
             label6 = Title(tableLayoutPanel3, "Protocol identifiers");

@@ -241,6 +241,7 @@ namespace ElveVex
     sealed class QueueInvokerDeploymentList
     {
         internal static string AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c) => c.ComboSelectedValue;
+        internal static string AllocateClient(talribex.renteto.controls.Helpy_2W.Control_MultiLanguageRelaxMessage c) => c.SelectedCode1;
     }
 
     /// <summary>Proxy of the obfuscated Helpy GSM window: the one call its callers show.</summary>
@@ -277,12 +278,14 @@ namespace ElveVex
     sealed class ServerInvokerDeploymentList
     {
         internal static string AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c) => c.ComboSelectedValue;
+        internal static string AllocateClient(talribex.renteto.controls.Helpy_2W.Control_MultiLanguageRelaxMessage c) => c.SelectedCode2;
     }
 
     /// <summary>Proxy of the obfuscated Helpy GSM window: the one call its callers show.</summary>
     sealed class SolutionCollectionDeploymentList
     {
         internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, string[] texts) => c.Combo_strings_list = string.Join("|", texts);
+        internal static void AllocateClient(talribex.renteto.controls.Helpy_2W.Control_MultiLanguageRelaxMessage c, string[] texts) => c.Combo_strings_list = string.Join("|", texts);
     }
 
     /// <summary>Proxy of the obfuscated Helpy GSM window: the one call its callers show.</summary>

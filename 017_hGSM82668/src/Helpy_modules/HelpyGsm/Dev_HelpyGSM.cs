@@ -10,8 +10,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-// Until 006's Control_MultiLanguageRelaxMessage is in the build, the nearest control in the build holds this field; remove these lines then.
-using Control_MultiLanguageRelaxMessage = talribex.renteto.controls.Control_comboWithSwitch;
 
 namespace talribex.renteto.devlib.helpygsm
 {

@@ -14,7 +14,7 @@ using EvteTro;
 
 namespace talribex.renteto.controls.Helpy_2W
 {
-    public class Control_MultiLanguageRelaxMessage : Control_base, IComboMessageControl
+    public partial class Control_MultiLanguageRelaxMessage : Control_base, IComboMessageControl
     {
         string[] _comboString_list_splitted;
         string _comboStringsList;
