@@ -5,7 +5,7 @@ using talribex.renteto.controls.Tabs;
 
 namespace talribex.renteto.controls.Helpy_2W
 {
-    public class Control_textbox_sostitution : Control_textbox
+    public partial class Control_textbox_sostitution : Control_textbox
     {
 
         public Control_textbox_sostitution() : base()
@@ -76,7 +76,7 @@ namespace talribex.renteto.controls.Helpy_2W
                 if (!this.EasyReverseVoid(str, readFromDevice))
                     return ReverseParseResult.notFound;
 
-                if (str.Length > (this.GetDataSet_Content().Length + this.tb_component.Text.Length))
+                if (str.Length > (this.GetDataSet_Content().Length + this.tb_component.MaxLength))
                 {
                     return ReverseParseResult._return;
                 }

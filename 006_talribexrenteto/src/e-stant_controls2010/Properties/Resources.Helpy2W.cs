@@ -7,5 +7,8 @@ namespace talribex.renteto.controls.Properties
     {
         /// <summary> the head of a setting written to the device ("save,0," on the commands page) </summary>
         public static string save => "save,0,";
+
+        /// <summary> the info picture as Control_textbox_sostitution names it </summary>
+        public static System.Drawing.Bitmap info_6216 => info;
     }
 }
