@@ -109,7 +109,8 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneInfoDeploymentList
 	{
 		internal static readonly DockingPaneInfoDeploymentList childQuery = new DockingPaneInfoDeploymentList();
-		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.Helpy2W_DeviceSpecificData[(int)name];   // the SD folders stand in the device table
+		/// <summary> a cell of the device's table (DEVICE_SPECIFIC_DATA: the SD folders are cell 6) </summary>
+		internal static object AllocateClient(DeviceGUIBase window, Enum_DeviceSpecificDataNames name) => window.Helpy2W_DeviceSpecificData?[(int)name];
 	}
 	#endregion
 	#region DockingPaneLoaderDeploymentList
@@ -327,7 +328,6 @@ namespace Re_h2wvLib
     internal sealed class EmulatorTableDeploymentList
 	{
 		internal static readonly EmulatorTableDeploymentList childQuery = new EmulatorTableDeploymentList();
-		internal static void AllocateClient(out NameResourceClass resource) => resource = talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Names(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP.PRODUCT_NAME, "HELPY2W_LCP", null);
 	}
 	#endregion
 	#region FileContextDeploymentList
@@ -371,7 +371,6 @@ namespace Re_h2wvLib
     internal sealed class FileManagerDeploymentList
 	{
 		internal static readonly FileManagerDeploymentList childQuery = new FileManagerDeploymentList();
-		internal static Font AllocateClient(string family, float size) => new Font(family, size);
 	}
 	#endregion
 	#region FileProviderDeploymentList
@@ -532,7 +531,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionManagerDeploymentList
 	{
 		internal static readonly FunctionManagerDeploymentList childQuery = new FunctionManagerDeploymentList();
-		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Firmware(deviceSettings), serialArgs, header, portName, locker);
+		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, deviceSettings, serialArgs, header, portName, locker);
 	}
 	#endregion
 	#region FunctionOptionsDeploymentList
@@ -715,7 +714,6 @@ namespace Re_h2wvLib
     internal sealed class ImageOptionsDeploymentList
 	{
 		internal static readonly ImageOptionsDeploymentList childQuery = new ImageOptionsDeploymentList();
-		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP window) => window.Helpy2W_Designer();
 	}
 	#endregion
 	#region ImageSiteDeploymentList
@@ -780,7 +778,6 @@ namespace Re_h2wvLib
     internal sealed class LineStackDeploymentList
 	{
 		protected internal static readonly LineStackDeploymentList childQuery = new LineStackDeploymentList();
-		internal static void AllocateClient(Control control, int index) => control.TabIndex = index;
 	}
 	#endregion
 	#region MemoryDeploymentList
@@ -820,7 +817,6 @@ namespace Re_h2wvLib
     internal sealed class MemoryFactoryDeploymentList
 	{
 		protected internal static readonly MemoryFactoryDeploymentList childQuery = new MemoryFactoryDeploymentList();
-		internal static void AllocateClient(Control control, System.Drawing.Size size) => control.Size = size;
 	}
 	#endregion
 	#region MemoryLayoutDeploymentList
@@ -914,7 +910,6 @@ namespace Re_h2wvLib
     internal sealed class MenuItemDesignerDeploymentList
 	{
 		internal static readonly MenuItemDesignerDeploymentList childQuery = new MenuItemDesignerDeploymentList();
-		internal static talribex.renteto.devlib.helpy2w.Pages.Page_protocols AllocateClient() => new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
 	}
 	#endregion
 	#region MenuItemEditorDeploymentList
@@ -1174,7 +1169,6 @@ namespace Re_h2wvLib
     internal sealed class OptionsConverterDeploymentList
 	{
 		internal static readonly OptionsConverterDeploymentList childQuery = new OptionsConverterDeploymentList();
-		internal static Page_phonebook_2w AllocateClient() => new Page_phonebook_2w();
 	}
 	#endregion
 	#region OptionsFactoryDeploymentList
@@ -1312,7 +1306,6 @@ namespace Re_h2wvLib
     internal sealed class PackageHelperDeploymentList
 	{
 		internal static readonly PackageHelperDeploymentList childQuery = new PackageHelperDeploymentList();
-		internal static object[] AllocateClient() => talribex.renteto.devlib.helpy2w.Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS;
 	}
 	#endregion
 	#region PackageOptionsDeploymentList
@@ -1444,7 +1437,6 @@ namespace Re_h2wvLib
     internal sealed class PaneEventArgsDeploymentList
 	{
 		internal static readonly PaneEventArgsDeploymentList childQuery = new PaneEventArgsDeploymentList();
-		internal static void AllocateClient(out NameResourceClass resource) => resource = talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Names(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_TL.PRODUCT_NAME, "HELPY2W_TL", null);
 	}
 	#endregion
 	#region PaneTokenDeploymentList
@@ -1854,7 +1846,7 @@ namespace Re_h2wvLib
 	#region ConfigSettingsDeploymentList
     internal sealed class ConfigSettingsDeploymentList
 	{
-		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Firmware(deviceSettings), root, folder);
+		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, deviceSettings, root, folder);
 	}
 	#endregion
 	#region DeviceAttributeDeploymentList
