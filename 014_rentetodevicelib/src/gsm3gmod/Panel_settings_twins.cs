@@ -27,7 +27,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             var table = Controls.Find("tableLayoutPanel1", false)[0];
             table.Controls.Add(new TitleLabel { Name = "titleLabel1", Text = "Version", Dock = DockStyle.Fill });
             command_textReceiver1 = new Command_textReceiver { Name = "command_textReceiver1", CommandCode = "VER", RequestCode = "VER?",
-                Description_Text = "Version", Description_text = "Firmware", Text_MaxLen = 64, Width = 800 };
+                Description_Text = "Version", Description_text = "Firmware", Text_MaxLen = 64 };
             command_textReceiver1.DataParsed += Command_textReceiver1_DataParsed;
             command_textReceiver1.CommandRequestedEvent += CommandRequestedEventHandler;
             table.Controls.Add(command_textReceiver1);
