@@ -106,6 +106,48 @@ namespace talribex.renteto.Tests
             }
         }
         [Fact]
+        public void A4GModelWritesItsNumbersAndSettingsAndANewReadShowsThem()
+        {
+            ComboBox LineMode(DeviceGUIBase window) => Page<Panel_advancedSettings>(window).Controls.Find("control_lineUsageMode", true).Single()
+                .Controls.Find("combo_component", true).OfType<ComboBox>().Single();
+            using (var device = new SerialDevice(101, Device))
+            {
+                using (var window = OpenOnSerial(Enum_Devices.T4GvolteBox, device))
+                {
+                    Number(Page<Panel_phonebook>(window), "control_preset2").Text = "0299887766";
+                    LineMode(window).SelectedIndex = 2;
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("ADMINSMS"));
+                    window.Close();
+                }
+                Assert.Equal("2", Stored(device)["LINEMODE"]);
+                using (var window = OpenOnSerial(Enum_Devices.T4GvolteBox, device))
+                {
+                    var phonebook = Page<Panel_phonebook>(window);
+                    Toolbar(window, "butt_serial_readAll", () => Number(phonebook, "control_preset2").Text != "" && LineMode(window).SelectedIndex == 2);
+                    Assert.Equal("0299887766", Number(phonebook, "control_preset2").Text);
+                    Assert.Equal("PSTN backup", LineMode(window).Text);
+                    window.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void APhoneNumberWithLettersIsRefusedBeforeWriting()
+        {
+            using (var device = new SerialDevice(102, Device))
+            using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
+            {
+                Number(Page<Panel_phonebook>(window), "control_preset1").Text = "02ABC45";
+                var until = DateTime.Now.AddSeconds(3);
+                var shown = Toolbar(window, "butt_serial_sendAll", () => DateTime.Now > until);
+                Assert.NotEmpty(shown);
+                Assert.False(Stored(device).ContainsKey("PHONE1P"));
+                Number(Page<Panel_phonebook>(window), "control_preset1").Text = "";
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void EachMappedButtonOpensItsWindowWithTheTabsItsDesignerSets()
         {
             foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD, Enum_Devices.GsmFgate })

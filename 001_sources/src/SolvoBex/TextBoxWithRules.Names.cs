@@ -21,9 +21,14 @@ namespace talribex.T_controls
         [Browsable(false)]
         public bool AllowNumber { get; set; }
 
-        /// <summary> the characters the owner takes out of the text (a regex; the box itself checks ValidRegex) </summary>
+        /// <summary> the characters not allowed in the text (a regex): a text holding one is not valid (ValidRegex) </summary>
         [Browsable(false)]
-        public string Pattern { get; set; }
+        public string Pattern
+        {
+            get => _pattern;
+            set { _pattern = value; ValidRegex = string.IsNullOrEmpty(value) ? null : "^(?!.*" + value + ")"; }
+        }
+        private string _pattern;
 
         /// <summary> key of the tooltip text </summary>
         [Browsable(false)]

@@ -8,11 +8,20 @@ namespace talribex.renteto.devlib.gsm3g4g
 {
     /// <summary>
     /// The alarms page of the GSM500 windows: the settings of 014's Panel_alarms_mod (protocol ID, destination, technical
-    /// alarms, autotest) under the name 013's windows use; every row shows on each GSM500 model.
+    /// alarms, autotest) under the name 013's windows use; the 4G VoLTE Box has its own autotest page (Panel_autotest) for
+    /// the same settings, so there the alarms page leaves them out.
     /// </summary>
     public class Panel_alarms : gsm3gmod.Panel_alarms_mod
     {
-        public override void SetExtraControls(Enum_Devices deviceModel, bool isRealTimeConnection) { }
+        private static readonly string[] AUTOTEST_ROWS = { "lbl_autotest", "control_autotest_number", "control_autotest_cliduration",
+            "control_autotest_enable", "control_autotest_freq", "control_autotest_time", "control_autotest_type" };
+
+        public override void SetExtraControls(Enum_Devices deviceModel, bool isRealTimeConnection)
+        {
+            if (deviceModel != Enum_Devices.x4Gvolte) return;
+            foreach (var name in AUTOTEST_ROWS)
+                Controls.Find(name, true).SingleOrDefault()?.Dispose();
+        }
     }
 
     /// <summary>The credit page of the GSM500 windows (no source of its settings exists in the repo): it stands empty.</summary>
