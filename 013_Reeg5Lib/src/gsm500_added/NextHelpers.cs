@@ -163,7 +163,7 @@ namespace talribex.renteto.devlib.gsm3g4g
     }
 
     /// <summary>What the three windows' helpers share: their InitializeComponent and Dev_GSM500Net's Dispose.</summary>
-    internal static class NextWindows
+    public static class NextWindows
     {
         internal static readonly Action<Dev_GSM500Net, bool> BASE_DISPOSE = BaseDispose();
 
@@ -230,6 +230,6 @@ namespace Re_eg5Lib
 
     internal static class ImageResolverMenuItemSet
     {
-        internal static NameResourceClass AllocateClient() => new NameResourceClass { PRODUCT_NAME = "3G Next" };
+        internal static NameResourceClass AllocateClient() => new NameResourceClass();
     }
 }
