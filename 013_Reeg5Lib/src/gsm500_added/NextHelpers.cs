@@ -165,20 +165,21 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// <summary>What the three windows' helpers share: their InitializeComponent and Dev_GSM500Net's Dispose.</summary>
     public static class NextWindows
     {
-        internal static readonly Action<Dev_GSM500Net, bool> BASE_DISPOSE = BaseDispose();
+        internal static readonly Action<Dev_GSM500Net, bool> BASE_DISPOSE = BaseDispose<Dev_GSM500Net>();
 
-        internal static void InitializeComponent(Dev_GSM500Net form) =>
+        internal static void InitializeComponent(Form form) =>
             form.GetType().GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
 
-        private static Action<Dev_GSM500Net, bool> BaseDispose()
+        /// <summary>T's Dispose(bool), called without virtual dispatch (a derived window's base.Dispose)</summary>
+        internal static Action<T, bool> BaseDispose<T>()
         {
-            var method = new DynamicMethod("BaseDispose", null, new[] { typeof(Dev_GSM500Net), typeof(bool) }, typeof(Dev_GSM500Net), true);
+            var method = new DynamicMethod("BaseDispose", null, new[] { typeof(T), typeof(bool) }, typeof(T), true);
             var il = method.GetILGenerator();
             il.Emit(OpCodes.Ldarg_0);
             il.Emit(OpCodes.Ldarg_1);
-            il.Emit(OpCodes.Call, typeof(Dev_GSM500Net).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null));
+            il.Emit(OpCodes.Call, typeof(T).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null));
             il.Emit(OpCodes.Ret);
-            return (Action<Dev_GSM500Net, bool>)method.CreateDelegate(typeof(Action<Dev_GSM500Net, bool>));
+            return (Action<T, bool>)method.CreateDelegate(typeof(Action<T, bool>));
         }
     }
 

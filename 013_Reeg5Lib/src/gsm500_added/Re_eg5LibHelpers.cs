@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using talribex.renteto.devlib.gsm3g4g;
 using talribex.renteto.general;
 
-// The obfuscator's helpers the obfuscated 013 windows (Dev_gsm500_GD, Dev_GSM600_GC, Dev_GSM600Net) call, each one line doing the one
+// The obfuscator's helpers the obfuscated 013 windows (Dev_gsm500_GD, Dev_GSM600_GC, Dev_GSM600Net, Dev_gsm500_R2R) call, each one line doing the one
 // WinForms call its arguments and target show (read against the plain designer of their twin Dev_gsm500_GC), and the
 // obfuscator's string and int tables in their plainest form (the encrypted resources "Re_eg5Lib$"/"%" are lost).
 namespace Re_eg5Lib
@@ -16,14 +16,14 @@ namespace Re_eg5Lib
     internal static class ActivatorConverterMenuItemSet
     {
         private static readonly Dictionary<int, string> EXTRA = new Dictionary<int, string>
-            { { 922, "panel_GC1" }, { 968, "Dev_gsm500_GD" }, { 1111, "Dev_GSM600Net" }, { 1185, "Dev_GSM600_GC" } };
+            { { 922, "panel_GC1" }, { 968, "Dev_gsm500_GD" }, { 995, "Dev_gsm500_R2R" }, { 1111, "Dev_GSM600Net" }, { 1185, "Dev_GSM600_GC" } };
 
         internal static string AllocateClient(int offset) =>
             EXTRA.TryGetValue(offset, out var s) ? s : talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(offset);
     }
 
     /// <summary>
-    /// The obfuscator's int table of the three windows: the six-numbers phonebook (1), the designers' child indexes (0) and
+    /// The obfuscator's int table of the four windows: the six-numbers phonebook (1), the designers' child indexes (0) and
     /// ResumeLayout(false) (0).
     /// </summary>
     internal static class DriveLoaderMenuItemSet
@@ -31,6 +31,7 @@ namespace Re_eg5Lib
         private static readonly Dictionary<int, int> INTS = new Dictionary<int, int>
         {
             { 928, 1 }, { 892, 0 }, { 896, 0 }, { 900, 0 }, { 904, 0 }, { 908, 0 }, { 912, 0 }, { 916, 0 }, { 920, 0 }, { 924, 0 },
+            { 964, 1 }, { 932, 0 }, { 936, 0 }, { 940, 0 }, { 944, 0 }, { 948, 0 }, { 952, 0 }, { 956, 0 }, { 960, 0 },
             { 1156, 1 }, { 1116, 0 }, { 1124, 0 }, { 1128, 0 }, { 1132, 0 }, { 1136, 0 }, { 1140, 0 }, { 1144, 0 }, { 1148, 0 }, { 1152, 0 },
             { 1368, 1 }, { 1332, 0 }, { 1336, 0 }, { 1340, 0 }, { 1344, 0 }, { 1348, 0 }, { 1352, 0 }, { 1356, 0 }, { 1360, 0 }, { 1364, 0 },
         };
@@ -178,6 +179,46 @@ namespace Re_eg5Lib
         internal static void AllocateClient(Control control) => control.PerformLayout();
 
         internal static void UpdateStream(Control control) => control.PerformLayout();
+    }
+
+    // Dev_gsm500_R2R's
+    internal static class DomainLayoutMenuItemSet
+    {
+        internal static void AllocateClient(Dev_gsm500_R2R form) => NextWindows.InitializeComponent(form);
+    }
+
+    /// <summary>base.Dispose(disposing) of the window (Dev_gsm500_GC's, called without virtual dispatch)</summary>
+    internal static class ClientDictionaryMenuItemSet
+    {
+        private static readonly Action<Dev_gsm500_GC, bool> BASE_DISPOSE = NextWindows.BaseDispose<Dev_gsm500_GC>();
+
+        internal static void AllocateClient(Dev_gsm500_R2R form, bool disposing) => BASE_DISPOSE(form, disposing);
+    }
+
+    internal static class XmlFileLoaderMenuItemSet
+    {
+        internal static RuntimeTypeHandle AllocateClient() => typeof(Dev_gsm500_R2R).TypeHandle;
+    }
+
+    internal static class ProcessQueueMenuItemSet
+    {
+        internal static void AllocateClient(out NameResourceClass resource) => resource = new NameResourceClass();
+    }
+
+    internal static class QueueScopeMenuItemSet
+    {
+        internal static string AllocateClient() => talribex.renteto.devlib.gsm3g4g.Properties.Resources.Attributes_gsm500;
+    }
+
+    /// <summary>the device's answers table of the R2R spec</summary>
+    internal static class DriveTableMenuItemSet
+    {
+        internal static Dictionary<int, string> AllocateClient() => new Dictionary<int, string>();
+    }
+
+    internal static class ConnectionDictionaryMenuItemSet
+    {
+        internal static void AllocateClient(Dictionary<int, string> answers, int code, string text) => answers.Add(code, text);
     }
 
     // Dev_GSM600Net's
