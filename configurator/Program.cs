@@ -31,6 +31,8 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.T4Gevox, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_4Gevox(s, c, r) },
                 { Enum_Devices.GsmFgate_net, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM600Net(s, c, r) },
                 { Enum_Devices.Gsm500_R2R, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_gsm500_R2R(s, c, r) },
+                { Enum_Devices.Gsm500_R2R_net, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM500Net_R2R(s, c, r) },
+                { Enum_Devices.net500NoBat, (s, c, r) => new talribex.renteto.devlib.gsm3g4g.Dev_GSM500Net_noBat(s, c, r) },
                 { Enum_Devices.T3Gevox, (s, c, r) => new devlib.gsm3gmod.Dev_3GEvox(s, c, r) },
                 { Enum_Devices.YRelayRouterSodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },
                 { Enum_Devices.T4G_router_sodReq, (s, c, r) => new devlib.gsm3gmod.elvonixReq.Dev_4GRouter_ElvonixReq(s, c, r) },

@@ -23,5 +23,6 @@ namespace talribex.renteto.communicators {
       Device_QR2DTMF=QR2DTMF
       , smsMode=SMSDIRECT, smsModeFixedTimings=SMS2DTMF, OperatingMode=HE_CONTROL // the names 012's device window uses
       , AppMode=SERIAL|OFFLINE // the modes of the gsm3gmod devices' tables (014): the module on its serial line, offline
+      , DEVMODE_GSMNETWORK=SERIAL|OFFLINE|SECURE_DIGITAL, DEVMODE_GSMNOBATNETWORK=SERIAL|OFFLINE|SECURE_DIGITAL // the GSM500 Net models (013)
     }
   }

@@ -10,7 +10,8 @@ namespace talribex.renteto.protocol
     public sealed partial class ProtocolDataManager : IDisposable
     {
 
-        public enum ProtocolMode {RENTETO, ELMS, Protocol_Basic_V1 = RENTETO /* the name 014 gives the RENTETO text frames */}
+        public enum ProtocolMode {RENTETO, ELMS, Protocol_Basic_V1 = RENTETO /* the name 014 gives the RENTETO text frames */,
+            UNCHECKED = RENTETO /* the name 013's GSM500 Net specs give them */}
 
         public event EventHandler<ProtocolData> PDataReceivedEvent;
         public event EventHandler<string> TrashReceivedEvent;

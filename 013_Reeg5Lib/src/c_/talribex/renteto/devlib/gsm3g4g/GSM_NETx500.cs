@@ -8,7 +8,9 @@ using static talribex.renteto.general.Enum_Devices;
 namespace talribex.renteto.devlib.gsm3g4g {
     public class Dev_GSM500Net_R2R : Dev_GSM500Net {
         private System.ComponentModel.IContainer components = null;
+#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
         private Panel_R2R panel_R2R1;
+#endif
 
         public Dev_GSM500Net_R2R(bool superpippo, CultureInfo culture, string region, Enum_Devices device = DEV_CARD_GSM_500NET_R2R) : base(superpippo, culture, region, device) {
             this.InitDev(controller_type: typeof(Controller_GSM500Net_R2R));
@@ -48,7 +50,9 @@ namespace talribex.renteto.devlib.gsm3g4g {
         /// </summary>
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_GSM500Net_R2R));
+#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.panel_R2R1 = new Panel_R2R();
+#endif
 
             this.tab_COMNet.SuspendLayout();
             this.tab_db9.SuspendLayout();
@@ -67,13 +71,21 @@ namespace talribex.renteto.devlib.gsm3g4g {
             // 
             resources.ApplyResources(this.tab_db9, "tab_db9");
             // 
+#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             // panel_DB9
+#endif
             // 
+#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_DB9, "panel_DB9");
+#endif
             // 
+#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             // panel_Comnet
+#endif
             // 
+#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_Comnet, "panel_Comnet");
+#endif
             // 
             // tabBlock
             // 
@@ -81,10 +93,14 @@ namespace talribex.renteto.devlib.gsm3g4g {
             //
             // tab_advanced
             //
+#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.tab_advanced.Controls.Add(this.panel_R2R1);
+#endif
             resources.ApplyResources(this.tab_advanced, "tab_advanced");
             this.tab_advanced.Controls.SetChildIndex(this.panel_advancedSettings, 0);
+#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.tab_advanced.Controls.SetChildIndex(this.panel_R2R1, 0);
+#endif
             // 
             // tab_alarms
             // 
@@ -110,10 +126,14 @@ namespace talribex.renteto.devlib.gsm3g4g {
             // 
             resources.ApplyResources(this.panel_mainSettings, "panel_mainSettings");
             // 
+#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             // panel_R2R1
+#endif
             // 
+#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             resources.ApplyResources(this.panel_R2R1, "panel_R2R1");
             this.panel_R2R1.Name = "panel_R2R1";
+#endif
             // 
             // Dev_GSM500Net_R2R
             // 

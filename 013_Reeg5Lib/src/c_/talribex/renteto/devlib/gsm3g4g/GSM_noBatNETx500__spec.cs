@@ -43,7 +43,9 @@ namespace talribex.renteto.devlib.gsm3g4g {
                 result[nameof_SPEC_MAIN_DATA.deviceGet_Srec_ExecutableName] = "ET550_gsm500net_noBat.srec";
                 result[nameof_SPEC_MAIN_DATA.deviceUserManual_URL] = UserManual.Vars.ET550_gsm500;
                 result[nameof_SPEC_MAIN_DATA.protocolMode] = ProtocolDataManager.ProtocolMode.UNCHECKED;
+#if GSM500_PRODUCT_LINES // the product lines' resource dictionary (NameResourceClass.Resources) exists nowhere (README)
                 result[nameof_SPEC_MAIN_DATA.myResourcesDictionaryLine] = NameResourceClass.Resources.ResourceDictionary_AllLines["gsm500"];
+#endif
 
                 return result;
             }
