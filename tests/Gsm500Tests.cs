@@ -150,16 +150,21 @@ namespace talribex.renteto.Tests
         [Fact]
         public void EachMappedButtonOpensItsWindowWithTheTabsItsDesignerSets()
         {
-            foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD, Enum_Devices.GsmFgate })
+            var net = new[] { Enum_Devices.net500Fcontrollo, Enum_Devices.Gsm500_R2R_net, Enum_Devices.net500NoBat, Enum_Devices.T3Gnext,
+                Enum_Devices.T4Gnext, Enum_Devices.T4Gevox, Enum_Devices.T4GvolteBox, Enum_Devices.GsmFgate_net };
+            foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD,
+                Enum_Devices.Gsm500_R2R, Enum_Devices.GsmFgate }.Concat(net))
                 using (var window = Start(button))
                 {
                     window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
                     window.Show();
                     Application.DoEvents();
                     var tabs = UiScript.Descendants<TabControl>(window).Single(t => t.Name == "tabBlock");
-                    Assert.Equal(new[] { "tab_phonebook", "tab_settings", "tab_alarms", "tab_advanced" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
+                    var names = new[] { "tab_phonebook", "tab_settings", "tab_alarms", "tab_advanced" };
+                    Assert.Equal(net.Contains(button) ? names.Concat(new[] { "tab_COMNet", "tab_db9" }) : names, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
                     Assert.Single(UiScript.Descendants<Panel_phonebook>(window));
                     Assert.Single(UiScript.Descendants<Panel_alarms>(window).Single().Controls.Find("control_techAlarmMode", true));
+                    Assert.Equal(button == Enum_Devices.T4GvolteBox ? 1 : 0, UiScript.Descendants<Panel_autotest>(window).Count());
                     window.Close();
                 }
         }
