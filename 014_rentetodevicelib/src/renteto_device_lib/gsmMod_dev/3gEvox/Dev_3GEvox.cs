@@ -22,10 +22,8 @@ namespace talribex.renteto.devlib.gsm3gmod
     public class Dev_3GEvox : Dev_GSM_mode_base, IDeviceGUISpecific
     {
         private System.ComponentModel.IContainer components;
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
         private Panel_R2R_mod panel_r2r;
-#endif
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
 #endif
 
@@ -134,10 +132,8 @@ namespace talribex.renteto.devlib.gsm3gmod
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Dev_3GEvox));
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             panel_r2r = new Panel_R2R_mod();
-#endif
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             panel_GC_mod2 = new Panel_GC_mod();
 #endif
             tabBlock.SuspendLayout();
@@ -147,12 +143,10 @@ namespace talribex.renteto.devlib.gsm3gmod
             tab_data.SuspendLayout();
             tab_phonebook.SuspendLayout();
             SuspendLayout();
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             tab_advanced.Controls.Add(panel_r2r);
             tab_advanced.Controls.SetChildIndex(panel_r2r, 0);
-#endif
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             tab_advanced.Controls.SetChildIndex(panel_advancedSettings, 0);
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             tab_alarms.Controls.Add(panel_GC_mod2);
             tab_alarms.Controls.SetChildIndex(panel_GC_mod2, 0);
 #endif
@@ -160,14 +154,10 @@ namespace talribex.renteto.devlib.gsm3gmod
             resources.ApplyResources(tab_data, "tab_data");
             resources.ApplyResources(panel_GPRS_mod1, "panel_GPRS_mod1");
             resources.ApplyResources(panel_alarms_mod, "panel_alarms_mod");
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
             resources.ApplyResources(panel_advancedSettings, "panel_advancedSettings");
-#endif
-#if GSM500_RELAY // Panel_R2R_mod waits for Control_gsm500relayGsm500 (gsm500)
             resources.ApplyResources(panel_r2r, "panel_r2r");
             panel_r2r.Name = "panel_r2r";
-#endif
-#if RE_EG6MOD_PANELS // the obfuscated Settings/Advanced/GC panels: not in the build (README)
+#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             resources.ApplyResources(panel_GC_mod2, "panel_GC_mod2");
             panel_GC_mod2.Name = "panel_GC_mod2";
 #endif
