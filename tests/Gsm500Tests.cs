@@ -152,6 +152,8 @@ namespace talribex.renteto.Tests
         {
             var net = new[] { Enum_Devices.net500Fcontrollo, Enum_Devices.Gsm500_R2R_net, Enum_Devices.net500NoBat, Enum_Devices.T3Gnext,
                 Enum_Devices.T4Gnext, Enum_Devices.T4Gevox, Enum_Devices.T4GvolteBox, Enum_Devices.GsmFgate_net };
+            var r2r = new[] { Enum_Devices.Gsm500_R2R, Enum_Devices.Gsm500_R2R_net, Enum_Devices.T3Gnext, Enum_Devices.T4Gnext,
+                Enum_Devices.T4GvolteBox, Enum_Devices.GsmFgate_net };
             foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD,
                 Enum_Devices.Gsm500_R2R, Enum_Devices.GsmFgate }.Concat(net))
                 using (var window = Start(button))
@@ -165,6 +167,7 @@ namespace talribex.renteto.Tests
                     Assert.Single(UiScript.Descendants<Panel_phonebook>(window));
                     Assert.Single(UiScript.Descendants<Panel_alarms>(window).Single().Controls.Find("control_techAlarmMode", true));
                     Assert.Equal(button == Enum_Devices.T4GvolteBox ? 1 : 0, UiScript.Descendants<Panel_autotest>(window).Count());
+                    Assert.Equal(r2r.Contains(button) ? 1 : 0, UiScript.Descendants<Panel_R2R>(window).Count());
                     window.Close();
                 }
         }

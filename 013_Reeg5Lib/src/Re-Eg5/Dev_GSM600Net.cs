@@ -17,9 +17,7 @@ namespace talribex.renteto.devlib.gsm3g4g
 {
   public class Dev_GSM600Net : Dev_GSM500Net {
     private System.ComponentModel.IContainer components;
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
     private Panel_R2R panel_R2R;
-#endif
     public Dev_GSM600Net(bool superpippo, System.Globalization.CultureInfo culture, string region,
                    Enum_Devices device= Enum_Devices.E5_GSM600) : base(superpippo, culture,region, device) {
 
@@ -66,9 +64,7 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// </summary>
     private void InitializeComponent() {
       System.ComponentModel.ComponentResourceManager resources = TemplateAttributeMenuItemSet.AllocateClient(BuilderHelperMenuItemSet.AllocateClient(EmulatorTypeMenuItemSet.AllocateClient()));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
       panel_R2R = StoreInfoMenuItemSet.AllocateClient();
-#endif
       #region tab_COMnet
       PartitionInvokerMenuItemSet.UpdateStream(tab_COMNet);
       PartitionInvokerMenuItemSet.UpdateStream(tab_db9);
@@ -91,14 +87,10 @@ namespace talribex.renteto.devlib.gsm3g4g
       BitmapProviderMenuItemSet.AllocateClient(resources, this.tabBlock, ActivatorConverterMenuItemSet.AllocateClient(81));
       #endregion
       #region tab_advanced
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
       VectorTokenMenuItemSet.AllocateClient(AssistantSerializerMenuItemSet.AllocateClient(tab_advanced),panel_R2R);
-#endif
       BitmapProviderMenuItemSet.AllocateClient(resources, this.tab_advanced, ActivatorConverterMenuItemSet.AllocateClient(98));
       OutlineProviderMenuItemSet.AllocateClient(AssistantSerializerMenuItemSet.AllocateClient(tab_advanced), panel_advancedSettings, DriveLoaderMenuItemSet.AllocateClient(1116));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
       OutlineProviderMenuItemSet.AllocateClient(AssistantSerializerMenuItemSet.AllocateClient(tab_advanced), panel_R2R, DriveLoaderMenuItemSet.AllocateClient(1120));
-#endif
 
       #endregion
       #region tab_alarms
@@ -117,10 +109,8 @@ namespace talribex.renteto.devlib.gsm3g4g
       BitmapProviderMenuItemSet.AllocateClient(resources, this.panel_phonebook, ActivatorConverterMenuItemSet.AllocateClient(266));
       BitmapProviderMenuItemSet.AllocateClient(resources, this.panel_mainSettings, ActivatorConverterMenuItemSet.AllocateClient(297));
       BitmapProviderMenuItemSet.AllocateClient(resources, this.panel_credit1, ActivatorConverterMenuItemSet.AllocateClient(334));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
       BitmapProviderMenuItemSet.AllocateClient(resources, panel_R2R, ActivatorConverterMenuItemSet.AllocateClient(361));
       OptionsMenuItemSet.UpdateStream(panel_R2R, ActivatorConverterMenuItemSet.AllocateClient(361));
-#endif
       DeploymentDictionaryMenuItemSet.AllocateClient(this, StubLayoutMenuItemSet.AllocateClient());
       BitmapProviderMenuItemSet.AllocateClient(resources, this, ActivatorConverterMenuItemSet.AllocateClient(380));
       OptionsMenuItemSet.AllocateClient(this, ActivatorConverterMenuItemSet.AllocateClient(1111));

@@ -19,9 +19,7 @@ namespace talribex.renteto.devlib.gsm3g4g
     public class Dev_4Gnext : Dev_GSM500Net, IDeviceGUISpecific
     {
         private System.ComponentModel.IContainer components;
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
         private Panel_R2R panel_R2R;
-#endif
 
         #region code
 
@@ -60,9 +58,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = types.AllocateClient(args.AllocateClient(class0.AllocateClient()));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             panel_R2R = warningConstraint.AllocateClient();
-#endif
             symbol_splitbyte.UpdateStream(tab_COMNet);
             symbol_splitbyte.UpdateStream(tab_db9);
             symbol_splitbyte.UpdateStream(tabBlock);
@@ -78,14 +74,10 @@ namespace talribex.renteto.devlib.gsm3g4g
             block.AllocateClient(resources, panel_Comnet, block4.AllocateClient(56));
 #endif
             block.AllocateClient(resources, tabBlock, block4.AllocateClient(81));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             XmlFileHelper.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_R2R);
-#endif
             block.AllocateClient(resources, tab_advanced, block4.AllocateClient(98));
             Characters.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_advancedSettings, DiskIO.AllocateClient(252));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             Characters.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_R2R, DiskIO.AllocateClient(256));
-#endif
             block.AllocateClient(resources, tab_alarms, block4.AllocateClient(123));
             block.AllocateClient(resources, tab_phonebook, block4.AllocateClient(144));
             block.AllocateClient(resources, tab_settings, block4.AllocateClient(171));
@@ -94,10 +86,8 @@ namespace talribex.renteto.devlib.gsm3g4g
             block.AllocateClient(resources, panel_phonebook, block4.AllocateClient(266));
             block.AllocateClient(resources, panel_mainSettings, block4.AllocateClient(297));
             block.AllocateClient(resources, panel_credit1, block4.AllocateClient(334));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             block.AllocateClient(resources, panel_R2R, block4.AllocateClient(361));
             devices.UpdateStream(panel_R2R, block4.AllocateClient(361));
-#endif
             tag0.AllocateClient(this, goal.AllocateClient());
             block.AllocateClient(resources, this, block4.AllocateClient(380));
             devices.AllocateClient(this, block4.AllocateClient(513));

@@ -84,6 +84,16 @@ namespace talribex.renteto.devlib.gsm3g4g
         internal static RuntimeTypeHandle AllocateClient() => typeof(Dev_4Gevox).TypeHandle;
     }
 
+    internal static class warningConstraint
+    {
+        internal static Panel_R2R AllocateClient() => new Panel_R2R();
+    }
+
+    internal static class XmlFileHelper
+    {
+        internal static void AllocateClient(Control.ControlCollection controls, Control control) => controls.Add(control);
+    }
+
     internal static class block
     {
         internal static void AllocateClient(ComponentResourceManager resources, object target, string name) => resources.ApplyResources(target, name);

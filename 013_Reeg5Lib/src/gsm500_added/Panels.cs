@@ -24,6 +24,12 @@ namespace talribex.renteto.devlib.gsm3g4g
         }
     }
 
+    /// <summary>
+    /// The R2R page (event, relay activation, relay duration) of the R2R, Net R2R, 3G/4G Next, 4G VoLTE and GSM600 Net windows:
+    /// 014's Panel_R2R_mod, the clear twin of the first commit's obfuscated deviceGSM__r2r.cs, under 013's name.
+    /// </summary>
+    public class Panel_R2R : gsm3gmod.Panel_R2R_mod { }
+
     /// <summary>The credit page of the GSM500 windows (no source of its settings exists in the repo): it stands empty.</summary>
     public class Panel_credit : Page__model { }
 

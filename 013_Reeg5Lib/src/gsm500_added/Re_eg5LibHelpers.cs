@@ -16,7 +16,7 @@ namespace Re_eg5Lib
     internal static class ActivatorConverterMenuItemSet
     {
         private static readonly Dictionary<int, string> EXTRA = new Dictionary<int, string>
-            { { 922, "panel_GC1" }, { 968, "Dev_gsm500_GD" }, { 995, "Dev_gsm500_R2R" }, { 1111, "Dev_GSM600Net" }, { 1185, "Dev_GSM600_GC" } };
+            { { 922, "panel_GC1" }, { 806, "panel_R2R1" }, { 968, "Dev_gsm500_GD" }, { 995, "Dev_gsm500_R2R" }, { 1111, "Dev_GSM600Net" }, { 1185, "Dev_GSM600_GC" } };
 
         internal static string AllocateClient(int offset) =>
             EXTRA.TryGetValue(offset, out var s) ? s : talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(offset);
@@ -31,7 +31,7 @@ namespace Re_eg5Lib
         private static readonly Dictionary<int, int> INTS = new Dictionary<int, int>
         {
             { 928, 1 }, { 892, 0 }, { 896, 0 }, { 900, 0 }, { 904, 0 }, { 908, 0 }, { 912, 0 }, { 916, 0 }, { 920, 0 }, { 924, 0 },
-            { 964, 1 }, { 932, 0 }, { 936, 0 }, { 940, 0 }, { 944, 0 }, { 948, 0 }, { 952, 0 }, { 956, 0 }, { 960, 0 },
+            { 964, 1 }, { 932, 0 }, { 936, 0 }, { 1120, 0 }, { 940, 0 }, { 944, 0 }, { 948, 0 }, { 952, 0 }, { 956, 0 }, { 960, 0 },
             { 1156, 1 }, { 1116, 0 }, { 1124, 0 }, { 1128, 0 }, { 1132, 0 }, { 1136, 0 }, { 1140, 0 }, { 1144, 0 }, { 1148, 0 }, { 1152, 0 },
             { 1368, 1 }, { 1332, 0 }, { 1336, 0 }, { 1340, 0 }, { 1344, 0 }, { 1348, 0 }, { 1352, 0 }, { 1356, 0 }, { 1360, 0 }, { 1364, 0 },
         };
@@ -179,6 +179,12 @@ namespace Re_eg5Lib
         internal static void AllocateClient(Control control) => control.PerformLayout();
 
         internal static void UpdateStream(Control control) => control.PerformLayout();
+    }
+
+    // Dev_gsm500_R2R's and Dev_GSM600Net's
+    internal static class StoreInfoMenuItemSet
+    {
+        internal static Panel_R2R AllocateClient() => new Panel_R2R();
     }
 
     // Dev_gsm500_R2R's

@@ -80,9 +80,7 @@ namespace talribex.renteto.devlib.gsm3g4g
 
         #region Windows Form Designer generated code
 
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
         private devCtrllib.Panel_R2R panel_R2R;
-#endif
         private devCtrllib.Panel_dataNotification panel_dataNotification1;
         private devCtrllib.Panel_autotest panel_autotest;
         /// <summary>
@@ -98,9 +96,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(Dev_4Gvolte));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.panel_R2R = new devCtrllib.Panel_R2R();
-#endif
             this.panel_dataNotification1 = new devCtrllib.Panel_dataNotification();
             this.panel_autotest = new devCtrllib.Panel_autotest();
             this.tab_COMNet.SuspendLayout();
@@ -118,16 +114,12 @@ namespace talribex.renteto.devlib.gsm3g4g
             resources.ApplyResources(this.panel_Comnet, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(56));
 #endif
             resources.ApplyResources(this.tabBlock, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(81));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.tab_advanced.Controls.Add(this.panel_R2R);
-#endif
             resources.ApplyResources(this.tab_advanced, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(98));
             this.tab_advanced.Controls
                 .SetChildIndex(this.panel_advancedSettings, Common_point.Instance.GetMI296());
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.tab_advanced.Controls
                 .SetChildIndex(this.panel_R2R, Common_point.Instance.GetMI300());
-#endif
             this.tab_alarms.Controls.Add(this.panel_dataNotification1);
             this.tab_alarms.Controls.Add(this.panel_autotest);
             resources.ApplyResources(this.tab_alarms, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(123));
@@ -147,10 +139,8 @@ namespace talribex.renteto.devlib.gsm3g4g
             resources.ApplyResources(this.panel_mainSettings, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(297));
             this.panel_mainSettings.Load += new System.EventHandler(this.panel_mainSettings_Load);
             resources.ApplyResources(this.panel_credit1, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(334));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             resources.ApplyResources(this.panel_R2R, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(361));
             this.panel_R2R.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(361);
-#endif
             resources.ApplyResources(this.panel_dataNotification1, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(534));
             this.panel_dataNotification1.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(534);
             resources.ApplyResources(this.panel_autotest, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(581));

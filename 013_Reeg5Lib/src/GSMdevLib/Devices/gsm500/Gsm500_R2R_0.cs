@@ -14,9 +14,7 @@ namespace talribex.renteto.devlib.gsm3g4g
     public class Dev_gsm500_R2R : Dev_gsm500_GC
     {
         private IContainer components = null;
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
         private Panel_R2R panel_R2R1;
-#endif
 
         public Dev_gsm500_R2R(bool superpippo, CultureInfo culture, string region, 
             Enum_Devices device = Enum_Devices.R2R) : base(superpippo, culture, region, device)
@@ -66,9 +64,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         private void InitializeComponent()
         {
              ComponentResourceManager resources = TemplateAttributeMenuItemSet.AllocateClient(BuilderHelperMenuItemSet.AllocateClient(XmlFileLoaderMenuItemSet.AllocateClient()));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             panel_R2R1 = StoreInfoMenuItemSet.AllocateClient();
-#endif
             PartitionInvokerMenuItemSet.UpdateStream(tabBlock);
             PartitionInvokerMenuItemSet.UpdateStream(tab_advanced);
             PartitionInvokerMenuItemSet.UpdateStream(tab_alarms);
@@ -80,17 +76,13 @@ namespace talribex.renteto.devlib.gsm3g4g
 			// 
 			BitmapProviderMenuItemSet.AllocateClient(resources, tabBlock, ActivatorConverterMenuItemSet.AllocateClient(81));
             //
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             VectorTokenMenuItemSet.AllocateClient(AssistantSerializerMenuItemSet.AllocateClient(tab_advanced), panel_R2R1);
-#endif
             // 
             // tab_advanced 
             // 
             BitmapProviderMenuItemSet.AllocateClient(resources, tab_advanced, ActivatorConverterMenuItemSet.AllocateClient(98));
             OutlineProviderMenuItemSet.AllocateClient(AssistantSerializerMenuItemSet.AllocateClient(tab_advanced), panel_advancedSettings, DriveLoaderMenuItemSet.AllocateClient(932));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             OutlineProviderMenuItemSet.AllocateClient(AssistantSerializerMenuItemSet.AllocateClient(tab_advanced), panel_R2R1, DriveLoaderMenuItemSet.AllocateClient(936));
-#endif
             // 
             // tab_alarms 
             // 
@@ -122,14 +114,10 @@ namespace talribex.renteto.devlib.gsm3g4g
 			//
 			BitmapProviderMenuItemSet.AllocateClient(resources, panel_credit1, ActivatorConverterMenuItemSet.AllocateClient(334));
             //
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             // panel_R2R1
-#endif
             //
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             BitmapProviderMenuItemSet.AllocateClient(resources, panel_R2R1, ActivatorConverterMenuItemSet.AllocateClient(806));
             OptionsMenuItemSet.UpdateStream(panel_R2R1, ActivatorConverterMenuItemSet.AllocateClient(806));
-#endif
 			// 
 			//  Dev_gsm500_R2R
 			// 

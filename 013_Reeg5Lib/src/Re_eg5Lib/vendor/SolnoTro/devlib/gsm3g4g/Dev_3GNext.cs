@@ -8,9 +8,7 @@ namespace talribex.renteto.devlib.gsm3g4g
     public class Dev_3GNext : Dev_GSM500Net, IDeviceGUISpecific
     {
         private System.ComponentModel.IContainer components;
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
         private Panel_R2R panel_R2R;
-#endif
 
         #region code
 
@@ -49,9 +47,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = types.AllocateClient(args.AllocateClient(block0.AllocateClient()));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             panel_R2R = warningConstraint.AllocateClient();
-#endif
             symbol_splitbyte.UpdateStream(tab_COMNet);
             symbol_splitbyte.UpdateStream(tab_db9);
             symbol_splitbyte.UpdateStream(tabBlock);
@@ -67,14 +63,10 @@ namespace talribex.renteto.devlib.gsm3g4g
             block.AllocateClient(resources, panel_Comnet, block4.AllocateClient(56));
 #endif
             block.AllocateClient(resources, tabBlock, block4.AllocateClient(81));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             XmlFileHelper.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_R2R);
-#endif
             block.AllocateClient(resources, tab_advanced, block4.AllocateClient(98));
             Characters.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_advancedSettings, DiskIO.AllocateClient(0));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             Characters.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_R2R, DiskIO.AllocateClient(4));
-#endif
             block.AllocateClient(resources, tab_alarms, block4.AllocateClient(123));
             block.AllocateClient(resources, tab_phonebook, block4.AllocateClient(144));
             block.AllocateClient(resources, tab_settings, block4.AllocateClient(171));
@@ -83,10 +75,8 @@ namespace talribex.renteto.devlib.gsm3g4g
             block.AllocateClient(resources, panel_phonebook, block4.AllocateClient(266));
             block.AllocateClient(resources, panel_mainSettings, block4.AllocateClient(297));
             block.AllocateClient(resources, panel_credit1, block4.AllocateClient(334));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             block.AllocateClient(resources, panel_R2R, block4.AllocateClient(361));
             devices.UpdateStream(panel_R2R, block4.AllocateClient(361));
-#endif
             tag0.AllocateClient(this, goal.AllocateClient());
             block.AllocateClient(resources, this, block4.AllocateClient(380));
             devices.AllocateClient(this, block4.AllocateClient(391));

@@ -8,9 +8,7 @@ using static talribex.renteto.general.Enum_Devices;
 namespace talribex.renteto.devlib.gsm3g4g {
     public class Dev_GSM500Net_R2R : Dev_GSM500Net {
         private System.ComponentModel.IContainer components = null;
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
         private Panel_R2R panel_R2R1;
-#endif
 
         public Dev_GSM500Net_R2R(bool superpippo, CultureInfo culture, string region, Enum_Devices device = DEV_CARD_GSM_500NET_R2R) : base(superpippo, culture, region, device) {
             this.InitDev(controller_type: typeof(Controller_GSM500Net_R2R));
@@ -50,9 +48,7 @@ namespace talribex.renteto.devlib.gsm3g4g {
         /// </summary>
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_GSM500Net_R2R));
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.panel_R2R1 = new Panel_R2R();
-#endif
 
             this.tab_COMNet.SuspendLayout();
             this.tab_db9.SuspendLayout();
@@ -93,14 +89,10 @@ namespace talribex.renteto.devlib.gsm3g4g {
             //
             // tab_advanced
             //
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.tab_advanced.Controls.Add(this.panel_R2R1);
-#endif
             resources.ApplyResources(this.tab_advanced, "tab_advanced");
             this.tab_advanced.Controls.SetChildIndex(this.panel_advancedSettings, 0);
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             this.tab_advanced.Controls.SetChildIndex(this.panel_R2R1, 0);
-#endif
             // 
             // tab_alarms
             // 
@@ -126,14 +118,10 @@ namespace talribex.renteto.devlib.gsm3g4g {
             // 
             resources.ApplyResources(this.panel_mainSettings, "panel_mainSettings");
             // 
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             // panel_R2R1
-#endif
             // 
-#if GSM500_R2R // Panel_R2R waits for 006's Control_gsm500relayGsm500 (gsmmod) (README)
             resources.ApplyResources(this.panel_R2R1, "panel_R2R1");
             this.panel_R2R1.Name = "panel_R2R1";
-#endif
             // 
             // Dev_GSM500Net_R2R
             // 
