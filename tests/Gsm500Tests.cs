@@ -140,7 +140,7 @@ namespace talribex.renteto.Tests
                 Number(Page<Panel_phonebook>(window), "control_preset1").Text = "02ABC45";
                 var until = DateTime.Now.AddSeconds(3);
                 var shown = Toolbar(window, "butt_serial_sendAll", () => DateTime.Now > until);
-                Assert.NotEmpty(shown);
+                Assert.Contains(shown, m => m.Contains("control_preset1"));
                 Assert.False(Stored(device).ContainsKey("PHONE1P"));
                 Number(Page<Panel_phonebook>(window), "control_preset1").Text = "";
                 window.Close();
