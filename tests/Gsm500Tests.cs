@@ -166,6 +166,7 @@ namespace talribex.renteto.Tests
                     Assert.Equal(net.Contains(button) ? names.Concat(new[] { "tab_COMNet", "tab_db9" }) : names, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
                     Assert.Single(UiScript.Descendants<Panel_phonebook>(window));
                     Assert.Single(UiScript.Descendants<Panel_alarms>(window).Single().Controls.Find("control_techAlarmMode", true));
+                    Assert.Single(UiScript.Descendants<Panel_credit>(window).Single().Controls.Find("control_creditRechargeDay", true));
                     Assert.Equal(button == Enum_Devices.T4GvolteBox ? 1 : 0, UiScript.Descendants<Panel_autotest>(window).Count());
                     Assert.Equal(r2r.Contains(button) ? 1 : 0, UiScript.Descendants<Panel_R2R>(window).Count());
                     window.Close();

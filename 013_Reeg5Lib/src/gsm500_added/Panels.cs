@@ -30,8 +30,8 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// </summary>
     public class Panel_R2R : gsm3gmod.Panel_R2R_mod { }
 
-    /// <summary>The credit page of the GSM500 windows (no source of its settings exists in the repo): it stands empty.</summary>
-    public class Panel_credit : Page__model { }
+    /// <summary>The credit page of the GSM500 windows (the SIM credit's recharge day): 014's GSM500 SIM page under 013's name.</summary>
+    public class Panel_credit : gsm500mod.Panel_SIM_mod { }
 
     /// <summary>
     /// The GC page of the GC/GD/600 GC windows. Its settings are those of 014's Panel_GC_mod (gsmmod, obfuscated):

@@ -19,6 +19,7 @@ namespace talribex.renteto
                 { 4004, 0 }, { 4008, 1 }, // control_relayActivation
                 { 4012, 1 }, { 4016, 1 }, // _controlGsm500RelayDuration
                 { 4020, 0 }, { 4024, 2 }, // control_event
+                { 4204, 0 }, { 4208, 0 }, { 4212, 0 }, { 4216, 1 }, // Panel_SIM_mod (013's credit page): label6, control_creditRechargeDay
             };
 
             internal static int AllocateClient(int offset) => INTS[offset];
@@ -28,7 +29,7 @@ namespace talribex.renteto
         {
             private static readonly Dictionary<int, string> STRINGS = new Dictionary<int, string>
             {
-                { 173, "$this" }, { 4746, "Panel_R2R_mod" },
+                { 173, "$this" }, { 4746, "Panel_R2R_mod" }, { 4844, "Panel_SIM_mod" },
                 { 1427, "0" }, { 947, "1" }, { 950, "2" }, { 953, "3" }, { 956, "4" }, { 959, "5" }, { 962, "6" },
             };
 
