@@ -106,18 +106,69 @@ namespace talribex.renteto.Tests
             }
         }
         [Fact]
+        public void A4GModelWritesItsNumbersAndSettingsAndANewReadShowsThem()
+        {
+            ComboBox LineMode(DeviceGUIBase window) => Page<Panel_advancedSettings>(window).Controls.Find("control_lineUsageMode", true).Single()
+                .Controls.Find("combo_component", true).OfType<ComboBox>().Single();
+            using (var device = new SerialDevice(101, Device))
+            {
+                using (var window = OpenOnSerial(Enum_Devices.T4GvolteBox, device))
+                {
+                    Number(Page<Panel_phonebook>(window), "control_preset2").Text = "0299887766";
+                    LineMode(window).SelectedIndex = 2;
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("ADMINSMS"));
+                    window.Close();
+                }
+                Assert.Equal("2", Stored(device)["LINEMODE"]);
+                using (var window = OpenOnSerial(Enum_Devices.T4GvolteBox, device))
+                {
+                    var phonebook = Page<Panel_phonebook>(window);
+                    Toolbar(window, "butt_serial_readAll", () => Number(phonebook, "control_preset2").Text != "" && LineMode(window).SelectedIndex == 2);
+                    Assert.Equal("0299887766", Number(phonebook, "control_preset2").Text);
+                    Assert.Equal("PSTN backup", LineMode(window).Text);
+                    window.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void APhoneNumberWithLettersIsRefusedBeforeWriting()
+        {
+            using (var device = new SerialDevice(102, Device))
+            using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
+            {
+                Number(Page<Panel_phonebook>(window), "control_preset1").Text = "02ABC45";
+                var until = DateTime.Now.AddSeconds(3);
+                var shown = Toolbar(window, "butt_serial_sendAll", () => DateTime.Now > until);
+                Assert.Contains(shown, m => m.Contains("control_preset1"));
+                Assert.False(Stored(device).ContainsKey("PHONE1P"));
+                Number(Page<Panel_phonebook>(window), "control_preset1").Text = "";
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void EachMappedButtonOpensItsWindowWithTheTabsItsDesignerSets()
         {
-            foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD, Enum_Devices.GsmFgate })
+            var net = new[] { Enum_Devices.net500Fcontrollo, Enum_Devices.Gsm500_R2R_net, Enum_Devices.net500NoBat, Enum_Devices.T3Gnext,
+                Enum_Devices.T4Gnext, Enum_Devices.T4Gevox, Enum_Devices.T4GvolteBox, Enum_Devices.GsmFgate_net };
+            var r2r = new[] { Enum_Devices.Gsm500_R2R, Enum_Devices.Gsm500_R2R_net, Enum_Devices.T3Gnext, Enum_Devices.T4Gnext,
+                Enum_Devices.T4GvolteBox, Enum_Devices.GsmFgate_net };
+            foreach (var button in new[] { Enum_Devices.Gsm500Fcontrollo, Enum_Devices.Gsm500FcontrolloGC, Enum_Devices.Gsm500FcontrolloGD,
+                Enum_Devices.Gsm500_R2R, Enum_Devices.GsmFgate }.Concat(net))
                 using (var window = Start(button))
                 {
                     window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
                     window.Show();
                     Application.DoEvents();
                     var tabs = UiScript.Descendants<TabControl>(window).Single(t => t.Name == "tabBlock");
-                    Assert.Equal(new[] { "tab_phonebook", "tab_settings", "tab_alarms", "tab_advanced" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
+                    var names = new[] { "tab_phonebook", "tab_settings", "tab_alarms", "tab_advanced" };
+                    Assert.Equal(net.Contains(button) ? names.Concat(new[] { "tab_COMNet", "tab_db9" }) : names, tabs.TabPages.Cast<TabPage>().Select(t => t.Name));
                     Assert.Single(UiScript.Descendants<Panel_phonebook>(window));
                     Assert.Single(UiScript.Descendants<Panel_alarms>(window).Single().Controls.Find("control_techAlarmMode", true));
+                    Assert.Single(UiScript.Descendants<Panel_credit>(window).Single().Controls.Find("control_creditRechargeDay", true));
+                    Assert.Equal(button == Enum_Devices.T4GvolteBox ? 1 : 0, UiScript.Descendants<Panel_autotest>(window).Count());
+                    Assert.Equal(r2r.Contains(button) ? 1 : 0, UiScript.Descendants<Panel_R2R>(window).Count());
                     window.Close();
                 }
         }

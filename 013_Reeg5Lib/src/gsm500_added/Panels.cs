@@ -8,15 +8,30 @@ namespace talribex.renteto.devlib.gsm3g4g
 {
     /// <summary>
     /// The alarms page of the GSM500 windows: the settings of 014's Panel_alarms_mod (protocol ID, destination, technical
-    /// alarms, autotest) under the name 013's windows use; every row shows on each GSM500 model.
+    /// alarms, autotest) under the name 013's windows use; the 4G VoLTE Box has its own autotest page (Panel_autotest) for
+    /// the same settings, so there the alarms page leaves them out.
     /// </summary>
     public class Panel_alarms : gsm3gmod.Panel_alarms_mod
     {
-        public override void SetExtraControls(Enum_Devices deviceModel, bool isRealTimeConnection) { }
+        private static readonly string[] AUTOTEST_ROWS = { "lbl_autotest", "control_autotest_number", "control_autotest_cliduration",
+            "control_autotest_enable", "control_autotest_freq", "control_autotest_time", "control_autotest_type" };
+
+        public override void SetExtraControls(Enum_Devices deviceModel, bool isRealTimeConnection)
+        {
+            if (deviceModel != Enum_Devices.x4Gvolte) return;
+            foreach (var name in AUTOTEST_ROWS)
+                Controls.Find(name, true).SingleOrDefault()?.Dispose();
+        }
     }
 
-    /// <summary>The credit page of the GSM500 windows (no source of its settings exists in the repo): it stands empty.</summary>
-    public class Panel_credit : Page__model { }
+    /// <summary>
+    /// The R2R page (event, relay activation, relay duration) of the R2R, Net R2R, 3G/4G Next, 4G VoLTE and GSM600 Net windows:
+    /// 014's Panel_R2R_mod, the clear twin of the first commit's obfuscated deviceGSM__r2r.cs, under 013's name.
+    /// </summary>
+    public class Panel_R2R : gsm3gmod.Panel_R2R_mod { }
+
+    /// <summary>The credit page of the GSM500 windows (the SIM credit's recharge day): 014's GSM500 SIM page under 013's name.</summary>
+    public class Panel_credit : gsm500mod.Panel_SIM_mod { }
 
     /// <summary>
     /// The GC page of the GC/GD/600 GC windows. Its settings are those of 014's Panel_GC_mod (gsmmod, obfuscated):
