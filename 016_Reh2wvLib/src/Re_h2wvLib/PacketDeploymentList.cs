@@ -328,6 +328,7 @@ namespace Re_h2wvLib
     internal sealed class EmulatorTableDeploymentList
 	{
 		internal static readonly EmulatorTableDeploymentList childQuery = new EmulatorTableDeploymentList();
+		internal static void AllocateClient(out NameResourceClass resource) => resource = talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Names(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP.PRODUCT_NAME, "HELPY2W_LCP", null);
 	}
 	#endregion
 	#region FileContextDeploymentList
@@ -371,6 +372,7 @@ namespace Re_h2wvLib
     internal sealed class FileManagerDeploymentList
 	{
 		internal static readonly FileManagerDeploymentList childQuery = new FileManagerDeploymentList();
+		internal static Font AllocateClient(string family, float size) => new Font(family, size);
 	}
 	#endregion
 	#region FileProviderDeploymentList
@@ -531,7 +533,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionManagerDeploymentList
 	{
 		internal static readonly FunctionManagerDeploymentList childQuery = new FunctionManagerDeploymentList();
-		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, deviceSettings, serialArgs, header, portName, locker);
+		internal static HELPY2WV_firmwareUpdate_serial AllocateClient(NameResourceClass resource, object[] deviceSettings, object[] serialArgs, string header, string portName, bool locker) => new HELPY2WV_firmwareUpdate_serial(resource, talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Firmware(deviceSettings), serialArgs, header, portName, locker);
 	}
 	#endregion
 	#region FunctionOptionsDeploymentList
@@ -714,6 +716,7 @@ namespace Re_h2wvLib
     internal sealed class ImageOptionsDeploymentList
 	{
 		internal static readonly ImageOptionsDeploymentList childQuery = new ImageOptionsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_LCP window) => window.Helpy2W_Designer();
 	}
 	#endregion
 	#region ImageSiteDeploymentList
@@ -778,6 +781,7 @@ namespace Re_h2wvLib
     internal sealed class LineStackDeploymentList
 	{
 		protected internal static readonly LineStackDeploymentList childQuery = new LineStackDeploymentList();
+		internal static void AllocateClient(Control control, int index) => control.TabIndex = index;
 	}
 	#endregion
 	#region MemoryDeploymentList
@@ -817,6 +821,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryFactoryDeploymentList
 	{
 		protected internal static readonly MemoryFactoryDeploymentList childQuery = new MemoryFactoryDeploymentList();
+		internal static void AllocateClient(Control control, System.Drawing.Size size) => control.Size = size;
 	}
 	#endregion
 	#region MemoryLayoutDeploymentList
@@ -910,6 +915,7 @@ namespace Re_h2wvLib
     internal sealed class MenuItemDesignerDeploymentList
 	{
 		internal static readonly MenuItemDesignerDeploymentList childQuery = new MenuItemDesignerDeploymentList();
+		internal static talribex.renteto.devlib.helpy2w.Pages.Page_protocols AllocateClient() => new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
 	}
 	#endregion
 	#region MenuItemEditorDeploymentList
@@ -1169,6 +1175,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsConverterDeploymentList
 	{
 		internal static readonly OptionsConverterDeploymentList childQuery = new OptionsConverterDeploymentList();
+		internal static Page_phonebook_2w AllocateClient() => new Page_phonebook_2w();
 	}
 	#endregion
 	#region OptionsFactoryDeploymentList
@@ -1306,6 +1313,7 @@ namespace Re_h2wvLib
     internal sealed class PackageHelperDeploymentList
 	{
 		internal static readonly PackageHelperDeploymentList childQuery = new PackageHelperDeploymentList();
+		internal static object[] AllocateClient() => talribex.renteto.devlib.helpy2w.Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS;
 	}
 	#endregion
 	#region PackageOptionsDeploymentList
@@ -1437,6 +1445,7 @@ namespace Re_h2wvLib
     internal sealed class PaneEventArgsDeploymentList
 	{
 		internal static readonly PaneEventArgsDeploymentList childQuery = new PaneEventArgsDeploymentList();
+		internal static void AllocateClient(out NameResourceClass resource) => resource = talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Names(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_TL.PRODUCT_NAME, "HELPY2W_TL", null);
 	}
 	#endregion
 	#region PaneTokenDeploymentList
@@ -1846,7 +1855,7 @@ namespace Re_h2wvLib
 	#region ConfigSettingsDeploymentList
     internal sealed class ConfigSettingsDeploymentList
 	{
-		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, deviceSettings, root, folder);
+		internal static HELPY2WV_firmwareUpdater_SD AllocateClient(NameResourceClass resource, object[] deviceSettings, string root, string folder) => new HELPY2WV_firmwareUpdater_SD(resource, talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Firmware(deviceSettings), root, folder);
 	}
 	#endregion
 	#region DeviceAttributeDeploymentList
