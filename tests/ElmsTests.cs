@@ -20,8 +20,7 @@ namespace talribex.renteto.Tests
 
         private static void StartWithin(int timeoutMs, string[] args, string channel, params Func<Form, bool>[] steps)
         {
-            var main = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
-                .GetType("talribex.renteto.configurator.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var main = ConfiguratorStart.Main;
             var all = new Func<Form, bool>[] { f => UiScript.Click(f, "butt_elms") && UiScript.Click(f, "but_OK"), f => UiScript.Click(f, channel) && UiScript.Click(f, "but_OK") }
                 .Concat(steps)
                 .Concat(new Func<Form, bool>[] { f => { if (f is Dev_ELMS) f.Close(); return f is Dev_ELMS; } }).ToArray();
@@ -255,8 +254,7 @@ namespace talribex.renteto.Tests
         [Fact]
         public void TheSelectorConfirmedWithNoDeviceChosenClosesAndOpensNoWindow()
         {
-            var main = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
-                .GetType("talribex.renteto.configurator.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var main = ConfiguratorStart.Main;
             var watch = Stopwatch.StartNew();
             using (var script = UiScript.RunWithin(20000, f => f is talribex.renteto.devlib.DeviceSelector && Shot("selector") && UiScript.Click(f, "but_OK")))
             {

@@ -27,11 +27,7 @@ namespace talribex.renteto.Tests
         /// <summary>the window the configurator's start (configurator/Program.cs, DEVICE_WINDOWS) creates for the selector's button</summary>
         private static DeviceGUIBase Start(Enum_Devices button)
         {
-            var program = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
-                .GetType("talribex.renteto.configurator.Program");
-            var map = (Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>)program
-                .GetField("DEVICE_WINDOWS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return map[button](false, CultureInfo.InvariantCulture, "IT");
+            return ConfiguratorStart.Window(button, CultureInfo.InvariantCulture);
         }
 
         /// <summary>the window on the serial stand-in, its password given as the user does</summary>

@@ -26,10 +26,7 @@ namespace talribex.renteto.Tests
         /// <summary>the window the configurator's start (configurator/Program.cs) maps the selector's device to</summary>
         private static DeviceGUIBase Window(Enum_Devices device)
         {
-            var start = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"));
-            var map = (Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>)start.GetType("talribex.renteto.configurator.Program")
-                .GetField("DEVICE_WINDOWS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return map[device](false, CultureInfo.InvariantCulture, "IT");
+            return ConfiguratorStart.Window(device, CultureInfo.InvariantCulture);
         }
 
         private static T Field<T>(object owner, string name) => UiScript.Field<T>(owner, name);

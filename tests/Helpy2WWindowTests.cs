@@ -32,11 +32,7 @@ namespace talribex.renteto.Tests
                 selector.Controls.Find(button, true).OfType<Button>().Single().PerformClick();
                 device = selector.SelectedMode;
             }
-            var start = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
-                .GetType("talribex.renteto.configurator.Program");
-            var map = (IDictionary)start.GetField("DEVICE_WINDOWS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var create = (Func<bool, CultureInfo, string, DeviceGUIBase>)map[device];
-            return create(false, CultureInfo.GetCultureInfo("en"), "IT");
+            return ConfiguratorStart.Window(device, CultureInfo.GetCultureInfo("en"));
         }
 
         internal static void Shot(string name)

@@ -39,12 +39,8 @@ namespace talribex.renteto.Tests
                 selector.Controls.Find("butt_helpyGsm400", true).OfType<Button>().Single().PerformClick();
                 device = selector.SelectedMode;
             }
-            var start = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
-                .GetType("talribex.renteto.configurator.Program");
-            var map = (IDictionary)start.GetField("DEVICE_WINDOWS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var create = (Func<bool, CultureInfo, string, DeviceGUIBase>)map[device];
             GlobalOptions.useAutoUpdate = GlobalOptions.useAutoSms = true;   // as the start sets them
-            return create(false, CultureInfo.GetCultureInfo("en"), "IT");
+            return ConfiguratorStart.Window(device, CultureInfo.GetCultureInfo("en"));
         }
 
         private static T F<T>(object o, string name) => UiScript.Field<T>(o, name);
