@@ -49,12 +49,19 @@ namespace talribex.renteto.Tests
                     Assert.Superset(new[] { "tab_phonebook", "tab_call", "tab_log" }.Concat(tabs).ToHashSet(), names.ToHashSet());
                     Assert.Single(UiScript.Descendants<Page_protocols>(window));
                     Assert.Single(UiScript.Descendants<Page_call>(window));
+                    if (names.Contains("tab_p100"))
+                    {
+                        var tab = UiScript.Field<TabPage>(window, "tab_p100");
+                        UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = tab;
+                        Shot(button + "-p100");
+                        Assert.Equal(8, UiScript.Descendants<Control_textbox>(UiScript.Descendants<Page_advanced_xg_P100_speaker>(tab).Single()).Count());
+                    }
                     window.Close();
                 }
         }
     
         [Fact]
-        public void The2WVWindowWritesItsCallSettingsAndANewReadShowsThem()
+        public void The2WVWindowWritesItsCallAndP100SettingsAndANewReadShowsThem()
         {
             using (var device = new SerialDevice(136, "configurator/configurator_device.py"))
             {
@@ -64,16 +71,21 @@ namespace talribex.renteto.Tests
                     UiScript.Field<NumericUpDown>(call.num_messageVolLevel, "numeric_component").Value = 4;
                     call.control_messagesLanguage.selectedIndex = 3;
                     call.control_multiLanguageMessage.selectedIndex = 1;
-                    Choose(window, CODES, call.num_messageVolLevel, call.control_messagesLanguage, call.control_multiLanguageMessage);
-                    Send(window, () => Stored(device).ContainsKey("MSGVOL"));
+                    var speaker = UiScript.Descendants<Control_textbox>(UiScript.Descendants<Page_advanced_xg_P100_speaker>(window).Single()).First();
+                    UiScript.Field<TextBox>(speaker, "tb_component").Text = "12";
+                    Choose(window, CODES, call.num_messageVolLevel, call.control_messagesLanguage, call.control_multiLanguageMessage, speaker);
+                    Send(window, () => Stored(device).ContainsKey("MSGVOL") && Stored(device).ContainsKey("SPK1"));
                     window.Close();
                 }
                 Assert.Equal("4", Stored(device)["MSGVOL"]);
+                Assert.Equal("12", Stored(device)["SPK1"]);
                 using (var window = OnSerial("butt_helpy2wv", device))
                 {
                     var call = UiScript.Descendants<Page_call>(window).Single();
                     var volume = UiScript.Field<NumericUpDown>(call.num_messageVolLevel, "numeric_component");
-                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 4);
+                    var speaker = UiScript.Field<TextBox>(UiScript.Descendants<Control_textbox>(UiScript.Descendants<Page_advanced_xg_P100_speaker>(window).Single()).First(), "tb_component");
+                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 4 && speaker.Text == "12");
+                    Assert.Equal("12", speaker.Text);
                     Shot("h2wv-read");
                     Assert.Equal(4, volume.Value);
                     Assert.Equal(3, call.control_messagesLanguage.selectedIndex);

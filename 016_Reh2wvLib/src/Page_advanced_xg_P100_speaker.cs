@@ -1,6 +1,6 @@
 namespace talribex.renteto.devlib.helpy2w.Pages
 {
-    public class Page_advanced_xg_P100_speaker : Page__model
+    public partial class Page_advanced_xg_P100_speaker : Page__model
     {
         private System.ComponentModel.IContainer components;
         private talribex.renteto.controls.Control_textbox control_textbox16;

@@ -64,3 +64,61 @@ namespace Re_h2wvLib
         internal static void AllocateClient(Control control, Padding padding) => control.Padding = padding;
     }
 }
+
+namespace Re_h2wvLib
+{
+    // ... and those of Page_advanced_xg_P100_speaker
+
+    internal sealed class ClientProviderDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page) => page.Helpy2W_Designer();
+    }
+
+    internal sealed class ToolbarInvokerDeploymentList
+    {
+        internal static System.RuntimeTypeHandle AllocateClient() => typeof(talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker).TypeHandle;
+    }
+
+    internal sealed class BitmapEventArgsDeploymentList
+    {
+        internal static Panel AllocateClient() => new Panel();
+    }
+
+    internal sealed class AssemblyConverterDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, talribex.renteto.controls.SynchStatus status) => c.SynchMode = status;
+    }
+
+    internal sealed class AssistantScopeDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int width) => c.Text_control_width = width;
+    }
+
+    internal sealed class DeviceEventArgsDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int length) => c.Text_MaxLen = length;
+    }
+
+    internal sealed class ControlHelperDeploymentList
+    {
+        internal static void AllocateClient(TableLayoutPanel table, int rows) => table.RowCount = rows;
+    }
+
+    internal sealed class DiskDesignerDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.devlib.Page__model page, TableLayoutPanel table) => page.MainPanel = table;
+    }
+}
+
+namespace Re_h2wvLib
+{
+    internal sealed class BookmarkResolverDeploymentList
+    {
+        internal static talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker AllocateClient() => new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
+    }
+
+    internal sealed class AspectManagerDeploymentList
+    {
+        internal static void AllocateClient(ScrollableControl control, bool autoScroll) => control.AutoScroll = autoScroll;
+    }
+}

@@ -73,6 +73,7 @@ namespace Re_h2wvLib
     internal sealed class DiskSettingsDeploymentList
 	{
 		internal static readonly DiskSettingsDeploymentList childQuery = new DiskSettingsDeploymentList();
+		internal static void AllocateClient(TableLayoutPanel table, Control control) => table.Controls.Remove(control);
 	}
 	#endregion
 	#region DiskStreamDeploymentList
@@ -226,6 +227,7 @@ namespace Re_h2wvLib
     internal sealed class EditorFactoryDeploymentList
 	{
 		protected internal static readonly EditorFactoryDeploymentList childQuery = new EditorFactoryDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string regex) => c.Text_ValidRegexSet = regex;
 	}
 	#endregion
 	#region EditorHelperDeploymentList
@@ -563,6 +565,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionTypeDeploymentList
 	{
 		protected internal static readonly FunctionTypeDeploymentList childQuery = new FunctionTypeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool locked) => c.Locked = locked;
 	}
 	#endregion
 	#region GroupAttributeDeploymentList
@@ -647,6 +650,7 @@ namespace Re_h2wvLib
     internal sealed class IconEditorDeploymentList
 	{
 		protected internal static readonly IconEditorDeploymentList childQuery = new IconEditorDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string separator) => c.CommandSeparator = separator;
 	}
 	#endregion
 	#region IconLayoutDeploymentList
@@ -1102,12 +1106,14 @@ namespace Re_h2wvLib
     internal sealed class NetworkEventArgsDeploymentList
 	{
 		protected internal static readonly NetworkEventArgsDeploymentList childQuery = new NetworkEventArgsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool track) => c.TrackChanges = track;
 	}
 	#endregion
 	#region NetworkInfoDeploymentList
     internal sealed class NetworkInfoDeploymentList
 	{
 		protected internal static readonly NetworkInfoDeploymentList childQuery = new NetworkInfoDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command = command;
 	}
 	#endregion
 	#region NetworkLoaderDeploymentList
@@ -1407,6 +1413,7 @@ namespace Re_h2wvLib
     internal sealed class PageSiteDeploymentList
 	{
 		protected internal static readonly PageSiteDeploymentList childQuery = new PageSiteDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int width) => c.Text_title_width = width;
 	}
 	#endregion
 	#region PageStreamDeploymentList
@@ -1618,6 +1625,7 @@ namespace Re_h2wvLib
     internal sealed class PcitureOptionsDeploymentList
 	{
 		internal static readonly PcitureOptionsDeploymentList childQuery = new PcitureOptionsDeploymentList();
+		internal static SelectNoneAll AllocateClient() => new SelectNoneAll();
 	}
 	#endregion
 	#region PcitureResolverDeploymentList

@@ -156,6 +156,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueProviderDeploymentList {
         internal static readonly QueueProviderDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page, bool disposing) => page.Helpy2W_BaseDispose(disposing);
     }
     internal sealed class QueueTableDeploymentList {
         protected internal static readonly QueueTableDeploymentList childQuery;
@@ -198,6 +199,7 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistryConverterDeploymentList {
         internal static readonly RegistryConverterDeploymentList childQuery;
+        internal static void AllocateClient(ContainerControl control, AutoScaleMode mode) => control.AutoScaleMode = mode;
     }
     internal sealed class RegistryDesignerDeploymentList {
         internal static System.EventArgs childQuery;
@@ -335,9 +337,11 @@ namespace Re_h2wvLib
     }
     internal sealed class ServerScopeDeploymentList {
         protected internal static readonly ServerScopeDeploymentList childQuery;
+        internal static void AllocateClient(SelectNoneAll selector, Control table) => selector.ClientTable = table;
     }
     internal sealed class ServerSerializerDeploymentList {
         protected internal static readonly ServerSerializerDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command_window = command;
     }
     internal sealed class ServerSiteDeploymentList {
         protected internal static readonly ServerSiteDeploymentList childQuery;
@@ -430,9 +434,11 @@ namespace Re_h2wvLib
     }
     internal sealed class StreamCollectionDeploymentList {
         protected internal static readonly StreamCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string title) => c.Text_title_text = title;
     }
     internal sealed class StreamDeploymentList {
         internal static readonly StreamDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_textbox AllocateClient() => new talribex.renteto.controls.Control_textbox();
     }
     internal sealed class StreamEditorDeploymentList {
         internal static readonly StreamEditorDeploymentList childQuery;
@@ -545,6 +551,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateLayoutDeploymentList {
         protected internal static readonly TemplateLayoutDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool allowEmpty) => c.Text_AllowEmpty = allowEmpty;
     }
     internal sealed class TemplateOptionsDeploymentList {
         protected internal static readonly TemplateOptionsDeploymentList childQuery;
@@ -713,6 +720,7 @@ namespace Re_h2wvLib
     internal sealed class VectorListDeploymentList {
         internal static readonly VectorListDeploymentList lastCancel;
         protected internal static readonly VectorListDeploymentList childQuery;
+        internal static void UpdateStream(talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page) => page.SetTo8Inputs();
     }
     internal sealed class VectorResolverDeploymentList {
         protected internal static readonly VectorResolverDeploymentList childQuery;
@@ -723,6 +731,7 @@ namespace Re_h2wvLib
     }
     internal sealed class VectorSiteDeploymentList {
         protected internal static readonly VectorSiteDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool superpippo) => c.IsSuperpippoControl = superpippo;
     }
     internal sealed class VectorStackDeploymentList {
         protected internal static readonly VectorStackDeploymentList childQuery;
@@ -761,6 +770,7 @@ namespace Re_h2wvLib
     }
     internal sealed class WindowAttributeDeploymentList {
         internal static readonly WindowAttributeDeploymentList childQuery;
+        internal static void AllocateClient(TableLayoutPanel table, Control control, int column, int row, bool visible) { table.SetCellPosition(control, new TableLayoutPanelCellPosition(column, row)); control.Visible = visible; }
     }
     internal sealed class WindowConverterDeploymentList {
         internal static readonly WindowConverterDeploymentList childQuery;

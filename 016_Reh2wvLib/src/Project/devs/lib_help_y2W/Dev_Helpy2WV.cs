@@ -47,10 +47,10 @@ namespace talribex.renteto.devlib.helpy2w {
 
 
         public void SetSpecificDeviceControls() {
-#if H2W_XG_PAGES
 
             page_advanced_xg_P100_speaker1?.InvokeUpdateStream();
 
+#if H2W_PENDING_PAGES
             Setupper.Setup(this.page_device);
 #endif
         }
@@ -69,9 +69,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
             this.page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
             this.tab_p100 = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
             this.page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
-#endif
             this.tab_comnet = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
             this.panel_DB91 = new talribex.renteto.devlib.helpy2w.Pages.Panel_DB9();
@@ -125,9 +123,7 @@ namespace talribex.renteto.devlib.helpy2w {
             // 
             // tab_p100
             // 
-#if H2W_XG_PAGES
             this.tab_p100.Controls.Add(this.page_advanced_xg_P100_speaker1);
-#endif
             this.tab_p100.Location = new System.Drawing.Point(4, 4);
             this.tab_p100.Name = "tab_p100";
             this.tab_p100.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
@@ -136,7 +132,6 @@ namespace talribex.renteto.devlib.helpy2w {
             this.tab_p100.TabIndex = 4;
             this.tab_p100.Text = LC.STRINGS.TAB_ADVANCED_P100_TEXT;
             this.tab_p100.UseVisualStyleBackColor = true;
-#if H2W_XG_PAGES
             // 
             // page_advanced_xg_P100_speaker1
             //             
@@ -150,7 +145,6 @@ namespace talribex.renteto.devlib.helpy2w {
             this.page_advanced_xg_P100_speaker1.Size = new Size(962, 219);
             this.page_advanced_xg_P100_speaker1.TabIndex = 0;
             this.setup_cmd_Controls(this.page_advanced_xg_P100_speaker1, LC.STRINGS.PAGE_P100_NAME);
-#endif
             #endregion TABPAGE ADVANCED P100
 
             #region TABPAGE COMMAND NET
@@ -221,9 +215,7 @@ namespace talribex.renteto.devlib.helpy2w {
         private talribex.renteto.devlib.helpy2w.Pages.Page_protocols page_protocols1;
         private talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w page_phonebook_2w1;        
         private TabPage tab_p100;
-#if H2W_XG_PAGES
         private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
-#endif
         private TabPage tab_comnet;
 #if H2W_XG_PAGES
         private Panel_DB9 panel_DB91;

@@ -50,11 +50,11 @@ namespace talribex.renteto.devlib.helpy2w
 		/// </summary>
 		public void SetSpecificDeviceControls()
 		{
-#if H2W_XG_PAGES
 			// fill up the device specific page
             if (this.page_advanced_xg_P100_speaker1 != null)
                 Re_h2wvLib.VectorListDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1);			
 
+#if H2W_PENDING_PAGES
             Re_h2wvLib.ConfigSerializerDeploymentList.AllocateClient(this.page_device);
 #endif
 
@@ -78,9 +78,7 @@ namespace talribex.renteto.devlib.helpy2w
 		private talribex.renteto.devlib.helpy2w.Pages.Page_protocols page_protocols1;
 		private talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w page_phonebook_2w1;
 		private System.Windows.Forms.TabPage tab_p100;
-#if H2W_XG_PAGES
 		private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
-#endif
 		#endregion
 
 		private void InitializeComponent()
@@ -89,9 +87,7 @@ namespace talribex.renteto.devlib.helpy2w
 			this.page_phonebook_2w1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_2w();
 
             this.tab_p100 = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
             this.page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
-#endif
 
 
 			//////////////////////////////////////////////////////////////////////////
@@ -164,10 +160,8 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // page_Iadvanced_xg_P100_speaker1
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
-#if H2W_XG_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(this.tab_p100),
                 this.page_advanced_xg_P100_speaker1);   
-#endif
 
             Re_h2wvLib.ClientResolverDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.FileManagerDeploymentList.AllocateClient(Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(3093), Re_h2wvLib.BitmapSerializerDeploymentList.br(2128)));
             Re_h2wvLib.BuilderLoaderDeploymentList.AllocateClient(this.tab_p100, new System.Drawing.Point(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2132), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2136)));
@@ -179,7 +173,6 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(338));
             Re_h2wvLib.CommandSerializerDeploymentList.AllocateClient(this.tab_p100, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(3127));
 
-#if H2W_XG_PAGES
             /// Page_Speaker 
             Re_h2wvLib.AspectManagerDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2156)!=0);
             Re_h2wvLib.ActivitySiteDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, (System.Windows.Forms.DockStyle)Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2160));
@@ -187,7 +180,6 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(380));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2172), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2176)));
             Re_h2wvLib.QueueAttributeDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2180));
-#endif
 
             // symbols
             Re_h2wvLib.SymbolServiceDeploymentList.AllocateClient(this, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2184), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2188)));

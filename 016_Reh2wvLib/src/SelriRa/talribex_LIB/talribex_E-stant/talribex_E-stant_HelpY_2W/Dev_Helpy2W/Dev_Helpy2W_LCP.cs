@@ -22,9 +22,7 @@ namespace talribex.renteto.devlib.helpy2w
         private Page_protocols page_protocols1;
         private Page_phonebook_2w page_phonebook_2w2;
         private TabPage tab_p100;
-#if H2W_XG_PAGES
         private Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
-#endif
 
         #region IDeviceGUIBase
         public Dev_Helpy2W_LCP()
@@ -52,12 +50,12 @@ namespace talribex.renteto.devlib.helpy2w
 
         public void SetSpecificDeviceControls()
         {
-#if H2W_XG_PAGES
 			Page_advanced_xg_P100_speaker speakerPage = page_advanced_xg_P100_speaker1;
 			if (speakerPage != null)
 			{
 				Re_h2wvLib.VectorListDeploymentList.UpdateStream(speakerPage);
 			}
+#if H2W_PENDING_PAGES
 			Re_h2wvLib.ConfigSerializerDeploymentList.AllocateClient(page_device);
 #endif
         }
@@ -81,9 +79,7 @@ namespace talribex.renteto.devlib.helpy2w
 			page_phonebook_2w2 = Re_h2wvLib.OptionsConverterDeploymentList.AllocateClient();
 			page_protocols1 = Re_h2wvLib.MenuItemDesignerDeploymentList.AllocateClient();
             tab_p100 = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
-#if H2W_XG_PAGES
 			page_advanced_xg_P100_speaker1 = Re_h2wvLib.BookmarkResolverDeploymentList.AllocateClient();
-#endif
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tab_phonebook);
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tabBlock);
 			XmlFileEventArgsDeploymentList.UpdateStream(this.tab_call);
@@ -129,9 +125,7 @@ namespace talribex.renteto.devlib.helpy2w
 			QueueAttributeDeploymentList.AllocateClient(this.page_protocols1, BitmapSerializerDeploymentList.AllocateClient(1520));
 			// tab_p100
 			PartitionAttributeDeploymentList.AllocateClient(this.tab_p100, BookmarkListDeploymentList.AllocateClient());
-#if H2W_XG_PAGES
 			QueueTableDeploymentList.AllocateClient(DeviceTreeDeploymentList.AllocateClient(this.tab_p100), this.page_advanced_xg_P100_speaker1);
-#endif
 			ClientResolverDeploymentList.AllocateClient(this.tab_p100, FileManagerDeploymentList.AllocateClient(EmulatorScopeDeploymentList.AllocateClient(3093), BitmapSerializerDeploymentList.br(1524)));
 			BuilderLoaderDeploymentList.AllocateClient(this.tab_p100, new Point(BitmapSerializerDeploymentList.AllocateClient(1528), BitmapSerializerDeploymentList.AllocateClient(1532)));
 			CommandLayoutDeploymentList.UpdateStream(this.tab_p100, EmulatorScopeDeploymentList.AllocateClient(3110));
@@ -140,7 +134,6 @@ namespace talribex.renteto.devlib.helpy2w
 			LineStackDeploymentList.AllocateClient(this.tab_p100, BitmapSerializerDeploymentList.AllocateClient(1548));
 			OutlineTreeDeploymentList.AllocateClient(this.tab_p100, EmulatorScopeDeploymentList.AllocateClient(338));
 			CommandSerializerDeploymentList.AllocateClient(this.tab_p100, EmulatorScopeDeploymentList.AllocateClient(3127));
-#if H2W_XG_PAGES
 			// page_advanced_xg_P100_speaker1
 			AspectManagerDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, BitmapSerializerDeploymentList.AllocateClient(1552) != 0);
 			ActivitySiteDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1556));
@@ -148,7 +141,6 @@ namespace talribex.renteto.devlib.helpy2w
 			CommandLayoutDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1, EmulatorScopeDeploymentList.AllocateClient(380));
 			MemoryFactoryDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, new Size(BitmapSerializerDeploymentList.AllocateClient(1568), BitmapSerializerDeploymentList.AllocateClient(1572)));
 			QueueAttributeDeploymentList.AllocateClient(this.page_advanced_xg_P100_speaker1, BitmapSerializerDeploymentList.AllocateClient(1576));
-#endif
 			// Dev_Helpy2W_LCP
 			SymbolServiceDeploymentList.AllocateClient(this, new Size(BitmapSerializerDeploymentList.AllocateClient(1580), BitmapSerializerDeploymentList.AllocateClient(1584)));
 			CommandLayoutDeploymentList.AllocateClient(this, EmulatorScopeDeploymentList.AllocateClient(3136));
