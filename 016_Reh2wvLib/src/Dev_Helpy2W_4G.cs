@@ -11,8 +11,8 @@ namespace talribex.renteto.devlib.helpy2w {
     private Pages.Page_phonebook_xg page_phonebook_xg1;
 #endif
     private System.Windows.Forms.TabPage tab_advanced_1;
-#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
+#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_P100_alarms page_advanced_xg_1;
 #endif
     private System.Windows.Forms.TabPage tab_advanced_2;
@@ -122,8 +122,8 @@ namespace talribex.renteto.devlib.helpy2w {
       tab_advanced_1 = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
       page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
-      page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
 #endif
+      page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
       tab_advanced_2 = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
       page_advanced_xg_2 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_sms();
@@ -228,8 +228,8 @@ namespace talribex.renteto.devlib.helpy2w {
       this.tab_advanced_1.BackColor = System.Drawing.SystemColors.Control;
 #if H2W_XG_PAGES
       this.tab_advanced_1.Controls.Add( this.page_advanced_xg_1 );
-      tab_advanced_1.Controls.Add( this.page_advanced_xg_P100_speaker1 );
 #endif
+      tab_advanced_1.Controls.Add( this.page_advanced_xg_P100_speaker1 );
       resources.ApplyResources( this.tab_advanced_1, "tab_advanced_1" );
       this.tab_advanced_1.Name = "tab_advanced_1";
       this.tab_advanced_1.Tag = "xg";
@@ -239,12 +239,12 @@ namespace talribex.renteto.devlib.helpy2w {
       // 
       resources.ApplyResources( this.page_advanced_xg_1, "page_advanced_xg_1" );
       this.page_advanced_xg_1.Name = "page_advanced_xg_1";
+#endif
       // 
       // page_advanced_xg_P100_speaker
       // 
       resources.ApplyResources( this.page_advanced_xg_P100_speaker1, "page_advanced_xg_P100_speaker1" );
       this.page_advanced_xg_P100_speaker1.Name = "page_advanced_xg_P100_speaker1";
-#endif
       // 
       // tab_advanced_2
       // 
