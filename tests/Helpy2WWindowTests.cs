@@ -265,6 +265,104 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void LogTabReadsTheDeviceLogOverHeControl()
+        {
+            var store = Path.Combine(Path.GetTempPath(), "talribex-tests", "h2w-hecontrol-" + Guid.NewGuid().ToString("N"));
+            var peer = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", $"{SerialDevice.Root}/stubs/{StandIn} --tcp {store}") { UseShellExecute = false });
+            try
+            {
+                WaitFor(() => File.Exists(Path.Combine(store, "ready")), 10);
+                using (var window = OpenFromStart("butt_helpy2wcontroller"))
+                {
+                    window.SetWorkingMode(Enum_DeviceMode.HE_CONTROL, "127.0.0.1", int.Parse(File.ReadAllText(Path.Combine(store, "port"))), "+390000001", "");
+                    window.Show();
+                    Application.DoEvents();
+                    UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
+                    ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
+                    UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_log");
+                    var log = UiScript.Field<RichTextBox>(window, "rtb_log");
+                    Click(window, "butt_startLog");
+                    WaitFor(() => log.Text.Contains("EVENT alarm reset"));
+                    Assert.Contains("EVENT alarm unit 1", log.Text);
+                    Answering(window.Close, () => true, 1);   // closing a HeControl connection asks first
+                }
+            }
+            finally { peer.Kill(); }
+        }
+
+        [Fact]
+        public void CommandsTabReachesTheDeviceAndShowsItsVersionReply()
+        {
+            using (var device = new SerialDevice(135, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_commands");
+                var page = UiScript.Descendants<Page_commands>(window).Single();
+                var version = UiScript.Field<TextBox>(page.command_version, "tb_component");
+                page.command_version.PerformClick();
+                WaitFor(() => version.Text.Contains("XG"));
+                Assert.Equal("HELPY 2W XG (V1.6)", version.Text);
+                var play = (FlowLayoutPanel)typeof(Page_commands).GetField("flowpanel_play", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                var frames = Path.Combine(device.Store, "frames.log");
+                var shown = Answering(() =>
+                {
+                    foreach (var name in new[] { "command_readPower", "command_readCSQ", "command_resetMsg1", "command_relay1Activation" })
+                        UiScript.Field<Command_base>(page, name).PerformClick();
+                    play.Controls.OfType<Command_singleButton>().Single(b => b.Name == "command_play4").PerformClick();
+                }, () => File.ReadAllText(frames).Contains("play 4.") && UiScript.Field<TextBox>(UiScript.Field<Control>(page, "command_readCSQ"), "tb_component").Text != "", 20);
+                Shot("controller-commands");
+                Assert.Equal("21,0", UiScript.Field<TextBox>(UiScript.Field<Control>(page, "command_readCSQ"), "tb_component").Text);
+                var sent = File.ReadAllText(frames);
+                foreach (var command in new[] { "version.", "power.", "CSQ.", "reset 1,abc", "__customAction5", "play 4." })
+                    Assert.Contains("#" + command, sent);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void UpdateMessagesOpensThe2WUploaderOnTheWindowsPortOrOnTheCardFolder()
+        {
+            talribex.renteto.devlib.GlobalOptions.useAutoUpdate = talribex.renteto.devlib.GlobalOptions.useAutoSms = true;   // as the start sets them
+            using (var device = new SerialDevice(136, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                UiScript.Descendants<Page_commands>(window).Single().command_version.ReverseParse("version.HELPY 2W XG (V1.6)", true);
+                string port = null;
+                using (UiScript.Run(f => f is talribex.renteto.msgupdate.Common.Common_ModeSelector && UiScript.Click(f, "butt_CUSTOM"), f =>
+                {
+                    if (!(f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader)) return false;
+                    port = UiScript.Field<talribex.T_controls.SerialComboSelector>(f, "serial_selector").SelectedPort;
+                    Shot("controller-messages-serial");
+                    f.Close();
+                    return true;
+                }))
+                    UiScript.Field<ToolStripMenuItem>(window, "updateMessagesToolStripMenuItem").PerformClick();
+                Assert.Equal(device.Port, port);
+                window.Close();
+            }
+            var card = Path.Combine(Path.GetTempPath(), "talribex-tests", "h2w-card");
+            Directory.CreateDirectory(card);
+            using (var window = OpenFromStart("butt_helpy2wcontroller"))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, card);
+                window.Show();
+                Application.DoEvents();
+                string[] sd = null;
+                using (UiScript.Run(f => f is talribex.renteto.msgupdate.Common.Common_ModeSelector && UiScript.Click(f, "butt_CUSTOM"), f =>
+                {
+                    if (!(f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader)) return false;
+                    sd = new[] { UiScript.Field<string>(f, "SD_root"), UiScript.Field<string>(f, "SD_messageFolder") };
+                    f.Close();
+                    return true;
+                }))
+                    UiScript.Field<ToolStripMenuItem>(window, "updateMessagesToolStripMenuItem").PerformClick();
+                Assert.Equal(card, sd?[0]);
+                Assert.NotNull(sd[1]);
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void ControllerButtonOpensTheWindowWithItsTabs()
         {
             using (var window = OpenFromStart("butt_helpy2wcontroller"))
