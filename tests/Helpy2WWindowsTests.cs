@@ -49,6 +49,13 @@ namespace talribex.renteto.Tests
                     Assert.Superset(new[] { "tab_phonebook", "tab_call", "tab_log" }.Concat(tabs).ToHashSet(), names.ToHashSet());
                     Assert.Single(UiScript.Descendants<Page_protocols>(window));
                     Assert.Single(UiScript.Descendants<Page_call>(window));
+                    if (names.Contains("tab_advanced_2"))
+                    {
+                        var tab = UiScript.Field<TabPage>(window, "tab_advanced_2");
+                        UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = tab;
+                        Shot(button + "-sms");
+                        Assert.Equal(24, UiScript.Descendants<talribex.renteto.controls.Helpy_2W.Control_textbox_sostitution>(tab).Count());
+                    }
                     if (names.Contains("tab_p100"))
                     {
                         var tab = UiScript.Field<TabPage>(window, "tab_p100");

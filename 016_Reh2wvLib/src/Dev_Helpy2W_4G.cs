@@ -16,9 +16,7 @@ namespace talribex.renteto.devlib.helpy2w {
     private Pages.Page_advanced_xg_P100_alarms page_advanced_xg_1;
 #endif
     private System.Windows.Forms.TabPage tab_advanced_2;
-#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_sms page_advanced_xg_2;
-#endif
     private System.Windows.Forms.TabPage tab_inputs;
 #if H2W_XG_PAGES
     private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
@@ -125,9 +123,7 @@ namespace talribex.renteto.devlib.helpy2w {
 #endif
       page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
       tab_advanced_2 = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
       page_advanced_xg_2 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_sms();
-#endif
       tab_inputs = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
       page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
@@ -249,19 +245,15 @@ namespace talribex.renteto.devlib.helpy2w {
       // tab_advanced_2
       // 
       this.tab_advanced_2.BackColor = System.Drawing.SystemColors.Control;
-#if H2W_XG_PAGES
       this.tab_advanced_2.Controls.Add( this.page_advanced_xg_2 );
-#endif
       resources.ApplyResources( this.tab_advanced_2, "tab_advanced_2" );
       this.tab_advanced_2.Name = "tab_advanced_2";
       this.tab_advanced_2.Tag = "xg";
-#if H2W_XG_PAGES
       // 
       // page_advanced_xg_2
       // 
       resources.ApplyResources( this.page_advanced_xg_2, "page_advanced_xg_2" );
       this.page_advanced_xg_2.Name = "page_advanced_xg_2";
-#endif
       //
       //tab_inputs
       //

@@ -122,3 +122,30 @@ namespace Re_h2wvLib
         internal static void AllocateClient(ScrollableControl control, bool autoScroll) => control.AutoScroll = autoScroll;
     }
 }
+
+namespace Re_h2wvLib
+{
+    // ... and those of Page_advanced_xg_sms
+
+
+    internal sealed class BitmapInvokerDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool readOnly) => c.IsReadonly = readOnly;
+    }
+
+    internal sealed class AssemblySerializerDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int level) => c.LevelOfPrecedence = level;
+    }
+
+    internal sealed class DialogTableDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool selectable) => c.SetAsSelectable = selectable;
+    }
+
+    internal sealed class DirectoryTokenDeploymentList
+    {
+        internal static void AllocateClient(talribex.renteto.controls.Helpy_2W.Control_textbox_sostitution c, string text) => c.TextToBeChanged = text;
+    }
+
+}

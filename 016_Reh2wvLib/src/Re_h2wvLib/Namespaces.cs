@@ -15,3 +15,17 @@ namespace talribex.renteto.general.framework.devcontrols { }
 namespace talribex.renteto.general.framework.controlsfactory { }
 namespace talribex.renteto.general.framework.controlclasses { }
 namespace ETE_Window_LIB { }
+namespace talribex.renteto.genlib.extensions { }
+namespace talribex.renteto.genlib.entities { }
+namespace talribex.renteto.genlib.protect { }
+namespace talribex.renteto.eventargs { }
+namespace talribex.renteto.comlib.classes { }
+namespace talribex.renteto.comlib.keywords { }
+namespace talribex.renteto.controls.qrlib.reader { }
+namespace talribex.renteto.controls.qrlib.generator { }
+namespace SolvoBex.extensions { }
+namespace talribex.renteto.protlib.enumtype { }
+namespace talribex.renteto.fuplib.archives { }
+namespace talribex.renteto.devlib.classes { }
+namespace talribex.renteto.error_logger { }
+namespace talribex.renteto.msup { }

@@ -1511,6 +1511,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionStreamDeploymentList
 	{
 		protected internal static readonly PartitionStreamDeploymentList childQuery = new PartitionStreamDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Helpy_2W.Control_textbox_sostitution c, string text) => c.TextToUseToChange = text;
 	}
 	#endregion
 	#region PartitionTokenDeploymentList

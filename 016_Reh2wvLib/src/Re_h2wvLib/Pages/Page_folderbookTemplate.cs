@@ -568,6 +568,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateStreamDeploymentList {
         protected internal static readonly TemplateStreamDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int length) => c.MaxAnswerLen = length;
     }
     internal sealed class TemplateTableDeploymentList {
         internal static readonly TemplateTableDeploymentList childQuery;
