@@ -91,7 +91,7 @@ namespace talribex.renteto.Tests
                     var call = UiScript.Descendants<Page_call>(window).Single();
                     var volume = UiScript.Field<NumericUpDown>(call.num_messageVolLevel, "numeric_component");
                     var speaker = UiScript.Field<TextBox>(UiScript.Descendants<Control_textbox>(UiScript.Descendants<Page_advanced_xg_P100_speaker>(window).Single()).First(), "tb_component");
-                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 4 && speaker.Text == "12");
+                    Toolbar(window, "butt_serial_readAll", () => volume.Value == 4 && speaker.Text == "12" && call.control_messagesLanguage.selectedIndex == 3);
                     Assert.Equal("12", speaker.Text);
                     Shot("h2wv-read");
                     Assert.Equal(4, volume.Value);
