@@ -22,5 +22,19 @@ namespace talribex.renteto.devlib.helpy2w
         internal object[] Helpy2W_Device { set => DeviceSpecificData = value; }
 
         internal object[] Helpy2W_Serial { set => SerialConnectionArgs = value; }
+
+        /// <summary>the version the device answers on the commands page (its version receiver) is heard from the start</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (commandSender != null) commandSender.ParsedVersionEvent += (sender, version) => VersionDetected(version);
+        }
+
+        /// <summary>a version reply: the window's own reaction, then the base's (the pages' SetExtraControls_afterVersionDetected)</summary>
+        private void VersionDetected(string versionString)
+        {
+            DoThingsAfterVersionDetection_specific(versionString);
+            Helpy2W_AfterVersionDetection(versionString);
+        }
     }
 }

@@ -42,6 +42,9 @@ namespace talribex.renteto.devlib
         /// <summary> the command whose answer carries the version (BaseSetVersionController) </summary>
         internal void Helpy2W_SetVersionController(IReceiverControl control) => BaseSetVersionController(control);
 
+        /// <summary> the base's step after a version reply: the pages follow the version (DoThingsAfterVersionDetection) </summary>
+        internal void Helpy2W_AfterVersionDetection(string versionString) => DoThingsAfterVersionDetection(versionString);
+
         /// <summary> the password button is lit while the channel is not real time (SwitchOnPasswordButton) </summary>
         internal void Helpy2W_SetDevicePasswordController(bool isRealTime, TabControl tabs) => SwitchOnPasswordButton(!isRealTime);
 
