@@ -5,7 +5,7 @@ namespace talribex.T_controls
     /// <summary>
     /// The combo box of the controls library, with the colours of the other T_controls.
     /// </summary>
-    public class T_Combo : ComboBox
+    public partial class T_Combo : ComboBox
     {
         public T_Combo()
         {

@@ -93,6 +93,7 @@ namespace talribex.renteto.controls
         ERROR = READ_BUT_DIFFERENT, UNCHANGED = READ_BUT_DIFFERENT, MISSING_SYNCHRO = READ_BUT_DIFFERENT, CRITICAL_SYNCHRO = READ_BUT_DIFFERENT,
         sync = READ_AND_EQUAL, async = NOT_READ, // the ELMS pages' read modes (SynchMode)
         notSynchronized = NOT_READ, // the Helpy 2W protocols page
+        Synched = READ_AND_EQUAL, ok = READ_AND_EQUAL, // the 013 DB9 and COMNet pages
     };
 
 }

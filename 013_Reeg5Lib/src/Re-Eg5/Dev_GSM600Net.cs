@@ -76,10 +76,8 @@ namespace talribex.renteto.devlib.gsm3g4g
       PartitionInvokerMenuItemSet.AllocateClient(this);
       BitmapProviderMenuItemSet.AllocateClient(resources, this.tab_COMNet, ActivatorConverterMenuItemSet.AllocateClient(1));
       BitmapProviderMenuItemSet.AllocateClient(resources, this.tab_db9, ActivatorConverterMenuItemSet.AllocateClient(22));
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
       BitmapProviderMenuItemSet.AllocateClient(resources, this.panel_DB9, ActivatorConverterMenuItemSet.AllocateClient(37));
       BitmapProviderMenuItemSet.AllocateClient(resources, this.panel_Comnet, ActivatorConverterMenuItemSet.AllocateClient(56));
-#endif
 
       #endregion
       #region TabBlock

@@ -69,10 +69,8 @@ namespace talribex.renteto.devlib.gsm3g4g
             symbol_splitbyte.AllocateClient(this);
             block.AllocateClient(resources, tab_COMNet, block4.AllocateClient(1));
             block.AllocateClient(resources, tab_db9, block4.AllocateClient(22));
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             block.AllocateClient(resources, panel_DB9, block4.AllocateClient(37));
             block.AllocateClient(resources, panel_Comnet, block4.AllocateClient(56));
-#endif
             block.AllocateClient(resources, tabBlock, block4.AllocateClient(81));
             XmlFileHelper.AllocateClient(sampleWriter.AllocateClient(tab_advanced), panel_R2R);
             block.AllocateClient(resources, tab_advanced, block4.AllocateClient(98));

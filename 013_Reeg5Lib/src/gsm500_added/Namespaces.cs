@@ -20,3 +20,5 @@ namespace talribex.renteto.IO { }
 namespace talribex.renteto.devform { }
 namespace talribex.renteto.lib { }
 namespace talribex.renteto.controlsLib { }
+namespace talribex.renteto.controls.Forms { }
+namespace talribex.renteto.controls.WindowsForms { }

@@ -109,10 +109,8 @@ namespace talribex.renteto.devlib.gsm3g4g
             this.SuspendLayout();
             resources.ApplyResources(this.tab_COMNet, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(1));
             resources.ApplyResources(this.tab_db9, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(22));
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_DB9, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(37));
             resources.ApplyResources(this.panel_Comnet, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(56));
-#endif
             resources.ApplyResources(this.tabBlock, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(81));
             this.tab_advanced.Controls.Add(this.panel_R2R);
             resources.ApplyResources(this.tab_advanced, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(98));

@@ -92,10 +92,8 @@ namespace talribex.renteto.devlib.gsm3g4g
 
         protected System.Windows.Forms.TabPage tab_COMNet;
         protected System.Windows.Forms.TabPage tab_db9;
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
         protected Panel_DB9 panel_DB9;
         protected Panel_Comnet panel_Comnet;
-#endif
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -106,13 +104,9 @@ namespace talribex.renteto.devlib.gsm3g4g
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(Dev_GSM500Net));
             this.tab_COMNet = new System.Windows.Forms.TabPage();
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.panel_Comnet = new Panel_Comnet();
-#endif
             this.tab_db9 = new System.Windows.Forms.TabPage();
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.panel_DB9 = new Panel_DB9();
-#endif
             this.tabBlock.SuspendLayout();
             this.tab_advanced.SuspendLayout();
             this.tab_alarms.SuspendLayout();
@@ -145,22 +139,16 @@ namespace talribex.renteto.devlib.gsm3g4g
             resources.ApplyResources(this.panel_phonebook, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(266));
             resources.ApplyResources(this.panel_mainSettings, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(297));
             resources.ApplyResources(this.panel_credit1, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(334));
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.tab_COMNet.Controls.Add(this.panel_Comnet);
-#endif
             resources.ApplyResources(this.tab_COMNet, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(1));
             this.tab_COMNet.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(1);
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_Comnet, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(56));
             this.panel_Comnet.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(56);
             this.tab_db9.Controls.Add(this.panel_DB9);
-#endif
             resources.ApplyResources(this.tab_db9, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(22));
             this.tab_db9.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(22);
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_DB9, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(37));
             this.panel_DB9.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(37);
-#endif
             resources.ApplyResources(this, talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(380));
             this.Name = talribex.renteto.reDev.Deprecated_point.Instance.Get_with_gsm500(654);
             this.tabBlock.ResumeLayout(Common_point.Instance.GetMI408buffer());

@@ -66,9 +66,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             symbol_splitbyte.UpdateStream(tab_settings);
             symbol_splitbyte.AllocateClient(this);
             block.AllocateClient(resources, tab_COMNet, block4.AllocateClient(1));
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             block.AllocateClient(resources, panel_Comnet, block4.AllocateClient(56));
-#endif
             block.AllocateClient(resources, tabBlock, block4.AllocateClient(81));
             block.AllocateClient(resources, tab_advanced, block4.AllocateClient(98));
             block.AllocateClient(resources, tab_alarms, block4.AllocateClient(123));

@@ -67,21 +67,13 @@ namespace talribex.renteto.devlib.gsm3g4g {
             // 
             resources.ApplyResources(this.tab_db9, "tab_db9");
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             // panel_DB9
-#endif
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_DB9, "panel_DB9");
-#endif
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             // panel_Comnet
-#endif
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_Comnet, "panel_Comnet");
-#endif
             // 
             // tabBlock
             // 

@@ -13,10 +13,8 @@ namespace talribex.renteto.devlib.gsm3g4g {
         private System.ComponentModel.IContainer components = null;
         private TabPage tab_COMNet;
         private TabPage tab_db9;
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
         protected Panel_Comnet panel_Comnet;
         protected Panel_DB9 panel_DB9;
-#endif
 
         public Dev_GSM500Net_noBat(bool superpippo, CultureInfo culture, string region, Enum_Devices device = DEV_CARD_GSM_500NET_NOBAT) : base(superpippo, culture, region, device) {
             this.InitDev(controller_type: typeof(Controller_GSM500Net_noBat));
@@ -56,13 +54,9 @@ namespace talribex.renteto.devlib.gsm3g4g {
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_GSM500Net_noBat));
             this.tab_COMNet = new System.Windows.Forms.TabPage();
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.panel_Comnet = new Panel_Comnet();
-#endif
             this.tab_db9 = new TabPage();
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.panel_DB9 = new Panel_DB9();
-#endif
             this.tabBlock.SuspendLayout();
             this.tab_advanced.SuspendLayout();
             this.tab_alarms.SuspendLayout();
@@ -114,37 +108,25 @@ namespace talribex.renteto.devlib.gsm3g4g {
             // 
             // tab_COMNet
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.tab_COMNet.Controls.Add(this.panel_Comnet);
-#endif
             resources.ApplyResources(this.tab_COMNet, "tab_COMNet");
             this.tab_COMNet.Name = "tab_COMNet";
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             // panel_Comnet
-#endif
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_Comnet, "panel_Comnet");
             this.panel_Comnet.Name = "panel_Comnet";
-#endif
             // 
             // tab_db9
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             this.tab_db9.Controls.Add(this.panel_DB9);
-#endif
             resources.ApplyResources(this.tab_db9, "tab_db9");
             this.tab_db9.Name = "tab_db9";
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             // panel_DB9
-#endif
             // 
-#if GSM500_DB9_COMNET // Panel_DB9 / Panel_Comnet wait for 006's Control_gsm500DoubleText, CANidSelector, SerialCan (README)
             resources.ApplyResources(this.panel_DB9, "panel_DB9");
             this.panel_DB9.Name = "panel_DB9";
-#endif
             // 
             // Dev_GSM500Net_noBat
             // 

@@ -9,7 +9,7 @@ namespace talribex.renteto.devlib.gsm3g4g {
 	using talribex.renteto.controls.WindowsForms;
     using talribex.renteto.devlib;
 
-	public class Panel_Comnet : talribex.renteto.controls.WindowsForms.Page__model {
+	public class Panel_Comnet : talribex.renteto.devlib.Page__model {
         private System.ComponentModel.IContainer components;
 
         public Panel_Comnet() {
