@@ -208,5 +208,64 @@ namespace talribex.renteto.Tests
                 Assert.False(Find(eSmart, "control_lineUsageMode").Visible);
             }
         }
+
+        [Fact]
+        public void TheDb9PortTypeSwitchesItsSerialAndCanSettings()
+        {
+            using (var window = Start(Enum_Devices.net500Fcontrollo))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
+                window.Show();
+                Application.DoEvents();
+                var db9 = Page<Panel_DB9>(window);
+                var settings = db9.control_SerialCanSettings;
+                var mode = UiScript.Field<ComboBox>(settings, "combo_component_2");
+                UiScript.Field<ComboBox>(db9.control_portType, "combo_component").SelectedIndex = 3;   // RS485: CAN section on, terminated
+                Assert.True(settings.ShowCan && mode.Enabled && settings.Termination);
+                UiScript.Field<ComboBox>(db9.control_portType, "combo_component").SelectedIndex = 1;   // RS232: both off, no termination
+                Assert.False(settings.ShowCan || settings.ShowSerial || mode.Enabled || settings.Termination);
+                Assert.Equal(2, mode.SelectedIndex);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void TheNetDb9AndComnetValuesAreWrittenAndANewReadShowsThem()
+        {
+            TextBox Box(DeviceGUIBase window, string control, string box) =>
+                UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), box);
+            ComboBox PortType(DeviceGUIBase window) => UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_portType, "combo_component");
+            using (var device = new SerialDevice(103, Device))
+            {
+                using (var window = OpenOnSerial(Enum_Devices.net500Fcontrollo, device))
+                {
+                    PortType(window).SelectedIndex = 2;
+                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("control_deviceCanID", true).Single(), "tof_enable").Checked = true;
+                    Box(window, "control_deviceCanID", "tb_component").Text = "12AB";
+                    Box(window, "control_apnUrl", "tb_component").Text = "internet.test";
+                    Box(window, "control_comnetPort", "tb_component").Text = "5000";
+                    foreach (var (control, text) in new[] { ("control_apnUsername", "user"), ("control_apnPsw", "pass"), ("control_comnetUrl", "comnet.test") })
+                        Box(window, control, "tb_component").Text = text;
+                    Box(window, "control_gsm500DoubleText1", "tb_component").Text = "7";
+                    Box(window, "control_deviceSecurityPassword", "tb_component").Text = "ABCD";
+                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("_controlGsm500IDfilter", true).Single(), "tof_enable").Checked = false;
+                    foreach (var n in new[] { 1, 2, 3, 4 })
+                        UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_SerialCanSettings, "combo_component_" + n).SelectedIndex = 0;
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("COMNETPORT") && Stored(device).ContainsKey("CANID"));
+                    window.Close();
+                    Assert.True(Stored(device).ContainsKey("DB9PORT"), string.Join(" | ", shown));
+                }
+                Assert.Equal("2", Stored(device)["DB9PORT"]);
+                Assert.Equal("internet.test", Stored(device)["APN"]);
+                using (var window = OpenOnSerial(Enum_Devices.net500Fcontrollo, device))
+                {
+                    Toolbar(window, "butt_serial_readAll", () => Box(window, "control_comnetPort", "tb_component").Text != "" && PortType(window).SelectedIndex == 2);
+                    Assert.Equal("internet.test", Box(window, "control_apnUrl", "tb_component").Text);
+                    Assert.Equal("5000", Box(window, "control_comnetPort", "tb_component").Text);
+                    Assert.Equal("12AB", Box(window, "control_deviceCanID", "tb_component").Text);
+                    window.Close();
+                }
+            }
+        }
     }
 }
