@@ -81,6 +81,19 @@ namespace talribex.renteto.Tests
                 .Select(p => p.Split(new[] { ": " }, 2, StringSplitOptions.None)).ToDictionary(p => p[0].Trim('"'), p => p[1].Trim('"'));
         }
 
+        /// <summary>fills the COMNet and DB9 pages' other values, which a write needs (the ID filter switched off)</summary>
+        private static void FillNetPages(DeviceGUIBase window)
+        {
+            TextBox Box(string control) => UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), "tb_component");
+            foreach (var (control, text) in new[] { ("control_apnUrl", "apn.test"), ("control_apnUsername", "user"), ("control_apnPsw", "pass"),
+                ("control_comnetUrl", "comnet.test"), ("control_comnetPort", "5000"),
+                ("control_gsm500DoubleText1", "7"), ("control_deviceSecurityPassword", "ABCD"), ("control_deviceCanID", "0001") })
+                if (Box(control).Text == "") Box(control).Text = text;
+            UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("_controlGsm500IDfilter", true).Single(), "tof_enable").Checked = false;
+            foreach (var n in new[] { 1, 2, 3, 4 })
+                UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_SerialCanSettings, "combo_component_" + n).SelectedIndex = 0;
+        }
+
         [Fact]
         public void Gsm500WritesItsPhoneNumbersAndANewReadShowsThem()
         {
@@ -116,6 +129,7 @@ namespace talribex.renteto.Tests
                 {
                     Number(Page<Panel_phonebook>(window), "control_preset2").Text = "0299887766";
                     LineMode(window).SelectedIndex = 2;
+                    FillNetPages(window);
                     Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("ADMINSMS"));
                     window.Close();
                 }
@@ -244,13 +258,7 @@ namespace talribex.renteto.Tests
                     Box(window, "control_deviceCanID", "tb_component").Text = "12AB";
                     Box(window, "control_apnUrl", "tb_component").Text = "internet.test";
                     Box(window, "control_comnetPort", "tb_component").Text = "5000";
-                    foreach (var (control, text) in new[] { ("control_apnUsername", "user"), ("control_apnPsw", "pass"), ("control_comnetUrl", "comnet.test") })
-                        Box(window, control, "tb_component").Text = text;
-                    Box(window, "control_gsm500DoubleText1", "tb_component").Text = "7";
-                    Box(window, "control_deviceSecurityPassword", "tb_component").Text = "ABCD";
-                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("_controlGsm500IDfilter", true).Single(), "tof_enable").Checked = false;
-                    foreach (var n in new[] { 1, 2, 3, 4 })
-                        UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_SerialCanSettings, "combo_component_" + n).SelectedIndex = 0;
+                    FillNetPages(window);
                     var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("COMNETPORT") && Stored(device).ContainsKey("CANID"));
                     window.Close();
                     Assert.True(Stored(device).ContainsKey("DB9PORT"), string.Join(" | ", shown));
