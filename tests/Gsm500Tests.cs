@@ -77,6 +77,19 @@ namespace talribex.renteto.Tests
                 .Select(p => p.Split(new[] { ": " }, 2, StringSplitOptions.None)).ToDictionary(p => p[0].Trim('"'), p => p[1].Trim('"'));
         }
 
+        /// <summary>fills the COMNet and DB9 pages' other values, which a write needs (the ID filter switched off)</summary>
+        private static void FillNetPages(DeviceGUIBase window)
+        {
+            TextBox Box(string control) => UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), "tb_component");
+            foreach (var (control, text) in new[] { ("control_apnUrl", "apn.test"), ("control_apnUsername", "user"), ("control_apnPsw", "pass"),
+                ("control_comnetUrl", "comnet.test"), ("control_comnetPort", "5000"),
+                ("control_gsm500DoubleText1", "7"), ("control_deviceSecurityPassword", "ABCD"), ("control_deviceCanID", "0001") })
+                if (Box(control).Text == "") Box(control).Text = text;
+            UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("_controlGsm500IDfilter", true).Single(), "tof_enable").Checked = false;
+            foreach (var n in new[] { 1, 2, 3, 4 })
+                UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_SerialCanSettings, "combo_component_" + n).SelectedIndex = 0;
+        }
+
         [Fact]
         public void Gsm500WritesItsPhoneNumbersAndANewReadShowsThem()
         {
@@ -112,6 +125,7 @@ namespace talribex.renteto.Tests
                 {
                     Number(Page<Panel_phonebook>(window), "control_preset2").Text = "0299887766";
                     LineMode(window).SelectedIndex = 2;
+                    FillNetPages(window);
                     Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("ADMINSMS"));
                     window.Close();
                 }
@@ -202,6 +216,59 @@ namespace talribex.renteto.Tests
                 eSmart.SetExtraControls_afterVersionDetected(Enum_Devices.eSmart5G, Panel_advancedSettings.ESMART5G_FIRST_VERSION + 4);
                 Assert.False(Find(eSmart, "control_lineVoltage").Visible);
                 Assert.False(Find(eSmart, "control_lineUsageMode").Visible);
+            }
+        }
+
+        [Fact]
+        public void TheDb9PortTypeSwitchesItsSerialAndCanSettings()
+        {
+            using (var window = Start(Enum_Devices.net500Fcontrollo))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
+                window.Show();
+                Application.DoEvents();
+                var db9 = Page<Panel_DB9>(window);
+                var settings = db9.control_SerialCanSettings;
+                var mode = UiScript.Field<ComboBox>(settings, "combo_component_2");
+                UiScript.Field<ComboBox>(db9.control_portType, "combo_component").SelectedIndex = 3;   // RS485: CAN section on, terminated
+                Assert.True(settings.ShowCan && mode.Enabled && settings.Termination);
+                UiScript.Field<ComboBox>(db9.control_portType, "combo_component").SelectedIndex = 1;   // RS232: both off, no termination
+                Assert.False(settings.ShowCan || settings.ShowSerial || mode.Enabled || settings.Termination);
+                Assert.Equal(2, mode.SelectedIndex);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void TheNetDb9AndComnetValuesAreWrittenAndANewReadShowsThem()
+        {
+            TextBox Box(DeviceGUIBase window, string control, string box) =>
+                UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), box);
+            ComboBox PortType(DeviceGUIBase window) => UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_portType, "combo_component");
+            using (var device = new SerialDevice(103, Device))
+            {
+                using (var window = OpenOnSerial(Enum_Devices.net500Fcontrollo, device))
+                {
+                    PortType(window).SelectedIndex = 2;
+                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("control_deviceCanID", true).Single(), "tof_enable").Checked = true;
+                    Box(window, "control_deviceCanID", "tb_component").Text = "12AB";
+                    Box(window, "control_apnUrl", "tb_component").Text = "internet.test";
+                    Box(window, "control_comnetPort", "tb_component").Text = "5000";
+                    FillNetPages(window);
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("COMNETPORT") && Stored(device).ContainsKey("CANID"));
+                    window.Close();
+                    Assert.True(Stored(device).ContainsKey("DB9PORT"), string.Join(" | ", shown));
+                }
+                Assert.Equal("2", Stored(device)["DB9PORT"]);
+                Assert.Equal("internet.test", Stored(device)["APN"]);
+                using (var window = OpenOnSerial(Enum_Devices.net500Fcontrollo, device))
+                {
+                    Toolbar(window, "butt_serial_readAll", () => Box(window, "control_comnetPort", "tb_component").Text != "" && PortType(window).SelectedIndex == 2);
+                    Assert.Equal("internet.test", Box(window, "control_apnUrl", "tb_component").Text);
+                    Assert.Equal("5000", Box(window, "control_comnetPort", "tb_component").Text);
+                    Assert.Equal("12AB", Box(window, "control_deviceCanID", "tb_component").Text);
+                    window.Close();
+                }
             }
         }
     }
