@@ -240,7 +240,7 @@ namespace talribex.renteto.Tests
                 UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_log");
                 var log = UiScript.Field<RichTextBox>(window, "rtb_log");
                 Click(window, "butt_startLog");
-                WaitFor(() => log.Text.Contains("EVENT alarm reset"));
+                WaitFor(() => log.Text.Contains("EVENT alarm reset") && UiScript.Field<TextBox>(window, "tb_rowsNumber").Text == "4", 40);
                 Shot("controller-log");
                 Assert.Contains("EVENT alarm unit 1", log.Text);
                 Assert.Equal("4", UiScript.Field<TextBox>(window, "tb_rowsNumber").Text);
@@ -253,7 +253,7 @@ namespace talribex.renteto.Tests
                 using (UiScript.Run(f => UiScript.ChooseFile(f, file)))
                 {
                     Click(window, "butt_saveLog");
-                    WaitFor(() => File.Exists(file), 10);
+                    WaitFor(() => File.Exists(file) && File.ReadAllText(file).Contains("EVENT call 01 answered"), 10);
                 }
                 Assert.Contains("EVENT call 01 answered", File.ReadAllText(file));
                 window.Close();
@@ -278,7 +278,7 @@ namespace talribex.renteto.Tests
                     UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_log");
                     var log = UiScript.Field<RichTextBox>(window, "rtb_log");
                     Click(window, "butt_startLog");
-                    WaitFor(() => log.Text.Contains("EVENT alarm reset"));
+                    WaitFor(() => log.Text.Contains("EVENT alarm reset"), 40);
                     Assert.Contains("EVENT alarm unit 1", log.Text);
                     Answering(window.Close, () => true, 1);   // closing a HeControl connection asks first
                 }
