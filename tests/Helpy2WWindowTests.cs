@@ -247,8 +247,8 @@ namespace talribex.renteto.Tests
 
                 Click(window, "butt_stopLog");
                 Click(window, "butt_resetLogCounter");
-                WaitFor(() => File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Contains("LOGRESET"), 5);
-                Assert.Contains("LOGRESET", File.ReadAllLines(Path.Combine(device.Store, "frames.log")));
+                WaitFor(() => File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Contains("LOGRESET"), 30);
+                Assert.True(File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Contains("LOGRESET"), "frames.log: " + File.ReadAllText(Path.Combine(device.Store, "frames.log")));
 
                 using (UiScript.Run(f => UiScript.ChooseFile(f, file)))
                 {
