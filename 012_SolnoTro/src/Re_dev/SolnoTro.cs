@@ -86,7 +86,6 @@ namespace SolnoTro
             return new System.Type[childQuery];
         }
     }
-#if SMSSENDER // Comm_DirectSMS waits for 002 (SMS sender) in the build
     internal sealed class SymbolInvokerMenuItemSet
     {
         internal static talribex.renteto.communicators.Comm_DirectSMS
@@ -96,7 +95,6 @@ namespace SolnoTro
                 talribex.renteto.communicators.Comm_DirectSMS;
         }
     }
-#endif
     internal sealed class TextFileListMenuItemSet
     {
         internal static talribex.renteto.communicators.Comm_HeControl

@@ -205,7 +205,7 @@ namespace talribex.renteto.devlib
         private ParseConfigResult parseDeviceCredential(bool ask, string regionCode, bool erase, bool pdf, bool onlySelected = false) =>
             new ParseConfigResult { msgSended = deviceMemory == null ? new List<CodeRequest>() : DeviceTreeParser.GetDeviceCommands(deviceMemory, onlySelected, erase) };
 
-        private void sendAskCredentialsSMS(CommunicationBase comm, bool ask, List<CodeRequest> requests, bool onlySelected) => comm?.SendData(requests);
+        private void sendAskCredentialsSMS(CommunicationBase comm, bool ask, List<CodeRequest> requests, bool onlySelected) => comm?.SendData(requests, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 
         private void updateOnlyMemoriesVal(object container) => deviceMemory?.Refresh();
 

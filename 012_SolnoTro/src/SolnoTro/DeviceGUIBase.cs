@@ -10,9 +10,7 @@ using T_MsgBox = talribex.T_controls.T_messageBox;
 using talribex.renteto.communicators;
 using talribex.smsQR;
 using System.Drawing;
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 using Comm_sms = talribex.renteto.communicators.Comm_DirectSMS;
-#endif
 
 namespace talribex.renteto.devlib
 {
@@ -51,11 +49,9 @@ namespace talribex.renteto.devlib
 				case Comm_QRCode com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.QRCODEMODE);
 					break;
-#if SMSSENDER
 				case Comm_sms com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
-#endif
 				case Comm_sdCard com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
 					break;
@@ -124,11 +120,9 @@ namespace talribex.renteto.devlib
 				case Comm_QRCode com:
 					com.LoadCommandList(commandList, explicitCommandList, option);
 					break;
-#if SMSSENDER
 				case Comm_sms com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
-#endif
 				case Comm_sdCard com:
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
 					break;

@@ -17,7 +17,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         /// <summary>every spec of the first commit says SHOW_6_NUMBER_ON_PHONEBOOK = true</summary>
         internal const bool SHOW_6_NUMBER_ON_PHONEBOOK = true;
 
-        private const Enum_DeviceMode CHANNELS = Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.SECURE_DIGITAL;
+        private const Enum_DeviceMode CHANNELS = Enum_DeviceMode.SERIAL | Enum_DeviceMode.OFFLINE | Enum_DeviceMode.SECURE_DIGITAL | Enum_DeviceMode.SMSDIRECT;
 
         private static readonly Dictionary<Enum_Devices, string> PRODUCT_NAMES = new Dictionary<Enum_Devices, string>
         {

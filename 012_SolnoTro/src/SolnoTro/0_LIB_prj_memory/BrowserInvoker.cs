@@ -38,6 +38,9 @@ namespace talribex.renteto.devlib
         case Enum_DeviceMode.QRCODE:
           this.communication = this.CreateQRCodeCommunication();
           break;
+        case Enum_DeviceMode.SMSDIRECT:
+          this.communication = this.CreateSmsCommunication(args[0]);
+          break;
         default:
           throw new ArgumentOutOfRangeException(nameof (deviceMode), (object) deviceMode, GlobalStrings.modeNotSupported);
       }
@@ -45,12 +48,10 @@ namespace talribex.renteto.devlib
         lbl_phoneNumber.Text = communicationCompliant.PhoneNumber;
       this.communication.AssignContext((IPhoneCommunicationCompliant) this);
       this.ForwardDeviceLog();
-#if SMSSENDER // the SMS channel's settings wait for 002 (SMS sender) in the build
       string text = talribex.renteto.workops.AppPaths.SMSCPath(this.tb_password);
-      if (!talribex.renteto.workops.AppPaths.isValidData(text))
+      if (talribex.renteto.workops.AppPaths.isValidData(text))
         this.communication.LoadSMSConfigFromFile(text);
-      SmsConfiguration.UpdateStream((IReadWriteStream) this.communication, SmsConfiguration.Load());
-#endif
+      SmsConfiguration.UpdateStream(this.communication as IReadWriteStream, SmsConfiguration.Load());
       this.smsGeneratorForIndipendentPDF.AssignContext();
     }
 

@@ -8,7 +8,7 @@ using talribex.renteto.log;
 
 namespace talribex.renteto.communicators
 {
-   public class Comm_DirectSMS : CommunicationBase, IPhoneCommunicationCompliant
+   public partial class Comm_DirectSMS : CommunicationBase, IPhoneCommunicationCompliant, IReadWriteStream
    {
       protected enum SendingStatus
       {
@@ -127,7 +127,7 @@ namespace talribex.renteto.communicators
          if ( ! ( txt.Contains(foundname) 
                && txt.Contains(parameters[0])        
                && (txt.Contains(this.password) || txt.Contains(this.passwordHider) ) 
-               && txt.Contains(parameters[1]) 
+               && txt.Contains(parameters[parameters.Length - 1]) 
                && txt.Contains(this.AppKey)
                 )
             )
