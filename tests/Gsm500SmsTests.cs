@@ -70,7 +70,7 @@ namespace talribex.renteto.Tests
                 var answers = new List<string>();
                 UiScript.Field<CommunicationBase>(window, "communication").DataReceivedEvent += (s, e) => answers.Add(e);
                 Preset1(window).Text = "0212345678";
-                Toolbar(window, "butt_SMS_sendAll", () => answers.Any(a => a.StartsWith("LINEMODE=")));   // the reply to the last SMS
+                Toolbar(window, "butt_SMS_sendAll", () => answers.Any(a => a.StartsWith("ADMINSMS=")));   // the reply to the last SMS
                 window.Close();
             }
             Assert.StartsWith(Number + "@RENTETOPWD1234#", File.ReadAllText(sent));

@@ -12,14 +12,15 @@ namespace talribex.renteto.devlib
     /// <summary>The SMS channel of the device windows: 005's Comm_DirectSMS through a 002 SMSSender the SMS settings set going.</summary>
     public partial class DeviceGUIBase
     {
-        /// <summary>005's SMS channel to the device's number; the SMS's intro, reply, password scheme and separators from SERIAL_CONNECTION_ARGS</summary>
+        /// <summary>005's SMS channel to the device's number (the SMS's intro, reply, password scheme and separators from SERIAL_CONNECTION_ARGS)</summary>
         protected CommunicationBase CreateSmsCommunication(object phoneNumber)
         {
             object A(Enum_SerialConnectionArgsNames n) => GetSerialConnectionArguments(n);
-            return new Comm_DirectSMS(new SMSSender(), phoneNumber, A(Enum_SerialConnectionArgsNames.SmsIntro), A(Enum_SerialConnectionArgsNames.SmsReply),
+            var channel = new Comm_DirectSMS(new SMSSender(), phoneNumber, A(Enum_SerialConnectionArgsNames.SmsIntro), A(Enum_SerialConnectionArgsNames.SmsReply),
                 ((string)A(Enum_SerialConnectionArgsNames.PasswordScheme)).Replace(Tools.PASSWORDMASK, "{password}"), A(Enum_SerialConnectionArgsNames.PasswordHider),
                 string.Empty, A(Enum_SerialConnectionArgsNames.PasswordAndCommandSeparator), A(Enum_SerialConnectionArgsNames.CommandSeparator),
                 A(Enum_SerialConnectionArgsNames.InsertLastCommandSeparator), false);
+            return channel;
         }
     }
 

@@ -2,9 +2,7 @@ using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.general;
 using talribex.smsQR;
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 using talribex.SMSsender2;
-#endif
 using talribex.T_controls;
 using talribex.T_FTools.dev;
 using System;
@@ -141,7 +139,6 @@ namespace talribex.renteto.devlib
         protected void CloseCommunicationWithDevice()
         {
             logger.Log("");
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
             if (_connectionMode == Enum_DeviceMode.smsMode || _connectionMode == Enum_DeviceMode.smsModeFixedTimings)
             {
                 Comm_DirectSMS smscomm = (Comm_DirectSMS)communication;
@@ -149,7 +146,6 @@ namespace talribex.renteto.devlib
                 smscomm.MessageReceivedEvent -= tmp_MessageReceivedEvent;
                 smscomm.SerialPortErrorEvent -= tmp_SerialPortErrorEvent;
             }
-#endif
             if (communication == null) return;
             communication.DataReceivedEvent -= Communication_DataReceivedEvent;
             communication.StartingDataEventsSequenceEvent -= Communication_StartingDataEventsSequenceEvent;

@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
 using talribex.SMSsender2;
-#endif
 using talribex.T_controls;
 using talribex.T_data.Phone;
 using talribex.renteto.communicators;
@@ -221,7 +219,7 @@ namespace talribex.renteto.devlib
 			}
 		}
 
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
+#if SMSSENDER // the window's answer states (Missed, RealTime, AutoUpdate*) are in no Enum_answerType: adding them renames ERROR
 		private void SenderMessageEventBody(SMSEvent ev, bool isAlternative)
 		{
 			if (ev.Sender != null)

@@ -286,7 +286,6 @@ namespace talribex.renteto.devlib
             ControlMethods.ChangeSelection(true, mainControl, SynchStatus.UNCHANGED);
         }
 
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
         private void SenderMessageEventAlternative(object sender, SMSsender2.SMSEvent e)
         {
             CrossThreadExecuter?.UpdateControlAsync(() =>
@@ -295,7 +294,6 @@ namespace talribex.renteto.devlib
             });
         }
 
-#endif
         private void setToDefaultAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ControlHelper.TCP.SetDefauldValues(this, true, mainControl);
@@ -343,7 +341,6 @@ namespace talribex.renteto.devlib
             });
         }
 
-#if SMSSENDER // the SMS channel waits for 002 (SMS sender) in the build
         private void tmp_SenderMessageEvent(object sender, SMSsender2.SMSEvent e)
         {
             CrossThreadExecuter?.UpdateControlAsync(() =>
@@ -352,7 +349,6 @@ namespace talribex.renteto.devlib
             });
         }
 
-#endif
         private void tmp_SerialPortErrorEvent(object sender, string eventArgs)
         {
             CrossThreadExecuter.UpdateControlAsync(() =>

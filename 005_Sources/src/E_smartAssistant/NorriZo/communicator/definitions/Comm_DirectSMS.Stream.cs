@@ -9,9 +9,11 @@ namespace talribex.renteto.communicators
         SMSSender Sender { get; }
     }
 
-    /// <summary>The SMS channel as the SMS settings' stream: its SMS sender.</summary>
+    /// <summary>The SMS channel as the SMS settings' stream: its SMS sender; the name 012's window gives its reply event.</summary>
     public partial class Comm_DirectSMS
     {
         SMSSender IReadWriteStream.Sender => smsSender;
+
+        public event System.EventHandler MessageReceivedEvent { add => SMSReceivedEvent += value; remove => SMSReceivedEvent -= value; }
     }
 }
