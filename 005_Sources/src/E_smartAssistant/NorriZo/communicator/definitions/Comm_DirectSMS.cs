@@ -126,7 +126,7 @@ namespace talribex.renteto.communicators
 
          if ( ! ( txt.Contains(foundname) 
                && txt.Contains(parameters[0])        
-               && (txt.Contains(this.password) || txt.Contains(this.passwordHider) ) 
+               && ((this.password != null && txt.Contains(this.password)) || txt.Contains(this.passwordHider) ) 
                && txt.Contains(parameters[parameters.Length - 1]) 
                && txt.Contains(this.AppKey)
                 )
