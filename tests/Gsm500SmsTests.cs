@@ -22,7 +22,7 @@ namespace talribex.renteto.Tests
     public class Gsm500SmsTests
     {
         private const string Device = "configurator/configurator_device.py", Number = "3331234567";
-        private static readonly string Settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "smsc.config");
+        internal static readonly string Settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "smsc.config");
 
         /// <summary>the GSM500 window the configurator's start creates, on the SMS channel to the device's number, its password given as the user does</summary>
         private static DeviceGUIBase OpenOnSms()
@@ -62,7 +62,7 @@ namespace talribex.renteto.Tests
             UiScript.Field<PhoneTextBox>(UiScript.Descendants<Panel_phonebook>(window).Single().Controls.Find("control_preset1", true).Single(), "tb_component1");
 
         /// <summary>writes a number by SMS (the stand-in stores it), then a new window asks by SMS and the reply fills the page</summary>
-        private static void WriteThenAsk(SerialDevice device)
+        internal static void WriteThenAsk(SerialDevice device)
         {
             var sent = Path.Combine(device.Store, "sent.log");
             using (var window = OpenOnSms())
@@ -94,6 +94,12 @@ namespace talribex.renteto.Tests
                 }
                 finally { File.Delete(Settings); }
         }
+    }
+
+    /// <summary>the SMS server path in a runner of its own: the module test's sender threads must not be running beside it</summary>
+    public class Gsm500SmsServerTests
+    {
+        private const string Device = "configurator/configurator_device.py";
 
         [Fact]
         public void Gsm500WritesBySmsThroughTheSmsServerAndTheReplyFillsThePage()
@@ -107,10 +113,10 @@ namespace talribex.renteto.Tests
                 try
                 {
                     server.Init_usingCable(device.Port, true, "127.0.0.1", port, false, null);
-                    File.WriteAllText(Settings, "server=127.0.0.1:" + port + "\n");
-                    WriteThenAsk(device);
+                    File.WriteAllText(Gsm500SmsTests.Settings, "server=127.0.0.1:" + port + "\n");
+                    Gsm500SmsTests.WriteThenAsk(device);
                 }
-                finally { File.Delete(Settings); }
+                finally { File.Delete(Gsm500SmsTests.Settings); }
         }
     }
 }
