@@ -246,6 +246,7 @@ namespace talribex.renteto.Tests
                 Assert.Equal("4", UiScript.Field<TextBox>(window, "tb_rowsNumber").Text);
 
                 Click(window, "butt_stopLog");
+                WaitFor(() => false, 3);   // the answer to the request the stop found under way comes first
                 Click(window, "butt_resetLogCounter");
                 WaitFor(() => File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Contains("LOGRESET"), 30);
                 Assert.True(File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Contains("LOGRESET"), "frames.log: " + File.ReadAllText(Path.Combine(device.Store, "frames.log")));
