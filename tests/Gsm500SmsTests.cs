@@ -27,11 +27,7 @@ namespace talribex.renteto.Tests
         /// <summary>the GSM500 window the configurator's start creates, on the SMS channel to the device's number, its password given as the user does</summary>
         private static DeviceGUIBase OpenOnSms()
         {
-            var program = Assembly.LoadFrom(Path.Combine(SerialDevice.Root, "configurator", "bin", "Debug", "net48", "configurator.exe"))
-                .GetType("talribex.renteto.configurator.Program");
-            var map = (Dictionary<Enum_Devices, Func<bool, CultureInfo, string, DeviceGUIBase>>)program
-                .GetField("DEVICE_WINDOWS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var window = map[Enum_Devices.Gsm500Fcontrollo](false, CultureInfo.InvariantCulture, "IT");
+            var window = ConfiguratorStart.Window(Enum_Devices.Gsm500Fcontrollo, CultureInfo.InvariantCulture);
             Assert.True(window.DeviceModeFlags.HasFlag(Enum_DeviceMode.Device_TX));   // the connection selector offers SMS
             window.SetWorkingMode(Enum_DeviceMode.Device_TX, Number);
             window.Show();
