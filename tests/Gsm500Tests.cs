@@ -255,7 +255,7 @@ namespace talribex.renteto.Tests
                     Box(window, "control_apnUrl", "tb_component").Text = "internet.test";
                     Box(window, "control_comnetPort", "tb_component").Text = "5000";
                     FillNetPages(window);
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("COMNETPORT") && Stored(device).ContainsKey("CANID"));
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => new[] { "COMNETPORT", "CANID", "DB9PORT", "APN" }.All(Stored(device).ContainsKey));
                     window.Close();
                     Assert.True(Stored(device).ContainsKey("DB9PORT"), string.Join(" | ", shown));
                 }
@@ -263,7 +263,8 @@ namespace talribex.renteto.Tests
                 Assert.Equal("internet.test", Stored(device)["APN"]);
                 using (var window = OpenOnSerial(Enum_Devices.net500Fcontrollo, device))
                 {
-                    Toolbar(window, "butt_serial_readAll", () => Box(window, "control_comnetPort", "tb_component").Text != "" && PortType(window).SelectedIndex == 2);
+                    Toolbar(window, "butt_serial_readAll", () => Box(window, "control_comnetPort", "tb_component").Text != "" && PortType(window).SelectedIndex == 2
+                        && Box(window, "control_apnUrl", "tb_component").Text != "" && Box(window, "control_deviceCanID", "tb_component").Text != "");
                     Assert.Equal("internet.test", Box(window, "control_apnUrl", "tb_component").Text);
                     Assert.Equal("5000", Box(window, "control_comnetPort", "tb_component").Text);
                     Assert.Equal("12AB", Box(window, "control_deviceCanID", "tb_component").Text);

@@ -288,7 +288,7 @@ namespace talribex.renteto.communicators
                 // -- do we have a password request
                 if (textReceived.Contains(boot, StringComparison.CurrentCultureIgnoreCase) == false
                     || textReceived.Contains(requestpassword[0], StringComparison.CurrentCultureIgnoreCase) == false
-                    || (textReceived.Contains(password, StringComparison.CurrentCultureIgnoreCase) == false
+                    || ((password == null || textReceived.Contains(password, StringComparison.CurrentCultureIgnoreCase) == false)
                         && textReceived.Contains(passwordHider, StringComparison.CurrentCultureIgnoreCase) == false)
                     || textReceived.Contains(requestpassword[1], StringComparison.CurrentCultureIgnoreCase) == false
                     || textReceived.Contains(SendStop(), StringComparison.CurrentCultureIgnoreCase) == false)
