@@ -86,8 +86,8 @@ namespace talribex.renteto.devlib.helpy2w
         protected Page_call page_call;
         private Page_commands page_commands;
         private Page_speakerUnit_config page_speakerUnit_config1;
-#if H2W_PENDING_PAGES
         private Page_speakerUnit_audio page_speakerUnit_audio1;
+#if H2W_PENDING_PAGES
         protected Page_device page_device;
 #endif
         protected TabPage tab_phonebook;
@@ -636,9 +636,7 @@ namespace talribex.renteto.devlib.helpy2w
             this.tab_handsFree_config = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.page_speakerUnit_config1 = Re_h2wvLib.PartitionDesignerDeploymentList.AllocateClient();
             this.tab_handsFree_audio = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
-#if H2W_PENDING_PAGES
             this.page_speakerUnit_audio1 = Re_h2wvLib.BookmarkTreeDeploymentList.AllocateClient();
-#endif
             this.tab_log = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.tableLayoutPanel6 = Re_h2wvLib.GroupServiceDeploymentList.AllocateClient();
             this.butt_startLog = Re_h2wvLib.DomainQueueDeploymentList.AllocateClient();
@@ -728,14 +726,12 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, page_speakerUnit_config1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2136));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_speakerUnit_config1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2136));
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_handsFree_audio, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
-#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_handsFree_audio), this.page_speakerUnit_audio1);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_handsFree_audio, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(124));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_handsFree_audio, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(124));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_handsFree_audio, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2185));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.page_speakerUnit_audio1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2190));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_speakerUnit_audio1, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2190));
-#endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_log, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_log), this.tableLayoutPanel6);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, tab_log, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(163));

@@ -30,6 +30,7 @@ namespace Re_h2wvLib
     internal sealed class DiskEventArgsDeploymentList
 	{
 		protected internal static readonly DiskEventArgsDeploymentList childQuery = new DiskEventArgsDeploymentList();
+		internal static void AllocateClient(Control_moreNumerics c, bool show) => c.ShowGroup3 = show;
 	}
 	#endregion
 	#region DiskHelperDeploymentList
@@ -484,6 +485,7 @@ namespace Re_h2wvLib
     internal sealed class FormResolverDeploymentList
 	{
 		protected internal static readonly FormResolverDeploymentList childQuery = new FormResolverDeploymentList();
+		internal static void AllocateClient(Control_base c, int level) => c.LevelOfPrecedence = level;
 	}
 	#endregion
 	#region FormServiceDeploymentList
@@ -567,6 +569,7 @@ namespace Re_h2wvLib
 	{
 		protected internal static readonly FunctionTypeDeploymentList childQuery = new FunctionTypeDeploymentList();
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool locked) => c.Locked = locked;
+		internal static void AllocateClient(Control_base c, bool locked) => c.Locked = locked;
 	}
 	#endregion
 	#region GroupAttributeDeploymentList
@@ -652,6 +655,7 @@ namespace Re_h2wvLib
 	{
 		protected internal static readonly IconEditorDeploymentList childQuery = new IconEditorDeploymentList();
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string separator) => c.CommandSeparator = separator;
+		internal static void AllocateClient(Control_base c, string separator) => c.CommandSeparator = separator;
 	}
 	#endregion
 	#region IconLayoutDeploymentList
@@ -801,6 +805,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryDesignerDeploymentList
 	{
 		protected internal static readonly MemoryDesignerDeploymentList childQuery = new MemoryDesignerDeploymentList();
+		internal static bool AllocateClient(IEnumerator<Control_moreNumerics> items) => items.MoveNext();
 	}
 	#endregion
 	#region MemoryDictionaryDeploymentList
@@ -1039,6 +1044,7 @@ namespace Re_h2wvLib
     internal sealed class MethodInvokerDeploymentList
 	{
 		protected internal static readonly MethodInvokerDeploymentList childQuery = new MethodInvokerDeploymentList();
+		internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_2 = width;
 	}
 	#endregion
 	#region MethodLayoutDeploymentList
@@ -1108,6 +1114,7 @@ namespace Re_h2wvLib
 	{
 		protected internal static readonly NetworkEventArgsDeploymentList childQuery = new NetworkEventArgsDeploymentList();
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool track) => c.TrackChanges = track;
+		internal static void AllocateClient(Control_base c, bool track) => c.TrackChanges = track;
 	}
 	#endregion
 	#region NetworkInfoDeploymentList
@@ -1115,6 +1122,7 @@ namespace Re_h2wvLib
 	{
 		protected internal static readonly NetworkInfoDeploymentList childQuery = new NetworkInfoDeploymentList();
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command = command;
+		internal static void AllocateClient(Control_base c, string command) => c.Command = command;
 	}
 	#endregion
 	#region NetworkLoaderDeploymentList
@@ -1157,6 +1165,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkTypeDeploymentList
 	{
 		protected internal static readonly NetworkTypeDeploymentList childQuery = new NetworkTypeDeploymentList();
+		internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_1 = minimum;
 	}	
 	#endregion
 	#region NodeHelperDeploymentList
@@ -1306,6 +1315,7 @@ namespace Re_h2wvLib
     internal sealed class PackageDesignerDeploymentList
 	{
 		protected internal static readonly PackageDesignerDeploymentList childQuery = new PackageDesignerDeploymentList();
+		internal static IEnumerator<Control_moreNumerics> AllocateClient(IEnumerable<Control_moreNumerics> items) => items.GetEnumerator();
 	}
 	#endregion
 	#region PackageEventArgsDeploymentList
@@ -1906,9 +1916,7 @@ namespace Re_h2wvLib
 	#region BookmarkTreeDeploymentList
     internal sealed class BookmarkTreeDeploymentList
 	{
-#if H2W_PENDING_PAGES
 		internal static Page_speakerUnit_audio AllocateClient() => new Page_speakerUnit_audio();
-#endif
 	}
 	#endregion
 	#region ContextAttributeDeploymentList

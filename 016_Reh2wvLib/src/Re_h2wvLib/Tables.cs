@@ -157,6 +157,22 @@ namespace Re_h2wvLib
             { 1532, 22 }, { 1536, 10 }, { 1540, 992 }, { 1544, 624 }, { 1548, 7 }, { 1552, 1 }, { 1556, 0 }, { 1560, 10 },
             { 1564, 10 }, { 1568, 962 }, { 1572, 600 }, { 1576, 0 }, { 1580, 1015 }, { 1584, 716 },
             { 1612, (int)talribex.renteto.general.Enum_Devices.Helpy },
+            // Page_speakerUnit_audio: the title (row 0), unit 1 (row 1), the clone button (row 2), units 2-16 (rows 3-17) in one column;
+            // the clone button as the base's buttons (grey, no border, radius 10, all corners round); each unit: speaker and microphone
+            // level 0..99 (the 3rd and 4th fields hidden), their titles 160 px wide, changes tracked; the clone copies the unit's
+            // values unmasked, as set by the user (not read from the device), to every unit but unit 1 (the others read 0)
+            { 25988, 2 }, { 25996, 1 }, { 26004, 3 }, { 26012, 4 }, { 26020, 5 }, { 26028, 6 }, { 26036, 7 }, { 26044, 8 },
+            { 26052, 9 }, { 26060, 10 }, { 26068, 11 }, { 26076, 12 }, { 26084, 13 }, { 26092, 14 }, { 26100, 15 }, { 26108, 16 },
+            { 26116, 17 },
+            { 26168, 99 }, { 26172, 99 }, { 26200, 160 }, { 26204, 160 }, { 26228, 1 }, { 26256, 99 }, { 26260, 99 }, { 26288, 160 }, { 26292, 160 }, { 26316, 1 },
+            { 26344, 99 }, { 26348, 99 }, { 26376, 160 }, { 26380, 160 }, { 26404, 1 }, { 26432, 99 }, { 26436, 99 }, { 26464, 160 }, { 26468, 160 }, { 26492, 1 },
+            { 26520, 99 }, { 26524, 99 }, { 26552, 160 }, { 26556, 160 }, { 26580, 1 }, { 26608, 99 }, { 26612, 99 }, { 26640, 160 }, { 26644, 160 }, { 26668, 1 },
+            { 26696, 99 }, { 26700, 99 }, { 26728, 160 }, { 26732, 160 }, { 26756, 1 }, { 26784, 99 }, { 26788, 99 }, { 26816, 160 }, { 26820, 160 }, { 26844, 1 },
+            { 26872, 99 }, { 26876, 99 }, { 26904, 160 }, { 26908, 160 }, { 26932, 1 }, { 26960, 99 }, { 26964, 99 }, { 26992, 160 }, { 26996, 160 }, { 27020, 1 },
+            { 27048, 99 }, { 27052, 99 }, { 27080, 160 }, { 27084, 160 }, { 27108, 1 }, { 27136, 99 }, { 27140, 99 }, { 27168, 160 }, { 27172, 160 }, { 27196, 1 },
+            { 27224, 99 }, { 27228, 99 }, { 27256, 160 }, { 27260, 160 }, { 27284, 1 }, { 27312, 99 }, { 27316, 99 }, { 27344, 160 }, { 27348, 160 }, { 27372, 1 },
+            { 27400, 99 }, { 27404, 99 }, { 27432, 160 }, { 27436, 160 }, { 27460, 1 }, { 27488, 99 }, { 27492, 99 }, { 27520, 160 }, { 27524, 160 }, { 27548, 1 },
+            { 26120, 220 }, { 26124, 220 }, { 26128, 220 }, { 26136, 1 }, { 26140, 10 }, { 26144, 15 }, { 27556, (int)System.Windows.Forms.AutoScaleMode.Font },
         };
 
         internal static int AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : 0;
@@ -221,6 +237,19 @@ namespace Re_h2wvLib
             { 3056, "page_phonebook_2w2" }, { 3093, "Segoe UI" }, { 3110, "tab_p100" }, { 3127, "P100" }, { 3136, "Dev_Helpy2W_LCP" },
             { 3238, "Dev_Helpy2W_TL" },
             { 22253, "--- end of log ---" }, { 22342, "{0} / {1}" }, { 22361, "--- log start ---" },
+            // Page_speakerUnit_audio: its controls' names, the units' commands (AUDn=, read AUDn? from its .resx; 14798, 14807 and 14842
+            // are read by Page_device's control_audio_vv1 too), their titles
+            { 17495, "label1" }, { 17508, "table_handsfree_audio" }, { 17551, "butt_hsf_audio_clone" }, { 14807, "control_audio_vv1" }, { 14798, "AUD1=" },
+            { 14842, "HF 01" }, { 17592, "control_audio_vv2" }, { 17627, "AUD2=" }, { 17636, "HF 02" }, { 17647, "control_audio_vv3" },
+            { 17682, "AUD3=" }, { 17691, "HF 03" }, { 17702, "control_audio_vv4" }, { 17737, "AUD4=" }, { 17746, "HF 04" },
+            { 17757, "control_audio_vv5" }, { 17792, "AUD5=" }, { 17801, "HF 05" }, { 17812, "control_audio_vv6" }, { 17847, "AUD6=" },
+            { 17856, "HF 06" }, { 17867, "control_audio_vv7" }, { 17902, "AUD7=" }, { 17911, "HF 07" }, { 17922, "control_audio_vv8" },
+            { 17957, "AUD8=" }, { 17966, "HF 08" }, { 17977, "control_audio_vv9" }, { 18012, "AUD9=" }, { 18021, "HF 09" },
+            { 18032, "control_audio_vv10" }, { 18069, "AUD10=" }, { 18078, "HF 10" }, { 18089, "control_audio_vv11" }, { 18126, "AUD11=" },
+            { 18135, "HF 11" }, { 18146, "control_audio_vv12" }, { 18183, "AUD12=" }, { 18192, "HF 12" }, { 18203, "control_audio_vv13" },
+            { 18240, "AUD13=" }, { 18249, "HF 13" }, { 18260, "control_audio_vv14" }, { 18297, "AUD14=" }, { 18306, "HF 14" },
+            { 18317, "control_audio_vv15" }, { 18354, "AUD15=" }, { 18363, "HF 15" }, { 18374, "control_audio_vv16" }, { 18411, "AUD16=" },
+            { 18420, "HF 16" }, { 18431, "Page_speakerUnit_audio" },
         };
 
         internal static string AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : string.Empty;

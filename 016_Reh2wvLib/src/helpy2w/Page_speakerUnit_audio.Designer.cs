@@ -3,7 +3,7 @@ using Re_h2wvLib;
 using talribex.renteto.controls.SimpleElements;
 
 namespace talribex.renteto.devlib.helpy2w.Pages {
-	public class Page_speakerUnit_audio:Page__model {
+	public partial class Page_speakerUnit_audio:Page__model {
 
 		#region Component Designer generated code
 
@@ -67,7 +67,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages {
 				}
 			}
 
-			QueueProviderDeploymentList.AllocateClient(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		#region Designer generated code

@@ -63,6 +63,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessDictionaryDeploymentList {
         protected internal static readonly ProcessDictionaryDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, int maximum) => c.Maximum_1 = maximum;
     }
     internal sealed class ProcessProviderDeploymentList {
         internal static readonly ProcessProviderDeploymentList childQuery;
@@ -123,6 +124,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProjectStreamDeploymentList {
         protected internal static readonly ProjectStreamDeploymentList childQuery;
+        internal static string AllocateClient(string text, int start) => text.Substring(start);
     }
     internal sealed class QueueAttributeDeploymentList {
         protected internal static readonly QueueAttributeDeploymentList childQuery;
@@ -236,6 +238,7 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistrySetDeploymentList {
         protected internal static readonly RegistrySetDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, int maximum) => c.Maximum_4 = maximum;
     }
     internal sealed class RegistrySettingsDeploymentList {
         protected internal static readonly RegistrySettingsDeploymentList childQuery;
@@ -255,6 +258,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceConverterDeploymentList {
         protected internal static readonly ResourceConverterDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_2 = minimum;
     }
     internal sealed class ResourceDeploymentList {
         protected internal static readonly ResourceDeploymentList childQuery;
@@ -342,6 +346,7 @@ namespace Re_h2wvLib
     internal sealed class ServerSerializerDeploymentList {
         protected internal static readonly ServerSerializerDeploymentList childQuery;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command_window = command;
+        internal static void AllocateClient(Control_base c, string command) => c.Command_window = command;
     }
     internal sealed class ServerSiteDeploymentList {
         protected internal static readonly ServerSiteDeploymentList childQuery;
@@ -412,6 +417,7 @@ namespace Re_h2wvLib
     }
     internal sealed class StoreFactoryDeploymentList {
         protected internal static readonly StoreFactoryDeploymentList childQuery;
+        internal static Control_moreNumerics AllocateClient(IEnumerator<Control_moreNumerics> items) => items.Current;
     }
     internal sealed class StoreLayoutDeploymentList {
         protected internal static readonly StoreLayoutDeploymentList childQuery;
@@ -435,6 +441,7 @@ namespace Re_h2wvLib
     internal sealed class StreamCollectionDeploymentList {
         protected internal static readonly StreamCollectionDeploymentList childQuery;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string title) => c.Text_title_text = title;
+        internal static void AllocateClient(Control_base c, string title) => c.Title = title;
     }
     internal sealed class StreamDeploymentList {
         internal static readonly StreamDeploymentList childQuery;
@@ -569,6 +576,7 @@ namespace Re_h2wvLib
     internal sealed class TemplateStreamDeploymentList {
         protected internal static readonly TemplateStreamDeploymentList childQuery;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int length) => c.MaxAnswerLen = length;
+        internal static void AllocateClient(Control_base c, int length) => c.MaxAnswerLen = length;
     }
     internal sealed class TemplateTableDeploymentList {
         internal static readonly TemplateTableDeploymentList childQuery;
@@ -594,6 +602,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileHelperDeploymentList {
         internal static readonly TextFileHelperDeploymentList childQuery;
+        internal static Control_moreNumerics AllocateClient() => new Control_moreNumerics();
     }
     internal sealed class TextFileInfoDeploymentList {
         protected internal static readonly TextFileInfoDeploymentList childQuery;
@@ -604,6 +613,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileOptionsDeploymentList {
         internal static readonly TextFileOptionsDeploymentList childQuery;
+        internal static void AllocateClient(Page_speakerUnit_audio page) => page.Helpy2W_Designer();
     }
     internal sealed class TextFileProviderDeploymentList {
         protected internal static readonly TextFileProviderDeploymentList childQuery;
@@ -656,6 +666,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxDesignerDeploymentList {
         protected internal static readonly ToolboxDesignerDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_3 = minimum;
     }
     internal sealed class ToolboxDictionaryDeploymentList {
         internal static readonly ToolboxDictionaryDeploymentList childQuery;
@@ -679,6 +690,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxResolverDeploymentList {
         protected internal static readonly ToolboxResolverDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_1 = width;
     }
     internal sealed class ToolboxSettingsDeploymentList {
         protected internal static readonly ToolboxSettingsDeploymentList childQuery;
@@ -733,6 +745,7 @@ namespace Re_h2wvLib
     internal sealed class VectorSiteDeploymentList {
         protected internal static readonly VectorSiteDeploymentList childQuery;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool superpippo) => c.IsSuperpippoControl = superpippo;
+        internal static void AllocateClient(Control_base c, bool superpippo) => c.IsSuperpippoControl = superpippo;
     }
     internal sealed class VectorStackDeploymentList {
         protected internal static readonly VectorStackDeploymentList childQuery;
@@ -754,6 +767,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ViewLoaderDeploymentList {
         protected internal static readonly ViewLoaderDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, bool show) => c.ShowGroup4 = show;
     }
     internal sealed class ViewResolverDeploymentList {
         internal static readonly ViewResolverDeploymentList childQuery;
@@ -802,6 +816,7 @@ namespace Re_h2wvLib
     }
     internal sealed class WindowSettingsDeploymentList {
         protected internal static readonly WindowSettingsDeploymentList childQuery;
+        internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_3 = width;
     }
     internal sealed class XmlFileContextDeploymentList {
         protected internal static readonly XmlFileContextDeploymentList childQuery;
