@@ -64,7 +64,7 @@ namespace talribex.renteto.Tests
             Answering(() => typeof(DeviceGUIBase).GetMethod("SendProgrammation", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(window, new object[] { Enum_ProgrammationMode.ONLYSELECTED, null }), done, seconds);
 
-        private static List<string> Answering(Action start, Func<bool> done, int seconds)
+        internal static List<string> Answering(Action start, Func<bool> done, int seconds)
         {
             var shown = new List<string>();
             Func<Form, bool> ok = f =>
