@@ -245,10 +245,10 @@ namespace talribex.renteto.controls
                 this.numeric_component_3.Value = this.numeric_component_3.Minimum;
                 this.numeric_component_4.Value = this.numeric_component_4.Minimum;
             }
-            this.numeric_component_1.Enabled = (locked == true);
-            this.numeric_component_2.Enabled = (locked == true);
-            this.numeric_component_3.Enabled = (locked == true);
-            this.numeric_component_4.Enabled = (locked == true);
+            this.numeric_component_1.Enabled = (locked == false);
+            this.numeric_component_2.Enabled = (locked == false);
+            this.numeric_component_3.Enabled = (locked == false);
+            this.numeric_component_4.Enabled = (locked == false);
         }
 
         public override void CalculateMaxAnswerLen()
