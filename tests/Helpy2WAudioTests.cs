@@ -36,11 +36,11 @@ namespace talribex.renteto.Tests
                     call.control_messagesLanguage.selectedIndex = 1;
                     call.control_multiLanguageMessage.selectedIndex = 1;
                     Choose(window, CODES, unit);
-                    var shown = Send(window, () => Stored(device).ContainsKey("AUD3"));
-                    Assert.True(Stored(device).ContainsKey("AUD3"), string.Join("; ", shown));
+                    var shown = Send(window, () => Stored(device).ContainsKey("AVV3"));
+                    Assert.True(Stored(device).ContainsKey("AVV3"), string.Join("; ", shown));
                     window.Close();
                 }
-                Assert.Equal("42,07,", Stored(device)["AUD3"]);
+                Assert.Equal("42,07,", Stored(device)["AVV3"]);
                 using (var window = OnSerial("butt_helpy2wcontroller", device))
                 {
                     var unit = Unit(window, 3);
@@ -64,7 +64,7 @@ namespace talribex.renteto.Tests
                 UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_handsFree_audio");
                 var shown = Answering(() => UiScript.Field<Button>(page, "butt_hsf_audio_clone").PerformClick(), () => true, 1);
                 Shot("controller-audio-clone");
-                Assert.Contains(shown, text => text.Contains("Copy HF 01 to the other units?"));
+                Assert.Contains(shown, text => text.Contains("Copy Audio levels to the other units?"));
                 Assert.All(Enumerable.Range(1, 16), n => Assert.Equal(new[] { 35, 9 }, new[] { Level(Unit(window, n), 1).Value, Level(Unit(window, n), 2).Value }));
                 window.Close();
             }

@@ -14,27 +14,27 @@ namespace Re_h2wvLib
 
     internal sealed class ConfigTableDeploymentList
     {
-        internal static void AllocateClient(Control_moreNumerics c, int maximum) => c.Maximum_2 = maximum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_2 = value;
     }
 
     internal sealed class DatabaseAttributeDeploymentList
     {
-        internal static void AllocateClient(Control_moreNumerics c, int maximum) => c.Maximum_3 = maximum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_3 = value;
     }
 
     internal sealed class DirectoryLoaderDeploymentList
     {
-        internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_4 = minimum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_4 = value;
     }
 
     internal sealed class ConditionDictionaryDeploymentList
     {
-        internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_4 = width;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_4 = value;
     }
 
     internal sealed class ContextFactoryDeploymentList
     {
-        internal static void AllocateClient(Control_moreNumerics c, bool separatorEnds) => c.UseSeparatorAsTermination = separatorEnds;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, bool value) => c.UseSeparatorAsTermination = value;
     }
 
     /// <summary> the clone asks the user before it copies the unit to the others </summary>

@@ -86,8 +86,8 @@ namespace Re_h2wvLib
 
     internal sealed class AssemblyConverterDeploymentList
     {
-        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, talribex.renteto.controls.SynchStatus status) => c.SynchMode = status;
         internal static void AllocateClient(talribex.renteto.controls.Control_base c, talribex.renteto.controls.SynchStatus status) => c.SynchMode = status;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, talribex.renteto.controls.SynchStatus status) => c.SynchMode = status;
     }
 
     internal sealed class AssistantScopeDeploymentList
@@ -131,8 +131,8 @@ namespace Re_h2wvLib
 
     internal sealed class BitmapInvokerDeploymentList
     {
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool enabled) => c.Enabled = enabled;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool readOnly) => c.IsReadonly = readOnly;
-        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool readOnly) => c.IsReadonly = readOnly;
     }
 
     internal sealed class AssemblySerializerDeploymentList

@@ -30,7 +30,7 @@ namespace Re_h2wvLib
     internal sealed class DiskEventArgsDeploymentList
 	{
 		protected internal static readonly DiskEventArgsDeploymentList childQuery = new DiskEventArgsDeploymentList();
-		internal static void AllocateClient(Control_moreNumerics c, bool show) => c.ShowGroup3 = show;
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, bool value) => c.ShowGroup3 = value;
 	}
 	#endregion
 	#region DiskHelperDeploymentList
@@ -485,7 +485,7 @@ namespace Re_h2wvLib
     internal sealed class FormResolverDeploymentList
 	{
 		protected internal static readonly FormResolverDeploymentList childQuery = new FormResolverDeploymentList();
-		internal static void AllocateClient(Control_base c, int level) => c.LevelOfPrecedence = level;
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, int level) => c.LevelOfPrecedence = level;
 	}
 	#endregion
 	#region FormServiceDeploymentList
@@ -568,8 +568,8 @@ namespace Re_h2wvLib
     internal sealed class FunctionTypeDeploymentList
 	{
 		protected internal static readonly FunctionTypeDeploymentList childQuery = new FunctionTypeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool locked) => c.Locked = locked;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool locked) => c.Locked = locked;
-		internal static void AllocateClient(Control_base c, bool locked) => c.Locked = locked;
 	}
 	#endregion
 	#region GroupAttributeDeploymentList
@@ -654,8 +654,8 @@ namespace Re_h2wvLib
     internal sealed class IconEditorDeploymentList
 	{
 		protected internal static readonly IconEditorDeploymentList childQuery = new IconEditorDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string separator) => c.CommandSeparator = separator;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string separator) => c.CommandSeparator = separator;
-		internal static void AllocateClient(Control_base c, string separator) => c.CommandSeparator = separator;
 	}
 	#endregion
 	#region IconLayoutDeploymentList
@@ -1044,7 +1044,7 @@ namespace Re_h2wvLib
     internal sealed class MethodInvokerDeploymentList
 	{
 		protected internal static readonly MethodInvokerDeploymentList childQuery = new MethodInvokerDeploymentList();
-		internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_2 = width;
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_2 = value;
 	}
 	#endregion
 	#region MethodLayoutDeploymentList
@@ -1113,16 +1113,16 @@ namespace Re_h2wvLib
     internal sealed class NetworkEventArgsDeploymentList
 	{
 		protected internal static readonly NetworkEventArgsDeploymentList childQuery = new NetworkEventArgsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool track) => c.TrackChanges = track;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool track) => c.TrackChanges = track;
-		internal static void AllocateClient(Control_base c, bool track) => c.TrackChanges = track;
 	}
 	#endregion
 	#region NetworkInfoDeploymentList
     internal sealed class NetworkInfoDeploymentList
 	{
 		protected internal static readonly NetworkInfoDeploymentList childQuery = new NetworkInfoDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string command) => c.Command = command;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command = command;
-		internal static void AllocateClient(Control_base c, string command) => c.Command = command;
 	}
 	#endregion
 	#region NetworkLoaderDeploymentList
@@ -1165,7 +1165,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkTypeDeploymentList
 	{
 		protected internal static readonly NetworkTypeDeploymentList childQuery = new NetworkTypeDeploymentList();
-		internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_1 = minimum;
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_1 = value;
 	}	
 	#endregion
 	#region NodeHelperDeploymentList

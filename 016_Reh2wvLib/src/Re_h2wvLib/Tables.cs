@@ -159,7 +159,7 @@ namespace Re_h2wvLib
             { 1612, (int)talribex.renteto.general.Enum_Devices.Helpy },
             // Page_speakerUnit_audio: the title (row 0), unit 1 (row 1), the clone button (row 2), units 2-16 (rows 3-17) in one column;
             // the clone button as the base's buttons (grey, no border, radius 10, all corners round); each unit: speaker and microphone
-            // level 0..99 (the 3rd and 4th fields hidden), their titles 160 px wide, changes tracked; the clone copies the unit's
+            // level 0..99 (the 3rd and 4th fields hidden), their titles 160 px wide, changes tracked, enabled; the clone copies the unit's
             // values unmasked, as set by the user (not read from the device), to every unit but unit 1 (the others read 0)
             { 25988, 2 }, { 25996, 1 }, { 26004, 3 }, { 26012, 4 }, { 26020, 5 }, { 26028, 6 }, { 26036, 7 }, { 26044, 8 },
             { 26052, 9 }, { 26060, 10 }, { 26068, 11 }, { 26076, 12 }, { 26084, 13 }, { 26092, 14 }, { 26100, 15 }, { 26108, 16 },
@@ -172,6 +172,8 @@ namespace Re_h2wvLib
             { 27048, 99 }, { 27052, 99 }, { 27080, 160 }, { 27084, 160 }, { 27108, 1 }, { 27136, 99 }, { 27140, 99 }, { 27168, 160 }, { 27172, 160 }, { 27196, 1 },
             { 27224, 99 }, { 27228, 99 }, { 27256, 160 }, { 27260, 160 }, { 27284, 1 }, { 27312, 99 }, { 27316, 99 }, { 27344, 160 }, { 27348, 160 }, { 27372, 1 },
             { 27400, 99 }, { 27404, 99 }, { 27432, 160 }, { 27436, 160 }, { 27460, 1 }, { 27488, 99 }, { 27492, 99 }, { 27520, 160 }, { 27524, 160 }, { 27548, 1 },
+            { 26152, 1 }, { 26240, 1 }, { 26328, 1 }, { 26416, 1 }, { 26504, 1 }, { 26592, 1 }, { 26680, 1 }, { 26768, 1 },
+            { 26856, 1 }, { 26944, 1 }, { 27032, 1 }, { 27120, 1 }, { 27208, 1 }, { 27296, 1 }, { 27384, 1 }, { 27472, 1 },
             { 26120, 220 }, { 26124, 220 }, { 26128, 220 }, { 26136, 1 }, { 26140, 10 }, { 26144, 15 }, { 27556, (int)System.Windows.Forms.AutoScaleMode.Font },
         };
 
@@ -237,18 +239,18 @@ namespace Re_h2wvLib
             { 3056, "page_phonebook_2w2" }, { 3093, "Segoe UI" }, { 3110, "tab_p100" }, { 3127, "P100" }, { 3136, "Dev_Helpy2W_LCP" },
             { 3238, "Dev_Helpy2W_TL" },
             { 22253, "--- end of log ---" }, { 22342, "{0} / {1}" }, { 22361, "--- log start ---" },
-            // Page_speakerUnit_audio: its controls' names, the units' commands (AUDn=, read AUDn? from its .resx; 14798, 14807 and 14842
-            // are read by Page_device's control_audio_vv1 too), their titles
-            { 17495, "label1" }, { 17508, "table_handsfree_audio" }, { 17551, "butt_hsf_audio_clone" }, { 14807, "control_audio_vv1" }, { 14798, "AUD1=" },
-            { 14842, "HF 01" }, { 17592, "control_audio_vv2" }, { 17627, "AUD2=" }, { 17636, "HF 02" }, { 17647, "control_audio_vv3" },
-            { 17682, "AUD3=" }, { 17691, "HF 03" }, { 17702, "control_audio_vv4" }, { 17737, "AUD4=" }, { 17746, "HF 04" },
-            { 17757, "control_audio_vv5" }, { 17792, "AUD5=" }, { 17801, "HF 05" }, { 17812, "control_audio_vv6" }, { 17847, "AUD6=" },
-            { 17856, "HF 06" }, { 17867, "control_audio_vv7" }, { 17902, "AUD7=" }, { 17911, "HF 07" }, { 17922, "control_audio_vv8" },
-            { 17957, "AUD8=" }, { 17966, "HF 08" }, { 17977, "control_audio_vv9" }, { 18012, "AUD9=" }, { 18021, "HF 09" },
-            { 18032, "control_audio_vv10" }, { 18069, "AUD10=" }, { 18078, "HF 10" }, { 18089, "control_audio_vv11" }, { 18126, "AUD11=" },
-            { 18135, "HF 11" }, { 18146, "control_audio_vv12" }, { 18183, "AUD12=" }, { 18192, "HF 12" }, { 18203, "control_audio_vv13" },
-            { 18240, "AUD13=" }, { 18249, "HF 13" }, { 18260, "control_audio_vv14" }, { 18297, "AUD14=" }, { 18306, "HF 14" },
-            { 18317, "control_audio_vv15" }, { 18354, "AUD15=" }, { 18363, "HF 15" }, { 18374, "control_audio_vv16" }, { 18411, "AUD16=" },
+            // Page_speakerUnit_audio: its controls' names, the units' commands (AVV=, AVVn=, read AVV?, AVVn? from its .resx), their
+            // titles; 14798, 14807 and 14842 (unit 1's command, name and title) are Page_device's control_audio_vv1's too
+            { 17495, "label1" }, { 17508, "table_handsfree_audio" }, { 17551, "butt_hsf_audio_clone" }, { 14807, "control_audio_vv1" }, { 14798, "AVV=" },
+            { 14842, "Audio levels" }, { 17592, "control_audio_vv2" }, { 17627, "AVV2=" }, { 17636, "HF 02" }, { 17647, "control_audio_vv3" },
+            { 17682, "AVV3=" }, { 17691, "HF 03" }, { 17702, "control_audio_vv4" }, { 17737, "AVV4=" }, { 17746, "HF 04" },
+            { 17757, "control_audio_vv5" }, { 17792, "AVV5=" }, { 17801, "HF 05" }, { 17812, "control_audio_vv6" }, { 17847, "AVV6=" },
+            { 17856, "HF 06" }, { 17867, "control_audio_vv7" }, { 17902, "AVV7=" }, { 17911, "HF 07" }, { 17922, "control_audio_vv8" },
+            { 17957, "AVV8=" }, { 17966, "HF 08" }, { 17977, "control_audio_vv9" }, { 18012, "AVV9=" }, { 18021, "HF 09" },
+            { 18032, "control_audio_vv10" }, { 18069, "AVV10=" }, { 18078, "HF 10" }, { 18089, "control_audio_vv11" }, { 18126, "AVV11=" },
+            { 18135, "HF 11" }, { 18146, "control_audio_vv12" }, { 18183, "AVV12=" }, { 18192, "HF 12" }, { 18203, "control_audio_vv13" },
+            { 18240, "AVV13=" }, { 18249, "HF 13" }, { 18260, "control_audio_vv14" }, { 18297, "AVV14=" }, { 18306, "HF 14" },
+            { 18317, "control_audio_vv15" }, { 18354, "AVV15=" }, { 18363, "HF 15" }, { 18374, "control_audio_vv16" }, { 18411, "AVV16=" },
             { 18420, "HF 16" }, { 18431, "Page_speakerUnit_audio" },
         };
 

@@ -63,7 +63,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessDictionaryDeploymentList {
         protected internal static readonly ProcessDictionaryDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, int maximum) => c.Maximum_1 = maximum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_1 = value;
     }
     internal sealed class ProcessProviderDeploymentList {
         internal static readonly ProcessProviderDeploymentList childQuery;
@@ -238,7 +238,7 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistrySetDeploymentList {
         protected internal static readonly RegistrySetDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, int maximum) => c.Maximum_4 = maximum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_4 = value;
     }
     internal sealed class RegistrySettingsDeploymentList {
         protected internal static readonly RegistrySettingsDeploymentList childQuery;
@@ -258,7 +258,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceConverterDeploymentList {
         protected internal static readonly ResourceConverterDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_2 = minimum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_2 = value;
     }
     internal sealed class ResourceDeploymentList {
         protected internal static readonly ResourceDeploymentList childQuery;
@@ -345,8 +345,8 @@ namespace Re_h2wvLib
     }
     internal sealed class ServerSerializerDeploymentList {
         protected internal static readonly ServerSerializerDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, string command) => c.Command_window = command;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command_window = command;
-        internal static void AllocateClient(Control_base c, string command) => c.Command_window = command;
     }
     internal sealed class ServerSiteDeploymentList {
         protected internal static readonly ServerSiteDeploymentList childQuery;
@@ -575,8 +575,8 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateStreamDeploymentList {
         protected internal static readonly TemplateStreamDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, int length) => c.MaxAnswerLen = length;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int length) => c.MaxAnswerLen = length;
-        internal static void AllocateClient(Control_base c, int length) => c.MaxAnswerLen = length;
     }
     internal sealed class TemplateTableDeploymentList {
         internal static readonly TemplateTableDeploymentList childQuery;
@@ -602,7 +602,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileHelperDeploymentList {
         internal static readonly TextFileHelperDeploymentList childQuery;
-        internal static Control_moreNumerics AllocateClient() => new Control_moreNumerics();
+        internal static talribex.renteto.controls.Control_moreNumerics AllocateClient() => new talribex.renteto.controls.Control_moreNumerics();
     }
     internal sealed class TextFileInfoDeploymentList {
         protected internal static readonly TextFileInfoDeploymentList childQuery;
@@ -666,7 +666,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxDesignerDeploymentList {
         protected internal static readonly ToolboxDesignerDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, int minimum) => c.Minimum_3 = minimum;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_3 = value;
     }
     internal sealed class ToolboxDictionaryDeploymentList {
         internal static readonly ToolboxDictionaryDeploymentList childQuery;
@@ -690,7 +690,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxResolverDeploymentList {
         protected internal static readonly ToolboxResolverDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_1 = width;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_1 = value;
     }
     internal sealed class ToolboxSettingsDeploymentList {
         protected internal static readonly ToolboxSettingsDeploymentList childQuery;
@@ -767,7 +767,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ViewLoaderDeploymentList {
         protected internal static readonly ViewLoaderDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, bool show) => c.ShowGroup4 = show;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, bool value) => c.ShowGroup4 = value;
     }
     internal sealed class ViewResolverDeploymentList {
         internal static readonly ViewResolverDeploymentList childQuery;
@@ -816,7 +816,7 @@ namespace Re_h2wvLib
     }
     internal sealed class WindowSettingsDeploymentList {
         protected internal static readonly WindowSettingsDeploymentList childQuery;
-        internal static void AllocateClient(Control_moreNumerics c, int width) => c.Numeric_title_width_3 = width;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_3 = value;
     }
     internal sealed class XmlFileContextDeploymentList {
         protected internal static readonly XmlFileContextDeploymentList childQuery;
