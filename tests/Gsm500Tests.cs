@@ -271,5 +271,37 @@ namespace talribex.renteto.Tests
                 }
             }
         }
+
+        [Fact]
+        public void TheClipDateTimeRoamingAndDevicePasswordAreWrittenAndANewReadShowsThem()
+        {
+            TextBox Box(DeviceGUIBase window, string control, string box) => UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), box);
+            var date = new DateTime(2026, 12, 11, 3, 15, 0);
+            using (var device = new SerialDevice(104, Device))
+            {
+                using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
+                {
+                    UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date").Value = date;
+                    Box(window, "control_roaming", "tb_component1").Text = "22201";
+                    Box(window, "control_roaming", "tb_component2").Text = "22210";
+                    Box(window, "control_devPsw", "tb_component1").Text = "5678";
+                    Box(window, "control_devPsw", "tb_component2").Text = "5678";
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("DEVPSW") && Stored(device).ContainsKey("CLIP"));
+                    window.Close();
+                }
+                Assert.Equal("12341*111226*031500*", Stored(device)["CLIP"]);   // <password><on>*<date>*<time>*
+                Assert.Equal("1,22201,22210", Stored(device)["ROAMING"]);
+                Assert.Equal("1,5678,5678", Stored(device)["DEVPSW"]);
+                using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
+                {
+                    var clip = UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date");
+                    Toolbar(window, "butt_serial_readAll", () => Box(window, "control_devPsw", "tb_component1").Text != "" && clip.Value == date);
+                    Assert.Equal(date, clip.Value);
+                    Assert.Equal("22210", Box(window, "control_roaming", "tb_component2").Text);
+                    Assert.Equal("5678", Box(window, "control_devPsw", "tb_component1").Text);
+                    window.Close();
+                }
+            }
+        }
     }
 }

@@ -15,6 +15,9 @@ namespace talribex.T_controls
         /// <summary> the pattern the text must match </summary>
         public string ValidTextRegex { get => ValidRegex; set => ValidRegex = value; }
 
+        /// <summary> the pattern the text must match </summary>
+        public string RegValid { get => ValidRegex; set => ValidRegex = value; }
+
         /// <summary> the longest text the box takes </summary>
         public int MaxLen { get => MaxLength; set => MaxLength = value; }
 

@@ -5,7 +5,7 @@ using talribex.T_controls;
 
 namespace talribex.renteto.controls.gsm500
 {
-    public class Control_gsm500DoubleTextbox : Control_gsm500base
+    public partial class Control_gsm500DoubleTextbox : Control_gsm500base
     {
         // --------------------------------------------------------------------
         // -------------------------------- membri del controllo --------------

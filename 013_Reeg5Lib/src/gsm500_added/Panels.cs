@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using talribex.renteto.controls;
 using talribex.renteto.controls.SimpleElements;
+using talribex.renteto.controls.gsm500;
 using talribex.renteto.general;
 
 namespace talribex.renteto.devlib.gsm3g4g
@@ -57,6 +58,16 @@ namespace talribex.renteto.devlib.gsm3g4g
         internal static void SelectFirst(Control_comboWithSwitch combo) =>
             combo.Controls.Find("combo_component", true).OfType<ComboBox>().Single().SelectedIndex = 0;
 
+        /// <summary>a two-text setting: "CODE=1,text,text" written (switched off: "CODE=0"), "CODE?" read</summary>
+        internal static Control_gsm500DoubleTextbox DoubleTextbox(TableLayoutPanel table, string name, string code, string title, string text1, string text2)
+        {
+            var control = new Control_gsm500DoubleTextbox { Name = name, Command = code, Command_fill = code + "?", EnabledPrefix = code + "=", DisabledPrefix = "",
+                MessageChecked = "1", MessageUnchecked = "0", intro_text = title, Text_title_text1 = text1, Text_title_text2 = text2,
+                Text_MaxLen1 = 16, Text_MaxLen2 = 16, AllowEmptyTextBoxes = true, Width = 420, Height = 52 };
+            table.Controls.Add(control);
+            return control;
+        }
+
         /// <summary>a list setting: "CODE=value" written, "CODE?" read</summary>
         internal static Control_comboWithSwitch Combo(TableLayoutPanel table, string name, string code, string title, string items, params string[] values)
         {
@@ -71,30 +82,36 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// <summary>
     /// The main settings page of the GSM500 windows, written plainly from the field list of the first commit's obfuscated
     /// Panel_mainSettings (its calls go through lost helpers, its values through a lost encrypted table): national prefix
-    /// and CLIR; roaming and CLIP date/time wait for their 006 controls (Control_gsm500DoubleTextbox, Control_gsm500CLIPdateTime).
+    /// CLIR, roaming (on/off and two networks) and CLIP date/time (the device's clock, or the PC's when sent).
     /// </summary>
     public class Panel_mainSettings : Page__model
     {
         private readonly TableLayoutPanel tableLayoutPanel1;
         private readonly Control_textbox control_nationalPrefix;
         private readonly Control_comboWithSwitch control_CLIR;
+        private readonly Control_gsm500DoubleTextbox control_roaming;
+        private readonly Control_gsm500CLIPdateTime control_CLIPDateTime;
 
         public Panel_mainSettings()
         {
             Name = "Panel_mainSettings";
             tableLayoutPanel1 = PlainPage.Table(this, "Main settings");
+            control_roaming = PlainPage.DoubleTextbox(tableLayoutPanel1, "control_roaming", "ROAMING", "Roaming", "Network 1", "Network 2");
             control_nationalPrefix = new Control_textbox { Name = "control_nationalPrefix", Command = "NATPREFIX=", Command_fill = "NATPREFIX?",
                 Text_title_text = "National prefix", Text_MaxLen = 6, Optional = 1, Width = 420 };
             tableLayoutPanel1.Controls.Add(control_nationalPrefix);
             control_CLIR = PlainPage.Combo(tableLayoutPanel1, "control_CLIR", "CLIR", "Caller ID restriction (CLIR)", "network|hidden|shown", "0", "1", "2");
+            control_CLIPDateTime = new Control_gsm500CLIPdateTime { Name = "control_CLIPDateTime", Command = "CLIP", Command_fill = "CLIP?",
+                ArgumentsSeparatorString = "*", intro_text = "CLIP date and time", Text_date = "Date and time", Width = 420, Height = 56 };
+            tableLayoutPanel1.Controls.Add(control_CLIPDateTime);
         }
     }
 
     /// <summary>
     /// The advanced settings page of the GSM500 windows, written plainly from the field list and the readable methods of the
     /// first commit's obfuscated Panel_advancedSettings (its calls go through lost helpers, its item lists and version numbers
-    /// through a lost encrypted table): the line, tone, DTMF, codec and technology settings and the SMS admin phone; the device
-    /// password waits for its 006 control (Control_gsm500DoubleTextbox).
+    /// through a lost encrypted table): the line, tone, DTMF, codec and technology settings, the SMS admin phone and the device
+    /// password (the new one twice).
     /// </summary>
     public class Panel_advancedSettings : Page__model
     {
@@ -105,6 +122,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         private readonly Control_comboWithSwitch control_lineUsageMode, control_lineInterdigitTime, control_transmitGain, control_receiveGain,
             control_lineVoltage, control_lineTones, control_DTMFDuration, control_DTMFVolume, control_Codec, control_technology;
         private readonly controls.gsm500.ControlGsm500DoublePhoneCommunicationText _controlSmSadminPhoneCommunicationRestriction;
+        private readonly Control_gsm500DoubleTextbox control_devPsw;
 
         public Panel_advancedSettings()
         {
@@ -123,6 +141,8 @@ namespace talribex.renteto.devlib.gsm3g4g
             _controlSmSadminPhoneCommunicationRestriction = new controls.gsm500.ControlGsm500DoublePhoneCommunicationText
                 { Name = "_controlSmSadminPhoneCommunicationRestriction", Command = "ADMINSMS", Command_fill = "ADMINSMS?", intro_text = "SMS admin phone", Width = 420, Height = 52 };
             tableLayoutPanel1.Controls.Add(_controlSmSadminPhoneCommunicationRestriction);
+            control_devPsw = PlainPage.DoubleTextbox(tableLayoutPanel1, "control_devPsw", "DEVPSW", "Device password", "New", "Again");
+            control_devPsw.FieldMustBeEquals = true;
         }
 
         /// <summary>the eSmart 01001 gives two line voltages and no line usage; the other models have no tones, DTMF, codec or technology</summary>

@@ -23,6 +23,10 @@ namespace talribex.T_controls
         [Browsable(false)]
         public int CornerRadius { get; set; }
 
+        /// <summary> the corners' radius (CornerRadius) </summary>
+        [Browsable(false)]
+        public int BorderRadius { get => CornerRadius; set => CornerRadius = value; }
+
         /// <summary> designer settings of the DateTimePicker the class once was; the picker keeps them </summary>
         [Browsable(false)]
         public bool Checked { get; set; }

@@ -350,7 +350,8 @@ namespace talribex.T_controls
         {
             DATE,
             TIME,
-            DATE_AND_TIME
+            DATE_AND_TIME,
+            DateTime = DATE_AND_TIME
         }
         #endregion
 
