@@ -31,9 +31,10 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>the window on the serial stand-in, its password given as the user does</summary>
-        private static DeviceGUIBase OpenOnSerial(Enum_Devices button, SerialDevice device)
+        private static DeviceGUIBase OpenOnSerial(Enum_Devices button, SerialDevice device) => OnSerial(Start(button), device);
+
+        private static DeviceGUIBase OnSerial(DeviceGUIBase window, SerialDevice device)
         {
-            var window = Start(button);
             window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
             window.Show();
             Application.DoEvents();
@@ -286,12 +287,12 @@ namespace talribex.renteto.Tests
                     Box(window, "control_roaming", "tb_component2").Text = "22210";
                     Box(window, "control_devPsw", "tb_component1").Text = "5678";
                     Box(window, "control_devPsw", "tb_component2").Text = "5678";
-                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("DEVPSW") && Stored(device).ContainsKey("CLIP"));
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("DEVPWD") && Stored(device).ContainsKey("CLIP"));
                     window.Close();
                 }
                 Assert.Equal("12341*111226*031500*", Stored(device)["CLIP"]);   // <password><on>*<date>*<time>*
                 Assert.Equal("1,22201,22210", Stored(device)["ROAMING"]);
-                Assert.Equal("1,5678,5678", Stored(device)["DEVPSW"]);
+                Assert.Equal("1,5678,5678", Stored(device)["DEVPWD"]);
                 using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
                 {
                     var clip = UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date");
@@ -301,6 +302,25 @@ namespace talribex.renteto.Tests
                     Assert.Equal("5678", Box(window, "control_devPsw", "tb_component1").Text);
                     window.Close();
                 }
+            }
+        }
+
+        [Fact]
+        public void TheVersionTheDeviceAnswersChangesTheAdvancedSettingsAsTheModelsVersionRulesSay()
+        {
+            using (var device = new SerialDevice(100, Device, "--preset VER=1.03"))
+            using (var window = OnSerial(new Dev_gsm500(false, CultureInfo.InvariantCulture, "IT", Enum_Devices.eSmart5G), device))   // an eSmart 5G on the GSM500 window
+            {
+                var lineUsage = (Control_comboWithSwitch)Page<Panel_advancedSettings>(window).Controls.Find("control_lineUsageMode", true).Single();
+                Assert.Equal(3, lineUsage.Combo_value.Length);
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedIndex = 1;   // Settings
+                Application.DoEvents();
+                var receiver = (Command_textReceiver)window.Controls.Find("command_version", true).Single();
+                UiScript.Field<Button>(receiver, "butt_activation").PerformClick();
+                for (int i = 0; i < 100 && receiver.Value != "1.03"; i++) { Thread.Sleep(50); Application.DoEvents(); }
+                Assert.Equal("1.03", receiver.Value);
+                Assert.Equal(new[] { "1", "2" }, lineUsage.Combo_value);   // the fourth version: two line usages
+                window.Close();
             }
         }
     }

@@ -15,6 +15,9 @@ namespace talribex.renteto.devlib
         /// <summary>the name resource every window starts from (its own resources override it)</summary>
         protected void InitCommonResource(out NameResourceClass resource) => resource = new NameResourceClass();
 
+        /// <summary>the base's step after a version reply: the pages follow the version (DoThingsAfterVersionDetection)</summary>
+        protected void AfterVersionDetection(string versionString) => DoThingsAfterVersionDetection(versionString);
+
         /// <summary>gives the device password to each password-holding control of the pages; on a live channel they follow its password</summary>
         protected void SetPasswordProtectedControls(bool isRealTimeCommunication, Control pages)
         {

@@ -115,8 +115,8 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// </summary>
     public class Panel_advancedSettings : Page__model
     {
-        /// <summary>the first version of the eSmart 5G models the version rules count from</summary>
-        internal const int ESMART5G_FIRST_VERSION = 1;
+        /// <summary>the first version of the eSmart 5G models the version rules count from (1.00: the base reads "1.00" as 100)</summary>
+        internal const int ESMART5G_FIRST_VERSION = 100;
 
         private readonly TableLayoutPanel tableLayoutPanel1;
         private readonly Control_comboWithSwitch control_lineUsageMode, control_lineInterdigitTime, control_transmitGain, control_receiveGain,
@@ -141,7 +141,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             _controlSmSadminPhoneCommunicationRestriction = new controls.gsm500.ControlGsm500DoublePhoneCommunicationText
                 { Name = "_controlSmSadminPhoneCommunicationRestriction", Command = "ADMINSMS", Command_fill = "ADMINSMS?", intro_text = "SMS admin phone", Width = 420, Height = 52 };
             tableLayoutPanel1.Controls.Add(_controlSmSadminPhoneCommunicationRestriction);
-            control_devPsw = PlainPage.DoubleTextbox(tableLayoutPanel1, "control_devPsw", "DEVPSW", "Device password", "New", "Again");
+            control_devPsw = PlainPage.DoubleTextbox(tableLayoutPanel1, "control_devPsw", "DEVPWD", "Device password", "New", "Again");
             control_devPsw.FieldMustBeEquals = true;
         }
 
