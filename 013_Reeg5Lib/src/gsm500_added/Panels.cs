@@ -81,7 +81,7 @@ namespace talribex.renteto.devlib.gsm3g4g
 
     /// <summary>
     /// The main settings page of the GSM500 windows, written plainly from the field list of the first commit's obfuscated
-    /// Panel_mainSettings (its calls go through lost helpers, its values through a lost encrypted table): national prefix
+    /// Panel_mainSettings (its calls go through lost helpers, its values through a lost encrypted table): national prefix,
     /// CLIR, roaming (on/off and two networks) and CLIP date/time (the device's clock, or the PC's when sent).
     /// </summary>
     public class Panel_mainSettings : Page__model
