@@ -219,6 +219,41 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void DeviceTabWritesBusyToneAndToneDecoderAndANewReadShowsThem()
+        {
+            using (var device = new SerialDevice(131, StandIn))
+            {
+                using (var window = OnSerial("butt_helpy2wcontroller", device))
+                {
+                    var page = UiScript.Descendants<Page_device>(window).Single();
+                    var busy = UiScript.Field<Control_singleSwitch>(page, "cb_BusyToneDetection");
+                    var tone = UiScript.Field<Control_toneDecoder>(page, "control_toneDecoder");
+                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(busy, "tof_value").Checked = true;
+                    UiScript.Field<NumericUpDown>(tone, "numeric_component").Value = 5;
+                    var call = UiScript.Descendants<Page_call>(window).Single();
+                    call.control_messagesLanguage.selectedIndex = 1;
+                    call.control_multiLanguageMessage.selectedIndex = 1;
+                    Choose(window, CODES, busy, tone);
+                    UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_device");
+                    Shot("controller-device");
+                    Send(window, () => Stored(device).ContainsKey("BUSY") && Stored(device).ContainsKey("TD"));
+                    window.Close();
+                }
+                Assert.Equal(new[] { "1", "5" }, new[] { "BUSY", "TD" }.Select(k => Stored(device)[k]));
+                using (var window = OnSerial("butt_helpy2wcontroller", device))
+                {
+                    var page = UiScript.Descendants<Page_device>(window).Single();
+                    var busy = UiScript.Field<Control_singleSwitch>(page, "cb_BusyToneDetection");
+                    var tone = UiScript.Field<NumericUpDown>(UiScript.Field<Control_toneDecoder>(page, "control_toneDecoder"), "numeric_component");
+                    Toolbar(window, "butt_serial_readAll", () => busy.SwitchValue && tone.Value == 5);
+                    Assert.True(busy.SwitchValue);
+                    Assert.Equal(5, tone.Value);
+                    window.Close();
+                }
+            }
+        }
+
         private const string StandIn = "helpy/helpy_2w_configurator.py";
 
         private static void Click(DeviceGUIBase window, string button) => ((Button)UiScript.Field<Control>(window, button)).PerformClick();

@@ -203,9 +203,7 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       // page_device
       //
-#if H2W_PENDING_PAGES
       resources.ApplyResources( this.page_device, "page_device" );
-#endif
 #if H2W_XG_PAGES
       //
       // page_phonebook

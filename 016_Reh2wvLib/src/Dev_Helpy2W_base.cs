@@ -88,8 +88,8 @@ namespace talribex.renteto.devlib.helpy2w
         private Page_speakerUnit_config page_speakerUnit_config1;
 #if H2W_PENDING_PAGES
         private Page_speakerUnit_audio page_speakerUnit_audio1;
-        protected Page_device page_device;
 #endif
+        protected Page_device page_device;
         protected TabPage tab_phonebook;
 
         public bool UseHoursModeForAutotest { get; set; }
@@ -373,11 +373,7 @@ namespace talribex.renteto.devlib.helpy2w
                 return;
             Re_h2wvLib.MemoryDeploymentList.AllocateClient(a, () =>
             {
-#if H2W_PENDING_PAGES
                 lock (page_device)
-#else
-                lock (this)
-#endif
                 {
                     Re_h2wvLib.PackageQueueDeploymentList.AllocateClient(butt_stopLog, (Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(972) != 0));
                     Re_h2wvLib.PackageQueueDeploymentList.AllocateClient(butt_startLog, (Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(976) != 0));
@@ -630,9 +626,7 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_commands = Re_h2wvLib.TextFileDeploymentList.AllocateClient();
             this.tabBlock = Re_h2wvLib.PackageEventArgsDeploymentList.AllocateClient();
             this.tab_device = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
-#if H2W_PENDING_PAGES
             this.page_device = Re_h2wvLib.StreamStreamDeploymentList.AllocateClient();
-#endif
             this.tab_handsFree_config = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
             this.page_speakerUnit_config1 = Re_h2wvLib.PartitionDesignerDeploymentList.AllocateClient();
             this.tab_handsFree_audio = Re_h2wvLib.DeploymentStreamDeploymentList.AllocateClient();
@@ -712,14 +706,12 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tabBlock, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(28));
             Re_h2wvLib.BookmarkStreamDeploymentList.AllocateClient(tabBlock, Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(508));
 
-#if H2W_PENDING_PAGES
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_device), this.page_device);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, this.tab_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(62));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(tab_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(62));
             Re_h2wvLib.OutlineTreeDeploymentList.AllocateClient(tab_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(2126));
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, page_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(218));
             Re_h2wvLib.CommandLayoutDeploymentList.UpdateStream(page_device, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(218));
-#endif
             Re_h2wvLib.PartitionAttributeDeploymentList.AllocateClient(tab_handsFree_config, Re_h2wvLib.BookmarkListDeploymentList.AllocateClient());
             Re_h2wvLib.QueueTableDeploymentList.AllocateClient(Re_h2wvLib.DeviceTreeDeploymentList.AllocateClient(tab_handsFree_config), this.page_speakerUnit_config1);
             Re_h2wvLib.ActivityStackDeploymentList.AllocateClient(resources, tab_handsFree_config, Re_h2wvLib.EmulatorScopeDeploymentList.AllocateClient(83));

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,6 +26,9 @@ namespace talribex.renteto.controls
 
         /// <summary> the result of a reply that passes the checks that follow </summary>
         protected ReverseParseResult Setup_valuesAnswer(string str) => ReverseParseResult.PARSED_AND_EQUAL;
+
+        /// <summary> the condition the page registers for the control's value to be valid (Page_device's PIN and relay rules) </summary>
+        public Func<bool> ValidityCondition { get; set; }
 
         /// <summary> the reply is this control's (its header) </summary>
         protected bool base_Complete_initial_Check(string str, bool readFromDevice) => CheckRightHeader(str, readFromDevice);

@@ -94,6 +94,7 @@ namespace talribex.renteto.controls
         sync = READ_AND_EQUAL, async = NOT_READ, // the ELMS pages' read modes (SynchMode)
         notSynchronized = NOT_READ, // the Helpy 2W protocols page
         Synched = READ_AND_EQUAL, ok = READ_AND_EQUAL, // the 013 DB9 and COMNet pages
+        Hold = NOT_READ, // the Helpy 2W device page
     };
 
 }

@@ -86,6 +86,7 @@ namespace Re_h2wvLib
 
     internal sealed class AssemblyConverterDeploymentList
     {
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, talribex.renteto.controls.SynchStatus status) => c.SynchMode = status;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, talribex.renteto.controls.SynchStatus status) => c.SynchMode = status;
     }
 
@@ -130,6 +131,7 @@ namespace Re_h2wvLib
 
     internal sealed class BitmapInvokerDeploymentList
     {
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool enabled) => c.Enabled = enabled;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool readOnly) => c.IsReadonly = readOnly;
     }
 
@@ -140,6 +142,7 @@ namespace Re_h2wvLib
 
     internal sealed class DialogTableDeploymentList
     {
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool selectable) => c.SetAsSelectable = selectable;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool selectable) => c.SetAsSelectable = selectable;
     }
 

@@ -30,6 +30,7 @@ namespace Re_h2wvLib
     internal sealed class DiskEventArgsDeploymentList
 	{
 		protected internal static readonly DiskEventArgsDeploymentList childQuery = new DiskEventArgsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, bool value) => c.ShowGroup3 = value;
 	}
 	#endregion
 	#region DiskHelperDeploymentList
@@ -61,6 +62,7 @@ namespace Re_h2wvLib
     internal sealed class DiskScopeDeploymentList
 	{
 		protected internal static readonly DiskScopeDeploymentList childQuery = new DiskScopeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_title_width_1 = value;
 	}
 	#endregion
 	#region DiskSetDeploymentList
@@ -86,6 +88,7 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneAttributeDeploymentList
 	{
 		protected internal static readonly DockingPaneAttributeDeploymentList childQuery = new DockingPaneAttributeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, Func<bool> condition) => c.ValidityCondition = condition;
 	}
 	#endregion
 	#region DockingPaneDeploymentList
@@ -104,6 +107,7 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneFactoryDeploymentList
 	{
 		protected internal static readonly DockingPaneFactoryDeploymentList childQuery = new DockingPaneFactoryDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.MaxLength_3 = value;
 	}
 	#endregion
 	#region DockingPaneInfoDeploymentList
@@ -172,6 +176,7 @@ namespace Re_h2wvLib
     internal sealed class DomainTreeDeploymentList
 	{
 		protected internal static readonly DomainTreeDeploymentList childQuery = new DomainTreeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_toneDecoder c, int minimum) => c.Minimum = minimum;
 	}
 	#endregion
 	#region DriveCollectionDeploymentList
@@ -253,12 +258,14 @@ namespace Re_h2wvLib
     internal sealed class EditorStreamDeploymentList
 	{
 		internal static readonly EditorStreamDeploymentList childQuery = new EditorStreamDeploymentList();
+		internal static bool AllocateClient(string a, string b) => string.Equals(a, b);
 	}
 	#endregion
 	#region EditorTableDeploymentList
     internal sealed class EditorTableDeploymentList
 	{
 		protected internal static readonly EditorTableDeploymentList childQuery = new EditorTableDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.Date_control_width = width;
 	}
 	#endregion
 	#region EditorTokenDeploymentList
@@ -355,6 +362,7 @@ namespace Re_h2wvLib
     internal sealed class FileHelperDeploymentList
 	{
 		protected internal static readonly FileHelperDeploymentList childQuery = new FileHelperDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, bool value) => c.ShowGroup4 = value;
 	}
 	#endregion
 	#region FileInfoDeploymentList
@@ -381,6 +389,7 @@ namespace Re_h2wvLib
     internal sealed class FileProviderDeploymentList
 	{
 		protected internal static readonly FileProviderDeploymentList childQuery = new FileProviderDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.LabelWidth = width;
 	}
 	#endregion
 	#region FileResolverDeploymentList
@@ -405,6 +414,7 @@ namespace Re_h2wvLib
     internal sealed class FileSetDeploymentList
 	{
 		protected internal static readonly FileSetDeploymentList childQuery = new FileSetDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, string value) => c.Value_3 = value;
 	}
 	#endregion
 	#region FileSettingsDeploymentList
@@ -472,6 +482,7 @@ namespace Re_h2wvLib
     internal sealed class FormListDeploymentList
 	{
 		protected internal static readonly FormListDeploymentList childQuery = new FormListDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, string[] values) => c.Combo_value = values;
 	}
 	#endregion
 	#region FormLoaderDeploymentList
@@ -484,6 +495,7 @@ namespace Re_h2wvLib
     internal sealed class FormResolverDeploymentList
 	{
 		protected internal static readonly FormResolverDeploymentList childQuery = new FormResolverDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, int level) => c.LevelOfPrecedence = level;
 	}
 	#endregion
 	#region FormServiceDeploymentList
@@ -542,6 +554,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionOptionsDeploymentList
 	{
 		protected internal static readonly FunctionOptionsDeploymentList childQuery = new FunctionOptionsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Combo_data_width = width;
 	}
 	#endregion
 	#region FunctionResolverDeploymentList
@@ -566,6 +579,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionTypeDeploymentList
 	{
 		protected internal static readonly FunctionTypeDeploymentList childQuery = new FunctionTypeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool locked) => c.Locked = locked;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool locked) => c.Locked = locked;
 	}
 	#endregion
@@ -573,6 +587,7 @@ namespace Re_h2wvLib
     internal sealed class GroupAttributeDeploymentList
 	{
 		protected internal static readonly GroupAttributeDeploymentList childQuery = new GroupAttributeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_toneDecoder c, int maximum) => c.Maximum = maximum;
 	}	
 	#endregion
 	#region GroupContextDeploymentList
@@ -607,6 +622,7 @@ namespace Re_h2wvLib
     internal sealed class GroupQueueDeploymentList
 	{
 		protected internal static readonly GroupQueueDeploymentList childQuery = new GroupQueueDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, string code) => c.SwitchOffCode = code;
 	}
 	#endregion
 	#region GroupServiceDeploymentList
@@ -651,6 +667,7 @@ namespace Re_h2wvLib
     internal sealed class IconEditorDeploymentList
 	{
 		protected internal static readonly IconEditorDeploymentList childQuery = new IconEditorDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string separator) => c.CommandSeparator = separator;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string separator) => c.CommandSeparator = separator;
 	}
 	#endregion
@@ -658,6 +675,7 @@ namespace Re_h2wvLib
     internal sealed class IconLayoutDeploymentList
 	{
 		protected internal static readonly IconLayoutDeploymentList childQuery = new IconLayoutDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool underline) => c.OnlyOwnUnderline = underline;
 	}
 	#endregion
 	#region IconLoaderDeploymentList
@@ -682,6 +700,7 @@ namespace Re_h2wvLib
     internal sealed class IconSettingsDeploymentList
 	{
 		internal static readonly IconSettingsDeploymentList childQuery = new IconSettingsDeploymentList();
+		internal static Exception AllocateClient(string paramName, object actualValue, string message) => new ArgumentOutOfRangeException(paramName, actualValue, message);
 	}
 	#endregion
 	#region IconSiteDeploymentList
@@ -741,6 +760,7 @@ namespace Re_h2wvLib
     internal sealed class ImageTableDeploymentList
 	{
 		protected internal static readonly ImageTableDeploymentList childQuery = new ImageTableDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.Date_title_width = width;
 	}
 	#endregion
 	#region LineContextDeploymentList
@@ -807,6 +827,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryDictionaryDeploymentList
 	{
 		protected internal static readonly MemoryDictionaryDeploymentList childQuery = new MemoryDictionaryDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_3 = value;
 	}
 	#endregion
 	#region MemoryEditorDeploymentList
@@ -850,6 +871,7 @@ namespace Re_h2wvLib
     internal sealed class MemorySiteDeploymentList
 	{
 		internal static readonly MemorySiteDeploymentList childQuery = new MemorySiteDeploymentList();
+		internal static Color AllocateClient() => SystemColors.ControlText;
 	}
 	#endregion
 	#region MemoryStreamDeploymentList
@@ -989,6 +1011,7 @@ namespace Re_h2wvLib
     internal sealed class MenuQueueDeploymentList
 	{
 		internal static readonly MenuQueueDeploymentList childQuery = new MenuQueueDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.Helpy2W_Designer();
 	}
 	#endregion
 	#region MenuResolverDeploymentList
@@ -1002,6 +1025,7 @@ namespace Re_h2wvLib
     internal sealed class MenuServiceDeploymentList
 	{
 		protected internal static readonly MenuServiceDeploymentList childQuery = new MenuServiceDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.MaxLength_2 = value;
 	}
 	#endregion
 	#region MenuSettingsDeploymentList
@@ -1014,6 +1038,7 @@ namespace Re_h2wvLib
     internal sealed class MenuSiteDeploymentList
 	{
 		protected internal static readonly MenuSiteDeploymentList childQuery = new MenuSiteDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, bool value) => c.ShowGroup3 = value;
 	}
 	#endregion
 	#region MenuTokenDeploymentList
@@ -1039,6 +1064,7 @@ namespace Re_h2wvLib
     internal sealed class MethodInvokerDeploymentList
 	{
 		protected internal static readonly MethodInvokerDeploymentList childQuery = new MethodInvokerDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_2 = value;
 	}
 	#endregion
 	#region MethodLayoutDeploymentList
@@ -1063,6 +1089,7 @@ namespace Re_h2wvLib
     internal sealed class MethodServiceDeploymentList
 	{
 		protected internal static readonly MethodServiceDeploymentList childQuery = new MethodServiceDeploymentList();
+		internal static bool AllocateClient(talribex.renteto.controls.Control_singleSwitch c) => c.SwitchValue;
 	}
 	#endregion
 	#region MethodStackDeploymentList
@@ -1094,6 +1121,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkDesignerDeploymentList
 	{
 		protected internal static readonly NetworkDesignerDeploymentList childQuery = new NetworkDesignerDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_time c, bool show) => c.ShowAutoSettingsButton = show;
 	}
 	#endregion
 	#region NetworkDictionaryDeploymentList
@@ -1107,6 +1135,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkEventArgsDeploymentList
 	{
 		protected internal static readonly NetworkEventArgsDeploymentList childQuery = new NetworkEventArgsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool track) => c.TrackChanges = track;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool track) => c.TrackChanges = track;
 	}
 	#endregion
@@ -1114,6 +1143,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkInfoDeploymentList
 	{
 		protected internal static readonly NetworkInfoDeploymentList childQuery = new NetworkInfoDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, string command) => c.Command = command;
 		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command = command;
 	}
 	#endregion
@@ -1133,6 +1163,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkScopeDeploymentList
 	{
 		protected internal static readonly NetworkScopeDeploymentList childQuery = new NetworkScopeDeploymentList();
+		internal static void AllocateClient(Control c, Color color) => c.ForeColor = color;
 	}
 	#endregion
 	#region NetworkSerializerDeploymentList
@@ -1157,6 +1188,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkTypeDeploymentList
 	{
 		protected internal static readonly NetworkTypeDeploymentList childQuery = new NetworkTypeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_1 = value;
 	}	
 	#endregion
 	#region NodeHelperDeploymentList
@@ -1194,6 +1226,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsHelperDeploymentList
 	{
 		protected internal static readonly OptionsHelperDeploymentList childQuery = new OptionsHelperDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool autoHeight) => c.AutoHeight = autoHeight;
 	}
 	#endregion
 	#region OptionsInvokerDeploymentList
@@ -1212,6 +1245,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsListDeploymentList
 	{
 		internal static readonly OptionsListDeploymentList childQuery = new OptionsListDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page, bool both) => page.Helpy2W_RemoveRelays(both);
 	}
 	#endregion
 	#region OptionsQueueDeploymentList
@@ -1402,6 +1436,7 @@ namespace Re_h2wvLib
     internal sealed class PageLoaderDeploymentList
 	{
 		protected internal static readonly PageLoaderDeploymentList childQuery = new PageLoaderDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Switcher_control_width = width;
 	}
 	#endregion
 	#region PageQueueDeploymentList
@@ -1427,12 +1462,14 @@ namespace Re_h2wvLib
     internal sealed class PageTokenDeploymentList
 	{
 		protected internal static readonly PageTokenDeploymentList childQuery = new PageTokenDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_time c, int width) => c.Date_title_width = width;
 	}
 	#endregion
 	#region PageTreeDeploymentList
     internal sealed class PageTreeDeploymentList
 	{
 		protected internal static readonly PageTreeDeploymentList childQuery = new PageTreeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_1 = value;
 	}
 	#endregion
 	#region PaneAttributeDeploymentList
@@ -1525,6 +1562,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionTreeDeploymentList
 	{
 		protected internal static readonly PartitionTreeDeploymentList childQuery = new PartitionTreeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_time c, int width) => c.Auto_control_width = width;
 	}
 	#endregion
 	#region PathContextDeploymentList
@@ -1621,6 +1659,7 @@ namespace Re_h2wvLib
     internal sealed class PcitureManagerDeploymentList
 	{
 		protected internal static readonly PcitureManagerDeploymentList childQuery = new PcitureManagerDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, bool group3, bool group4) { c.ShowGroup3 = group3; c.ShowGroup4 = group4; }
 	}
 	#endregion
 	#region PcitureOptionsDeploymentList

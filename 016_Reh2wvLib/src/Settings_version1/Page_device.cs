@@ -8,7 +8,7 @@ using Re_h2wvLib;
 
 namespace talribex.renteto.devlib.helpy2w.Pages
 {
-	public class Page_device : Page__model 
+	public partial class Page_device : Page__model 
 	{
 		private System.ComponentModel.IContainer components;
 		private TableLayoutPanel tableLayoutPanel3;
@@ -165,7 +165,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 					}
 					break;
 				case Enum_Devices.H2W_2G:
-				case Enum_Devices.H2W_4G:
+				case Enum_Devices.H2W_4G: case Enum_Devices.Helpy: case Enum_Devices.HELPY_2W: case Enum_Devices.HELP_Y2W: case Enum_Devices.H2WVQ: case Enum_Devices.HELPY2W_4G:
 					{
 						TextFileTokenDeploymentList.AllocateClient(this, LineType.FIXED, deviceModel);
 						OptionsListDeploymentList.AllocateClient(this, true);
@@ -1179,7 +1179,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 
 		#endregion
 
-		private enum LineType
+		internal enum LineType
 		{
 			FIXED,
 			GSM

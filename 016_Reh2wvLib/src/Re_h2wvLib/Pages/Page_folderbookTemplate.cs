@@ -27,6 +27,7 @@ namespace Re_h2wvLib
     }
     internal sealed class PluginContextDeploymentList {
         protected internal static readonly PluginContextDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, bool writeEnabled) => c.WriteEnabled = writeEnabled;
     }
     internal sealed class PluginDesignerDeploymentList {
         internal static readonly PluginDesignerDeploymentList childQuery;
@@ -63,6 +64,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessDictionaryDeploymentList {
         protected internal static readonly ProcessDictionaryDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_1 = value;
     }
     internal sealed class ProcessProviderDeploymentList {
         internal static readonly ProcessProviderDeploymentList childQuery;
@@ -79,6 +81,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessSetDeploymentList {
         protected internal static readonly ProcessSetDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, string separator) => c.ArgumentsSeparatorString = separator;
     }
     internal sealed class ProcessStackDeploymentList {
         internal static readonly ProcessStackDeploymentList childQuery;
@@ -98,6 +101,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProjectDeploymentList {
         internal static readonly ProjectDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_numeric AllocateClient() => new talribex.renteto.controls.Control_numeric();
     }
     internal sealed class ProjectInfoDeploymentList {
         internal static readonly ProjectInfoDeploymentList childQuery;
@@ -130,6 +134,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueCollectionDeploymentList {
         protected internal static readonly QueueCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.MaxLength_1 = value;
     }
     internal sealed class QueueConverterDeploymentList {
         internal static readonly QueueConverterDeploymentList childQuery;
@@ -156,6 +161,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueProviderDeploymentList {
         internal static readonly QueueProviderDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page, bool disposing) => page.Helpy2W_BaseDispose(disposing);
         internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page, bool disposing) => page.Helpy2W_BaseDispose(disposing);
     }
     internal sealed class QueueTableDeploymentList {
@@ -167,6 +173,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ReferenceInvokerDeploymentList {
         internal static readonly ReferenceInvokerDeploymentList childQuery;
+        internal static bool AllocateClient(string value) => string.IsNullOrEmpty(value);
     }
     internal sealed class ReferenceOptionsDeploymentList {
         internal static readonly ReferenceOptionsDeploymentList childQuery;
@@ -236,18 +243,21 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistrySetDeploymentList {
         protected internal static readonly RegistrySetDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_4 = value;
     }
     internal sealed class RegistrySettingsDeploymentList {
         protected internal static readonly RegistrySettingsDeploymentList childQuery;
     }
     internal sealed class RegistryStreamDeploymentList {
         internal static readonly RegistryStreamDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_date AllocateClient() => new talribex.renteto.controls.Control_date();
     }
     internal sealed class RegistryTableDeploymentList {
         protected internal static readonly RegistryTableDeploymentList childQuery;
     }
     internal sealed class RegistryTokenDeploymentList {
         internal static readonly RegistryTokenDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_singleSwitch AllocateClient() => new talribex.renteto.controls.Control_singleSwitch();
     }
     internal sealed class ResourceAttributeDeploymentList {
         internal static readonly ResourceAttributeDeploymentList childQuery;
@@ -255,6 +265,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceConverterDeploymentList {
         protected internal static readonly ResourceConverterDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_2 = value;
     }
     internal sealed class ResourceDeploymentList {
         protected internal static readonly ResourceDeploymentList childQuery;
@@ -280,12 +291,15 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceTableDeploymentList {
         protected internal static readonly ResourceTableDeploymentList childQuery;
+        internal static string AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c) => c.Value_1;
     }
     internal sealed class ResourceTreeDeploymentList {
         protected internal static readonly ResourceTreeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_4 = value;
     }
     internal sealed class SelectionContextDeploymentList {
         protected internal static readonly SelectionContextDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_title_width_2 = value;
     }
     internal sealed class SelectionConverterDeploymentList {
         protected internal static readonly SelectionConverterDeploymentList childQuery;
@@ -305,12 +319,15 @@ namespace Re_h2wvLib
     }
     internal sealed class SelectionStreamDeploymentList {
         protected internal static readonly SelectionStreamDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, string code) => c.SwitchOnCode = code;
     }
     internal sealed class SelectionTreeDeploymentList {
         internal static readonly SelectionTreeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.Helpy2W_RemoveCommTechnologySettings();
     }
     internal sealed class ServerCollectionDeploymentList {
         internal static readonly ServerCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.Helpy2W_RemoveOutputs();
     }
     internal sealed class ServerConverterDeploymentList {
         protected internal static readonly ServerConverterDeploymentList childQuery;
@@ -341,6 +358,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ServerSerializerDeploymentList {
         protected internal static readonly ServerSerializerDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, string command) => c.Command_window = command;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string command) => c.Command_window = command;
     }
     internal sealed class ServerSiteDeploymentList {
@@ -359,6 +377,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionConverterDeploymentList {
         internal static readonly SolutionConverterDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_time AllocateClient() => new talribex.renteto.controls.Control_time();
     }
     internal sealed class SolutionDeploymentList {
         protected internal static readonly SolutionDeploymentList childQuery;
@@ -377,6 +396,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionServiceDeploymentList {
         protected internal static readonly SolutionServiceDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, string value) => c.Value_4 = value;
     }
     internal sealed class SolutionSettingsDeploymentList {
         internal static readonly SolutionSettingsDeploymentList childQuery;
@@ -428,12 +448,20 @@ namespace Re_h2wvLib
     }
     internal sealed class StoreTreeDeploymentList {
         protected internal static readonly StoreTreeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, bool useWeekDay) => c.UseWeekDay = useWeekDay;
     }
     internal sealed class StoreTypeDeploymentList {
         internal static readonly StoreTypeDeploymentList childQuery;
     }
     internal sealed class StreamCollectionDeploymentList {
         protected internal static readonly StreamCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_numeric c, string title) => c.Numeric_title_text = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, string title) => c.Text_string = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, string title) => c.Combo_title = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, string title) => c.Title = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_time c, string title) => c.TitoloInterno = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, string title) => c.text_title_text_1 = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, string title) => c.Numeric_title_text_1 = title;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string title) => c.Text_title_text = title;
     }
     internal sealed class StreamDeploymentList {
@@ -456,9 +484,7 @@ namespace Re_h2wvLib
     }
     internal sealed class StreamStreamDeploymentList {
         internal static readonly StreamStreamDeploymentList childQuery;
-#if H2W_PENDING_PAGES
         internal static Page_device AllocateClient() => new Page_device();
-#endif
     }
     internal sealed class StreamTokenDeploymentList {
         protected internal static readonly StreamTokenDeploymentList childQuery;
@@ -555,6 +581,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateOptionsDeploymentList {
         protected internal static readonly TemplateOptionsDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_numeric c, int width) => c.Numeric_title_width = width;
     }
     internal sealed class TemplateQueueDeploymentList {
         internal static readonly TemplateQueueDeploymentList childQuery;
@@ -568,6 +595,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateStreamDeploymentList {
         protected internal static readonly TemplateStreamDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, int length) => c.MaxAnswerLen = length;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, int length) => c.MaxAnswerLen = length;
     }
     internal sealed class TemplateTableDeploymentList {
@@ -575,6 +603,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateTypeDeploymentList {
         protected internal static readonly TemplateTypeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.Auto_title_width = width;
     }
     internal sealed class TextFileAttributeDeploymentList {
         protected internal static readonly TextFileAttributeDeploymentList childQuery;
@@ -584,6 +613,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileContextDeploymentList {
         protected internal static readonly TextFileContextDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, int width) => c.Switcher_title_width = width;
     }
     internal sealed class TextFileDeploymentList {
         internal static readonly TextFileDeploymentList childQuery;
@@ -594,6 +624,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileHelperDeploymentList {
         internal static readonly TextFileHelperDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_moreNumerics AllocateClient() => new talribex.renteto.controls.Control_moreNumerics();
     }
     internal sealed class TextFileInfoDeploymentList {
         protected internal static readonly TextFileInfoDeploymentList childQuery;
@@ -641,9 +672,11 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolbarLayoutDeploymentList {
         protected internal static readonly ToolbarLayoutDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Combo_title_width = width;
     }
     internal sealed class ToolbarStackDeploymentList {
         protected internal static readonly ToolbarStackDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, bool hideCodes) => c.DontShowCodeOnListToUser = hideCodes;
     }
     internal sealed class ToolbarTableDeploymentList {
         protected internal static readonly ToolbarTableDeploymentList childQuery;
@@ -656,6 +689,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxDesignerDeploymentList {
         protected internal static readonly ToolboxDesignerDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_3 = value;
     }
     internal sealed class ToolboxDictionaryDeploymentList {
         internal static readonly ToolboxDictionaryDeploymentList childQuery;
@@ -679,6 +713,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolboxResolverDeploymentList {
         protected internal static readonly ToolboxResolverDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_1 = value;
     }
     internal sealed class ToolboxSettingsDeploymentList {
         protected internal static readonly ToolboxSettingsDeploymentList childQuery;
@@ -688,6 +723,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TreeNodeOptionsDeploymentList {
         protected internal static readonly TreeNodeOptionsDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, bool show) => c.ShowAutoSettingsButton = show;
     }
     internal sealed class TreeNodeServiceDeploymentList {
         protected internal static readonly TreeNodeServiceDeploymentList childQuery;
@@ -732,6 +768,7 @@ namespace Re_h2wvLib
     }
     internal sealed class VectorSiteDeploymentList {
         protected internal static readonly VectorSiteDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool synchVisible) => c.SynchVisible = synchVisible;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool superpippo) => c.IsSuperpippoControl = superpippo;
     }
     internal sealed class VectorStackDeploymentList {
@@ -745,15 +782,18 @@ namespace Re_h2wvLib
     }
     internal sealed class ViewAttributeDeploymentList {
         protected internal static readonly ViewAttributeDeploymentList childQuery;
+        internal static string AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c) => c.ComboSelectedValue;
     }
     internal sealed class ViewContextDeploymentList {
         internal static readonly ViewContextDeploymentList childQuery;
     }
     internal sealed class ViewListDeploymentList {
         protected internal static readonly ViewListDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_2 = value;
     }
     internal sealed class ViewLoaderDeploymentList {
         protected internal static readonly ViewLoaderDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, bool value) => c.ShowGroup4 = value;
     }
     internal sealed class ViewResolverDeploymentList {
         internal static readonly ViewResolverDeploymentList childQuery;
@@ -802,6 +842,7 @@ namespace Re_h2wvLib
     }
     internal sealed class WindowSettingsDeploymentList {
         protected internal static readonly WindowSettingsDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_3 = value;
     }
     internal sealed class XmlFileContextDeploymentList {
         protected internal static readonly XmlFileContextDeploymentList childQuery;
@@ -840,6 +881,7 @@ namespace Re_h2wvLib
     }
     internal sealed class XmlFileServiceDeploymentList {
         protected internal static readonly XmlFileServiceDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, char weekDay) => c.ForcedWeekDayValue = weekDay;
     }
     internal sealed class XmlFileSettingsDeploymentList {
         protected internal static readonly XmlFileSettingsDeploymentList childQuery;

@@ -50,7 +50,7 @@ namespace talribex.renteto.devlib.helpy2w {
 
             page_advanced_xg_P100_speaker1?.InvokeUpdateStream();
 
-#if H2W_PENDING_PAGES
+#if H2W_INVENTED_SPEC
             Setupper.Setup(this.page_device);
 #endif
         }

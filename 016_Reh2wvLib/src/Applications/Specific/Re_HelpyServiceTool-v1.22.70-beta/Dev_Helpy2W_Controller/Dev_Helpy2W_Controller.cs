@@ -61,9 +61,7 @@ namespace talribex.renteto.devlib.helpy2w {
       if (page_call!=null) {
         page_call.num_messageVolLevel.Maximum = 10;
       }
-#if H2W_PENDING_PAGES
       page_device.SetSpecificDeviceControls();
-#endif
     }
 
     /// <summary>
@@ -100,9 +98,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.tab_handsFree_audio.Size = new System.Drawing.Size(90, 60);
             this.tab_alarms.Size = new System.Drawing.Size(90, 60);
             this.page_call.Size = new System.Drawing.Size(550, 0x17e);
-#if H2W_PENDING_PAGES
             this.page_device.Size = new System.Drawing.Size(0x23f, 300);
-#endif
             this.page_protocols1.Dock = System.Windows.Forms.DockStyle.None;
             this.page_protocols1.Location = new System.Drawing.Point(90, 670);
             this.page_protocols1.Name = "page_protocols1";

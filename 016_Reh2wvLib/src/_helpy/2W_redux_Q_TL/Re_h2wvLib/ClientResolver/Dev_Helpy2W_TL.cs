@@ -54,9 +54,7 @@ namespace talribex.renteto.devlib.helpy2w
             if (this.page_advanced_xg_P100_speaker1 != null)
                 Re_h2wvLib.VectorListDeploymentList.UpdateStream(this.page_advanced_xg_P100_speaker1);			
 
-#if H2W_PENDING_PAGES
             Re_h2wvLib.ConfigSerializerDeploymentList.AllocateClient(this.page_device);
-#endif
 
 		}
 		#endregion
@@ -131,9 +129,7 @@ namespace talribex.renteto.devlib.helpy2w
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.tab_handsFree_audio, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2048), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2052)));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.tab_alarms, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2056), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2060)));
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_call, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2064), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2068)));
-#if H2W_PENDING_PAGES
             Re_h2wvLib.MemoryFactoryDeploymentList.AllocateClient(this.page_device, new System.Drawing.Size(Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2072), Re_h2wvLib.BitmapSerializerDeploymentList.AllocateClient(2076)));
-#endif
 
 			// 
 			// page_protocols_1

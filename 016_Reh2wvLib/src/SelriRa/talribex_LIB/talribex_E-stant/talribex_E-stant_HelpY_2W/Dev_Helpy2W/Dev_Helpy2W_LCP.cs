@@ -55,9 +55,7 @@ namespace talribex.renteto.devlib.helpy2w
 			{
 				Re_h2wvLib.VectorListDeploymentList.UpdateStream(speakerPage);
 			}
-#if H2W_PENDING_PAGES
 			Re_h2wvLib.ConfigSerializerDeploymentList.AllocateClient(page_device);
-#endif
         }
         #endregion
 
@@ -108,9 +106,7 @@ namespace talribex.renteto.devlib.helpy2w
 			MemoryFactoryDeploymentList.AllocateClient(this.tab_handsFree_audio, new Size(BitmapSerializerDeploymentList.AllocateClient(1444), BitmapSerializerDeploymentList.AllocateClient(1448)));
 			MemoryFactoryDeploymentList.AllocateClient(this.tab_alarms, new Size(BitmapSerializerDeploymentList.AllocateClient(1452), BitmapSerializerDeploymentList.AllocateClient(1456)));
 			MemoryFactoryDeploymentList.AllocateClient(this.page_call, new Size(BitmapSerializerDeploymentList.AllocateClient(1460), BitmapSerializerDeploymentList.AllocateClient(1464)));
-#if H2W_PENDING_PAGES
 			MemoryFactoryDeploymentList.AllocateClient(this.page_device, new Size(BitmapSerializerDeploymentList.AllocateClient(1468), BitmapSerializerDeploymentList.AllocateClient(1472)));
-#endif
 			// page_phonebook_2w2
 			ActivitySiteDeploymentList.AllocateClient(this.page_phonebook_2w2, (DockStyle)BitmapSerializerDeploymentList.AllocateClient(1476));
 			DirectoryEditorDeploymentList.AllocateClient(this.page_phonebook_2w2, new Point(BitmapSerializerDeploymentList.AllocateClient(1480), BitmapSerializerDeploymentList.AllocateClient(1484)));
