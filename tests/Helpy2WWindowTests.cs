@@ -254,6 +254,23 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void DevicePageKeepsTheRowsOfTheTwoWireModelsAndRefusesAModelItDoesNotKnow()
+        {
+            using (var page = new Page_device())
+            {
+                var table = UiScript.Field<TableLayoutPanel>(page, "tableLayoutPanel3");
+                page.SetExtraControls(Enum_Devices.HELPY_2W, true);
+                var names = table.Controls.Cast<Control>().Select(c => c.Name).ToList();
+                Assert.Contains("cb_BusyToneDetection", names);
+                Assert.Contains("control_toneDecoder", names);
+                Assert.DoesNotContain("control_SimAPN", names);
+                Assert.DoesNotContain("combo_relay1Mode", names);
+                Assert.DoesNotContain("mn_nightTime", names);
+                Assert.Throws<ArgumentOutOfRangeException>(() => page.SetExtraControls(Enum_Devices.ET3, true));
+            }
+        }
+
         private const string StandIn = "helpy/helpy_2w_configurator.py";
 
         private static void Click(DeviceGUIBase window, string button) => ((Button)UiScript.Field<Control>(window, button)).PerformClick();

@@ -554,7 +554,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionOptionsDeploymentList
 	{
 		protected internal static readonly FunctionOptionsDeploymentList childQuery = new FunctionOptionsDeploymentList();
-		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Combo_data_width = width;
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Combo_title_width = width;
 	}
 	#endregion
 	#region FunctionResolverDeploymentList
@@ -1436,7 +1436,7 @@ namespace Re_h2wvLib
     internal sealed class PageLoaderDeploymentList
 	{
 		protected internal static readonly PageLoaderDeploymentList childQuery = new PageLoaderDeploymentList();
-		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Switcher_control_width = width;
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Switcher_title_width = width;
 	}
 	#endregion
 	#region PageQueueDeploymentList

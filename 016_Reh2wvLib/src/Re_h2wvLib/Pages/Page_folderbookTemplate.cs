@@ -672,7 +672,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolbarLayoutDeploymentList {
         protected internal static readonly ToolbarLayoutDeploymentList childQuery;
-        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Combo_title_width = width;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Switcher_control_width = width;
     }
     internal sealed class ToolbarStackDeploymentList {
         protected internal static readonly ToolbarStackDeploymentList childQuery;
