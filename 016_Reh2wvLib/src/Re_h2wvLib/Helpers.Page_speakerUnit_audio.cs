@@ -12,31 +12,6 @@ namespace Re_h2wvLib
         internal static System.RuntimeTypeHandle AllocateClient() => typeof(talribex.renteto.devlib.helpy2w.Pages.Page_speakerUnit_audio).TypeHandle;
     }
 
-    internal sealed class ConfigTableDeploymentList
-    {
-        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_2 = value;
-    }
-
-    internal sealed class DatabaseAttributeDeploymentList
-    {
-        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Maximum_3 = value;
-    }
-
-    internal sealed class DirectoryLoaderDeploymentList
-    {
-        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Minimum_4 = value;
-    }
-
-    internal sealed class ConditionDictionaryDeploymentList
-    {
-        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, int value) => c.Numeric_title_width_4 = value;
-    }
-
-    internal sealed class ContextFactoryDeploymentList
-    {
-        internal static void AllocateClient(talribex.renteto.controls.Control_moreNumerics c, bool value) => c.UseSeparatorAsTermination = value;
-    }
-
     /// <summary> the clone asks the user before it copies the unit to the others </summary>
     internal sealed class ActionHelperDeploymentList
     {

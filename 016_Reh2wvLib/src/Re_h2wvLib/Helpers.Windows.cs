@@ -142,6 +142,7 @@ namespace Re_h2wvLib
 
     internal sealed class DialogTableDeploymentList
     {
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool selectable) => c.SetAsSelectable = selectable;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool selectable) => c.SetAsSelectable = selectable;
     }
 

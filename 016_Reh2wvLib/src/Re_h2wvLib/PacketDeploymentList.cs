@@ -62,6 +62,7 @@ namespace Re_h2wvLib
     internal sealed class DiskScopeDeploymentList
 	{
 		protected internal static readonly DiskScopeDeploymentList childQuery = new DiskScopeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_title_width_1 = value;
 	}
 	#endregion
 	#region DiskSetDeploymentList
@@ -87,6 +88,7 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneAttributeDeploymentList
 	{
 		protected internal static readonly DockingPaneAttributeDeploymentList childQuery = new DockingPaneAttributeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, Func<bool> condition) => c.ValidityCondition = condition;
 	}
 	#endregion
 	#region DockingPaneDeploymentList
@@ -105,6 +107,7 @@ namespace Re_h2wvLib
     internal sealed class DockingPaneFactoryDeploymentList
 	{
 		protected internal static readonly DockingPaneFactoryDeploymentList childQuery = new DockingPaneFactoryDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.MaxLength_3 = value;
 	}
 	#endregion
 	#region DockingPaneInfoDeploymentList
@@ -173,6 +176,7 @@ namespace Re_h2wvLib
     internal sealed class DomainTreeDeploymentList
 	{
 		protected internal static readonly DomainTreeDeploymentList childQuery = new DomainTreeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_toneDecoder c, int minimum) => c.Minimum = minimum;
 	}
 	#endregion
 	#region DriveCollectionDeploymentList
@@ -254,12 +258,14 @@ namespace Re_h2wvLib
     internal sealed class EditorStreamDeploymentList
 	{
 		internal static readonly EditorStreamDeploymentList childQuery = new EditorStreamDeploymentList();
+		internal static bool AllocateClient(string a, string b) => string.Equals(a, b);
 	}
 	#endregion
 	#region EditorTableDeploymentList
     internal sealed class EditorTableDeploymentList
 	{
 		protected internal static readonly EditorTableDeploymentList childQuery = new EditorTableDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.Date_control_width = width;
 	}
 	#endregion
 	#region EditorTokenDeploymentList
@@ -356,6 +362,7 @@ namespace Re_h2wvLib
     internal sealed class FileHelperDeploymentList
 	{
 		protected internal static readonly FileHelperDeploymentList childQuery = new FileHelperDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, bool value) => c.ShowGroup4 = value;
 	}
 	#endregion
 	#region FileInfoDeploymentList
@@ -382,6 +389,7 @@ namespace Re_h2wvLib
     internal sealed class FileProviderDeploymentList
 	{
 		protected internal static readonly FileProviderDeploymentList childQuery = new FileProviderDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.LabelWidth = width;
 	}
 	#endregion
 	#region FileResolverDeploymentList
@@ -406,6 +414,7 @@ namespace Re_h2wvLib
     internal sealed class FileSetDeploymentList
 	{
 		protected internal static readonly FileSetDeploymentList childQuery = new FileSetDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, string value) => c.Value_3 = value;
 	}
 	#endregion
 	#region FileSettingsDeploymentList
@@ -473,6 +482,7 @@ namespace Re_h2wvLib
     internal sealed class FormListDeploymentList
 	{
 		protected internal static readonly FormListDeploymentList childQuery = new FormListDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, string[] values) => c.Combo_value = values;
 	}
 	#endregion
 	#region FormLoaderDeploymentList
@@ -544,6 +554,7 @@ namespace Re_h2wvLib
     internal sealed class FunctionOptionsDeploymentList
 	{
 		protected internal static readonly FunctionOptionsDeploymentList childQuery = new FunctionOptionsDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Combo_title_width = width;
 	}
 	#endregion
 	#region FunctionResolverDeploymentList
@@ -576,6 +587,7 @@ namespace Re_h2wvLib
     internal sealed class GroupAttributeDeploymentList
 	{
 		protected internal static readonly GroupAttributeDeploymentList childQuery = new GroupAttributeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_toneDecoder c, int maximum) => c.Maximum = maximum;
 	}	
 	#endregion
 	#region GroupContextDeploymentList
@@ -610,6 +622,7 @@ namespace Re_h2wvLib
     internal sealed class GroupQueueDeploymentList
 	{
 		protected internal static readonly GroupQueueDeploymentList childQuery = new GroupQueueDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, string code) => c.SwitchOffCode = code;
 	}
 	#endregion
 	#region GroupServiceDeploymentList
@@ -662,6 +675,7 @@ namespace Re_h2wvLib
     internal sealed class IconLayoutDeploymentList
 	{
 		protected internal static readonly IconLayoutDeploymentList childQuery = new IconLayoutDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool underline) => c.OnlyOwnUnderline = underline;
 	}
 	#endregion
 	#region IconLoaderDeploymentList
@@ -686,6 +700,7 @@ namespace Re_h2wvLib
     internal sealed class IconSettingsDeploymentList
 	{
 		internal static readonly IconSettingsDeploymentList childQuery = new IconSettingsDeploymentList();
+		internal static Exception AllocateClient(string paramName, object actualValue, string message) => new ArgumentOutOfRangeException(paramName, actualValue, message);
 	}
 	#endregion
 	#region IconSiteDeploymentList
@@ -745,6 +760,7 @@ namespace Re_h2wvLib
     internal sealed class ImageTableDeploymentList
 	{
 		protected internal static readonly ImageTableDeploymentList childQuery = new ImageTableDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.Date_title_width = width;
 	}
 	#endregion
 	#region LineContextDeploymentList
@@ -812,6 +828,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryDictionaryDeploymentList
 	{
 		protected internal static readonly MemoryDictionaryDeploymentList childQuery = new MemoryDictionaryDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_3 = value;
 	}
 	#endregion
 	#region MemoryEditorDeploymentList
@@ -855,6 +872,7 @@ namespace Re_h2wvLib
     internal sealed class MemorySiteDeploymentList
 	{
 		internal static readonly MemorySiteDeploymentList childQuery = new MemorySiteDeploymentList();
+		internal static Color AllocateClient() => SystemColors.ControlText;
 	}
 	#endregion
 	#region MemoryStreamDeploymentList
@@ -994,6 +1012,7 @@ namespace Re_h2wvLib
     internal sealed class MenuQueueDeploymentList
 	{
 		internal static readonly MenuQueueDeploymentList childQuery = new MenuQueueDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.Helpy2W_Designer();
 	}
 	#endregion
 	#region MenuResolverDeploymentList
@@ -1007,6 +1026,7 @@ namespace Re_h2wvLib
     internal sealed class MenuServiceDeploymentList
 	{
 		protected internal static readonly MenuServiceDeploymentList childQuery = new MenuServiceDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.MaxLength_2 = value;
 	}
 	#endregion
 	#region MenuSettingsDeploymentList
@@ -1019,6 +1039,7 @@ namespace Re_h2wvLib
     internal sealed class MenuSiteDeploymentList
 	{
 		protected internal static readonly MenuSiteDeploymentList childQuery = new MenuSiteDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, bool value) => c.ShowGroup3 = value;
 	}
 	#endregion
 	#region MenuTokenDeploymentList
@@ -1069,6 +1090,7 @@ namespace Re_h2wvLib
     internal sealed class MethodServiceDeploymentList
 	{
 		protected internal static readonly MethodServiceDeploymentList childQuery = new MethodServiceDeploymentList();
+		internal static bool AllocateClient(talribex.renteto.controls.Control_singleSwitch c) => c.SwitchValue;
 	}
 	#endregion
 	#region MethodStackDeploymentList
@@ -1100,6 +1122,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkDesignerDeploymentList
 	{
 		protected internal static readonly NetworkDesignerDeploymentList childQuery = new NetworkDesignerDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_time c, bool show) => c.ShowAutoSettingsButton = show;
 	}
 	#endregion
 	#region NetworkDictionaryDeploymentList
@@ -1141,6 +1164,7 @@ namespace Re_h2wvLib
     internal sealed class NetworkScopeDeploymentList
 	{
 		protected internal static readonly NetworkScopeDeploymentList childQuery = new NetworkScopeDeploymentList();
+		internal static void AllocateClient(Control c, Color color) => c.ForeColor = color;
 	}
 	#endregion
 	#region NetworkSerializerDeploymentList
@@ -1203,6 +1227,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsHelperDeploymentList
 	{
 		protected internal static readonly OptionsHelperDeploymentList childQuery = new OptionsHelperDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool autoHeight) => c.AutoHeight = autoHeight;
 	}
 	#endregion
 	#region OptionsInvokerDeploymentList
@@ -1221,6 +1246,7 @@ namespace Re_h2wvLib
     internal sealed class OptionsListDeploymentList
 	{
 		internal static readonly OptionsListDeploymentList childQuery = new OptionsListDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page, bool both) => page.Helpy2W_RemoveRelays(both);
 	}
 	#endregion
 	#region OptionsQueueDeploymentList
@@ -1412,6 +1438,7 @@ namespace Re_h2wvLib
     internal sealed class PageLoaderDeploymentList
 	{
 		protected internal static readonly PageLoaderDeploymentList childQuery = new PageLoaderDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Switcher_title_width = width;
 	}
 	#endregion
 	#region PageQueueDeploymentList
@@ -1437,12 +1464,14 @@ namespace Re_h2wvLib
     internal sealed class PageTokenDeploymentList
 	{
 		protected internal static readonly PageTokenDeploymentList childQuery = new PageTokenDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_time c, int width) => c.Date_title_width = width;
 	}
 	#endregion
 	#region PageTreeDeploymentList
     internal sealed class PageTreeDeploymentList
 	{
 		protected internal static readonly PageTreeDeploymentList childQuery = new PageTreeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_1 = value;
 	}
 	#endregion
 	#region PaneAttributeDeploymentList
@@ -1535,6 +1564,7 @@ namespace Re_h2wvLib
     internal sealed class PartitionTreeDeploymentList
 	{
 		protected internal static readonly PartitionTreeDeploymentList childQuery = new PartitionTreeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_time c, int width) => c.Auto_control_width = width;
 	}
 	#endregion
 	#region PathContextDeploymentList
@@ -1631,6 +1661,7 @@ namespace Re_h2wvLib
     internal sealed class PcitureManagerDeploymentList
 	{
 		protected internal static readonly PcitureManagerDeploymentList childQuery = new PcitureManagerDeploymentList();
+		internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, bool group3, bool group4) { c.ShowGroup3 = group3; c.ShowGroup4 = group4; }
 	}
 	#endregion
 	#region PcitureOptionsDeploymentList

@@ -27,6 +27,7 @@ namespace Re_h2wvLib
     }
     internal sealed class PluginContextDeploymentList {
         protected internal static readonly PluginContextDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, bool writeEnabled) => c.WriteEnabled = writeEnabled;
     }
     internal sealed class PluginDesignerDeploymentList {
         internal static readonly PluginDesignerDeploymentList childQuery;
@@ -80,6 +81,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProcessSetDeploymentList {
         protected internal static readonly ProcessSetDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, string separator) => c.ArgumentsSeparatorString = separator;
     }
     internal sealed class ProcessStackDeploymentList {
         internal static readonly ProcessStackDeploymentList childQuery;
@@ -99,6 +101,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ProjectDeploymentList {
         internal static readonly ProjectDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_numeric AllocateClient() => new talribex.renteto.controls.Control_numeric();
     }
     internal sealed class ProjectInfoDeploymentList {
         internal static readonly ProjectInfoDeploymentList childQuery;
@@ -132,6 +135,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueCollectionDeploymentList {
         protected internal static readonly QueueCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.MaxLength_1 = value;
     }
     internal sealed class QueueConverterDeploymentList {
         internal static readonly QueueConverterDeploymentList childQuery;
@@ -158,6 +162,7 @@ namespace Re_h2wvLib
     }
     internal sealed class QueueProviderDeploymentList {
         internal static readonly QueueProviderDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page, bool disposing) => page.Helpy2W_BaseDispose(disposing);
         internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page, bool disposing) => page.Helpy2W_BaseDispose(disposing);
     }
     internal sealed class QueueTableDeploymentList {
@@ -169,6 +174,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ReferenceInvokerDeploymentList {
         internal static readonly ReferenceInvokerDeploymentList childQuery;
+        internal static bool AllocateClient(string value) => string.IsNullOrEmpty(value);
     }
     internal sealed class ReferenceOptionsDeploymentList {
         internal static readonly ReferenceOptionsDeploymentList childQuery;
@@ -245,12 +251,14 @@ namespace Re_h2wvLib
     }
     internal sealed class RegistryStreamDeploymentList {
         internal static readonly RegistryStreamDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_date AllocateClient() => new talribex.renteto.controls.Control_date();
     }
     internal sealed class RegistryTableDeploymentList {
         protected internal static readonly RegistryTableDeploymentList childQuery;
     }
     internal sealed class RegistryTokenDeploymentList {
         internal static readonly RegistryTokenDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_singleSwitch AllocateClient() => new talribex.renteto.controls.Control_singleSwitch();
     }
     internal sealed class ResourceAttributeDeploymentList {
         internal static readonly ResourceAttributeDeploymentList childQuery;
@@ -284,12 +292,15 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceTableDeploymentList {
         protected internal static readonly ResourceTableDeploymentList childQuery;
+        internal static string AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c) => c.Value_1;
     }
     internal sealed class ResourceTreeDeploymentList {
         protected internal static readonly ResourceTreeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_4 = value;
     }
     internal sealed class SelectionContextDeploymentList {
         protected internal static readonly SelectionContextDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_title_width_2 = value;
     }
     internal sealed class SelectionConverterDeploymentList {
         protected internal static readonly SelectionConverterDeploymentList childQuery;
@@ -309,12 +320,15 @@ namespace Re_h2wvLib
     }
     internal sealed class SelectionStreamDeploymentList {
         protected internal static readonly SelectionStreamDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, string code) => c.SwitchOnCode = code;
     }
     internal sealed class SelectionTreeDeploymentList {
         internal static readonly SelectionTreeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.Helpy2W_RemoveCommTechnologySettings();
     }
     internal sealed class ServerCollectionDeploymentList {
         internal static readonly ServerCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.Helpy2W_RemoveOutputs();
     }
     internal sealed class ServerConverterDeploymentList {
         protected internal static readonly ServerConverterDeploymentList childQuery;
@@ -364,6 +378,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionConverterDeploymentList {
         internal static readonly SolutionConverterDeploymentList childQuery;
+        internal static talribex.renteto.controls.Control_time AllocateClient() => new talribex.renteto.controls.Control_time();
     }
     internal sealed class SolutionDeploymentList {
         protected internal static readonly SolutionDeploymentList childQuery;
@@ -382,6 +397,7 @@ namespace Re_h2wvLib
     }
     internal sealed class SolutionServiceDeploymentList {
         protected internal static readonly SolutionServiceDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, string value) => c.Value_4 = value;
     }
     internal sealed class SolutionSettingsDeploymentList {
         internal static readonly SolutionSettingsDeploymentList childQuery;
@@ -434,12 +450,19 @@ namespace Re_h2wvLib
     }
     internal sealed class StoreTreeDeploymentList {
         protected internal static readonly StoreTreeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, bool useWeekDay) => c.UseWeekDay = useWeekDay;
     }
     internal sealed class StoreTypeDeploymentList {
         internal static readonly StoreTypeDeploymentList childQuery;
     }
     internal sealed class StreamCollectionDeploymentList {
         protected internal static readonly StreamCollectionDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_numeric c, string title) => c.Numeric_title_text = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, string title) => c.Text_string = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, string title) => c.Combo_title = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, string title) => c.Title = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_time c, string title) => c.TitoloInterno = title;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, string title) => c.text_title_text_1 = title;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, string title) => c.Text_title_text = title;
         internal static void AllocateClient(Control_base c, string title) => c.Title = title;
     }
@@ -463,9 +486,7 @@ namespace Re_h2wvLib
     }
     internal sealed class StreamStreamDeploymentList {
         internal static readonly StreamStreamDeploymentList childQuery;
-#if H2W_PENDING_PAGES
         internal static Page_device AllocateClient() => new Page_device();
-#endif
     }
     internal sealed class StreamTokenDeploymentList {
         protected internal static readonly StreamTokenDeploymentList childQuery;
@@ -562,6 +583,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateOptionsDeploymentList {
         protected internal static readonly TemplateOptionsDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_numeric c, int width) => c.Numeric_title_width = width;
     }
     internal sealed class TemplateQueueDeploymentList {
         internal static readonly TemplateQueueDeploymentList childQuery;
@@ -583,6 +605,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateTypeDeploymentList {
         protected internal static readonly TemplateTypeDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, int width) => c.Auto_title_width = width;
     }
     internal sealed class TextFileAttributeDeploymentList {
         protected internal static readonly TextFileAttributeDeploymentList childQuery;
@@ -592,6 +615,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TextFileContextDeploymentList {
         protected internal static readonly TextFileContextDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_singleSwitch c, int width) => c.Switcher_title_width = width;
     }
     internal sealed class TextFileDeploymentList {
         internal static readonly TextFileDeploymentList childQuery;
@@ -651,9 +675,11 @@ namespace Re_h2wvLib
     }
     internal sealed class ToolbarLayoutDeploymentList {
         protected internal static readonly ToolbarLayoutDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, int width) => c.Switcher_control_width = width;
     }
     internal sealed class ToolbarStackDeploymentList {
         protected internal static readonly ToolbarStackDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c, bool hideCodes) => c.DontShowCodeOnListToUser = hideCodes;
     }
     internal sealed class ToolbarTableDeploymentList {
         protected internal static readonly ToolbarTableDeploymentList childQuery;
@@ -700,6 +726,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TreeNodeOptionsDeploymentList {
         protected internal static readonly TreeNodeOptionsDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, bool show) => c.ShowAutoSettingsButton = show;
     }
     internal sealed class TreeNodeServiceDeploymentList {
         protected internal static readonly TreeNodeServiceDeploymentList childQuery;
@@ -744,8 +771,8 @@ namespace Re_h2wvLib
     }
     internal sealed class VectorSiteDeploymentList {
         protected internal static readonly VectorSiteDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_base c, bool synchVisible) => c.SynchVisible = synchVisible;
         internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool superpippo) => c.IsSuperpippoControl = superpippo;
-        internal static void AllocateClient(Control_base c, bool superpippo) => c.IsSuperpippoControl = superpippo;
     }
     internal sealed class VectorStackDeploymentList {
         protected internal static readonly VectorStackDeploymentList childQuery;
@@ -758,12 +785,14 @@ namespace Re_h2wvLib
     }
     internal sealed class ViewAttributeDeploymentList {
         protected internal static readonly ViewAttributeDeploymentList childQuery;
+        internal static string AllocateClient(talribex.renteto.controls.Control_comboWithSwitch c) => c.ComboSelectedValue;
     }
     internal sealed class ViewContextDeploymentList {
         internal static readonly ViewContextDeploymentList childQuery;
     }
     internal sealed class ViewListDeploymentList {
         protected internal static readonly ViewListDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_moreTextBoxes c, int value) => c.text_control_width_2 = value;
     }
     internal sealed class ViewLoaderDeploymentList {
         protected internal static readonly ViewLoaderDeploymentList childQuery;
@@ -855,6 +884,7 @@ namespace Re_h2wvLib
     }
     internal sealed class XmlFileServiceDeploymentList {
         protected internal static readonly XmlFileServiceDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.controls.Control_date c, char weekDay) => c.ForcedWeekDayValue = weekDay;
     }
     internal sealed class XmlFileSettingsDeploymentList {
         protected internal static readonly XmlFileSettingsDeploymentList childQuery;
