@@ -33,11 +33,8 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// <summary>The credit page of the GSM500 windows (the SIM credit's recharge day): 014's GSM500 SIM page under 013's name.</summary>
     public class Panel_credit : gsm500mod.Panel_SIM_mod { }
 
-    /// <summary>
-    /// The GC page of the GC/GD/600 GC windows. Its settings are those of 014's Panel_GC_mod (gsmmod, obfuscated):
-    /// until the two are joined the page stands empty.
-    /// </summary>
-    public class Panel_GC : Page__model { }
+    /// <summary>The GC page of the GC/GD/600 GC windows (low battery, minimum standby, power presence): 014's Panel_GC_mod under 013's name.</summary>
+    public class Panel_GC : gsm3gmod.Panel_GC_mod { }
 
     /// <summary>The data-notification page of the 4G VoLTE window (no source of its settings exists): it stands empty.</summary>
     public class Panel_dataNotification : Page__model { }

@@ -23,9 +23,7 @@ namespace talribex.renteto.devlib.gsm3gmod
     {
         private System.ComponentModel.IContainer components;
         private Panel_R2R_mod panel_r2r;
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
-#endif
 
         public Dev_3GEvox(
             bool superpippo
@@ -133,9 +131,7 @@ namespace talribex.renteto.devlib.gsm3gmod
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Dev_3GEvox));
             panel_r2r = new Panel_R2R_mod();
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             panel_GC_mod2 = new Panel_GC_mod();
-#endif
             tabBlock.SuspendLayout();
             tab_advanced.SuspendLayout();
             tab_alarms.SuspendLayout();
@@ -146,10 +142,8 @@ namespace talribex.renteto.devlib.gsm3gmod
             tab_advanced.Controls.Add(panel_r2r);
             tab_advanced.Controls.SetChildIndex(panel_r2r, 0);
             tab_advanced.Controls.SetChildIndex(panel_advancedSettings, 0);
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             tab_alarms.Controls.Add(panel_GC_mod2);
             tab_alarms.Controls.SetChildIndex(panel_GC_mod2, 0);
-#endif
             tab_alarms.Controls.SetChildIndex(panel_alarms_mod, 0);
             resources.ApplyResources(tab_data, "tab_data");
             resources.ApplyResources(panel_GPRS_mod1, "panel_GPRS_mod1");
@@ -157,10 +151,8 @@ namespace talribex.renteto.devlib.gsm3gmod
             resources.ApplyResources(panel_advancedSettings, "panel_advancedSettings");
             resources.ApplyResources(panel_r2r, "panel_r2r");
             panel_r2r.Name = "panel_r2r";
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             resources.ApplyResources(panel_GC_mod2, "panel_GC_mod2");
             panel_GC_mod2.Name = "panel_GC_mod2";
-#endif
             resources.ApplyResources(this, "$this");
             Name = "Dev_3GEvox";
             tabBlock.ResumeLayout(false);

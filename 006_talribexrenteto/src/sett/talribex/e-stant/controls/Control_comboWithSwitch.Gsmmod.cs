@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace talribex.renteto.controls
 {
-    /// <summary>The designer names the 014 (gsm3gmod) pages give to the combo's texts, title, colour and selection.</summary>
+    /// <summary>The designer names the 014 (gsm3gmod) pages give to the combo's texts, values, title, colour and selection.</summary>
     public partial class Control_comboWithSwitch
     {
         /// <summary> the texts of the combo (Combo_strings_list is them joined by '|') </summary>
@@ -30,5 +30,9 @@ namespace talribex.renteto.controls
         public int AccordingStructType { get; set; }
         public int ComboBoxArrayIndex { get; set; }
         public int ComboBoxArrayLength { get; set; }
+        /// <summary> the values of the combo's items (the GC panel's lists) </summary>
+        public string[] EnumValues { get => Combo_value; set => Combo_value = value; }
+        /// <summary> the command carries the item's value (EnumValues), not its place in the list: what Combo_value does </summary>
+        public bool UseCodes { get; set; }
     }
 }

@@ -16,9 +16,7 @@ namespace talribex.renteto.devlib.gsm3gmod
     {
         private IContainer components;
         protected Panel_R2R_mod panel_R2R_mod1;
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
         protected Panel_GC_mod panel_GC_mod2;
-#endif
 
         public Dev_GSM600_ElvonixReq(bool superpippo, CultureInfo culture, string region, Enum_Devices deviceType = Enum_Devices.Demo) : base(superpippo, culture, region, deviceType)
         {

@@ -24,9 +24,7 @@ namespace talribex.renteto.devlib.gsm3gmod
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_GSM600_ElvonixReq));
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             panel_GC_mod2 = new Panel_GC_mod();
-#endif
             tabBlock.SuspendLayout();
             tab_advanced.SuspendLayout();
             tab_alarms.SuspendLayout();
@@ -35,13 +33,9 @@ namespace talribex.renteto.devlib.gsm3gmod
             tab_phonebook.SuspendLayout();
             SuspendLayout();
             resources.ApplyResources(tabBlock, "tabBlock");
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             tab_alarms.Controls.Add(panel_GC_mod2);
-#endif
             resources.ApplyResources(tab_alarms, "tab_alarms");
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             tab_alarms.Controls.SetChildIndex(panel_GC_mod2, 0);
-#endif
             tab_alarms.Controls.SetChildIndex(panel_alarms_mod, 1);
             resources.ApplyResources(tab_settings, "tab_settings");
             resources.ApplyResources(tab_data, "tab_data");
@@ -49,10 +43,8 @@ namespace talribex.renteto.devlib.gsm3gmod
             resources.ApplyResources(tab_phonebook, "tab_phonebook");
             resources.ApplyResources(panel_alarms_mod, "panel_alarms_mod");
             resources.ApplyResources(panel_advancedSettings, "panel_advancedSettings");
-#if RE_EG6MOD_PANELS // the obfuscated GC panel: not in the build (README)
             resources.ApplyResources(panel_GC_mod2, "panel_GC_mod2");
             panel_GC_mod2.Name = "panel_GC_mod2";
-#endif
             resources.ApplyResources(this, "$this");
             Name = "Dev_GSM600_ElvonixReq";
             tabBlock.ResumeLayout(false);
