@@ -202,6 +202,34 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void TheGeneralControlValuesWrittenOnTheGsm600GcAreReadBack()
+        {
+            controls.SimpleElements.MyNumeric Absence(Control root) =>
+                Field<controls.SimpleElements.MyNumeric>(Control<Control_moreNumerics>(root, "_controlGsm500PowerPrecence_"), "numeric_component_1");
+            using (var device = new SerialDevice(114, Device))
+            {
+                using (var window = OnSerial(Enum_Devices.GsmFgate, device))   // 013's GSM600 GC: its Panel_GC is 014's Panel_GC_mod
+                {
+                    Combo(window, "control_lowBatCheck").SelectedIndex = 1;
+                    Absence(window).MyValue = 30;
+                    Toolbar(window, "butt_serial_sendAll", device);
+                    window.Close();
+                }
+                var stored = Params(device);
+                Assert.Equal("1", stored["LB"]);
+                Assert.Equal("030,000,", stored["PP"]);   // both delays, 3 digits each, each followed by the separator
+
+                using (var window = OnSerial(Enum_Devices.GsmFgate, device))
+                {
+                    Toolbar(window, "butt_serial_readAll", device);
+                    Assert.Equal(1, Combo(window, "control_lowBatCheck").SelectedIndex);
+                    Assert.Equal(30, Absence(window).MyValue);
+                    window.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void AnApnTheControlRefusesStopsTheWriteWithItsMessage()
         {
             using (var device = new SerialDevice(112, Device))
