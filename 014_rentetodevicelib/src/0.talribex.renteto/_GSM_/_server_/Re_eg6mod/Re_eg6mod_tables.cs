@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace talribex.renteto
 {
     /// <summary>
-    /// The obfuscator's int and string tables Panel_R2R_mod, Panel_SIM_mod and Panel_GC_mod read (the encrypted resources "Re_eg6mod%"/"Re_eg6mod$" are
-    /// lost), in their plainest form: offset → value. The cells follow the designer's locations (2 columns: the title, then
+    /// The obfuscator's int and string tables Panel_R2R_mod, Panel_SIM_mod and Panel_GC_mod read (the encrypted resources
+    /// "Re_eg6mod%"/"Re_eg6mod$" are lost), in their plainest form: offset → value. The cells follow the designer's locations (2 columns: the title, then
     /// activation and duration side by side, then the event); the event's items are the one-character strings "0".."6"
     /// (947..962 stand 3 bytes apart: a length byte and one UTF-16 character; 1427 is the "0" the GC panel's value lists
     /// put before "1").
@@ -47,7 +47,8 @@ namespace talribex.renteto
                 { 173, "$this" }, { 4746, "Panel_R2R_mod" }, { 4844, "Panel_SIM_mod" },
                 { 1427, "0" }, { 947, "1" }, { 950, "2" }, { 953, "3" }, { 956, "4" }, { 959, "5" }, { 962, "6" }, { 965, "7" },
                 // Panel_GC_mod: names (each string's length is the gap to the next offset), read requests, parameter codes
-                // (1433 is also an item of the advanced page's codec list 0,1,2,4,8,16,32,64: "16"), the information text
+                // (1433 is also an item of the advanced page's codec list 0,1,2,4,8,16,32,64: "16"), and 279, ten characters every
+                // control takes as its caption text (its text is lost)
                 { 3199, "label3" }, { 1644, "label9" }, { 1455, "tableLayoutPanel1" }, { 3212, "control_lowBatCheck" },
                 { 3258, "control_minStandByTime" }, { 3310, "_controlGsm500PowerPrecence_" }, { 3374, "Panel_GC_mod" },
                 { 3251, "LB?" }, { 3303, "SB?" }, { 3367, "PP?" }, { 2433, "LB" }, { 2438, "SB" }, { 1433, "16" }, { 279, "0123456789" },
