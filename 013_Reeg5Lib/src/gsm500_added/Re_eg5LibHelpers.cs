@@ -23,8 +23,8 @@ namespace Re_eg5Lib
     }
 
     /// <summary>
-    /// The obfuscator's int table of the four windows: the six-numbers phonebook (1), the designers' child indexes (0) and
-    /// ResumeLayout(false) (0).
+    /// The obfuscator's int table of the four windows: the six-numbers phonebook (1), the designers' child indexes (0; the
+    /// GSM600 GC's GC and credit pages 1 and 2, docked before its alarms fill the rest) and ResumeLayout(false) (0).
     /// </summary>
     internal static class DriveLoaderMenuItemSet
     {
@@ -33,7 +33,7 @@ namespace Re_eg5Lib
             { 928, 1 }, { 892, 0 }, { 896, 0 }, { 900, 0 }, { 904, 0 }, { 908, 0 }, { 912, 0 }, { 916, 0 }, { 920, 0 }, { 924, 0 },
             { 964, 1 }, { 932, 0 }, { 936, 0 }, { 1120, 0 }, { 940, 0 }, { 944, 0 }, { 948, 0 }, { 952, 0 }, { 956, 0 }, { 960, 0 },
             { 1156, 1 }, { 1116, 0 }, { 1124, 0 }, { 1128, 0 }, { 1132, 0 }, { 1136, 0 }, { 1140, 0 }, { 1144, 0 }, { 1148, 0 }, { 1152, 0 },
-            { 1368, 1 }, { 1332, 0 }, { 1336, 0 }, { 1340, 0 }, { 1344, 0 }, { 1348, 0 }, { 1352, 0 }, { 1356, 0 }, { 1360, 0 }, { 1364, 0 },
+            { 1368, 1 }, { 1332, 0 }, { 1336, 1 }, { 1340, 2 }, { 1344, 0 }, { 1348, 0 }, { 1352, 0 }, { 1356, 0 }, { 1360, 0 }, { 1364, 0 },
         };
 
         internal static int AllocateClient(int offset) => INTS[offset];

@@ -36,7 +36,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             tab_alarms.Controls.Add(panel_GC_mod2);
             resources.ApplyResources(tab_alarms, "tab_alarms");
             tab_alarms.Controls.SetChildIndex(panel_GC_mod2, 0);
-            tab_alarms.Controls.SetChildIndex(panel_alarms_mod, 1);
+            tab_alarms.Controls.SetChildIndex(panel_alarms_mod, 0);
             resources.ApplyResources(tab_settings, "tab_settings");
             resources.ApplyResources(tab_data, "tab_data");
             resources.ApplyResources(panel_GPRS_mod1, "panel_GPRS_mod1");
