@@ -12,15 +12,11 @@ namespace talribex.renteto.devlib.helpy2w {
 #endif
     private System.Windows.Forms.TabPage tab_advanced_1;
     private Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
-#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_P100_alarms page_advanced_xg_1;
-#endif
     private System.Windows.Forms.TabPage tab_advanced_2;
     private Pages.Page_advanced_xg_sms page_advanced_xg_2;
     private System.Windows.Forms.TabPage tab_inputs;
-#if H2W_XG_PAGES
     private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
-#endif
     private System.Windows.Forms.TabPage tab_comnet;
 #if H2W_XG_PAGES
     private Pages.Panel_DB9 panel_DB91;
@@ -118,16 +114,12 @@ namespace talribex.renteto.devlib.helpy2w {
 #endif
       page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
       tab_advanced_1 = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
       page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
-#endif
       page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
       tab_advanced_2 = new System.Windows.Forms.TabPage();
       page_advanced_xg_2 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_sms();
       tab_inputs = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
       page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
-#endif
       tab_comnet = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
       panel_Comnet1 = new talribex.renteto.devlib.helpy2w.Pages.Panel_Comnet();
@@ -222,20 +214,16 @@ namespace talribex.renteto.devlib.helpy2w {
       // tab_advanced_1
       // 
       this.tab_advanced_1.BackColor = System.Drawing.SystemColors.Control;
-#if H2W_XG_PAGES
       this.tab_advanced_1.Controls.Add( this.page_advanced_xg_1 );
-#endif
       tab_advanced_1.Controls.Add( this.page_advanced_xg_P100_speaker1 );
       resources.ApplyResources( this.tab_advanced_1, "tab_advanced_1" );
       this.tab_advanced_1.Name = "tab_advanced_1";
       this.tab_advanced_1.Tag = "xg";
-#if H2W_XG_PAGES
       // 
       //  page_advanced_xg_1
       // 
       resources.ApplyResources( this.page_advanced_xg_1, "page_advanced_xg_1" );
       this.page_advanced_xg_1.Name = "page_advanced_xg_1";
-#endif
       // 
       // page_advanced_xg_P100_speaker
       // 
@@ -258,19 +246,15 @@ namespace talribex.renteto.devlib.helpy2w {
       //tab_inputs
       //
       this.tab_inputs.BackColor = System.Drawing.SystemColors.Control;
-#if H2W_XG_PAGES
       this.tab_inputs.Controls.Add( this.page_advanced_xg_inputs1 );
-#endif
       resources.ApplyResources( this.tab_inputs, "tab_inputs" );
       this.tab_inputs.Name = "tab_inputs";
       this.tab_inputs.Tag = "xg";
-#if H2W_XG_PAGES
       //
       // page_advanced_xg_inputs1
       //
       resources.ApplyResources( this.page_advanced_xg_inputs1, "page_advanced_xg_inputs1" );
       this.page_advanced_xg_inputs1.Name = "page_advanced_xg_inputs1";
-#endif
       //
       //tab_comnet
       //

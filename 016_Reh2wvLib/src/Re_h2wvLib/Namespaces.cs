@@ -29,3 +29,7 @@ namespace talribex.renteto.fuplib.archives { }
 namespace talribex.renteto.devlib.classes { }
 namespace talribex.renteto.error_logger { }
 namespace talribex.renteto.msup { }
+namespace talribex.ctrls { }
+namespace talribex.renteto.rentetoXML { }
+namespace talribex.renteto.utility { }
+namespace talribex.qrshowlib { }

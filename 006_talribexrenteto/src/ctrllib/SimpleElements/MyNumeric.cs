@@ -8,7 +8,7 @@ namespace talribex.renteto.controls.SimpleElements
     /// The numeric up-down of the numeric controls: whole numbers (int Minimum / Maximum / Value) and a
     /// MyValueChanged event raised when the value changes; the MyNumeric* names are the same properties.
     /// </summary>
-    public class MyNumeric : NumericUpDown
+    public partial class MyNumeric : NumericUpDown
     {
         public MyNumeric()
         {

@@ -70,6 +70,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 
                 case Enum_Devices._9W:
                 case Enum_Devices._9W_XG:
+                case Enum_Devices.HELPY2W_4G:
                     tableLayoutPanel5.addRow(control_timerMinuteHour1);
                     tableLayoutPanel5.addRow(control_timerMinuteHour2);
                     tableLayoutPanel5.addRow(control_timerMinuteHour3);
@@ -407,7 +408,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             // 
             this.control_numeric3.DecimalPlaces = 2;
             resources.ApplyResources(this.control_numeric3, "control_numeric3");
-            this.control_numeric3.Maximum = new decimal(new int[] {
+            this.control_numeric3.DecimalMaximum = new decimal(new int[] {
             99,
             66,
             0,
@@ -425,7 +426,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             // 
             this.control_numeric2.DecimalPlaces = 2;
             resources.ApplyResources(this.control_numeric2, "control_numeric2");
-            this.control_numeric2.Maximum = new decimal(new int[] {
+            this.control_numeric2.DecimalMaximum = new decimal(new int[] {
             99,
             66,
             0,
@@ -437,7 +438,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             // 
             this.control_numeric1.DecimalPlaces = 2;
             resources.ApplyResources(this.control_numeric1, "control_numeric1");
-            this.control_numeric1.Maximum = new decimal(new int[] {
+            this.control_numeric1.DecimalMaximum = new decimal(new int[] {
             99,
             66,
             0,
@@ -456,7 +457,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             // 
             this.control_numeric4.DecimalPlaces = 2;
             resources.ApplyResources(this.control_numeric4, "control_numeric4");
-            this.control_numeric4.Maximum = new decimal(new int[] {
+            this.control_numeric4.DecimalMaximum = new decimal(new int[] {
             99,
             66,
             0,
@@ -468,7 +469,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             // 
             this.control_numeric5.DecimalPlaces = 2;
             resources.ApplyResources(this.control_numeric5, "control_numeric5");
-            this.control_numeric5.Maximum = new decimal(new int[] {
+            this.control_numeric5.DecimalMaximum = new decimal(new int[] {
             99,
             66,
             0,
@@ -480,7 +481,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             // 
             this.control_numeric6.DecimalPlaces = 2;
             resources.ApplyResources(this.control_numeric6, "control_numeric6");
-            this.control_numeric6.Maximum = new decimal(new int[] {
+            this.control_numeric6.DecimalMaximum = new decimal(new int[] {
             99,
             66,
             0,

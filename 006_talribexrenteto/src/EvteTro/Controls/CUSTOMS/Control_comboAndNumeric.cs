@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace talribex.renteto.controls
 {
-    public class Control_comboAndNumeric : Control_base
+    public partial class Control_comboAndNumeric : Control_base
     {
         private string _combo_strings_list;
 

@@ -5,7 +5,7 @@ using talribex.T_controls;
 
 namespace talribex.renteto.controls.Helpy_2W
 {
-    public class Control_timerMode : Control_base
+    public partial class Control_timerMode : Control_base
     {
         private System.ComponentModel.IContainer components;
         private TableLayoutPanel panel_inner;
@@ -23,9 +23,9 @@ namespace talribex.renteto.controls.Helpy_2W
             combo_component.SelectedIndexChanged += new EventHandler(this.Combo_component_SelectedIndexChanged);
         }
 
-        public override Enums.Enum_DefaultType DataType
+        public override Enum_DefaultType DataType
         {
-            get { return Enums.Enum_DefaultType.HMS; }
+            get { return Enum_DefaultType.HMS; }
         }
 
         // Z Tree View properties
@@ -187,7 +187,7 @@ namespace talribex.renteto.controls.Helpy_2W
         {
             try
             {
-                int set = Parser.esStringToInt(value);
+                int set = Convert.ToInt32(value);
 
                 if (set % 3600000 == 0)
                 {

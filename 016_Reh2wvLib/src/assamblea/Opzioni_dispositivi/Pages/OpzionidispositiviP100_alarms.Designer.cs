@@ -368,6 +368,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             {
                 case Enum_Devices.xg_P100:
                 case Enum_Devices.xg_P400:
+                case Enum_Devices.HELPY2W_4G:
                     tableLayoutPanel5.SetControlPolicy(control_textbox4);
                     tableLayoutPanel5.SetControlPolicy(control_textbox5);
                     tableLayoutPanel5.SetControlPolicy(control_textbox13);
@@ -431,11 +432,11 @@ namespace talribex.renteto.devlib.helpy2w.Pages
         private Control_textbox control_textbox21;
         private Control_textbox control_textbox22;
         private Control_textbox control_textbox23;
-        private SimpleElements.SelectNoneAll selectNoneAll1;
+        private controls.SimpleElements.SelectNoneAll selectNoneAll1;
         private Control_textbox control_textbox24;
         private Panel panel1;
         private TableLayoutPanel tableLayoutPanel1;
-        private SimpleElements.TitleLabel label2;
+        private controls.SimpleElements.TitleLabel label2;
         #endregion
 
     }

@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using talribex.renteto.controls;
+
+namespace talribex.renteto.devlib.helpy2w.Pages
+{
+    /// <summary> What the P100 alarms page calls on its table: the xg command of each of its values. </summary>
+    internal static class TableLayoutPanelPolicy
+    {
+        /// <summary> the control's value is written and read on the model: it is shown and selected </summary>
+        internal static void SetControlPolicy(this TableLayoutPanel table, Control_textbox c)
+        {
+            c.Visible = true;
+            c.SelectControl(true, true);
+        }
+
+        /// <summary> as SetControlPolicy(c), with its xg command number and index, and whether a value read is shown only once checked </summary>
+        internal static void SetControlPolicy(this TableLayoutPanel table, Control_textbox c, int cmd, int num, bool afterCheck)
+        {
+            c.Cmd = cmd;
+            c.Num1 = num;
+            c.SetValue_after_CheckOk = afterCheck;
+            table.SetControlPolicy(c);
+        }
+    }
+}
