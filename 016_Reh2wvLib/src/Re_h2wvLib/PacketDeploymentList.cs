@@ -1352,7 +1352,7 @@ namespace Re_h2wvLib
     internal sealed class PackageServiceDeploymentList
 	{
 		internal static readonly PackageServiceDeploymentList childQuery = new PackageServiceDeploymentList();
-		internal static void AllocateClient(DeviceGUIBase window, bool isRealTime, TabControl tabs) => window.Helpy2W_SetDevicePasswordController(isRealTime, tabs);
+		internal static void AllocateClient(DeviceGUIBase window, bool isRealTime, TabControl tabs) => window.Helpy2W_SetExtraControlsOfPages(isRealTime, tabs);
 	}
 	#endregion
 	#region PackageSettingsDeploymentList

@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Windows.Forms;
 
 namespace talribex.renteto.controls.SimpleElements
 {
@@ -26,6 +28,13 @@ namespace talribex.renteto.controls.SimpleElements
         /// <summary> the name of the parameter the field holds </summary>
         [DefaultValue("")]
         public string parameter_name { get; set; } = string.Empty;
+
+        /// <summary> the alignment of the value; under Mono always left, as Mono draws a right-aligned value outside the box </summary>
+        public new HorizontalAlignment TextAlign
+        {
+            get => base.TextAlign;
+            set => base.TextAlign = Type.GetType("Mono.Runtime") != null ? HorizontalAlignment.Left : value;
+        }
 
         /// <summary> the thousands separator shown (none when empty) </summary>
         [DefaultValue("")]

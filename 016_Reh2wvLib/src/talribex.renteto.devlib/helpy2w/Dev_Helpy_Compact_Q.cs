@@ -14,9 +14,7 @@ namespace talribex.renteto.devlib.helpy2w
         private Pages.Page_phonebook_xg page_phonebook;
 #endif
         private System.Windows.Forms.TabPage tab_advanced_1;
-#if H2W_XG_PAGES
         private Page_advanced_xg_P100_alarms page_advanced_xg_1;
-#endif
 
         public Dev_Helpy_Compact_Q()
         {
@@ -95,9 +93,7 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_phonebook = new Pages.Page_phonebook_xg();
 #endif
             this.tab_advanced_1 = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
             this.page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
-#endif
             this.tab_phonebook.SuspendLayout();
             this.tabBlock.SuspendLayout();
             this.tab_call.SuspendLayout();
@@ -207,16 +203,13 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // tab_advanced_1
             // 
-#if H2W_XG_PAGES
             this.tab_advanced_1.Controls.Add(this.page_advanced_xg_1);
-#endif
             this.tab_advanced_1.Location = new System.Drawing.Point(4, 29);
             this.tab_advanced_1.Name = "tab_advanced_1";
             this.tab_advanced_1.Size = new System.Drawing.Size(1468, 672);
             this.tab_advanced_1.Text = "7.1";
             this.tab_advanced_1.ToolTipText = "7.1";
             this.tab_advanced_1.UseVisualStyleBackColor = true;
-#if H2W_XG_PAGES
             // 
             // page_advanced_xg_1
             // 
@@ -225,7 +218,6 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_advanced_xg_1.Name = "page_advanced_xg_1";
             this.page_advanced_xg_1.SetEmulatorMode = false;
             this.page_advanced_xg_1.Size = new System.Drawing.Size(1420, 585);
-#endif
             // 
             // Dev_Helpy_Compact_Q
             // 

@@ -58,10 +58,17 @@ namespace talribex.renteto.controls
         private string PrefixStringMasked => PasswordPrefix(true) + Command;
         private int Maximum_TelegramLenght { get => MaxAnswerLen; set => MaxAnswerLen = value; }
 
-        /// <summary> the length of the text before the item's code: a reply holds the code alone, a stored command the password too </summary>
-        private int prefixLength;
+        /// <summary> the text parsed is a stored command (password + command code) rather than a reply (command code) </summary>
+        private bool parsingStoredCommand;
 
-        private void SetPrefix(int reply, int unused) => prefixLength = reply == 1 ? Command.Length : PrefixString.Length;
+        /// <summary> the length of the text before the item's code </summary>
+        private int prefixLength => parsingStoredCommand ? PrefixString.Length : Command.Length;
+
+        private void SetPrefix(int reply, int unused) => parsingStoredCommand = reply != 1;
+
+        /// <summary> the reply the device gives for the values shown (CheckValidity checks it as a reply) </summary>
+        private string ReplyForm => HelperFunctions.Join(new[] { Command, comboEquivalentValue, SuffixString,
+            numeric_component.Value.ToString().PadLeft(numberPaddingLen, '0'), SuffixString2 });
 
         /// <summary> EvaluateString adds the number's padding and the quotes to this before the item's code: they are taken off here </summary>
         private int PrefixStringLength => prefixLength - numberPaddingLen - 2 * GetQuoteLen();
@@ -76,6 +83,19 @@ namespace talribex.renteto.controls
         private bool CheckHeader(string str, bool readFromDevice) => CheckRightHeader(str, readFromDevice);
 
         private void NotifyValueChanged() => ExecuteChanged();
+
+        /// <summary> the columns of the designer's table: combo title, combo (Combo_control_width), number title, number </summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control == panel_inner && panel_inner.ColumnStyles.Count == 0)
+            {
+                panel_inner.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150));
+                panel_inner.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, _combo_control_width));
+                panel_inner.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80));
+                panel_inner.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            }
+        }
 
         /// <summary> fills the combo and selects its items </summary>
         private static class HelperGui

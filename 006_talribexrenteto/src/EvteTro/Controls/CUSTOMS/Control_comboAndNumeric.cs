@@ -218,7 +218,7 @@ namespace talribex.renteto.controls
         protected override bool CheckValidity()
         {
 
-            return !string.IsNullOrEmpty(this.comboEquivalentValue) && this.EvaluateString(this.comboEquivalentValue, out int _, out int _);
+            return !string.IsNullOrEmpty(this.comboEquivalentValue) && this.EvaluateString(this.ReplyForm, out int _, out int _);
         }
 
         protected override void Clear(bool locked, bool clearData = true)

@@ -16,7 +16,7 @@ using talribex.renteto.general;
 
 namespace talribex.renteto.devlib.helpy2w.Pages
 {
-    public class Page_advanced_xg_P100_alarms : Page__model
+    public partial class Page_advanced_xg_P100_alarms : Page__model
     {
         private System.ComponentModel.IContainer components;
 
@@ -369,6 +369,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                 case Enum_Devices.xg_P100:
                 case Enum_Devices.xg_P400:
                 case Enum_Devices.HELPY2W_4G:
+                case Enum_Devices.H2WVQ:
                     tableLayoutPanel5.SetControlPolicy(control_textbox4);
                     tableLayoutPanel5.SetControlPolicy(control_textbox5);
                     tableLayoutPanel5.SetControlPolicy(control_textbox13);
