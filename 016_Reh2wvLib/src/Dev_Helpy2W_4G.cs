@@ -7,9 +7,7 @@ namespace talribex.renteto.devlib.helpy2w {
   public partial class Dev_Helpy2W_4G : Dev_Helpy2W_base, IDeviceGUISpecific {
     private System.ComponentModel.IContainer components;
     private Pages.Page_protocols page_protocols1;
-#if H2W_XG_PAGES
     private Pages.Page_phonebook_xg page_phonebook_xg1;
-#endif
     private System.Windows.Forms.TabPage tab_advanced_1;
     private Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
 #if H2W_XG_PAGES
@@ -22,10 +20,8 @@ namespace talribex.renteto.devlib.helpy2w {
     private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
 #endif
     private System.Windows.Forms.TabPage tab_comnet;
-#if H2W_XG_PAGES
     private Pages.Panel_DB9 panel_DB91;
     private Panel_Comnet panel_Comnet1;
-#endif
 
     public Dev_Helpy2W_4G() : base() {
       InitializeComponent();
@@ -53,17 +49,19 @@ namespace talribex.renteto.devlib.helpy2w {
         page_advanced_xg_P100_speaker1.FillLabels();
         page_advanced_xg_P100_speaker1.SpeakerCount = 1;
       }
+#endif
 
       if( panel_DB91 != null ) panel_DB91.SetLabelsAndVariables();
 
       if( panel_Comnet1 != null )
         panel_Comnet1.SetCallBackForProgrees( new System.EventHandler(
           delegate ( object sender, System.EventArgs args ) {
+#if H2W_PENDING_PAGES
             page_device.SetInfoFromDTD4();
+#endif
             tabBlock.SelectedTab = tab_device;
           }
         ) );
-#endif
     }
 
     /// <summary>
@@ -113,9 +111,7 @@ namespace talribex.renteto.devlib.helpy2w {
     private void InitializeComponent() {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( Dev_Helpy2W_4G ) );
 
-#if H2W_XG_PAGES
       page_phonebook_xg1 = new talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_xg();
-#endif
       page_protocols1 = new talribex.renteto.devlib.helpy2w.Pages.Page_protocols();
       tab_advanced_1 = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
@@ -129,10 +125,8 @@ namespace talribex.renteto.devlib.helpy2w {
       page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
 #endif
       tab_comnet = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
       panel_Comnet1 = new talribex.renteto.devlib.helpy2w.Pages.Panel_Comnet();
       panel_DB91 = new talribex.renteto.devlib.helpy2w.Pages.Panel_DB9();
-#endif
 
       //tabPage
       this.tab_phonebook.SuspendLayout();
@@ -148,9 +142,7 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       // tab_phonebook
       //
-#if H2W_XG_PAGES
       this.tab_phonebook.Controls.Add( this.page_phonebook_xg1 );
-#endif
       this.tab_phonebook.Controls.Add( this.page_protocols1 );
       resources.ApplyResources( this.tab_phonebook, "tab_phonebook" );
       //
@@ -206,13 +198,11 @@ namespace talribex.renteto.devlib.helpy2w {
 #if H2W_PENDING_PAGES
       resources.ApplyResources( this.page_device, "page_device" );
 #endif
-#if H2W_XG_PAGES
       //
       // page_phonebook
       //
       resources.ApplyResources( this.page_phonebook_xg1, "page_phonebook_xg1" );
       this.page_phonebook_xg1.Name = "page_phonebook_xg1";
-#endif
       // 
       // page_protocols
       // 
@@ -276,13 +266,10 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       resources.ApplyResources( this.tab_comnet, "tab_comnet" );
       this.tab_comnet.BackColor = System.Drawing.SystemColors.Control;
-#if H2W_XG_PAGES
       this.tab_comnet.Controls.Add( this.panel_Comnet1 );
       this.tab_comnet.Controls.Add( this.panel_DB91 );
-#endif
       this.tab_comnet.Name = "tab_comnet";
       this.tab_comnet.Tag = "xg";
-#if H2W_XG_PAGES
       //
       //panel_Comnet1
       //
@@ -293,7 +280,6 @@ namespace talribex.renteto.devlib.helpy2w {
       //
       resources.ApplyResources( this.panel_DB91, "panel_DB91" );
       this.panel_DB91.Name = "panel_DB91";
-#endif
       //
       //helpy2W_4
       //

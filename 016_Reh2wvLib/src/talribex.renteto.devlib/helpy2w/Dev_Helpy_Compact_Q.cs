@@ -11,8 +11,8 @@ namespace talribex.renteto.devlib.helpy2w
         private System.Windows.Forms.TabPage tab_inputs;
 #if H2W_XG_PAGES
         private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
-        private Pages.Page_phonebook_xg page_phonebook;
 #endif
+        private Pages.Page_phonebook_xg page_phonebook;
         private System.Windows.Forms.TabPage tab_advanced_1;
 #if H2W_XG_PAGES
         private Page_advanced_xg_P100_alarms page_advanced_xg_1;
@@ -92,8 +92,8 @@ namespace talribex.renteto.devlib.helpy2w
             this.tab_inputs = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
             this.page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
-            this.page_phonebook = new Pages.Page_phonebook_xg();
 #endif
+            this.page_phonebook = new Pages.Page_phonebook_xg();
             this.tab_advanced_1 = new System.Windows.Forms.TabPage();
 #if H2W_XG_PAGES
             this.page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
@@ -108,9 +108,7 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // tab_phonebook
             // 
-#if H2W_XG_PAGES
             this.tab_phonebook.Controls.Add(this.page_phonebook);
-#endif
             this.tab_phonebook.Controls.Add(this.page_protocols1);
             this.tab_phonebook.Location = new System.Drawing.Point(4, 29);
             this.tab_phonebook.Margin = new System.Windows.Forms.Padding(0);
@@ -176,6 +174,7 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_advanced_xg_inputs1.ROW_HEIGHT = 30;
             this.page_advanced_xg_inputs1.SetDeviceMode = talribex.renteto.communicators.Enum_DeviceMode.CompactQ;
             this.page_advanced_xg_inputs1.Size = new System.Drawing.Size(1420, 585);
+#endif
             // 
             // page_phonebook
             // 
@@ -203,7 +202,6 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_phonebook.TAB_option_user_name_assignment = false;
             this.page_phonebook.TAB_pickup_group = true;
             this.page_phonebook.TAB_silence_period = true;
-#endif
             // 
             // tab_advanced_1
             // 

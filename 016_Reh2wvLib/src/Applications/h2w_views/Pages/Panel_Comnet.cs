@@ -18,7 +18,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
     /// <summary>
     /// page with the COMMUNICATION INTERNET settings
     /// </summary>
-    public class Panel_Comnet : Page__model
+    public partial class Panel_Comnet : Page__model
     {
         public Panel_Comnet()
         {

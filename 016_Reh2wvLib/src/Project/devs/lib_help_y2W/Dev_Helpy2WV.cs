@@ -71,9 +71,7 @@ namespace talribex.renteto.devlib.helpy2w {
             this.tab_p100 = new System.Windows.Forms.TabPage();
             this.page_advanced_xg_P100_speaker1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker();
             this.tab_comnet = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
             this.panel_DB91 = new talribex.renteto.devlib.helpy2w.Pages.Panel_DB9();
-#endif
 
             #region MAIN FORM
             this.tab_phonebook.SuspendLayout();
@@ -151,9 +149,7 @@ namespace talribex.renteto.devlib.helpy2w {
             // 
             // tab_comnet
             // 
-#if H2W_XG_PAGES
             this.tab_comnet.Controls.Add(this.panel_DB91);
-#endif
             this.tab_comnet.Location = new System.Drawing.Point(4, 4);
             this.tab_comnet.Name = "tab_comnet";
             this.tab_comnet.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
@@ -162,7 +158,6 @@ namespace talribex.renteto.devlib.helpy2w {
             this.tab_comnet.TabIndex = 5;
             this.tab_comnet.Text = LC.STRINGS.TAB_COMNET_TEXT;
             this.tab_comnet.UseVisualStyleBackColor = true;
-#if H2W_XG_PAGES
             // 
             // panel_DB91
             //             
@@ -176,7 +171,6 @@ namespace talribex.renteto.devlib.helpy2w {
             this.panel_DB91.Size = new Size(962, 219);
             this.panel_DB91.TabIndex = 0;
             this.setup_cmd_Controls(this.panel_DB91, LC.STRINGS.PAGE_COMNET_NAME);
-#endif
             #endregion TABPAGE COMMAND NET
 
             #region FORM
@@ -217,8 +211,6 @@ namespace talribex.renteto.devlib.helpy2w {
         private TabPage tab_p100;
         private talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_speaker page_advanced_xg_P100_speaker1;
         private TabPage tab_comnet;
-#if H2W_XG_PAGES
         private Panel_DB9 panel_DB91;
-#endif
     }
 }

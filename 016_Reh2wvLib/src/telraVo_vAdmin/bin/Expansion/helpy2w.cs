@@ -13,7 +13,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 namespace talribex.renteto.devlib.helpy2w.Pages
 {
-    public class Panel_DB9 : Page__model
+    public partial class Panel_DB9 : Page__model
     {
         public Panel_DB9()
         {
@@ -72,6 +72,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                         Enum_Texts.Value_RS232.txt(),
                         Enum_Texts.Value_RS422.txt() });
                     break;
+                case Enum_Devices.HELPY2W_4G: case Enum_Devices.H2W_2G: case Enum_Devices.H2W_4G: case Enum_Devices.HELP_Y2W:
                 case Enum_Devices.H2_v2:
                 case Enum_Devices.H2_v4:
                 case Enum_Devices.W2_v5:

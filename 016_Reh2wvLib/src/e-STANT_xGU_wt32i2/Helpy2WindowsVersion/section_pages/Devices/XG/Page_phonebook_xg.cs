@@ -11,6 +11,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 		public Page_phonebook_xg()
 		{
 			InitializeComponent();
+			ApplyItemResources();
 		}
 
 		public string StringsForEvents { get => control_phonebookitem1.AllEvents_toString; }
@@ -59,6 +60,8 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 				case Enum_Devices.E150_17400:
                     Helper_ControlVisibility.Control_VisibilityAndAspect(this, "tbExtAccel_");
                     break;
+				case Enum_Devices.HELPY2W_4G: case Enum_Devices.H2W_2G: case Enum_Devices.H2W_4G: case Enum_Devices.H2WVQ:
+					break;
 				default:
 					throw new ArgumentOutOfRangeException(nameof(devType), devType, string.Empty);
 			}
