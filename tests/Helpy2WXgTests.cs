@@ -30,7 +30,7 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
-        public void TheComnetValuesAreWrittenAndANewReadShowsThemItsApnButtonOpensTheDeviceTab()
+        public void TheComnetAndDb9ValuesAreWrittenAndANewReadShowsThemTheApnButtonOpensTheDeviceTab()
         {
             using (var device = new SerialDevice(137, StandIn))
             {
@@ -42,22 +42,26 @@ namespace talribex.renteto.Tests
                     Box(comnet, "control_comnetUrl").Text = "comnet.test";
                     Box(comnet, "control_comnetPort").Text = "5000";
                     comnet.control_comnetRegistration.selectedIndex = 1;
+                    var db9 = UiScript.Descendants<Panel_DB9>(window).Single();
+                    db9.control_portType.selectedIndex = 4;
                     Shot("h2w4g-comnet");
                     Choose(window, CODES, UiScript.Field<Control_base>(comnet, "control_comnetUrl"), UiScript.Field<Control_base>(comnet, "control_comnetPort"),
-                        comnet.control_comnetRegistration, Call(window).control_messagesLanguage);
-                    Send(window, () => Stored(device).ContainsKey("COMNETURL") && Stored(device).ContainsKey("COMNETREG"));
+                        comnet.control_comnetRegistration, db9.control_portType, Call(window).control_messagesLanguage);
+                    Send(window, () => Stored(device).ContainsKey("COMNETURL") && Stored(device).ContainsKey("COMNETREG") && Stored(device).ContainsKey("DB9PORT"));
                     UiScript.Field<Button>(comnet, "butt_apn").PerformClick();
                     Assert.Same(UiScript.Field<TabPage>(window, "tab_device"), tabs.SelectedTab);
                     window.Close();
                 }
-                Assert.Equal(new[] { "comnet.test", "5000", "1" }, new[] { "COMNETURL", "COMNETPORT", "COMNETREG" }.Select(k => Stored(device)[k]));
+                Assert.Equal(new[] { "comnet.test", "5000", "1", "4" }, new[] { "COMNETURL", "COMNETPORT", "COMNETREG", "DB9PORT" }.Select(k => Stored(device)[k]));
                 using (var window = OnSerial("butt_helpy2w4g", device))
                 {
                     var comnet = UiScript.Descendants<Panel_Comnet>(window).Single();
-                    Toolbar(window, "butt_serial_readAll", () => Box(comnet, "control_comnetPort").Text == "5000" && comnet.control_comnetRegistration.selectedIndex == 1);
+                    var portType = UiScript.Descendants<Panel_DB9>(window).Single().control_portType;
+                    Toolbar(window, "butt_serial_readAll", () => Box(comnet, "control_comnetPort").Text == "5000" && portType.selectedIndex == 4);
                     Assert.Equal("comnet.test", Box(comnet, "control_comnetUrl").Text);
                     Assert.Equal("5000", Box(comnet, "control_comnetPort").Text);
                     Assert.Equal(1, comnet.control_comnetRegistration.selectedIndex);
+                    Assert.Equal(4, portType.selectedIndex);
                     window.Close();
                 }
             }
