@@ -45,9 +45,6 @@ namespace talribex.renteto.devlib
         /// <summary> the base's step after a version reply: the pages follow the version (DoThingsAfterVersionDetection) </summary>
         internal void Helpy2W_AfterVersionDetection(string versionString) => DoThingsAfterVersionDetection(versionString);
 
-        /// <summary> the password button is lit while the channel is not real time (SwitchOnPasswordButton) </summary>
-        internal void Helpy2W_SetDevicePasswordController(bool isRealTime, TabControl tabs) => SwitchOnPasswordButton(!isRealTime);
-
         /// <summary> the version, customization and options of a version answer (GetVersion) </summary>
         internal bool Helpy2W_GetMicroVersion(string versionText, ref Version version, ref ProductCustomization customization, ref string header) =>
             versionText != null && GetVersion(versionText, out version, out customization, out header);
