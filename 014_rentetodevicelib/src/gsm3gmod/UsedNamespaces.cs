@@ -3,8 +3,6 @@
 namespace ET_qrshowlib { }
 namespace talribex.qr { }
 namespace talribex.RenteTo.DataTypes { }
-namespace talribex.utilities { }
-namespace talribex.utils { }
 namespace talribex.renteto.corelib.gsmLogics { }
 namespace talribex.renteto.devlib.GalnelioSpecific { }
 namespace talribex.renteto.devlib.genericheaters { }
@@ -23,7 +21,6 @@ namespace talribex.renteto.fwupdate.gsmmod.resources { }
 namespace talribex.renteto.fwutils.gsm { }
 namespace talribex.renteto.fwutils.gsmmod { }
 namespace talribex.renteto.ioccommunicator { }
-namespace talribex.renteto.messages { }
 namespace talribex.renteto.persistence { }
 namespace talribex.renteto.prot_enhanced { }
 namespace talribex.renteto.protocols.gsmProducerLib { }
