@@ -231,7 +231,8 @@ namespace talribex.renteto.controls
         /// <summary> forgets what was read: fields emptied, status NOT_READ </summary>
         public void EraseDataAlreadyInMemory() { CleanControl(false, true); }
 
-        public bool InsertIntoPDF() => _active && Visible;
+        /// <summary> the control's command goes into a PDF, the QR codes, the SD card: whatever tab it is on </summary>
+        public bool InsertIntoPDF() => _active;
 
         public bool IsValid() => CheckValidity();
 

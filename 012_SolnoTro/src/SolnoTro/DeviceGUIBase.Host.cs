@@ -185,9 +185,19 @@ namespace talribex.renteto.devlib
 
         private void sendMemoryViaSerial(Enum_ProgrammationMode mode, object option) => SendProgrammation(mode, option);
 
-        private void CheckLastChangesContainer(Enum_ProgrammationMode mode) => SendProgrammation(mode);
+        private void CheckLastChangesContainer(Enum_ProgrammationMode mode) => SendProgrammation(mode | Enum_ProgrammationMode.ONLYCHANGED);
 
-        private void createPDF(Enum_ProgrammationMode mode, object option) => SendProgrammation(mode | Enum_ProgrammationMode.PDFMODE, option);
+        /// <summary>The QR codes, the SD card's file or (Enum_QRCODEMode.PDF) a PDF of the parameters: the QR channel's, else the window's own.</summary>
+        private void createPDF(Enum_ProgrammationMode mode, object option)
+        {
+            if (option is Enum_QRCODEMode.PDF && !(communication is Comm_QRCode))
+            {
+                if (GetDeviceParameterList(mode | Enum_ProgrammationMode.PDFMODE, false, false, out _, out var lines))
+                    smsGeneratorForIndipendentPDF.CreateAndOpenPDFWithLines(DeviceProductName, lines, smsGeneratorForIndipendentPDF.TempFolder, false);
+                return;
+            }
+            SendProgrammation(mode | Enum_ProgrammationMode.PDFMODE, option);
+        }
 
         private void GenerateCredentialInBackgroundThread_SMS(bool all, bool erase, bool onlySelected) =>
             SendProgrammation(onlySelected ? Enum_ProgrammationMode.ONLYSELECTED : Enum_ProgrammationMode.NORMAL);

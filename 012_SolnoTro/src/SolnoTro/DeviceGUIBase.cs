@@ -53,7 +53,7 @@ namespace talribex.renteto.devlib
 					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
 				case Comm_sdCard com:
-					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
+					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_READDIRECTION);
 					break;
 				case Comm_HeControl com:
 					com.LoadCommandList(commandList);

@@ -35,7 +35,10 @@ namespace talribex.renteto.devlib
                 commandList = null; explicitList = null; errors = new List<string>(); errorMessage = null;
                 return Enum_generationResult.NO_PARAMETER;
             }
-            return memory.CreateConfigs(mode, includeSuperpippo, maskPassword, out commandList, out explicitList, out errors, out errorMessage);
+            memory.OnlyChanges = mode.HasFlag(Enum_ProgrammationMode.ONLYCHANGED);
+            var result = memory.CreateConfigs(mode, includeSuperpippo, maskPassword, out commandList, out explicitList, out errors, out errorMessage);
+            if (result == Enum_generationResult.OK && !mode.HasFlag(Enum_ProgrammationMode.PDFMODE)) memory.KeepAsWritten(commandList);
+            return result;
         }
 
         internal static bool ReverseParse(Memory memory, string code, bool feedbackToGui, bool readFromDevice) =>

@@ -13,6 +13,7 @@ namespace talribex.renteto.general
         ONLYSELECTED = 4,
         COLLECT_DATAONLY = 8,
         COLLECT_DATAINIT = 16,
+        ONLYCHANGED = 32, // smart send: the parameters changed since the last read or write
     }
 
     /// <summary>The named cells of a device's settings arguments (DeviceSettingsArguments), the values of its header.</summary>

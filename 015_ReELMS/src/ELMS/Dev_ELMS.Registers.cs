@@ -48,12 +48,12 @@ namespace talribex.renteto.devlib.elms
             }
         }
 
-        /// <summary> "&lt;n&gt;r&lt;value&gt;" to the controls of register n that read their value in hex </summary>
+        /// <summary> "&lt;n&gt;r&lt;value&gt;" (or a line of the SD card, the write "&lt;n&gt;w&lt;value&gt;") to the controls of register n that read their value in hex </summary>
         private void RegisterAnswerReceived(object sender, string answer)
         {
-            int symbol = answer.IndexOfAny(new[] { 'r', 'R' });
+            int symbol = answer.IndexOfAny(new[] { 'r', 'R', 'w', 'W' });
             if (symbol <= 0 || !long.TryParse(answer.Substring(symbol + 1), out long value)) return;
-            string read = answer.Substring(0, symbol + 1);
+            string read = answer.Substring(0, symbol) + (char.IsUpper(answer[symbol]) ? "R" : "r");
             CrossThreadExecuter?.UpdateControl(() =>
             {
                 foreach (var c in AllControls<Control_base>(this).Where(x => x.Command_fill == read && x.Command != read))

@@ -70,6 +70,7 @@ namespace talribex.renteto.devlib
         internal const Enum_QRCODEMode QRCODEMODE = Enum_QRCODEMode.QRCODE;
         internal const int SMS_SENDMODALITY = 0;
         internal const Comm_sdCard.AccessDirection SDCARD_ACCESSDIRECTION = Comm_sdCard.AccessDirection.TO_CARD;
+        internal const Comm_sdCard.AccessDirection SDCARD_READDIRECTION = Comm_sdCard.AccessDirection.FROM_CARD;
         internal const int HIDE_PDFBUTTON = 0, HIDE_CHANGE_PASSWORD = 0, DELETEALSOHIDDEN = 0, MASKPASSWORD = 0, VERBOSE_SENDPROGRAMMATION = 0, DEFVALUE_SIMPLIFIEDVIEW = 0;
     }
 

@@ -102,8 +102,12 @@ namespace talribex.renteto.devlib
                     this.THECONTROL.SetOriginalCommand(stringToParse);
                     break;
             }
+            this.KeepOriginalCommand();
             return true;
         }
+
+        /// <summary> the command as the device holds it now (read from it or written to it): smart send leaves the element out until it differs </summary>
+        internal void KeepOriginalCommand() => this.OriginalCommand = this.ActualCommand;
 
         public void DeactivateIfReadOnly()
         {

@@ -30,7 +30,7 @@ namespace talribex.renteto.devlib
         {
             if (T_MsgBox.Show("Presente la versione originale o l'ultima versione da firmware?", "Attenzione!",
                 T_MsgBoxButtons.OKCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
-                CheckLastChangesContainer(Enum_ProgrammationMode.WRITE);
+                sendMemoryViaSerial(Enum_ProgrammationMode.WRITE, MemoryManager.SERIAL_WHATPARAM);
         }
 
         private void Butt_tcpSmartSend_Click(object sender, EventArgs e)

@@ -308,7 +308,7 @@ namespace talribex.renteto.devlib
         {
             if (web_communication != null)
             {
-                createPDF((Enum_ProgrammationMode)DevelopmentMode, (Enum_QRCODEMode)DevelopmentMode);
+                createPDF((Enum_ProgrammationMode)DevelopmentMode, Enum_QRCODEMode.PDF);
             }
             else
             {
@@ -386,7 +386,7 @@ namespace talribex.renteto.devlib
         {
             if ((int)MsgBox(languageClass.deviceSetup_msg_text2_smartsend, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
             {
-                sendMemoryViaSerial((Enum_ProgrammationMode)DevelopmentMode, MemoryManager.SERIAL_WHATPARAM);
+                CheckLastChangesContainer((Enum_ProgrammationMode)DevelopmentMode);
             }
 
         }

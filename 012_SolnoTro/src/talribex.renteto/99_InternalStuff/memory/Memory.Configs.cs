@@ -28,6 +28,7 @@ namespace talribex.renteto.devlib
                 if (!item.THECONTROL.IsActive || item.IsReadonly) continue;
                 if (onlySelected && !item.THECONTROL.IsSelected) continue;
                 if (item.IsSuperpippoControl && !includeSuperpippo) continue;
+                if (OnlyChanges && item.ActualCommand == item.OriginalCommand) continue;
                 if (!item.IsValid())
                 {
                     errors.Add(item.THECONTROL.Name);
@@ -49,6 +50,16 @@ namespace talribex.renteto.devlib
             var inPdf = new HashSet<string>(memoryDataList.Where(x => x.InsertIntoPDF()).Select(x => x.ActualCommand).Where(c => c != null));
             commandList = commandList.Where(c => inPdf.Contains(c.CodeToSend) || maskPassword).ToList();
             return ok;
+        }
+
+        /// <summary>Smart send: only the controls whose command differs from the one last read from or written to the device.</summary>
+        internal bool OnlyChanges { get; set; }
+
+        /// <summary>The elements whose command was written are as the device holds them now.</summary>
+        internal void KeepAsWritten(List<CodeRequest> written)
+        {
+            var commands = new HashSet<string>(written.Select(c => c.CodeToSend));
+            foreach (var item in memoryDataList.Where(x => commands.Contains(x.ActualCommand))) item.KeepOriginalCommand();
         }
 
         internal void AddControl(IReceiverControl ctrl) => AddElementInMemory(ctrl);
