@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using talribex.renteto.controls;
+using talribex.renteto.devlib.elms;
+using Xunit;
+
+namespace talribex.renteto.Tests
+{
+    /// <summary>
+    /// The toolbar's smart send, SD card and QR / PDF jobs, driven by their buttons on the ELMS window the configurator's start
+    /// (configurator/Program.cs) opens: two tabs, Main (the board's password, register 2) and Settings (the floors, 101-133).
+    /// </summary>
+    public class ConfiguratorSendTests
+    {
+        private const string Board = "configurator/configurator_device.py";
+
+        /// <summary>runs the configurator's Main: ELMS in the selector, the channel button, the steps on the window, then closes it</summary>
+        private static void Start(string[] args, string channel, params Func<Form, bool>[] steps)
+        {
+            var all = new Func<Form, bool>[] { f => UiScript.Click(f, "butt_elms") && UiScript.Click(f, "but_OK"), f => UiScript.Click(f, channel) && UiScript.Click(f, "but_OK") }
+                .Concat(steps).Concat(new Func<Form, bool>[] { f => { if (f is Dev_ELMS) f.Close(); return f is Dev_ELMS; } }).ToArray();
+            using (var script = UiScript.RunWithin(40000, all))
+            {
+                ConfiguratorStart.Main.Invoke(null, new object[] { args });
+                Assert.True(script.Finished);
+            }
+        }
+
+        private static Func<Form, bool> W(Func<Dev_ELMS, bool> step) => f => f is Dev_ELMS w && step(w);
+
+        /// <summary>clicks the toolbar button once the step has returned (its confirmation is modal)</summary>
+        private static Func<Form, bool> Press(string button) => W(w => { w.BeginInvoke((Action)(() => UiScript.Field<ToolStripButton>(w, button).PerformClick())); return true; });
+
+        /// <summary>waits for the condition on the window; a message box meanwhile is answered with its first button (OK, Continue)</summary>
+        private static Func<Form, bool> Until(Func<Dev_ELMS, bool> condition) => f =>
+        {
+            if (f is Dev_ELMS w) return condition(w);
+            (UiScript.Descendants<Button>(f).FirstOrDefault(b => b.Text == "OK") ?? UiScript.Descendants<Button>(f).FirstOrDefault(b => b.Text == "Continue"))?.PerformClick();
+            return false;
+        };
+
+        private static Control_numeric_elms Numeric(Form w, string name) => w.Controls.Find(name, true).OfType<Control_numeric_elms>().Single();
+        private static Control_numeric_elms Password(Form w) => Numeric(w, "num_pwd");
+        private static Control_numeric_elms Floor(Form w, int n) => w.Controls.Find("page_floorsSettings", true).Single().Controls.Find("control_numeric_elms" + n, true).OfType<Control_numeric_elms>().Single();
+        private static void Set(Control_numeric_elms control, int value) => UiScript.Field<NumericUpDown>(control, "numeric_component").Value = value;
+        private static string[] Shown(Form w) => new[] { Password(w), Floor(w, 1), Floor(w, 33) }.Select(c => c.GetCompleteCommand(false)).ToArray();
+
+        [Fact]
+        public void SmartSendAfterAReadSendsOnlyTheChangedValue()
+        {
+            using (var board = new SerialDevice(165, Board, "--preset 101=7,102=8,2=5"))
+            {
+                var log = Path.Combine(board.Store, "frames.log");
+                int before = 0;
+                Start(new[] { board.Port }, "butt_serial",
+                    Press("butt_serial_readAll"),
+                    Until(w => UiScript.Descendants<Control_base>(w).All(c => c.SyncStatus != SynchStatus.NOT_READ || c.Command_fill == null || !c.ToUse)),
+                    W(w => { before = File.ReadAllLines(log).Length; Set(Floor(w, 2), 11); return true; }), Press("butt_serial_smart"),
+                    Until(w => File.ReadAllLines(log).Skip(before).Any(line => line.StartsWith("ELMS 102 "))));
+                var sent = File.ReadAllLines(log).Skip(before).ToArray();
+                Assert.NotEmpty(sent);
+                Assert.All(sent, line => Assert.StartsWith("ELMS 102 ", line));
+            }
+        }
+    }
+}
