@@ -64,5 +64,23 @@ namespace talribex.renteto.Tests
                 Assert.All(sent, line => Assert.StartsWith("ELMS 102 ", line));
             }
         }
+
+        [Fact]
+        public void SdWriteThenReadGivesBackTheValuesOfBothTabs()
+        {
+            var card = Path.Combine(Path.GetTempPath(), "talribex-tests", "22b-card");
+            if (Directory.Exists(card)) Directory.Delete(card, true);
+            Directory.CreateDirectory(Path.Combine(card, "SETTINGS"));
+            var file = Path.Combine(card, "SETTINGS", "lastSentCodes.txt");
+            string[] written = null, read = null;
+            Start(new[] { card }, "butt_SDCard",
+                W(w => { Set(Password(w), 123); Set(Floor(w, 1), 9); Set(Floor(w, 33), 30); written = Shown(w); return true; }), Press("butt_sd_write"),   // Main on screen
+                Until(w => File.Exists(file) && written.All(File.ReadAllLines(file).Contains)),
+                W(w => { Set(Password(w), 0); Set(Floor(w, 1), 0); Set(Floor(w, 33), 0); return true; }), Press("butt_sd_read"),
+                Until(w => (read = Shown(w)).SequenceEqual(written)));
+            Assert.Equal(new[] { "2W123", "101W9", "133W30" }, written);
+            Assert.Equal(written, read);
+            Assert.Subset(new System.Collections.Generic.HashSet<string>(File.ReadAllLines(file)), new System.Collections.Generic.HashSet<string>(written));   // the read left the card's file alone
+        }
     }
 }
