@@ -82,5 +82,22 @@ namespace talribex.renteto.Tests
             Assert.Equal(written, read);
             Assert.Subset(new System.Collections.Generic.HashSet<string>(File.ReadAllLines(file)), new System.Collections.Generic.HashSet<string>(written));   // the read left the card's file alone
         }
+
+        [Fact]
+        public void QrSendHoldsBothTabsAndThePdfButtonWritesAPdf()
+        {
+            string[] texts = null;
+            string pdf = null;
+            talribex.smsQR.SMSGenerator Codes(Form w) => UiScript.Field<talribex.smsQR.SMSGenerator>(UiScript.Field<object>(w, "communication"), "smsGenerator");
+            Start(new string[0], "butt_qr",
+                W(w => { Set(Password(w), 123); Set(Floor(w, 1), 6); return true; }), Press("butt_QR_Send"),   // Main on screen
+                f => { if (f.Name != "QRCodes") return Until(w => false)(f); f.Close(); return true; },
+                W(w => (texts = Codes(w).SMSes.ToArray()) != null), Press("butt_PDF_create"),
+                Until(w => (pdf = Codes(w).LastPdf) != null && File.Exists(pdf)));
+            var commands = string.Join(";", texts).Split(';');
+            Assert.Contains("2W123", commands);
+            Assert.Contains("101W6", commands);
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+        }
     }
 }
