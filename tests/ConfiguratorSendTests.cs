@@ -41,8 +41,7 @@ namespace talribex.renteto.Tests
             return false;
         };
 
-        private static Control_numeric_elms Numeric(Form w, string name) => w.Controls.Find(name, true).OfType<Control_numeric_elms>().Single();
-        private static Control_numeric_elms Password(Form w) => Numeric(w, "num_pwd");
+        private static Control_numeric_elms Password(Form w) => w.Controls.Find("num_pwd", true).OfType<Control_numeric_elms>().Single();
         private static Control_numeric_elms Floor(Form w, int n) => w.Controls.Find("page_floorsSettings", true).Single().Controls.Find("control_numeric_elms" + n, true).OfType<Control_numeric_elms>().Single();
         private static void Set(Control_numeric_elms control, int value) => UiScript.Field<NumericUpDown>(control, "numeric_component").Value = value;
         private static string[] Shown(Form w) => new[] { Password(w), Floor(w, 1), Floor(w, 33) }.Select(c => c.GetCompleteCommand(false)).ToArray();
@@ -80,7 +79,7 @@ namespace talribex.renteto.Tests
                 Until(w => (read = Shown(w)).SequenceEqual(written)));
             Assert.Equal(new[] { "2W123", "101W9", "133W30" }, written);
             Assert.Equal(written, read);
-            Assert.Subset(new System.Collections.Generic.HashSet<string>(File.ReadAllLines(file)), new System.Collections.Generic.HashSet<string>(written));   // the read left the card's file alone
+            Assert.All(written, command => Assert.Contains(command, File.ReadAllLines(file)));   // the read left the card's file alone
         }
 
         [Fact]
