@@ -69,7 +69,8 @@ namespace talribex.renteto.devlib.gsm3g4g
         internal static Control_comboWithSwitch Combo(TableLayoutPanel table, string name, string code, string title, string items, params string[] values)
         {
             var combo = new Control_comboWithSwitch { Name = name, Command = code + "=", Command_fill = code + "?", UseSwitch = false,
-                Combo_title = title, Combo_strings_list = items, Combo_value = values, Width = 420 };
+                Combo_title = title, Combo_strings_list = items, Combo_value = values, Width = 420,
+                AllowDifferenteSizeValues = values.Any(v => v.Length != values[0].Length) };   // "70|100|150": the reply as long as its value
             table.Controls.Add(combo);
             SelectFirst(combo);
             return combo;

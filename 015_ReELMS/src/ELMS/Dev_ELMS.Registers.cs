@@ -34,6 +34,7 @@ namespace talribex.renteto.devlib.elms
                 bool four = FourBytes(c);
                 c.Command_fill = register + (four ? "R" : "r");
                 c.Command = c is Control_textbox_readonly || c is Control_bitmap_viewer_16bit || c is Control_levelMeter ? c.Command_fill : register + (four ? "W" : "w");
+                if (c is Control_numeric_elms numeric) numeric.Maximum = four ? int.MaxValue : 0xFFFF;   // what the register holds, not the control's default 255
             }
         }
 

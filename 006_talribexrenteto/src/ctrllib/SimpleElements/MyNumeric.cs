@@ -20,6 +20,16 @@ namespace talribex.renteto.controls.SimpleElements
             ValueChanged += (s, e) => MyValueChanged?.Invoke(this, e);
         }
 
+        /// <summary>
+        /// a text typed in the box is the user's (UserEdit), so that leaving the box or reading Value takes it; Mono marks
+        /// it so only from the second change after the value was shown, and kept the old value
+        /// </summary>
+        protected override void OnTextBoxTextChanged(object source, EventArgs e)
+        {
+            base.OnTextBoxTextChanged(source, e);
+            if (ContainsFocus) UserEdit = true;
+        }
+
         /// <summary> raised when the value changes </summary>
         public event EventHandler MyValueChanged;
 

@@ -8,7 +8,7 @@ namespace talribex.renteto.controls
 {
     /// <summary>
     /// The members Control_moreCombos's command and parse read: Command + the text of combo 1 + manualSep + combo 2
-    /// (+ the 3rd and 4th) + manualSepTRAIL; the reply the same, each combo's texts of one length.
+    /// (+ the 3rd and 4th) + manualSepTRAIL; the reply the same, each field read up to its separator.
     /// </summary>
     public partial class Control_moreCombos
     {
@@ -100,10 +100,6 @@ namespace talribex.renteto.controls
         public static void SerializeBasedOnBareText(this StringBuilder sb, string text) => sb.Append(text);
 
         public static string FColSerialize(this StringBuilder sb) => sb.ToString();
-
-        /// <summary> the part of length len at start (less at the end of the string), trimmed </summary>
-        public static string Sub_Trim(this string s, int start, int len) =>
-            start >= s.Length ? string.Empty : s.Substring(start, Math.Min(len, s.Length - start)).Trim();
 
         public static void SetVisible(this Control c, bool visible) => c.Visible = visible;
     }

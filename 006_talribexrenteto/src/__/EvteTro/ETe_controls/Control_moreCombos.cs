@@ -410,7 +410,7 @@ namespace talribex.renteto.controls
                 combo_component_3.selectedIndex64 =
                 combo_component_4.selectedIndex64 = -1;
             }
-            combo_component_1.enablee = combo_component_2.enablee = combo_component_3.enablee = combo_component_4.enablee = (locked == true);
+            combo_component_1.enablee = combo_component_2.enablee = combo_component_3.enablee = combo_component_4.enablee = (locked == false);
         }
 
         public override void CalculateMaxAnswerLen()
@@ -489,40 +489,18 @@ namespace talribex.renteto.controls
                 if (!base.base_Complete_initial_Check(str, readFromDevice))
                     return ReverseParseResult.PostPonedLoad;
 
-                if (str.Length < this.GetBare_Text().Length + this._combo_strings_1_list_splitted[0].Length + this._combo_strings_2_list_splitted[0].Length
-                    + (_show3 ? this._combo_strings_3_list_splitted[0].Length : 0)
-                    + (_show4 ? this._combo_strings_4_list_splitted[0].Length : 0)
-                    + this.manualSep.Length * (2 + (_show3 ? 1 : 0) + (_show4 ? 1 : 0))
-                    )
+                // the fields, each up to its separator (the texts of a combo differ in length: "DB9SET=300,ON,BIC,CAN,")
+                var fields = str.Substring(this.GetBare_Text().Length).Split(new[] { this.manualSep }, StringSplitOptions.None);
+                var combos = new[] { this.combo_component_1, this.combo_component_2, this.combo_component_3, this.combo_component_4 };
+                var lists = new[] { this._combo_strings_1_list_splitted, this._combo_strings_2_list_splitted, this._combo_strings_3_list_splitted, this._combo_strings_4_list_splitted };
+                int count = 2 + (_show3 ? 1 : 0) + (_show3 && _show4 ? 1 : 0);
+                if (fields.Length < count)
                     return ReverseParseResult.WrongInputLength;
 
                 ShowControls(true, true);
 
-                int beg = this.GetBare_Text().Length;
-
-                this.combo_component_1.selectedIndex64 = Array.IndexOf(this._combo_strings_1_list_splitted, str.Sub_Trim(beg, this._combo_strings_1_list_splitted[0].Length));
-
-                beg += this._combo_strings_1_list_splitted[0].Length + this.manualSep.Length;
-
-                this.combo_component_2.selectedIndex64 = Array.IndexOf(
-                    this._combo_strings_2_list_splitted, str.Sub_Trim(beg, this._combo_strings_2_list_splitted[0].Length)
-                    );
-
-                if (_show3)
-                {
-                    beg += this._combo_strings_2_list_splitted[0].Length + this.manualSep.Length;
-                    this.combo_component_3.selectedIndex64 = Array.IndexOf(
-                        this._combo_strings_3_list_splitted, str.Sub_Trim(beg, this._combo_strings_3_list_splitted[0].Length)
-                        );
-
-                    if (_show4)
-                    {
-                        beg += this._combo_strings_3_list_splitted[0].Length + this.manualSep.Length;
-                        this.combo_component_4.selectedIndex64 = Array.IndexOf(
-                            this._combo_strings_4_list_splitted, str.Sub_Trim(beg, this._combo_strings_4_list_splitted[0].Length)
-                            );
-                    }
-                }
+                for (int i = 0; i < count; i++)
+                    combos[i].selectedIndex64 = Array.IndexOf(lists[i], fields[i].Trim());
                 return answ;
             }
             catch (Exception )

@@ -8,7 +8,7 @@ namespace talribex.renteto.controls.Helpy_2W
 {
     /// <summary>
     /// The members Control_MultiLanguageRelaxMessage's command and parse read: Command + the code of the first language
-    /// (+ middle_command + the code of the second, when the first is a real language) + post_command; the reply the same.
+    /// + middle_command + the code of the second + post_command; the reply the same. Both lists hold every language.
     /// </summary>
     public partial class Control_MultiLanguageRelaxMessage
     {
@@ -70,8 +70,6 @@ namespace talribex.renteto.controls.Helpy_2W
     /// <summary> the array and string helpers Control_MultiLanguageRelaxMessage calls </summary>
     internal static class Control_MultiLanguageRelaxMessage_Extensions
     {
-        public static string[] RemoveFirstElement(this string[] items) => items.Skip(1).ToArray();
-
         public static int GetLength(this string text) => text?.Length ?? 0;
     }
 }

@@ -115,20 +115,16 @@ namespace talribex.renteto.controls.Helpy_2W
 
         private void Combo_component_1_SelectedIndexChanged_1(object sender, EventArgs e)
         {
-            if (combo_component_1.SelectedIndex == 0)
-            {
-                combo_component_2.SelectedIndex = 0;
-            }
-            combo_component_2.Enabled = (combo_component_1.SelectedIndex > 1 ? true : false);
+            combo_component_2.Enabled = (combo_component_1.SelectedIndex >= 0 ? true : false);
 
             UpdateState();
         }
 
         protected override bool CheckValidity()
         {
-            if (combo_component_1.SelectedIndex >= 1)
+            if (combo_component_1.SelectedIndex >= 0)
             {
-                return combo_component_2.SelectedIndex < 1 == false;
+                return combo_component_2.SelectedIndex < 0 == false;
             }
             else
             {
@@ -145,7 +141,7 @@ namespace talribex.renteto.controls.Helpy_2W
 
             combo_component_1.Enabled = (locked ? false : true);
 
-            combo_component_2.Enabled = (locked ? false : (combo_component_1.SelectedIndex > 1 ? true : false));
+            combo_component_2.Enabled = (locked ? false : (combo_component_1.SelectedIndex >= 0 ? true : false));
         }
 
         public void AddElements((string key, string value, string after)[] elements)
@@ -201,7 +197,7 @@ namespace talribex.renteto.controls.Helpy_2W
             var listElements = _comboStringsList == null ? new string[] { } : _comboStringsList.Split(new char[] { '|' });
             this._comboString_list_splitted = listElements;
             UpdateElements(this.combo_component_2, this._comboString_list_splitted, _comboValue, this.DontShowCodeOnListToUser);
-            UpdateElements(this.combo_component_1, this._comboString_list_splitted?.RemoveFirstElement(), this._comboValue, this.DontShowCodeOnListToUser);
+            UpdateElements(this.combo_component_1, this._comboString_list_splitted, this._comboValue, this.DontShowCodeOnListToUser);
         }
 
         public override string GetCompleteCommand(bool maskPassword)
@@ -215,7 +211,7 @@ namespace talribex.renteto.controls.Helpy_2W
             var stringBuilder = Vault.InitializeStringBuilder(exagit);
 
             Vault.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_1.SelectedIndex]);
-            if (combo_component_1.SelectedIndex > 1)
+            if (combo_component_2.SelectedIndex >= 0)
             {
                 Vault.insertIntoStringBuilder(stringBuilder, this.middle_command);
                 Vault.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_2.SelectedIndex]);
