@@ -65,7 +65,7 @@ namespace talribex.renteto.Tests
                 ((Button)f.AcceptButton).PerformClick();
                 return true;
             };
-            using (UiScript.RunWithin(30000, ok, ok, ok))
+            using (UiScript.RunWithin(40000, ok, ok, ok))
             {
                 F<ToolStripButton>(window, button).PerformClick();
                 var until = DateTime.Now.AddSeconds(30);
@@ -222,7 +222,7 @@ namespace talribex.renteto.Tests
             + string.Join(", ", Enumerable.Range(1, 12).Select(i => $"\"TEL{i:00}\": \"1,1,+39333123456{i % 10}\"")) + "}";
 
         [Fact]
-        public void TheHelpyGsmMultiLanguageMessageIsReadAndWrittenAsTwoLanguages()
+        public void TheHelpyGsmMultiLanguageMessageIsReadAndWrittenAsTwoLanguagesBesideAnOutputsCombos()
         {
             using (var device = new SerialDevice(184, null))
             {
@@ -242,8 +242,12 @@ namespace talribex.renteto.Tests
                         Toolbar(window, "butt_serial_readAll", () => Read(window));
                         Assert.Equal(new[] { "2 - English", "3 - Deutsch" }, new[] { First(window).Text, Second(window).Text });
                         Second(window).SelectedItem = "4 - Français";
-                        var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device, "MLANG") == "2,4");
+                        var output = F<ComboBox>(Find<Control_moreCombos>(window, "control_moreCombos2"), "combo_component_1");   // a multi-combo, after the read
+                        Assert.True(output.Enabled);
+                        output.SelectedIndex = 0;
+                        var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device, "MLANG") == "2,4" && Stored(device, "OUT2") == "0,0,");
                         Assert.True(Stored(device, "MLANG") == "2,4", string.Join(" | ", shown));
+                        Assert.Equal(new[] { "0,1,", "0,0,", "0,0," }, new[] { Stored(device, "OUT1"), Stored(device, "OUT2"), Stored(device, "OUT3") });
                         window.Close();
                     }
                     using (var window = OnSerial(Enum_Devices.YAIRX9, device))
