@@ -112,7 +112,10 @@ namespace talribex.renteto.Tests
                     var combos = Db9(window);
                     Toolbar(window, "butt_serial_readAll", () => combos[3].SelectedIndex == 0 && combos[0].SelectedIndex == 0);
                     Assert.Equal(new[] { "300", "ON", "BIC", "CAN" }, combos.Select(c => c.Text));
-                    Assert.All(combos, c => Assert.True(c.Enabled));
+                    var tabs = F<TabControl>(window, "tabBlock");
+                    tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(t => t.Contains(combos[0]));
+                    Application.DoEvents();
+                    Assert.All(combos, c => Assert.True(c.Enabled && c.Visible));
                     combos[0].SelectedIndex = 1; combos[2].SelectedIndex = 2;   // 250, MIC
                     var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device, "DB9SET") == "250,ON,MIC,CAN,");
                     Assert.True(Stored(device, "DB9SET") == "250,ON,MIC,CAN,", string.Join(" | ", shown));

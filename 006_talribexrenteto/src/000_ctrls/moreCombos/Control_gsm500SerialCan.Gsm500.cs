@@ -88,12 +88,10 @@ namespace talribex.renteto.controls.gsm500
         /// <summary> the information picture is shown when there is information </summary>
         private void SetLblInformation(string text) => base_pict_info.Visible = !string.IsNullOrEmpty(text);
 
-        /// <summary> the combos enabled / shown again after a change and the page told </summary>
-        private void UpdateStream(bool enabled, bool visible)
+        /// <summary> a choice in the combos: the page is told (the value changed); the combos stay as they are shown </summary>
+        private void UpdateStream(bool changed, bool refill)
         {
-            combo_component_1.Enabled = enabled;
-            combo_component_1.Visible = lbl_combo_1.Visible = visible;
-            ExecuteChanged();
+            if (changed) ExecuteChanged();
         }
     }
 }
