@@ -131,9 +131,9 @@ namespace talribex.renteto.controls
         [Category("Z Programmazione"), DefaultValue(0)]
         public int Optional { get; set; }
 
-        /// <summary> 1: the value is entered by hand (editable while locked) </summary>
-        [Category("Z Programmazione"), DefaultValue(0)]
-        public int Manual { get; set; }
+        /// <summary> 1 (as no designer sets it otherwise): the value is typed by the user, read-only only while locked </summary>
+        [Category("Z Programmazione"), DefaultValue(1)]
+        public int Manual { get; set; } = 1;
 
         /// <summary> the control's fields are locked </summary>
         [Category("Z Programmazione"), DefaultValue(false)]

@@ -170,7 +170,7 @@ namespace talribex.renteto.devlib
         {
             foreach (var item in this.memoryDataList
                 .Where(x => !string.IsNullOrEmpty(x.Code))
-                .OrderByDescending(x => x.Code.Length).Where(x => x.Code.Length < toParse.Length))
+                .OrderByDescending(x => x.Code.Length).Where(x => x.Code.Length <= toParse.Length))
             {
                 if (toParse.StartsString(item.Code + FirstArgumentSeparator))
                 {

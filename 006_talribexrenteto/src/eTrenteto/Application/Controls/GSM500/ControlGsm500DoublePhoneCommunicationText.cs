@@ -58,6 +58,7 @@ namespace talribex.renteto.controls.gsm500 {
         public void SetRegion( string regionCode ) { tb_component1.SetRegion( regionCode ); }
 
         private void tb_component_TextChanged( object sender, EventArgs e) {
+            this.tof_enable.Enabled = tb_component1.Text.Length > 0;   // a number typed fills the slot, as ReverseParse marks a read one
             this.UpdatePicture();
         }
 
