@@ -73,9 +73,12 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>read all, then waits until the device's table was asked for up to its last request and the window shows its pages again</summary>
-        private static List<string> ReadAll(DeviceGUIBase window, SerialDevice device, string last) =>
-            Toolbar(window, "butt_serial_readAll", () => File.Exists(Path.Combine(device.Store, "frames.log")) && File.ReadAllText(Path.Combine(device.Store, "frames.log")).Contains(last)
-                && UiScript.Field<Control>(window, "mainControl").Visible);
+        private static List<string> ReadAll(DeviceGUIBase window, SerialDevice device, string last)
+        {
+            int Asked() => File.Exists(Path.Combine(device.Store, "frames.log")) ? File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Count(l => l.Contains(last)) : 0;
+            var before = Asked();
+            return Toolbar(window, "butt_serial_readAll", () => Asked() > before && UiScript.Field<Control>(window, "mainControl").Visible);
+        }
 
         [Fact]
         public void Gsm500TextBoxesAndAnEmptyPhoneSlotTakeTypingAfterAReadOfEmptyValuesAndAreWritten()
@@ -90,10 +93,14 @@ namespace talribex.renteto.Tests
                     var slot1 = UiScript.Field<Control>(phonebook.Controls.Find("control_preset1", true).Single(), "tb_component1");
                     ReadAll(window, device, "DEVPWD?");
                     Assert.Equal("0211111111", slot1.Text);
+                    UiScript.Field<ToolStripMenuItem>(window, "cleanAllToolStripMenuItem").PerformClick();   // Tools > Clean all: the fields stay open to typing
                     Typable(window.Controls.Find("control_nationalPrefix", true).Single(), "tb_component").Text = "0039";
                     Typable(slot3, "tb_component1", "tb_phone").Text = "0233333333";
                     var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("PHONE3P", out var v) && v != "" && Stored(device).ContainsKey("NATPREFIX"));
                     Assert.True(shown.Count == 1, string.Join(" | ", shown));   // the question before sending, no refusal
+                    ReadAll(window, device, "DEVPWD?");
+                    Assert.Equal("0039", UiScript.Field<TextBox>(window.Controls.Find("control_nationalPrefix", true).Single(), "tb_component").Text);
+                    Assert.Equal("0233333333", UiScript.Field<Control>(slot3, "tb_component1").Text);
                     window.Close();
                 }
                 Assert.True(Stored(device)["NATPREFIX"] == "0039", File.ReadAllText(Path.Combine(device.Store, "params.json")));

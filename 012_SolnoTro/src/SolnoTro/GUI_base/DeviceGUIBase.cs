@@ -120,7 +120,7 @@ namespace talribex.renteto.devlib
                 {
                     case Control_base ctr when !onlySelected || ctr.Selected:
                         {
-                            ctr.CleanControl(true, true);
+                            ctr.CleanControl(!ctr.IsActive, true);   // emptied; locked only while switched off
                             return;
                         }
                     case Command_base cmmbs:
