@@ -26,6 +26,7 @@ namespace talribex.renteto.devlib
             foreach (var item in memoryDataList)
             {
                 if (!item.THECONTROL.IsActive || item.IsReadonly) continue;
+                if (string.IsNullOrEmpty(item.Code)) continue;   // no command: not a device parameter (the 2W protocols page's boxes)
                 if (onlySelected && !item.THECONTROL.IsSelected) continue;
                 if (item.IsSuperpippoControl && !includeSuperpippo) continue;
                 if (!item.IsValid())
