@@ -37,8 +37,8 @@ namespace talribex.renteto.Tests
         private static DeviceGUIBase Gsm(Enum_Devices button, SerialDevice device) => OnSerial(ConfiguratorStart.Window(button, CultureInfo.InvariantCulture), device);
 
         /// <summary>the toolbar's button clicked, its message boxes answered with OK, until done() holds; the boxes' texts</summary>
-        private static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done) =>
-            Helpy2WWindowTests.Toolbar(window, button, done, 20);
+        private static List<string> Toolbar(DeviceGUIBase window, string button, Func<bool> done, int seconds = 20) =>
+            Helpy2WWindowTests.Toolbar(window, button, done, seconds);
 
         private static Dictionary<string, string> Stored(SerialDevice device) => Helpy2WWindowTests.Stored(device);
 
@@ -106,6 +106,93 @@ namespace talribex.renteto.Tests
                 Assert.True(Stored(device)["NATPREFIX"] == "0039", File.ReadAllText(Path.Combine(device.Store, "params.json")));
                 Assert.EndsWith("0233333333,0233333333", Stored(device)["PHONE3P"]);
                 Assert.EndsWith("0211111111,0211111111", Stored(device)["PHONE1P"]);
+            }
+        }
+
+        [Fact]
+        public void HelpyGsmWritesAnEmptyPhonebookSlotAndTextsAfterAReadOfEmptyValues()
+        {
+            using (var table = new Table(171, "helpy/helpy_gsm_configurator.py", "{\"TEL01\": \"1,1,0211111111\"}"))
+            {
+                var device = table.Device;
+                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart("butt_helpyGsm400"), device))
+                {
+                    var shown = ReadAll(window, device, "SMSNUM?");
+                    var slot = UiScript.Field<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(window, "control_phonebookitem3");
+                    UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
+                    UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
+                    Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
+                    Typable(UiScript.Field<Control>(window, "control_APN"), "text_component_1").Text = "internet.it";
+                    UiScript.Field<ToolStripMenuItem>(window, "setToDefaultAllToolStripMenuItem").PerformClick();
+                    Console.WriteLine("INVALID " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
+                    foreach (var n in new[] { 1, 2, 3, 4 }) Typable(UiScript.Field<Control>(window, "control_code" + n), "tb_component").Text = n + "111";
+                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("TEL03") && Stored(device).ContainsKey("COD4")));
+                    Assert.True(shown.Count == 1, string.Join(" | ", shown));
+                    window.Close();
+                }
+                Assert.Equal("1,1,+393331234567", Stored(device)["TEL03"]);
+                Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
+            }
+        }
+
+        /// <summary>a 2W table with a value in each setting that can't be empty (date, PIN, hands-free units, message language,
+        /// alarm codes) and phone number 1; the other phone numbers and settings empty</summary>
+        private static string Table2W() => "{\"DT\": \"0111226\", \"PI\": \"1234-1234\", \"PM\": \"1234-1234\", \"ALBTN\": \"0,1,\", \"AUX2MSG\": \"0,0,\", "
+            + string.Concat(Enumerable.Range(1, 16).Select(n => $"\"HF{n:00}\": \"0,0,0,\", "))
+            + "\"LANG\": \"1\", \"MLMSG\": \"0\", \"CODE1\": \"11\", \"CODE2\": \"22\", \"CODE3\": \"33\", \"CODE4\": \"44\", \"TEL01\": \"1,1,0211111111\"}";
+
+        [Theory]
+        [InlineData("butt_helpy2wcontroller", 172, "AVV16?")]
+        public void A2WWindowWritesAnEmptyPhoneSlotAfterAReadOfEmptyValues(string button, int pair, string last)
+        {
+            using (var table = new Table(pair, "helpy/helpy_2w_configurator.py", Table2W()))
+            {
+                var device = table.Device;
+                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart(button), device))
+                {
+                    var shown = ReadAll(window, device, last);
+                    Console.WriteLine("INVALID " + button + " " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
+                    Console.WriteLine("TEXTBOXES " + button + " " + string.Join(", ", UiScript.Descendants<Control_textbox>(window).Select(c => c.Name + ":" + c.Command)));
+                    var slot = UiScript.Descendants<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(window).Single(c => c.Command.StartsWith("TEL03"));
+                    UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
+                    UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
+                    Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
+                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != ""));
+                    Assert.True(shown.Count == 2, string.Join(" | ", shown));   // the two questions, no refusal
+                    ReadAll(window, device, last);
+                    Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
+                    window.Close();
+                }
+                Assert.Equal("1,1,+393331234567", Stored(device)["TEL03"]);
+                Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
+            }
+        }
+
+        [Theory]
+        [InlineData("butt_helpy2wcontroller", 172)]
+        [InlineData("butt_helpy2w4g", 173)]
+        [InlineData("butt_helpycompact_q", 174)]
+        public void Explore2W(string button, int pair)
+        {
+            using (var table = new Table(pair, "helpy/helpy_2w_configurator.py", "{}"))
+            {
+                var device = table.Device;
+                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart(button), device))
+                {
+                    Console.WriteLine("INVALID " + button + " " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
+                    Toolbar(window, "butt_serial_readAll", () => false, 8);
+                    var bad = UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).ToList();
+                    foreach (var c in bad)
+                    {
+                        foreach (var cb in UiScript.Descendants<ComboBox>(c)) if (cb.Items.Count > 0) { cb.Enabled = true; cb.SelectedIndex = 0; }
+                        foreach (var tb in UiScript.Descendants<TextBox>(c)) tb.Text = "1234";
+                        foreach (var sw in UiScript.Descendants<talribex.T_controls.T_OnOffSwitch>(c)) sw.Checked = true;
+                    }
+                    Console.WriteLine("FIXED " + button + " " + string.Join(" ", bad.Select(c => c.Name + "(" + c.IsValid() + ")=" + c.GetActualCommand(false))));
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => false, 8);
+                    Console.WriteLine("SHOWN " + button + " " + string.Join(" | ", shown));
+                    window.Close();
+                }
             }
         }
     }
