@@ -110,9 +110,12 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
-        public void HelpyGsmWritesAnEmptyPhonebookSlotAndTextsAfterAReadOfEmptyValues()
+        public void HelpyGsmWritesAnEmptyPhonebookSlotAndAnIdAfterAReadOfEmptyValues()
         {
-            using (var table = new Table(171, "helpy/helpy_gsm_configurator.py", "{\"TEL01\": \"1,1,0211111111\"}"))
+            var values = "{\"DATE\": \"111226\", \"SIMDATE\": \"111226\", \"PIN\": \"1234,1234\", \"PINM\": \"1234,1234\", \"APN\": \"internet.it,web\", "
+                + "\"MCCMNC\": \"22201\", \"MLANG\": \"2,3\", \"IDP100\": \"1234\", \"IDET\": \"1234\", \"IDADEMCO\": \"1234\", \"OUT1\": \"0,0,\", \"OUT2\": \"0,0,\", \"OUT3\": \"0,0,\", "
+                + "\"COD1\": \"1111\", \"COD2\": \"2222\", \"COD3\": \"3333\", \"COD4\": \"4444\", \"TEL01\": \"1,1,0211111111\"}";
+            using (var table = new Table(171, "helpy/helpy_gsm_configurator.py", values))
             {
                 var device = table.Device;
                 using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart("butt_helpyGsm400"), device))
@@ -122,16 +125,18 @@ namespace talribex.renteto.Tests
                     UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
                     UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
                     Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
-                    Typable(UiScript.Field<Control>(window, "control_APN"), "text_component_1").Text = "internet.it";
-                    UiScript.Field<ToolStripMenuItem>(window, "setToDefaultAllToolStripMenuItem").PerformClick();
-                    Console.WriteLine("INVALID " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
-                    foreach (var n in new[] { 1, 2, 3, 4 }) Typable(UiScript.Field<Control>(window, "control_code" + n), "tb_component").Text = n + "111";
-                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("TEL03") && Stored(device).ContainsKey("COD4")));
-                    Assert.True(shown.Count == 1, string.Join(" | ", shown));
+                    var id = Typable(UiScript.Field<Control>(window, "ctrlID_P100Protocol"), "tb_component");
+                    id.Text = "5678";
+                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && Stored(device).ContainsKey("SMSNUM")));
+                    Assert.True(shown.Count == 2, string.Join(" | ", shown));   // the two questions, no refusal
+                    ReadAll(window, device, "SMSNUM?");
+                    Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
+                    Assert.Equal("5678", id.Text);
                     window.Close();
                 }
                 Assert.Equal("1,1,+393331234567", Stored(device)["TEL03"]);
                 Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
+                Assert.Equal("5678", Stored(device)["IDP100"]);
             }
         }
 
@@ -193,9 +198,10 @@ namespace talribex.renteto.Tests
         [InlineData("butt_helpy2wcontroller", 172)]
         [InlineData("butt_helpy2w4g", 173)]
         [InlineData("butt_helpycompact_q", 174)]
+        [InlineData("butt_helpyGsm400", 176)]
         public void Explore2W(string button, int pair)
         {
-            using (var table = new Table(pair, "helpy/helpy_2w_configurator.py", Table2W()))
+            using (var table = new Table(pair, button.Contains("Gsm") ? "helpy/helpy_gsm_configurator.py" : "helpy/helpy_2w_configurator.py", Table2W()))
             {
                 var device = table.Device;
                 using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart(button), device))
