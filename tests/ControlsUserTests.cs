@@ -77,35 +77,46 @@ namespace talribex.renteto.Tests
         {
             int Asked() => File.Exists(Path.Combine(device.Store, "frames.log")) ? File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Count(l => l.Contains(last)) : 0;
             var before = Asked();
-            return Toolbar(window, "butt_serial_readAll", () => Asked() > before && UiScript.Field<Control>(window, "mainControl").Visible);
+            var shown = Toolbar(window, "butt_serial_readAll", () => Asked() > before && UiScript.Field<Control>(window, "mainControl").Visible);
+            for (var until = DateTime.Now.AddMilliseconds(500); DateTime.Now < until; Thread.Sleep(20)) Application.DoEvents();   // the last answer parsed
+            return shown;
         }
 
-        [Fact]
-        public void Gsm500TextBoxesAndAnEmptyPhoneSlotTakeTypingAfterAReadOfEmptyValuesAndAreWritten()
+        /// <summary>a Net model's table: its COMNet and DB9 values, APN user and password empty</summary>
+        private const string NetTable = "{\"APN\": \"internet.it\", \"COMNETURL\": \"comnet.test\", \"COMNETPORT\": \"5000\", \"DB9SET\": \"300,OFF,BIC,CAN,\", \"CANID\": \",0001,0001\", "
+            + "\"CANFILTER\": \"00000000000000000000000000000000,00000000000000000000000000000000A1\", \"PHONE1P\": \"0211111111,0211111111\"}";
+
+        [Theory]
+        [InlineData(Enum_Devices.Gsm500Fcontrollo, 170, "{\"PHONE1P\": \"0211111111,0211111111\"}", "DEVPWD?", "PHONE", "control_nationalPrefix", "NATPREFIX")]
+        [InlineData(Enum_Devices.net500Fcontrollo, 177, NetTable, "DB9SET?", "PHONE", "control_apnUsername", "APNUSER")]
+        [InlineData(Enum_Devices.T3Gevox, 178, "{\"PRESET1\": \"0211111111\"}", "APNPSW?", "PRESET", "control_apnUsername", "APNUSER")]
+        public void TextBoxesAndAnEmptyPhoneSlotTakeTypingAfterAReadOfEmptyValuesAndAreWritten(Enum_Devices button, int pair, string values, string last, string phone, string box, string code)
         {
-            using (var table = new Table(170, Device, "{\"PHONE1P\": \"0211111111,0211111111\"}"))
+            using (var table = new Table(pair, Device, values))
             {
                 var device = table.Device;
-                using (var window = Gsm(Enum_Devices.Gsm500Fcontrollo, device))
+                using (var window = Gsm(button, device))
                 {
-                    var phonebook = UiScript.Descendants<Panel_phonebook>(window).Single();
-                    var slot3 = phonebook.Controls.Find("control_preset3", true).Single();
-                    var slot1 = UiScript.Field<Control>(phonebook.Controls.Find("control_preset1", true).Single(), "tb_component1");
-                    ReadAll(window, device, "DEVPWD?");
-                    Assert.Equal("0211111111", slot1.Text);
-                    UiScript.Field<ToolStripMenuItem>(window, "cleanAllToolStripMenuItem").PerformClick();   // Tools > Clean all: the fields stay open to typing
-                    Typable(window.Controls.Find("control_nationalPrefix", true).Single(), "tb_component").Text = "0039";
-                    Typable(slot3, "tb_component1", "tb_phone").Text = "0233333333";
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("PHONE3P", out var v) && v != "" && Stored(device).ContainsKey("NATPREFIX"));
+                    Control Slot(int n) => UiScript.Descendants<Control_base>(window).Single(c => c.Command.TrimEnd('=') == phone + n + (phone == "PHONE" ? "P" : ""));
+                    TextBox Number(int n) => UiScript.Descendants<TextBox>(Slot(n)).First();
+                    var text = window.Controls.Find(box, true).Single();
+                    ReadAll(window, device, last);
+                    Assert.Equal("0211111111", Number(1).Text);
+                    Typable(text, "tb_component").Text = "user1";
+                    Typable(Number(3)).Text = "0233333333";
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue(phone + (phone == "PHONE" ? "3P" : "3"), out var v) && v != "" && Stored(device).ContainsKey(code));
                     Assert.True(shown.Count == 1, string.Join(" | ", shown));   // the question before sending, no refusal
-                    ReadAll(window, device, "DEVPWD?");
-                    Assert.Equal("0039", UiScript.Field<TextBox>(window.Controls.Find("control_nationalPrefix", true).Single(), "tb_component").Text);
-                    Assert.Equal("0233333333", UiScript.Field<Control>(slot3, "tb_component1").Text);
+                    ReadAll(window, device, last);
+                    Assert.Equal("user1", UiScript.Field<TextBox>(text, "tb_component").Text);
+                    Assert.Equal("0233333333", Number(3).Text);
+                    UiScript.Field<ToolStripMenuItem>(window, "cleanAllToolStripMenuItem").PerformClick();   // Tools > Clean all: emptied, still open to typing
+                    Typable(text, "tb_component");
+                    Typable(Number(3));
                     window.Close();
                 }
-                Assert.True(Stored(device)["NATPREFIX"] == "0039", File.ReadAllText(Path.Combine(device.Store, "params.json")));
-                Assert.EndsWith("0233333333,0233333333", Stored(device)["PHONE3P"]);
-                Assert.EndsWith("0211111111,0211111111", Stored(device)["PHONE1P"]);
+                Assert.Equal("user1", Stored(device)[code]);
+                Assert.EndsWith("0233333333", Stored(device)[phone + (phone == "PHONE" ? "3P" : "3")]);
+                Assert.EndsWith("0211111111", Stored(device)[phone + (phone == "PHONE" ? "1P" : "1")]);
             }
         }
 
@@ -214,6 +225,42 @@ namespace talribex.renteto.Tests
                         foreach (var cb in UiScript.Descendants<ComboBox>(c)) if (cb.Items.Count > 0) { cb.Enabled = true; cb.SelectedIndex = 0; }
                         foreach (var tb in UiScript.Descendants<TextBox>(c)) tb.Text = "1234";
                         foreach (var sw in UiScript.Descendants<talribex.T_controls.T_OnOffSwitch>(c)) sw.Checked = true;
+                    }
+                    Console.WriteLine("FIXED " + button + " " + string.Join(" ", bad.Select(c => c.Name + "(" + c.IsValid() + ")=" + c.GetActualCommand(false))));
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => false, 8);
+                    Console.WriteLine("SHOWN " + button + " " + string.Join(" | ", shown));
+                    window.Close();
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData(Enum_Devices.net500Fcontrollo, 177)]
+        [InlineData(Enum_Devices.T3Gevox, 178)]
+        public void ExploreGsm(Enum_Devices button, int pair)
+        {
+            using (var table = new Table(pair, Device, "{}"))
+            {
+                var device = table.Device;
+                using (var window = Gsm(button, device))
+                {
+                    Toolbar(window, "butt_serial_readAll", () => false, 8);
+                    Console.WriteLine("LAST " + button + " " + File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Last());
+                    if (button == Enum_Devices.net500Fcontrollo)
+                    {
+                        var id = (Control_base)window.Controls.Find("control_deviceCanID", true).Single();
+                        UiScript.Field<talribex.T_controls.T_OnOffSwitch>(id, "tof_enable").Checked = true;
+                        UiScript.Field<TextBox>(id, "tb_component").Text = "0001";
+                        Console.WriteLine("CANID " + id.GetActualCommand(false) + " " + id.IsValid());
+                    }
+                    var bad = UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).ToList();
+                    Console.WriteLine("INVALID " + button + " " + string.Join(", ", bad.Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
+                    Console.WriteLine("TEXTBOXES " + button + " " + string.Join(", ", UiScript.Descendants<Control_textbox>(window).Select(c => c.Name + ":" + c.Command + ":" + UiScript.Field<TextBox>(c, "tb_component").ReadOnly)));
+                    Console.WriteLine("PHONES " + button + " " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.Command.StartsWith("PHONE") || c.Command.StartsWith("TEL")).Select(c => c.Name + ":" + c.Command + ":" + c.GetType().Name)));
+                    foreach (var c in bad)
+                    {
+                        foreach (var cb in UiScript.Descendants<ComboBox>(c)) if (cb.Items.Count > 0) { cb.Enabled = true; cb.SelectedIndex = 0; }
+                        foreach (var tb in UiScript.Descendants<TextBox>(c)) tb.Text = "1234";
                     }
                     Console.WriteLine("FIXED " + button + " " + string.Join(" ", bad.Select(c => c.Name + "(" + c.IsValid() + ")=" + c.GetActualCommand(false))));
                     var shown = Toolbar(window, "butt_serial_sendAll", () => false, 8);
