@@ -157,30 +157,42 @@ namespace talribex.renteto.Tests
             + string.Concat(Enumerable.Range(1, 16).Select(n => $"\"HF{n:00}\": \"0,0,0,\", "))
             + "\"LANG\": \"1\", \"MLMSG\": \"0\", \"CODE1\": \"11\", \"CODE2\": \"22\", \"CODE3\": \"33\", \"CODE4\": \"44\", \"TEL01\": \"1,1,0211111111\"}";
 
+        /// <summary>the xg models' further values: the P100 alarm thresholds (HiHi 90-92, LoLo 91-93) and speakers, SMS texts,
+        /// timers, COMNet and DB9</summary>
+        private static string TableXg() => Table2W().TrimEnd('}') + ", "
+            + string.Concat(Enumerable.Range(2, 23).Select(n => $"\"PAL{n}\": \"{(n == 15 || n == 16 ? 91 : n == 17 || n == 18 ? 92 : 10)}\", "))
+            + string.Concat(Enumerable.Range(1, 16).Select(n => $"\"SPK{n}\": \"1\", ")) + string.Concat(Enumerable.Range(1, 24).Select(n => $"\"SMS{n}\": \"msg\", "))
+            + string.Concat(Enumerable.Range(1, 4).Select(n => $"\"TIM{n}\": \"M00\", ")) + "\"COMNETURL\": \"comnet.test\", \"COMNETPORT\": \"5000\", "
+            + "\"CANFILTER\": \"00000000000000000000000000000000,00000000000000000000000000000000A1\", \"DB9SET\": \"19200,OFF,BIC,CAN,\"}";
+
         [Theory]
         [InlineData("butt_helpy2wcontroller", 172, "AVV16?")]
+        [InlineData("butt_helpy2w4g", 173, "DB9PROT?")]
+        [InlineData("butt_helpycompact_q", 174, "PAL2?")]
         public void A2WWindowWritesAnEmptyPhoneSlotAfterAReadOfEmptyValues(string button, int pair, string last)
         {
-            using (var table = new Table(pair, "helpy/helpy_2w_configurator.py", Table2W()))
+            using (var table = new Table(pair, "helpy/helpy_2w_configurator.py", button.Contains("controller") ? Table2W() : TableXg()))
             {
                 var device = table.Device;
                 using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart(button), device))
                 {
                     var shown = ReadAll(window, device, last);
-                    Console.WriteLine("INVALID " + button + " " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
-                    Console.WriteLine("TEXTBOXES " + button + " " + string.Join(", ", UiScript.Descendants<Control_textbox>(window).Select(c => c.Name + ":" + c.Command)));
+                    var threshold = UiScript.Descendants<Control_textbox>(window).SingleOrDefault(c => c.Command == "PAL3=");   // the xg models' P100 alarms page
+                    if (threshold != null) Typable(threshold, "tb_component").Text = "20";
                     var slot = UiScript.Descendants<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(window).Single(c => c.Command.StartsWith("TEL03"));
                     UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
                     UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
                     Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
-                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != ""));
+                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && (threshold == null || Stored(device).ContainsKey("PAL3"))));
                     Assert.True(shown.Count == 2, string.Join(" | ", shown));   // the two questions, no refusal
                     ReadAll(window, device, last);
                     Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
+                    if (threshold != null) Assert.Equal("20", UiScript.Field<TextBox>(threshold, "tb_component").Text);
                     window.Close();
                 }
                 Assert.Equal("1,1,+393331234567", Stored(device)["TEL03"]);
                 Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
+                Assert.Equal(button.Contains("controller") ? null : "20", Stored(device).TryGetValue("PAL3", out var pal) ? pal : null);
             }
         }
 
@@ -202,71 +214,6 @@ namespace talribex.renteto.Tests
                     window.Close();
                 }
                 Assert.Equal("33", Stored(device)["CODE3"]);
-            }
-        }
-
-        [Theory]
-        [InlineData("butt_helpy2wcontroller", 172)]
-        [InlineData("butt_helpy2w4g", 173)]
-        [InlineData("butt_helpycompact_q", 174)]
-        [InlineData("butt_helpyGsm400", 176)]
-        public void Explore2W(string button, int pair)
-        {
-            using (var table = new Table(pair, button.Contains("Gsm") ? "helpy/helpy_gsm_configurator.py" : "helpy/helpy_2w_configurator.py", Table2W()))
-            {
-                var device = table.Device;
-                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart(button), device))
-                {
-                    Console.WriteLine("INVALID " + button + " " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
-                    Toolbar(window, "butt_serial_readAll", () => false, 8);
-                    var bad = UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).ToList();
-                    foreach (var c in bad)
-                    {
-                        foreach (var cb in UiScript.Descendants<ComboBox>(c)) if (cb.Items.Count > 0) { cb.Enabled = true; cb.SelectedIndex = 0; }
-                        foreach (var tb in UiScript.Descendants<TextBox>(c)) tb.Text = "1234";
-                        foreach (var sw in UiScript.Descendants<talribex.T_controls.T_OnOffSwitch>(c)) sw.Checked = true;
-                    }
-                    Console.WriteLine("FIXED " + button + " " + string.Join(" ", bad.Select(c => c.Name + "(" + c.IsValid() + ")=" + c.GetActualCommand(false))));
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => false, 8);
-                    Console.WriteLine("SHOWN " + button + " " + string.Join(" | ", shown));
-                    window.Close();
-                }
-            }
-        }
-
-        [Theory]
-        [InlineData(Enum_Devices.net500Fcontrollo, 177)]
-        [InlineData(Enum_Devices.T3Gevox, 178)]
-        public void ExploreGsm(Enum_Devices button, int pair)
-        {
-            using (var table = new Table(pair, Device, "{}"))
-            {
-                var device = table.Device;
-                using (var window = Gsm(button, device))
-                {
-                    Toolbar(window, "butt_serial_readAll", () => false, 8);
-                    Console.WriteLine("LAST " + button + " " + File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Last());
-                    if (button == Enum_Devices.net500Fcontrollo)
-                    {
-                        var id = (Control_base)window.Controls.Find("control_deviceCanID", true).Single();
-                        UiScript.Field<talribex.T_controls.T_OnOffSwitch>(id, "tof_enable").Checked = true;
-                        UiScript.Field<TextBox>(id, "tb_component").Text = "0001";
-                        Console.WriteLine("CANID " + id.GetActualCommand(false) + " " + id.IsValid());
-                    }
-                    var bad = UiScript.Descendants<Control_base>(window).Where(c => c.IsActive && !c.IsReadonly && !c.IsValid()).ToList();
-                    Console.WriteLine("INVALID " + button + " " + string.Join(", ", bad.Select(c => c.Name + "=" + c.GetType().Name + ":" + c.OriginalCommand)));
-                    Console.WriteLine("TEXTBOXES " + button + " " + string.Join(", ", UiScript.Descendants<Control_textbox>(window).Select(c => c.Name + ":" + c.Command + ":" + UiScript.Field<TextBox>(c, "tb_component").ReadOnly)));
-                    Console.WriteLine("PHONES " + button + " " + string.Join(", ", UiScript.Descendants<Control_base>(window).Where(c => c.Command.StartsWith("PHONE") || c.Command.StartsWith("TEL")).Select(c => c.Name + ":" + c.Command + ":" + c.GetType().Name)));
-                    foreach (var c in bad)
-                    {
-                        foreach (var cb in UiScript.Descendants<ComboBox>(c)) if (cb.Items.Count > 0) { cb.Enabled = true; cb.SelectedIndex = 0; }
-                        foreach (var tb in UiScript.Descendants<TextBox>(c)) tb.Text = "1234";
-                    }
-                    Console.WriteLine("FIXED " + button + " " + string.Join(" ", bad.Select(c => c.Name + "(" + c.IsValid() + ")=" + c.GetActualCommand(false))));
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => false, 8);
-                    Console.WriteLine("SHOWN " + button + " " + string.Join(" | ", shown));
-                    window.Close();
-                }
             }
         }
     }
