@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using talribex.renteto.communicators;
 using talribex.renteto.devlib;
 using talribex.renteto.general;
+using talribex.T_controls;
 
 namespace talribex.renteto.configurator
 {
@@ -71,14 +73,64 @@ namespace talribex.renteto.configurator
 
             DeviceGUIBase window = create(superpippo, CultureInfo.CurrentUICulture, region);
             var versions = window.AvailableVersions;
-            using (var connection = new ConnectionSelector(device, (versions.options, versions.options == null ? (int?)null : versions.index)))
-            {
-                connection.InitButtons(window.DeviceModeFlags);
-                if (connection.ShowDialog() != DialogResult.OK) return;
-                window.SetSelectedVersion(connection.SelectedVersion_value);
-                window.SetWorkingMode(connection.SelectedMode, args);
-            }
+            while (true)   // the channel dialog again after a channel the window refuses or a missing argument
+                using (var connection = new ConnectionSelector(device, (versions.options, versions.options == null ? (int?)null : versions.index)))
+                {
+                    connection.InitButtons(window.DeviceModeFlags);
+                    if (connection.ShowDialog() != DialogResult.OK) return;
+                    object[] arguments = ChannelArguments(connection.SelectedMode, args);
+                    if (arguments == null) continue;
+                    window.SetSelectedVersion(connection.SelectedVersion_value);
+                    try
+                    {
+                        window.SetWorkingMode(connection.SelectedMode, arguments);
+                        break;
+                    }
+                    catch (ArgumentOutOfRangeException refused) when (refused.ParamName == "deviceMode")
+                    {
+                        MessageBox.Show(refused.Message.Split('\r', '\n')[0], window.Text);   // the window's own message
+                    }
+                }
             Application.Run(window);
+        }
+
+        /// <summary>
+        /// SetWorkingMode's arguments from the command line: serial its port (picked from the machine's ports when the command
+        /// line names none), SD card its folder, SMS the phone number, HeControl address, port (a number), number and database
+        /// file. Null when an argument is missing (the user is told).
+        /// </summary>
+        private static object[] ChannelArguments(Enum_DeviceMode mode, string[] args)
+        {
+            if (mode == Enum_DeviceMode.SERIAL && args.Length == 0)
+                return PickSerialPort() is string port ? new object[] { port } : null;
+            string missing = null;
+            if (mode == Enum_DeviceMode.HE_CONTROL)
+            {
+                if (args.Length >= 4 && int.TryParse(args[1], out int port)) return new object[] { args[0], port, args[2], args[3] };
+                missing = "<address> <port> <number> <database file>";
+            }
+            else if (args.Length == 0 && (mode == Enum_DeviceMode.SECURE_DIGITAL || mode == Enum_DeviceMode.SMSDIRECT))
+                missing = mode == Enum_DeviceMode.SECURE_DIGITAL ? "<folder of the SD card>" : "<phone number of the device>";
+            if (missing == null) return args;
+            MessageBox.Show($"This channel needs its argument on the command line: configurator.exe {missing}", "Device configurator");
+            return null;
+        }
+
+        /// <summary>the serial port the user picks from the machine's ports (001's SerialComboSelector); null when none or cancelled</summary>
+        private static string PickSerialPort()
+        {
+            using (var form = new Form { Text = "Serial port", ClientSize = new Size(260, 70), FormBorderStyle = FormBorderStyle.FixedDialog,
+                MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterScreen })
+            {
+                var ports = new SerialComboSelector { Name = "combo_ports", Location = new Point(10, 10), Width = 240 };
+                var ok = new Button { Name = "but_OK", Text = "OK", DialogResult = DialogResult.OK, Location = new Point(94, 40) };
+                var cancel = new Button { Name = "but_cancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(175, 40) };
+                form.Controls.AddRange(new Control[] { ports, ok, cancel });
+                form.AcceptButton = ok;
+                form.CancelButton = cancel;
+                ports.RefreshDevices();
+                return form.ShowDialog() == DialogResult.OK ? ports.SelectedPort : null;
+            }
         }
     }
 }
