@@ -3,7 +3,8 @@ using System.Drawing;
 namespace NorriZo.Properties
 {
     /// <summary>
-    /// The channel buttons' images (ConnectionSelector); blank placeholders: the original art is not in the repo.
+    /// The channel buttons' images (ConnectionSelector); transparent placeholders, so that the button's colour and white label show
+    /// through: the original art is not in the repo.
     /// </summary>
     internal static class Resources
     {
