@@ -22,10 +22,11 @@ namespace talribex.renteto.devlib
                 A(Enum_SerialConnectionArgsNames.InsertLastCommandSeparator));
         }
 
-        /// <summary> the serial channel's timeout (no answer after its retries) shows the base's message (DeviceGUIBase_TransmissionTimeout) </summary>
+        /// <summary> the serial or HeControl channel's timeout (no answer after its retries) shows the base's message (DeviceGUIBase_TransmissionTimeout) </summary>
         internal void ShowTimeoutOf(CommunicationBase channel)
         {
             if (channel is Comm_serial serial) serial.TransmissionTimeout += DeviceGUIBase_TransmissionTimeout;
+            if (channel is Comm_HeControl hecontrol) hecontrol.TransmissionTimeout += DeviceGUIBase_TransmissionTimeout;
         }
     }
 

@@ -44,7 +44,6 @@ namespace talribex.renteto.devlib.elms
             {
                 registersChannel = communication;
                 communication.DataReceivedEvent += RegisterAnswerReceived;
-                ShowTimeoutOf(communication);
             }
         }
 

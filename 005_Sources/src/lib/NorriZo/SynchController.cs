@@ -72,6 +72,7 @@ namespace talribex.renteto.communicators
             sessionMessageCounter = 0;
             dataToSendQueue.Clear();
             attemptsCounter = 0;
+            status = EnumSendingStatus.IDLE; // the next send starts anew, with its own attempts
         }
 
         public void MachineStateAnswerReceived()

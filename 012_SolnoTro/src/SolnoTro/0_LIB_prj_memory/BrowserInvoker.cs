@@ -48,6 +48,7 @@ namespace talribex.renteto.devlib
         lbl_phoneNumber.Text = communicationCompliant.PhoneNumber;
       this.communication.AssignContext((IPhoneCommunicationCompliant) this);
       this.ForwardDeviceLog();
+      this.ShowTimeoutOf(this.communication);
       string text = talribex.renteto.workops.AppPaths.SMSCPath(this.tb_password);
       if (talribex.renteto.workops.AppPaths.isValidData(text))
         this.communication.LoadSMSConfigFromFile(text);

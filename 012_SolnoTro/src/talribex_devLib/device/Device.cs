@@ -528,7 +528,7 @@ namespace talribex.renteto.devlib {
             // lbl_transmitState
             // 
             this.lbl_transmitState.AccessibleName = "";
-            this.lbl_transmitState.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.None;
+            this.lbl_transmitState.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.lbl_transmitState.ForeColor = System.Drawing.Color.White;
             this.lbl_transmitState.Name = "lbl_transmitState";
             resources.ApplyResources(this.lbl_transmitState, "lbl_transmitState");
