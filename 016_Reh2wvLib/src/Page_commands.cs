@@ -37,7 +37,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
             if ((object)s == null)
                 return;
 
-            s(this, EventArgs.Empty);
+            BeginInvoke(new Action(() => s(this, EventArgs.Empty))); // its box after the answer is taken, lest the channel sends again
         }
 
         private void command_version_DataParsed(object sender, string e)

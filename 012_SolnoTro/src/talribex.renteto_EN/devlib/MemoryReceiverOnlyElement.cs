@@ -18,6 +18,9 @@ namespace talribex.renteto.devlib
 
         public string Code => associatedControl.Code;
 
+        /// <summary> its control was disposed (a page that recreates its buttons) </summary>
+        internal bool IsGone => associatedControl is System.Windows.Forms.Control control && control.IsDisposed;
+
         /// <summary> the text is the reply to the command's request: it starts with the request (the Helpy 2W real-time commands) </summary>
         internal bool IsReplyTo(string text) =>
             associatedControl is Command_base command && !string.IsNullOrEmpty(command.RequestCode) && text.StartsWith(command.RequestCode, StringComparison.Ordinal);

@@ -86,6 +86,7 @@ namespace talribex.renteto.devlib
 
         internal void AddElementInMemory(IReceiverControl ctrl)
         {
+            receiverOnlyList.RemoveAll(x => x.IsGone); // the play buttons a language change replaced
             if (receiverOnlyList.Count(x => x.Code == ctrl.Code) > 100)
                 throw ExceptionHelper.generateNew(this, "too many receivers in memory");
             this.receiverOnlyList.Add(new MemoryReceiverOnlyElement(ctrl));

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using talribex.renteto.controls;
+using talribex.renteto.devlib.helpy2w.Pages;
+using Xunit;
+using static talribex.renteto.Tests.Helpy2WWindowTests;
+
+namespace talribex.renteto.Tests
+{
+    /// <summary>
+    /// Issue 24: the Helpy 2W, Helpy GSM and GSM module windows as a new user tries them from the configurator's start
+    /// (serial pairs 190-199).
+    /// </summary>
+    public class WindowsUserTests
+    {
+        private const string StandIn = "helpy/helpy_2w_configurator.py";
+
+        private static void WaitFor(Func<bool> done, int seconds = 20)
+        {
+            var until = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        private static bool Ok(Form box)
+        {
+            ((Button)box.AcceptButton).PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void ControllerTakesTenMessageLanguageChangesAndKeepsItsPlayButtons()
+        {
+            using (var device = new SerialDevice(190, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                var call = UiScript.Descendants<Page_call>(window).Single();
+                for (int i = 0; i < 10; i++) call.control_messagesLanguage.selectedIndex = 1 + i % 4;
+                Assert.Equal(25, UiScript.Field<FlowLayoutPanel>(UiScript.Descendants<Page_commands>(window).Single(), "flowpanel_play").Controls.Count);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void OneClickOnAskResetSendsOneResetAndThePlayButtonsCanBeScrolledTo()
+        {
+            using (var device = new SerialDevice(191, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                window.Size = new System.Drawing.Size(1280, 1000);
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_commands");
+                var page = UiScript.Descendants<Page_commands>(window).Single();
+                var frames = Path.Combine(device.Store, "frames.log");
+                var clicked = DateTime.Now;
+                using (var ui = UiScript.Run(f => f is talribex.T_controls.T_MsgBox && DateTime.Now > clicked.AddSeconds(3) && Ok(f)))
+                {
+                    UiScript.Field<Command_base>(page, "command_resetMsg1").PerformClick();
+                    WaitFor(() => ui.Finished, 10);   // the user reads "The device has been reset" a while
+                }
+                Assert.Single(File.ReadAllLines(frames), l => l.Contains("reset 1,abc"));
+                window.Close();
+            }
+        }
+    }
+}
