@@ -48,7 +48,6 @@ namespace talribex.renteto.Tests
             using (var device = new SerialDevice(191, StandIn))
             using (var window = OnSerial("butt_helpy2wcontroller", device))
             {
-                window.Size = new System.Drawing.Size(1280, 1000);
                 UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_commands");
                 var page = UiScript.Descendants<Page_commands>(window).Single();
                 var frames = Path.Combine(device.Store, "frames.log");
@@ -59,6 +58,11 @@ namespace talribex.renteto.Tests
                     WaitFor(() => ui.Finished, 10);   // the user reads "The device has been reset" a while
                 }
                 Assert.Single(File.ReadAllLines(frames), l => l.Contains("reset 1,abc"));
+                var tab = UiScript.Field<TabPage>(window, "tab_commands");
+                var play = UiScript.Field<FlowLayoutPanel>(page, "flowpanel_play");
+                tab.ScrollControlIntoView(play);
+                Application.DoEvents();
+                Assert.InRange(tab.PointToClient(play.PointToScreen(System.Drawing.Point.Empty)).Y, 0, tab.ClientSize.Height - 50);
                 window.Close();
             }
         }
