@@ -66,5 +66,37 @@ namespace talribex.renteto.Tests
                 window.Close();
             }
         }
+            [Fact]
+        public void LogStartReadsEveryRowOfTheDeviceLogAndSavesThem()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "talribex-tests", "24-log.txt");
+            File.Delete(file);
+            using (var device = new SerialDevice(193, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_commands");
+                var page = UiScript.Descendants<Page_commands>(window).Single();
+                var frames = Path.Combine(device.Store, "frames.log");
+                for (int i = 1; i <= 18; i++)   // the device logs each command: 4 events and 18 commands
+                {
+                    UiScript.Field<FlowLayoutPanel>(page, "flowpanel_play").Controls.OfType<Command_base>().First().PerformClick();
+                    WaitFor(() => File.Exists(frames) && File.ReadAllLines(frames).Length == i, 5);
+                }
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_log");
+                var counter = UiScript.Field<TextBox>(window, "tb_readCounter");
+                ((Button)UiScript.Field<Control>(window, "butt_startLog")).PerformClick();
+                WaitFor(() => UiScript.Field<Button>(window, "butt_startLog").Enabled && counter.Text.Contains("/"), 40);
+                Shot("24-log");
+                Assert.Equal(22, UiScript.Field<RichTextBox>(window, "rtb_log").Lines.Count(l => l.Contains("CMD ") || l.Contains("EVENT ")));
+                Assert.EndsWith("22 / 22", counter.Text);
+                using (UiScript.Run(f => UiScript.ChooseFile(f, file)))
+                {
+                    ((Button)UiScript.Field<Control>(window, "butt_saveLog")).PerformClick();
+                    WaitFor(() => File.Exists(file), 10);
+                }
+                Assert.Equal(22, File.ReadAllLines(file).Count(l => l.Contains("CMD ") || l.Contains("EVENT ")));
+                window.Close();
+            }
+        }
     }
 }

@@ -979,7 +979,7 @@ namespace Re_h2wvLib
     internal sealed class MenuItemSerializerDeploymentList
 	{
 		protected internal static readonly MenuItemSerializerDeploymentList childQuery = new MenuItemSerializerDeploymentList();
-		internal static void AllocateClient(NumericUpDown num, HorizontalAlignment alignment) => num.TextAlign = alignment;
+		internal static void AllocateClient(talribex.renteto.controls.SimpleElements.MyNumeric num, HorizontalAlignment alignment) => num.TextAlign = alignment;   // its own TextAlign: left under Mono
 	}
 	#endregion
 	#region MenuItemServiceDeploymentList

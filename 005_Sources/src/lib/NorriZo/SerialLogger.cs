@@ -28,11 +28,11 @@ namespace talribex.serialLog
 
         public static void log(string text) => Trace.WriteLine(text);
 
-        /// <summary>asks for <paramref name="number"/> rows, <paramref name="size"/> rows per request</summary>
+        /// <summary>asks for <paramref name="number"/> blocks of <paramref name="size"/> rows, a block per request</summary>
         public void LogRequestLogMessage(int size, int number)
         {
             blockSize = Math.Max(1, size);
-            wanted = number;
+            wanted = blockSize * number;
             fetched = 0;
             running = true;
             AskNext();
@@ -51,10 +51,10 @@ namespace talribex.serialLog
             var numbers = parts[0].Split(',');
             total = int.Parse(numbers[1]);
             rows = parts.Length > 1 ? parts[1].Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
-            if (!running) return true;
-            if (fetched == 0) StartOfLogEventEvent?.Invoke(this, Tuple.Create(rows.Length, total));
+            if (running && fetched == 0) StartOfLogEventEvent?.Invoke(this, Tuple.Create(rows.Length, total));
             fetched += rows.Length;
             count = fetched;
+            if (!running) return true;   // the answer to the request a stop found under way: its rows count too
             if (rows.Length == 0)
             {
                 running = false;
