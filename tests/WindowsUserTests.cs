@@ -1,10 +1,14 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
+using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.devlib.helpy2w.Pages;
+using talribex.renteto.fwupdate.Helpy2WV;
 using Xunit;
+using static talribex.renteto.Tests.FirmwareTests;
 using static talribex.renteto.Tests.Helpy2WWindowTests;
 
 namespace talribex.renteto.Tests
@@ -97,6 +101,52 @@ namespace talribex.renteto.Tests
                 Assert.Equal(22, File.ReadAllLines(file).Count(l => l.Contains("CMD ") || l.Contains("EVENT ")));
                 window.Close();
             }
+        }
+            [Fact]
+        public void SdFirmwareAfterAGoodPackageOffersNothingFromAnotherProductsPackage()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "talribex-tests", "24-sd-firmware");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            string Package(string name, string entry)
+            {
+                Directory.CreateDirectory(Path.Combine(dir, name + "-content", Path.GetDirectoryName(entry)));
+                File.WriteAllBytes(Path.Combine(dir, name + "-content", entry), Hex(100));
+                ZipFile.CreateFromDirectory(Path.Combine(dir, name + "-content"), Path.Combine(dir, name));
+                return Path.Combine(dir, name);
+            }
+            string good = Package("good.vv", "DEVICE/a_firmware.bin"), other = Package("other.vv", "MASTERVOICE/a_firmware.bin");
+            Directory.CreateDirectory(Path.Combine(dir, "card"));
+            var cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);   // the dialog unpacks into a folder of the current one
+            bool? offered = null;
+            try
+            {
+                using (var window = OpenFromStart("butt_helpy2wv"))
+                {
+                    window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, Path.Combine(dir, "card"));
+                    window.Show();
+                    Application.DoEvents();
+                    using (var ui = UiScript.Run(
+                               f => f is HELPY2WV_firmwareUpdater_SD && ClickLater(f, "but_openFile"),
+                               f => UiScript.ChooseFile(f, good),
+                               f => f is HELPY2WV_firmwareUpdater_SD && UiScript.Field<talribex.T_controls.T_Button>(f, "butt_updateDevice").Enabled && ClickLater(f, "but_openFile"),
+                               f => UiScript.ChooseFile(f, other),
+                               f =>
+                               {
+                                   if (!(f is HELPY2WV_firmwareUpdater_SD)) return false;
+                                   offered = UiScript.Field<talribex.T_controls.T_Button>(f, "butt_updateDevice").Enabled;
+                                   f.Close();
+                                   return true;
+                               }))
+                    {
+                        UiScript.Field<ToolStripMenuItem>(window, "updateFirmwareToolStripMenuItem").PerformClick();
+                        Assert.True(ui.Finished);
+                    }
+                    window.Close();
+                }
+            }
+            finally { Directory.SetCurrentDirectory(cwd); }
+            Assert.False(offered);
         }
     }
 }

@@ -67,6 +67,7 @@ namespace talribex.renteto.fwupdate.Helpy2WV
             var dr = openfile_dialog.ShowDialog();
             if (dr == DialogResult.OK)
             {
+                if (Directory.Exists(tempFolder)) Directory.Delete(tempFolder, true);   // the package chosen before
                 Directory.CreateDirectory(tempFolder);
                 tb_filePath.updateExport(openfile_dialog.FileName);
 
