@@ -148,5 +148,66 @@ namespace talribex.renteto.Tests
             finally { Directory.SetCurrentDirectory(cwd); }
             Assert.False(offered);
         }
+            [Fact]
+        public void The2WMessageWriteOnTheCardEndsInItsDoneMessageWithNoFalseBox()
+        {
+            var card = Path.Combine(Path.GetTempPath(), "talribex-tests", "24-card");
+            if (Directory.Exists(card)) Directory.Delete(card, true);
+            Directory.CreateDirectory(card);
+            var wav = Path.Combine(card, "..", "24-message.wav");
+            using (var sox = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("sox", $"-n -r 22050 -c 1 -b 16 {wav} synth 0.2 sine 500") { UseShellExecute = false }))
+                sox.WaitForExit();
+            var boxes = new System.Collections.Generic.List<string>();
+            bool? watching = null;
+            string done = null;
+            using (var window = OpenFromStart("butt_helpy2wcontroller"))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, card);
+                window.Show();
+                Application.DoEvents();
+                using (var ui = UiScript.Run(
+                           f => f is talribex.renteto.msgupdate.Common.Common_ModeSelector && UiScript.Click(f, "butt_CUSTOM"),
+                           f => f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader && ClickLater(f, "butt_write"),   // no message chosen yet
+                           f =>
+                           {
+                               if (!(f is talribex.T_controls.T_MsgBox)) return false;
+                               boxes.Add(f.Text);
+                               return Ok(f);
+                           },
+                           f =>
+                           {
+                               if (!(f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader)) return false;
+                               var row = UiScript.Descendants<talribex.renteto.msgupdate.HelpyGSM.MessageGUIElement>(f).ElementAt(1);
+                               row.SetFromExternal(row.MessageNumber, wav, true);
+                               return ClickLater(f, "butt_write");
+                           },
+                           f =>
+                           {
+                               if (!(f is talribex.T_controls.T_MsgBox)) return false;
+                               boxes.Add(UiScript.Field<Label>(f, "lbl_msg").Text);
+                               var uploader = Application.OpenForms.OfType<talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader>().Single();
+                               watching = UiScript.Field<bool>(UiScript.Field<object>(uploader, "watchDog"), "_running");   // while the user reads the box
+                               return Ok(f);
+                           },
+                           f =>
+                           {
+                               if (f is talribex.T_controls.T_MsgBox) { boxes.Add(UiScript.Field<Label>(f, "lbl_msg").Text); return Ok(f); }
+                               if (!(f is talribex.renteto.msgupdate.Helpy2W.HELPY2W_MessageUploader)) return false;
+                               done = UiScript.Field<Label>(UiScript.Field<Control>(f, "upgrade_bar"), "lbl_title").Text;
+                               if (done != "Operation completed.") return false;
+                               f.Close();
+                               return true;
+                           }))
+                {
+                    UiScript.Field<ToolStripMenuItem>(window, "updateMessagesToolStripMenuItem").PerformClick();
+                    Assert.True(ui.Finished);
+                }
+                window.Close();
+            }
+            Assert.Equal(new[] { "Error...", "Please wait: the message package is being prepared." }, boxes);
+            Assert.False(watching);   // else "The device does not answer" follows 10 s later
+            Assert.Equal("Operation completed.", done);
+            Assert.True(File.Exists(Path.Combine(card, "MESSAGES", "msg.lst")));
+        }
     }
 }

@@ -1005,7 +1005,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                             return false;
                         }
                     } else {
-                        var res = T_messageBox.Show(R.YouAreTryingToSave_somethingStrangeWithMessageFile, R.R_msgCap_noPortSelected, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
+                        var res = T_messageBox.Show(R.YouAreTryingToSave_somethingStrangeWithMessageFile, R.R_msgCap_errorDots, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                         return false;
                     }
                     break;
@@ -1017,7 +1017,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     throw new NotSupportedException();
             }
             if (_msgList == null || _msgList.Count == 0) {
-                T_messageBox.Show(R.C_R_OPERATION_ABORTED, R.R_msgCap_noPortSelected, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
+                T_messageBox.Show(R.C_R_OPERATION_ABORTED, R.R_msgCap_errorDots, T_MsgBoxButtons.OK, T_MsgBoxIcon.ERROR);
                 return false;
             }
 
@@ -1356,6 +1356,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             controlExtension.SafeBeginExecution(() => {
                 upgrade_bar.Primary_Value = 0;
                 using (ArchiveManager messageProject = new ArchiveManager()) {
+                    messageProject.DoneEvent += (sender, args) => watchDog.Stop();   // before the box below: the card is written
                     messageProject.DoneEvent += (sender, args) =>
                         controlExtension.SafeExecution(() =>
                             T_messageBox.Show(R.E_PLEASE_WAIT_MESSAGE_PACKAGE_IS_BEING_PREPARED,
