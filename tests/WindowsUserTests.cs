@@ -209,5 +209,25 @@ namespace talribex.renteto.Tests
             Assert.Equal("Operation completed.", done);
             Assert.True(File.Exists(Path.Combine(card, "MESSAGES", "msg.lst")));
         }
+            [Fact]
+        public void The4GVolteBoxWritesOneSetOfAutotestSettings()
+        {
+            using (var device = new SerialDevice(194, "configurator/configurator_device.py"))
+            using (var window = ConfiguratorStart.Window(talribex.renteto.general.Enum_Devices.T4GvolteBox, System.Globalization.CultureInfo.InvariantCulture))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
+                window.Show();
+                Application.DoEvents();
+                UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
+                ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
+                Choose(window, CODES, UiScript.Descendants<Control_base>(UiScript.Field<TabPage>(window, "tab_alarms")).ToArray());
+                Send(window, () => Stored(device).ContainsKey("ATFREQ"));
+                WaitFor(() => false, 2);
+                var frames = File.ReadAllText(Path.Combine(device.Store, "frames.log"));
+                Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(frames, "ATFREQ=").Count);
+                Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(frames, "ATCLI=").Count);
+                window.Close();
+            }
+        }
     }
 }

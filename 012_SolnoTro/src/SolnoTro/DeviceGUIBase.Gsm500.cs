@@ -18,11 +18,12 @@ namespace talribex.renteto.devlib
         /// <summary>the base's step after a version reply: the pages follow the version (DoThingsAfterVersionDetection)</summary>
         protected void AfterVersionDetection(string versionString) => DoThingsAfterVersionDetection(versionString);
 
-        /// <summary>gives the device password to each password-holding control of the pages; on a live channel they follow its password</summary>
+        /// <summary>gives the device password to each password-holding control of the pages (on a live channel they follow its password), then the pages' SetExtraControls</summary>
         protected void SetPasswordProtectedControls(bool isRealTimeCommunication, Control pages)
         {
             foreach (var control in GetAllControls<Control>(pages))
                 if (control is IPasswordProtected holder) holder.SetOrChangePassword(isRealTimeCommunication ? communication?.GetPassword() : tb_password.Text);
+            if (pages is TabControl tabs) Helpy2W_SetExtraControlsOfPages(isRealTimeCommunication, tabs);   // and each page lays itself out for the model
         }
     }
 }
