@@ -39,22 +39,18 @@ namespace talribex.renteto.devlib.helpy2w {
     }
     //device specific code
     public void SetSpecificDeviceControls() {
-#if H2W_XG_PAGES
       //riempo qualche array per laspeaker
       if( page_advanced_xg_P100_speaker1 != null ) {
         page_advanced_xg_P100_speaker1.FillLabels();
         page_advanced_xg_P100_speaker1.SpeakerCount = 1;
       }
-#endif
 
       if( panel_DB91 != null ) panel_DB91.SetLabelsAndVariables();
 
       if( panel_Comnet1 != null )
         panel_Comnet1.SetCallBackForProgrees( new System.EventHandler(
           delegate ( object sender, System.EventArgs args ) {
-#if H2W_PENDING_PAGES
             page_device.SetInfoFromDTD4();
-#endif
             tabBlock.SelectedTab = tab_device;
           }
         ) );
@@ -67,7 +63,6 @@ namespace talribex.renteto.devlib.helpy2w {
       System.Version version;
       ProductCustomization customization;
       string vendor;
-#if H2W_XG_PAGES
       if( !versionString.Contains( m.XG ) ) { //nessuna versione intermedia	xg
         page_phonebook_xg1.hideRow( m.EMPTY ); //nascondo i protocolli X3
         page_device.hideCodiceProdotto(); //nascondo campo codice
@@ -80,7 +75,6 @@ namespace talribex.renteto.devlib.helpy2w {
           page_device.hideBtnConfigFile(); //nascondo il bottone configurazione GW in base al codice prodotto        
         }
       }
-#endif
       return ConnectionSelector.NO_VERSION_CODE_USED;
     }
 

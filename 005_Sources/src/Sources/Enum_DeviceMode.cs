@@ -24,5 +24,6 @@ namespace talribex.renteto.communicators {
       , smsMode=SMSDIRECT, smsModeFixedTimings=SMS2DTMF, OperatingMode=HE_CONTROL // the names 012's device window uses
       , AppMode=SERIAL|OFFLINE // the modes of the gsm3gmod devices' tables (014): the module on its serial line, offline
       , DEVMODE_GSMNETWORK=SERIAL|OFFLINE|SECURE_DIGITAL, DEVMODE_GSMNOBATNETWORK=SERIAL|OFFLINE|SECURE_DIGITAL // the GSM500 Net models (013)
+      , CompactQ=512 // the Helpy Compact Q's inputs page (016): the device mode its window's designer gives it
     }
   }

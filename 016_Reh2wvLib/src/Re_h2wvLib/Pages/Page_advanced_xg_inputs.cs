@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace talribex.renteto.devlib.helpy2w.Pages
 {
-    public class Page_advanced_xg_inputs : Page__model
+    public partial class Page_advanced_xg_inputs : Page__model
     {
         private System.ComponentModel.IContainer components;
         private controls.SimpleElements.TitleLabel label2;
@@ -71,6 +71,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                 case Enum_Devices._9W:
                 case Enum_Devices._9W_XG:
                 case Enum_Devices.HELPY2W_4G:
+                case Enum_Devices.H2WVQ:
                     tableLayoutPanel5.addRow(control_timerMinuteHour1);
                     tableLayoutPanel5.addRow(control_timerMinuteHour2);
                     tableLayoutPanel5.addRow(control_timerMinuteHour3);

@@ -11,8 +11,14 @@ namespace talribex.renteto.devlib.helpy2w
     {
         internal const string PRODUCT_NAME = "Helpy Compact Q";
 
-        /// <summary>the constructor's setup after the designer (the Controller's SetSpecificDeviceControls)</summary>
-        private void magic() => SetSpecificDeviceControls();
+        /// <summary>the constructor's setup after the designer: the tabs' titles from its .resx (the designer's are placeholders),
+        /// then the Controller's SetSpecificDeviceControls</summary>
+        private void magic()
+        {
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_Helpy_Compact_Q));
+            foreach (var tab in new[] { tab_phonebook, tab_call, tab_device, tab_inputs, tab_advanced_1 }) resources.ApplyResources(tab, tab.Name);
+            SetSpecificDeviceControls();
+        }
 
         private void InitDeviceTables(out NameResourceClass resource) =>
             resource = Helpy2W_Tables.Set(this, PRODUCT_NAME, "H2WVQ", "MASTERVOICE");

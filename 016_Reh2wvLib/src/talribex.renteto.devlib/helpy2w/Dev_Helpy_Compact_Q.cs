@@ -9,9 +9,7 @@ namespace talribex.renteto.devlib.helpy2w
         private System.ComponentModel.IContainer components;
         private Pages.Page_protocols page_protocols1;
         private System.Windows.Forms.TabPage tab_inputs;
-#if H2W_XG_PAGES
         private Pages.Page_advanced_xg_inputs page_advanced_xg_inputs1;
-#endif
         private Pages.Page_phonebook_xg page_phonebook;
         private System.Windows.Forms.TabPage tab_advanced_1;
         private Page_advanced_xg_P100_alarms page_advanced_xg_1;
@@ -50,7 +48,6 @@ namespace talribex.renteto.devlib.helpy2w
         /// </summary>
         public void SetSpecificDeviceControls()
         {
-#if H2W_XG_PAGES
             SetHandsFreeControls(tab_handsFree_audio);
             SetHandsFreeControls(tab_handsFree_config);
 
@@ -58,7 +55,6 @@ namespace talribex.renteto.devlib.helpy2w
 
             page_device.SweldaVikUiEnabled();
             page_device.SetComponentDictionariesAndNAT();
-#endif
         }
 
         /// <summary>
@@ -88,9 +84,7 @@ namespace talribex.renteto.devlib.helpy2w
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dev_Helpy_Compact_Q));
             this.page_protocols1 = new Pages.Page_protocols();
             this.tab_inputs = new System.Windows.Forms.TabPage();
-#if H2W_XG_PAGES
             this.page_advanced_xg_inputs1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_inputs();
-#endif
             this.page_phonebook = new Pages.Page_phonebook_xg();
             this.tab_advanced_1 = new System.Windows.Forms.TabPage();
             this.page_advanced_xg_1 = new talribex.renteto.devlib.helpy2w.Pages.Page_advanced_xg_P100_alarms();
@@ -147,16 +141,13 @@ namespace talribex.renteto.devlib.helpy2w
             // 
             // tab_inputs
             // 
-#if H2W_XG_PAGES
             this.tab_inputs.Controls.Add(this.page_advanced_xg_inputs1);
-#endif
             this.tab_inputs.Location = new System.Drawing.Point(4, 29);
             this.tab_inputs.Name = "tab_inputs";
             this.tab_inputs.Size = new System.Drawing.Size(1468, 672);
             this.tab_inputs.Text = "3";
             this.tab_inputs.ToolTipText = "3";
             this.tab_inputs.UseVisualStyleBackColor = true;
-#if H2W_XG_PAGES
             // 
             // page_advanced_xg_inputs1
             // 
@@ -170,7 +161,6 @@ namespace talribex.renteto.devlib.helpy2w
             this.page_advanced_xg_inputs1.ROW_HEIGHT = 30;
             this.page_advanced_xg_inputs1.SetDeviceMode = talribex.renteto.communicators.Enum_DeviceMode.CompactQ;
             this.page_advanced_xg_inputs1.Size = new System.Drawing.Size(1420, 585);
-#endif
             // 
             // page_phonebook
             // 
