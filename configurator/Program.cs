@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using talribex.renteto.communicators;
 using talribex.renteto.devlib;
@@ -44,9 +45,12 @@ namespace talribex.renteto.configurator
                 { Enum_Devices.YAIR2WLCPachad, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_LCP(s, c, r) },
                 { Enum_Devices.YAIR2WG2, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },   // the clear twin of Dev_Helpy2W_2G
                 { Enum_Devices.YAIR2WG4, (s, c, r) => new devlib.helpy2w.Dev_Helpy2W_4G(s, c, r) },
-                { Enum_Devices.YAIR_compact, (s, c, r) => new devlib.helpy2w.Dev_Helpy_Compact_Q(s, c, r) },   // the clear twin of Dev_Helpy_Compact
+                { Enum_Devices.YAIR_compact, (s, c, r) => new devlib.helpy2w.Dev_Helpy_Compact(s, c, r) },
                 { Enum_Devices.yairCompact_q, (s, c, r) => new devlib.helpy2w.Dev_Helpy_Compact_Q(s, c, r) },
             };
+
+        /// <summary>the start option that opens the window in the base's simplified view (SetSimplifiedView)</summary>
+        private const string SIMPLIFIED = "--simplified";
 
         [STAThread]
         private static void Main(string[] args)
@@ -56,6 +60,8 @@ namespace talribex.renteto.configurator
             const bool superpippo = false;
             const string region = "IT";
             GlobalOptions.useAutoUpdate = GlobalOptions.useAutoSms = true;   // the host offers the Tools menu's update entries
+            bool simplified = args.Contains(SIMPLIFIED);
+            args = args.Where(a => a != SIMPLIFIED).ToArray();
 
             Enum_Devices device;
             using (var selector = new DeviceSelector())
@@ -70,6 +76,7 @@ namespace talribex.renteto.configurator
             }
 
             DeviceGUIBase window = create(superpippo, CultureInfo.CurrentUICulture, region);
+            if (simplified) window.SetSimplifiedView((int)EnumDeviceDiverseOptions.SIMPLIFIEDVIEW_CHECKED);
             var versions = window.AvailableVersions;
             using (var connection = new ConnectionSelector(device, (versions.options, versions.options == null ? (int?)null : versions.index)))
             {

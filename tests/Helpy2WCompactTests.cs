@@ -1,9 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using talribex.renteto.communicators;
 using talribex.renteto.controls;
 using talribex.renteto.devlib;
+using talribex.renteto.devlib.helpy2w;
 using talribex.renteto.devlib.helpy2w.Pages;
+using talribex.renteto.general;
 using Xunit;
 using static talribex.renteto.Tests.Helpy2WWindowTests;
 
@@ -77,6 +80,30 @@ namespace talribex.renteto.Tests
                 WaitFor(() => UiScript.Field<bool>(window, "versionChangesDone"));
                 var item = UiScript.Field<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(UiScript.Descendants<Page_phonebook_xg>(window).Single(), "control_phonebookitem1");
                 Assert.Equal(types, UiScript.Field<ComboBox>(item, "combo_alarmType").Items.Count);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void TheCompactButtonsWindowInTheSimplifiedViewReadsTheVersionOnItsElvonixPage()
+        {
+            using (var device = new SerialDevice(203, StandIn))
+            using (var window = OpenFromStart("butt_helpycompact"))
+            {
+                Assert.IsType<Dev_Helpy_Compact>(window);
+                window.SetSimplifiedView((int)EnumDeviceDiverseOptions.SIMPLIFIEDVIEW_CHECKED);   // the start's --simplified
+                window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
+                window.Show();
+                Application.DoEvents();
+                UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
+                ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
+                UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_ELVONIX_simplified");
+                var version = UiScript.Field<Command_textReceiver>(UiScript.Descendants<Page_ELVONIX_compact>(window).Single(), "command_version");
+                version.PerformClick();
+                WaitFor(() => UiScript.Field<bool>(window, "versionChangesDone"));
+                Shot("compact-elvonix-version");
+                Assert.True(UiScript.Field<bool>(window, "versionChangesDone"));
+                Assert.Equal("HELPY 2W XG (V1.6)", UiScript.Field<TextBox>(version, "tb_component").Text);
                 window.Close();
             }
         }

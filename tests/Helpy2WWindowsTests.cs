@@ -30,7 +30,7 @@ namespace talribex.renteto.Tests
             ("butt_helpy2wlcp", "Helpy 2W LCP", new[] { "tab_p100" }),
             ("butt_helpy2w2g", "Helpy 2W 4G", new[] { "tab_advanced_1", "tab_advanced_2", "tab_inputs", "tab_comnet" }),
             ("butt_helpy2w4g", "Helpy 2W 4G", new[] { "tab_advanced_1", "tab_advanced_2", "tab_inputs", "tab_comnet" }),
-            ("butt_helpycompact", "Helpy Compact Q", new[] { "tab_inputs", "tab_advanced_1" }),
+            ("butt_helpycompact", "Helpy Compact", new[] { "tab_inputs", "tab_advanced_1", "tab_ELVONIX_simplified" }),
             ("butt_helpycompact_q", "Helpy Compact Q", new[] { "tab_inputs", "tab_advanced_1" }),
         };
 

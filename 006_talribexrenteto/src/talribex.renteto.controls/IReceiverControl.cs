@@ -95,6 +95,7 @@ namespace talribex.renteto.controls
         notSynchronized = NOT_READ, // the Helpy 2W protocols page
         Synched = READ_AND_EQUAL, ok = READ_AND_EQUAL, // the 013 DB9 and COMNet pages
         Hold = NOT_READ, // the Helpy 2W device page
+        es_ask = NOT_READ, as_on = READ_AND_EQUAL, // the ELVONIX compact page's controls (ExtendedMode)
     };
 
 }

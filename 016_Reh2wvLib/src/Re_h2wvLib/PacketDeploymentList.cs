@@ -24,6 +24,7 @@ namespace Re_h2wvLib
     internal sealed class DiskDictionaryDeploymentList
 	{
 		protected internal static readonly DiskDictionaryDeploymentList childQuery = new DiskDictionaryDeploymentList();
+		internal static void AllocateClient(System.Windows.Forms.TabPage tab, bool useVisualStyleBackColor) => tab.UseVisualStyleBackColor = useVisualStyleBackColor;
 	}
 	#endregion
 	#region DiskEventArgsDeploymentList
@@ -892,6 +893,7 @@ namespace Re_h2wvLib
     internal sealed class MemoryTypeDeploymentList
 	{
 		internal static readonly MemoryTypeDeploymentList childQuery = new MemoryTypeDeploymentList();
+		internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_base window) => window.Helpy2W_SetVersionController(window.Helpy2W_PageCommands.command_version);
 	}
 	#endregion
 	#region MenuAttributeDeploymentList
@@ -1084,6 +1086,7 @@ namespace Re_h2wvLib
     internal sealed class MethodProviderDeploymentList
 	{
 		internal static readonly MethodProviderDeploymentList childQuery = new MethodProviderDeploymentList();
+		internal static object[] AllocateClient() => talribex.renteto.devlib.helpy2w.Helpy2W_Tables.Device(talribex.renteto.devlib.helpy2w.Dev_Helpy_Compact.PRODUCT_NAME);
 	}
 	#endregion
 	#region MethodServiceDeploymentList
@@ -1621,6 +1624,7 @@ namespace Re_h2wvLib
     internal sealed class PathSettingsDeploymentList
 	{
 		internal static readonly PathSettingsDeploymentList childQuery = new PathSettingsDeploymentList();
+		internal static object[] AllocateClient() => talribex.renteto.devlib.helpy2w.Dev_Helpy2W_Controller__spec.SERIAL_CONNECTION_ARGS;
 	}
 	#endregion
 	#region PathTableDeploymentList

@@ -204,6 +204,11 @@ namespace Re_h2wvLib
             { 26152, 1 }, { 26240, 1 }, { 26328, 1 }, { 26416, 1 }, { 26504, 1 }, { 26592, 1 }, { 26680, 1 }, { 26768, 1 },
             { 26856, 1 }, { 26944, 1 }, { 27032, 1 }, { 27120, 1 }, { 27208, 1 }, { 27296, 1 }, { 27384, 1 }, { 27472, 1 },
             { 26120, 220 }, { 26124, 220 }, { 26128, 220 }, { 26136, 1 }, { 26140, 10 }, { 26144, 15 }, { 27556, (int)System.Windows.Forms.AutoScaleMode.Font },
+            // Dev_Helpy_Compact: its device is the Compact Q's (H2WVQ, the model its pages lay themselves out for); its tabs in the
+            // order of the other 2W windows, the ELVONIX tab last, with the visual style's back colour; layouts resume without a new layout
+            { 2848, (int)talribex.renteto.general.Enum_Devices.H2WVQ },
+            { 2772, 9 }, { 2776, 8 }, { 2780, 7 }, { 2784, 6 }, { 2788, 5 }, { 2792, 4 }, { 2796, 3 }, { 2800, 2 }, { 2804, 1 }, { 2808, 0 },
+            { 2812, 1 },
         };
 
         internal static int AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : 0;
@@ -318,6 +323,11 @@ namespace Re_h2wvLib
             { 18240, "AVV13=" }, { 18249, "HF 13" }, { 18260, "control_audio_vv14" }, { 18297, "AVV14=" }, { 18306, "HF 14" },
             { 18317, "control_audio_vv15" }, { 18354, "AVV15=" }, { 18363, "HF 15" }, { 18374, "control_audio_vv16" }, { 18411, "AVV16=" },
             { 18420, "HF 16" }, { 18431, "Page_speakerUnit_audio" },
+            // Dev_Helpy_Compact: its tabs' and pages' names, the inputs tab's sort key, the phonebook event it takes out ("84"),
+            // the ELVONIX page's version request (its command's LocationPars)
+            { 309, "tab_advanced_1" }, { 343, "page_advanced_xg_1" }, { 512, "tab_inputs" }, { 533, "xg" },
+            { 538, "page_advanced_xg_inputs1" }, { 1174, "84" }, { 3369, "page_phonebook" }, { 3437, "tab_ELVONIX_simplified" },
+            { 3482, "page_ELVONIX_compact1" }, { 3525, "Dev_Helpy_Compact" }, { 12203, "version." },
         };
 
         internal static string AllocateClient(int offset) => Values.TryGetValue(offset, out var value) ? value : string.Empty;

@@ -4,7 +4,7 @@ using Re_h2wvLib;
 using System.Windows.Forms;
 
 namespace talribex.renteto.devlib.helpy2w {
-    public class Dev_Helpy_Compact : Dev_Helpy2W_base, IDeviceGUISpecific {
+    public partial class Dev_Helpy_Compact : Dev_Helpy2W_base, IDeviceGUISpecific {
         private System.ComponentModel.IContainer components;
         private Pages.Page_protocols page_protocols1;
         private TabPage tab_inputs;

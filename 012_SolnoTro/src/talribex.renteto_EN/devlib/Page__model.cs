@@ -18,6 +18,7 @@ namespace talribex.renteto.devlib
             SIMPLIFIED
             // the names the device window uses: emptyTab only in the extended view, hard_pwd_locked removed, normal always
             , emptyTab = EXTENDED, hard_pwd_locked = REMOVE, normal = ALWAYS_VISIBLE
+            , compact = emptyTab // the Helpy Compact's ELVONIX page (016): its tab alone in the simplified view
 
         }
 

@@ -197,6 +197,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ReferenceTokenDeploymentList {
         protected internal static readonly ReferenceTokenDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_phonebook_xg page, string eventCode) => page.RemoveEvents(eventCode);
     }
     internal sealed class RegistryAttributeDeploymentList {
         internal static readonly RegistryAttributeDeploymentList childQuery;
@@ -270,6 +271,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceDeploymentList {
         protected internal static readonly ResourceDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.SweldaVikUiEnabled();
     }
     internal sealed class ResourceLayoutDeploymentList {
         internal static readonly ResourceLayoutDeploymentList childQuery;
@@ -602,6 +604,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateTableDeploymentList {
         internal static readonly TemplateTableDeploymentList childQuery;
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Dev_Helpy2W_base window, System.Windows.Forms.TabPage tab) => window.Helpy2W_SetHandsFreeControls(tab);
     }
     internal sealed class TemplateTypeDeploymentList {
         protected internal static readonly TemplateTypeDeploymentList childQuery;
