@@ -182,6 +182,13 @@ namespace talribex.renteto.Tests
             }
         }
 
+    }
+
+    /// <summary>002's SMS server example (smsserver/) in a runner of its own, as Gsm500SmsServerTests: SMS senders' threads must not run beside other tests</summary>
+    public class SmsServerExampleTests
+    {
+        private const string Device = "configurator/configurator_device.py";
+
         [Fact]
         public void TheSmsServerExampleCarriesTheSmsChannelOfSmscConfigsServerLine()
         {
