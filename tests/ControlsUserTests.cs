@@ -78,7 +78,12 @@ namespace talribex.renteto.Tests
             int Asked() => File.Exists(Path.Combine(device.Store, "frames.log")) ? File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Count(l => l.Contains(last)) : 0;
             var before = Asked();
             var shown = Toolbar(window, "butt_serial_readAll", () => Asked() > before && UiScript.Field<Control>(window, "mainControl").Visible);
-            for (var until = DateTime.Now.AddMilliseconds(500); DateTime.Now < until; Thread.Sleep(20)) Application.DoEvents();   // the last answer parsed
+            long Frames() => new FileInfo(Path.Combine(device.Store, "frames.log")).Length;
+            for (var (size, quiet, until) = (Frames(), DateTime.Now.AddMilliseconds(1000), DateTime.Now.AddSeconds(30)); DateTime.Now < quiet && DateTime.Now < until; Thread.Sleep(20))
+            {   // the read's last exchanges answered and parsed: the device's log quiet for a second
+                Application.DoEvents();
+                if (Frames() != size) (size, quiet) = (Frames(), DateTime.Now.AddMilliseconds(1000));
+            }
             return shown;
         }
 
