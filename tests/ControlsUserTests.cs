@@ -188,7 +188,7 @@ namespace talribex.renteto.Tests
                     UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
                     UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
                     Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
-                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && (threshold == null || Stored(device).ContainsKey("PAL3"))));
+                    shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && (threshold == null || Stored(device).TryGetValue("PAL3", out var t) && t == "20")));
                     Assert.True(shown.Count == 2, string.Join(" | ", shown));   // the two questions, no refusal
                     ReadAll(window, device, last);
                     Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
