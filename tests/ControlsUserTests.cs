@@ -78,13 +78,19 @@ namespace talribex.renteto.Tests
             int Asked() => File.Exists(Path.Combine(device.Store, "frames.log")) ? File.ReadAllLines(Path.Combine(device.Store, "frames.log")).Count(l => l.Contains(last)) : 0;
             var before = Asked();
             var shown = Toolbar(window, "butt_serial_readAll", () => Asked() > before && UiScript.Field<Control>(window, "mainControl").Visible);
+            Quiet(device);
+            return shown;
+        }
+
+        /// <summary>the window's last exchanges answered and parsed: the device's log quiet for a second</summary>
+        private static void Quiet(SerialDevice device)
+        {
             long Frames() => new FileInfo(Path.Combine(device.Store, "frames.log")).Length;
             for (var (size, quiet, until) = (Frames(), DateTime.Now.AddMilliseconds(1000), DateTime.Now.AddSeconds(30)); DateTime.Now < quiet && DateTime.Now < until; Thread.Sleep(20))
-            {   // the read's last exchanges answered and parsed: the device's log quiet for a second
+            {
                 Application.DoEvents();
                 if (Frames() != size) (size, quiet) = (Frames(), DateTime.Now.AddMilliseconds(1000));
             }
-            return shown;
         }
 
         /// <summary>a Net model's table: its COMNet and DB9 values, APN user and password empty</summary>
@@ -190,6 +196,7 @@ namespace talribex.renteto.Tests
                     Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
                     shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && (threshold == null || Stored(device).TryGetValue("PAL3", out var t) && t == "20")));
                     Assert.True(shown.Count == 2, string.Join(" | ", shown));   // the two questions, no refusal
+                    Quiet(device);   // the send's last frames answered before the read
                     ReadAll(window, device, last);
                     Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
                     if (threshold != null) Assert.Equal("20", UiScript.Field<TextBox>(threshold, "tb_component").Text);
