@@ -74,7 +74,7 @@ namespace talribex.renteto.Tests
                 ((Button)f.AcceptButton).PerformClick();
                 return true;
             };
-            using (UiScript.RunWithin(30000, ok, ok, ok))
+            using (UiScript.RunWithin(30000, ok, ok, ok, ok))
             {
                 start();
                 var until = DateTime.Now.AddSeconds(seconds);
