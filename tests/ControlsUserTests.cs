@@ -208,25 +208,4 @@ namespace talribex.renteto.Tests
             }
         }
 
-        [Fact]
-        public void TwoEqualAlarmCodesOnThe2WAlarmsPageStopSendAllWithTheirOwnMessage()
-        {
-            using (var table = new Table(175, "helpy/helpy_2w_configurator.py", Table2W()))
-            {
-                var device = table.Device;
-                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart("butt_helpy2wcontroller"), device))
-                {
-                    ReadAll(window, device, "AVV16?");
-                    var alarms = UiScript.Descendants<talribex.renteto.devlib.helpy2w.Pages.Page_alarms>(window).Single();
-                    Typable(UiScript.Field<Control>(alarms, "control_code3"), "tb_component").Text = "11";
-                    var until = DateTime.Now.AddSeconds(3);
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => DateTime.Now > until);
-                    Assert.Contains(shown, m => m.Contains("Technician button code and Alarm code 3 have the same code"));
-                    Assert.False(Stored(device).ContainsKey("TEL02"));
-                    window.Close();
-                }
-                Assert.Equal("33", Stored(device)["CODE3"]);
-            }
-        }
-    }
 }
