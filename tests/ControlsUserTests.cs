@@ -207,5 +207,5 @@ namespace talribex.renteto.Tests
                 Assert.Equal(button.Contains("controller") ? null : "20", Stored(device).TryGetValue("PAL3", out var pal) ? pal : null);
             }
         }
-
+    }
 }
