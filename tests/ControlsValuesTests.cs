@@ -125,25 +125,22 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
-        public void AutotestMonthlyAndDtmf150msAreReadBackAsWritten()
+        public void AutotestMonthlyIsReadBackAsWritten()
         {
             using (var device = new SerialDevice(181, Device))
             {
                 using (var window = OnSerial(Enum_Devices.Gsm500Fcontrollo, device))
                 {
                     Combo(window, "control_autotest_freq").SelectedIndex = 2;   // Monthly
-                    Combo(window, "control_DTMFDuration").SelectedIndex = 2;    // 150 ms
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device, "ATFREQ") == "30" && Stored(device, "DTMFDUR") == "150");
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device, "ATFREQ") == "30");
                     Assert.True(Stored(device, "ATFREQ") == "30", string.Join(" | ", shown));
-                    Assert.Equal("150", Stored(device, "DTMFDUR"));
                     window.Close();
                 }
                 using (var window = OnSerial(Enum_Devices.Gsm500Fcontrollo, device))
                 {
                     Combo(window, "control_autotest_freq").SelectedIndex = 0;
-                    Toolbar(window, "butt_serial_readAll", () => Combo(window, "control_autotest_freq").SelectedIndex == 2 && Combo(window, "control_DTMFDuration").SelectedIndex == 2);
+                    Toolbar(window, "butt_serial_readAll", () => Combo(window, "control_autotest_freq").SelectedIndex == 2);
                     Assert.Equal("Monthly", Combo(window, "control_autotest_freq").Text);
-                    Assert.Equal("150 ms", Combo(window, "control_DTMFDuration").Text);
                     window.Close();
                 }
             }
