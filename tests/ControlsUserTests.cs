@@ -93,6 +93,16 @@ namespace talribex.renteto.Tests
             }
         }
 
+        /// <summary>a new value sent with the toolbar's smart send, until done() holds: the commands the device got (code=value)</summary>
+        private static List<string> SmartSend(DeviceGUIBase window, SerialDevice device, Func<bool> done)
+        {
+            var log = Path.Combine(device.Store, "frames.log");
+            var before = File.ReadAllLines(log).Length;
+            Toolbar(window, "butt_serial_smart", done);
+            Quiet(device);
+            return File.ReadAllLines(log).Skip(before).SelectMany(f => f.Substring(f.IndexOf('#') + 1).Split(';')).ToList();
+        }
+
         /// <summary>a Net model's table: its COMNet and DB9 values, APN user and password empty</summary>
         private const string NetTable = "{\"APN\": \"internet.it\", \"COMNETURL\": \"comnet.test\", \"COMNETPORT\": \"5000\", \"DB9SET\": \"300,OFF,BIC,CAN,\", \"CANID\": \",0001,0001\", "
             + "\"CANFILTER\": \"00000000000000000000000000000000,00000000000000000000000000000000A1\", \"PHONE1P\": \"0211111111,0211111111\"}";
@@ -120,12 +130,14 @@ namespace talribex.renteto.Tests
                     ReadAll(window, device, last);
                     Assert.Equal("user1", UiScript.Field<TextBox>(text, "tb_component").Text);
                     Assert.Equal("0233333333", Number(3).Text);
+                    UiScript.Field<TextBox>(text, "tb_component").Text = "user2";   // one more change: smart send writes it alone
+                    Assert.Equal(new[] { code + "=user2" }, SmartSend(window, device, () => Stored(device).TryGetValue(code, out var v) && v == "user2"));
                     UiScript.Field<ToolStripMenuItem>(window, "cleanAllToolStripMenuItem").PerformClick();   // Tools > Clean all: emptied, still open to typing
                     Typable(text, "tb_component");
                     Typable(Number(3));
                     window.Close();
                 }
-                Assert.Equal("user1", Stored(device)[code]);
+                Assert.Equal("user2", Stored(device)[code]);
                 Assert.EndsWith("0233333333", Stored(device)[phone + (phone == "PHONE" ? "3P" : "3")]);
                 Assert.EndsWith("0211111111", Stored(device)[phone + (phone == "PHONE" ? "1P" : "1")]);
             }
@@ -144,7 +156,7 @@ namespace talribex.renteto.Tests
                 {
                     var shown = ReadAll(window, device, "SMSNUM?");
                     var slot = UiScript.Field<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(window, "control_phonebookitem3");
-                    UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
+                    UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 0;   // Voice, the type list's first
                     UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
                     Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
                     var id = Typable(UiScript.Field<Control>(window, "ctrlID_P100Protocol"), "tb_component");
@@ -154,11 +166,13 @@ namespace talribex.renteto.Tests
                     ReadAll(window, device, "SMSNUM?");
                     Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
                     Assert.Equal("5678", id.Text);
+                    id.Text = "5679";   // one more change: smart send writes it alone
+                    Assert.Equal(new[] { "IDP100=5679" }, SmartSend(window, device, () => Stored(device).TryGetValue("IDP100", out var v) && v == "5679"));
                     window.Close();
                 }
-                Assert.Equal("1,1,+393331234567", Stored(device)["TEL03"]);
+                Assert.Equal("0,1,+393331234567", Stored(device)["TEL03"]);
                 Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
-                Assert.Equal("5678", Stored(device)["IDP100"]);
+                Assert.Equal("5679", Stored(device)["IDP100"]);
             }
         }
 
@@ -191,7 +205,7 @@ namespace talribex.renteto.Tests
                     var threshold = UiScript.Descendants<Control_textbox>(window).SingleOrDefault(c => c.Command == "PAL3=");   // the xg models' P100 alarms page
                     if (threshold != null) Typable(threshold, "tb_component").Text = "20";
                     var slot = UiScript.Descendants<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(window).Single(c => c.Command.StartsWith("TEL03"));
-                    UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 1;
+                    UiScript.Field<ComboBox>(slot, "combo_alarmType").SelectedIndex = 0;   // Voice, the type list's first
                     UiScript.Field<ComboBox>(slot, "combo_alarmMode").SelectedIndex = 1;
                     Typable(slot, "tb_phone", "tb_phone").Text = "+393331234567";
                     shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && (threshold == null || Stored(device).TryGetValue("PAL3", out var t) && t == "20")));
@@ -200,11 +214,34 @@ namespace talribex.renteto.Tests
                     ReadAll(window, device, last);
                     Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
                     if (threshold != null) Assert.Equal("20", UiScript.Field<TextBox>(threshold, "tb_component").Text);
+                    Typable(slot, "tb_phone", "tb_phone").Text = "+393337654321";   // one more change: smart send writes it alone
+                    Assert.Equal(new[] { "TEL03=0,1,+393337654321" }, SmartSend(window, device, () => Stored(device).TryGetValue("TEL03", out var v) && v.EndsWith("7654321")));
                     window.Close();
                 }
-                Assert.Equal("1,1,+393331234567", Stored(device)["TEL03"]);
+                Assert.Equal("0,1,+393337654321", Stored(device)["TEL03"]);
                 Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
                 Assert.Equal(button.Contains("controller") ? null : "20", Stored(device).TryGetValue("PAL3", out var pal) ? pal : null);
+            }
+        }
+
+        [Fact]
+        public void TwoEqualAlarmCodesOnThe2WAlarmsPageStopSendAllWithTheirOwnMessage()
+        {
+            using (var table = new Table(175, "helpy/helpy_2w_configurator.py", Table2W()))
+            {
+                var device = table.Device;
+                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart("butt_helpy2wcontroller"), device))
+                {
+                    ReadAll(window, device, "AVV16?");
+                    var alarms = UiScript.Descendants<talribex.renteto.devlib.helpy2w.Pages.Page_alarms>(window).Single();
+                    Typable(UiScript.Field<Control>(alarms, "control_code3"), "tb_component").Text = "11";
+                    var until = DateTime.Now.AddSeconds(3);
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => DateTime.Now > until);
+                    Assert.Contains(shown, m => m.Contains("Technician button code and Alarm code 3 have the same code"));
+                    Assert.False(Stored(device).ContainsKey("TEL02"));
+                    window.Close();
+                }
+                Assert.Equal("33", Stored(device)["CODE3"]);
             }
         }
     }

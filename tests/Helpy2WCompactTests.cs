@@ -98,7 +98,10 @@ namespace talribex.renteto.Tests
                 UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
                 ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
                 UiScript.Field<TabControl>(window, "tabBlock").SelectedTab = UiScript.Field<TabPage>(window, "tab_ELVONIX_simplified");
-                var version = UiScript.Field<Command_textReceiver>(UiScript.Descendants<Page_ELVONIX_compact>(window).Single(), "command_version");
+                var page = UiScript.Descendants<Page_ELVONIX_compact>(window).Single();
+                var version = UiScript.Field<Command_textReceiver>(page, "command_version");
+                page.tableLayoutPanel5.ScrollControlIntoView(version);
+                Assert.True(page.Height > 0 && version.Bounds.IntersectsWith(page.tableLayoutPanel5.ClientRectangle));   // the tab shows it
                 version.PerformClick();
                 WaitFor(() => UiScript.Field<bool>(window, "versionChangesDone"));
                 Shot("compact-elvonix-version");

@@ -23,6 +23,12 @@ namespace talribex.renteto.devlib.helpy2w
                 commandSender = page_ELVONIX_compact1;
                 tabBlock.TabPages.Remove(tab_commands);   // its commands (their version receiver first) give way to the ELVONIX page's
             }
+            var table = page_ELVONIX_compact1.tableLayoutPanel5;
+            table.AutoScroll = true;   // its 40 rows fill the tab (the page docked in it, .resx)
+            // its columns as its rows use them: the titles (column 0) as wide as their texts, the controls (column 1) the rest
+            // (the designer's column styles are the other way round, the controls 20 px wide)
+            table.ColumnStyles[0] = new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize);
+            table.ColumnStyles[1] = new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F);
             var lists = UiItems(page_phonebook).First();
             foreach (var item in UiItems(page_ELVONIX_compact1))
             {

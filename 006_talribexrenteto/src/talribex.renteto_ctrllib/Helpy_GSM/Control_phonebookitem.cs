@@ -31,7 +31,7 @@ namespace talribex.renteto.controls.Helpy_GSM
 
         [System.ComponentModel.Category("Z Programmazione")]
         public int DefaultComboIndex
-        { get; set; }
+        { get; set; } = -1;
 
         [System.ComponentModel.Category("Z Layout")]
         public int Combo_mode_width
