@@ -24,15 +24,7 @@ namespace talribex.renteto.Tests
     {
         private const string Device = "configurator/configurator_device.py";
 
-        private static DeviceGUIBase OnSerial(DeviceGUIBase window, SerialDevice device)
-        {
-            window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
-            window.Show();
-            Application.DoEvents();
-            UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
-            ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
-            return window;
-        }
+        private static DeviceGUIBase OnSerial(DeviceGUIBase window, SerialDevice device) => Helpy2WWindowTests.OnSerial(window, device);
 
         private static DeviceGUIBase Gsm(Enum_Devices button, SerialDevice device) => OnSerial(ConfiguratorStart.Window(button, CultureInfo.InvariantCulture), device);
 

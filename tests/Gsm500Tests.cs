@@ -33,15 +33,7 @@ namespace talribex.renteto.Tests
         /// <summary>the window on the serial stand-in, its password given as the user does</summary>
         private static DeviceGUIBase OpenOnSerial(Enum_Devices button, SerialDevice device) => OnSerial(Start(button), device);
 
-        private static DeviceGUIBase OnSerial(DeviceGUIBase window, SerialDevice device)
-        {
-            window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
-            window.Show();
-            Application.DoEvents();
-            UiScript.Field<TextBox>(window, "tb_password").Text = "1234";
-            ((Button)UiScript.Field<Control>(window, "butt_changePassword")).PerformClick();
-            return window;
-        }
+        private static DeviceGUIBase OnSerial(DeviceGUIBase window, SerialDevice device) => Helpy2WWindowTests.OnSerial(window, device);
 
         /// <summary>answers a message box with its first button (OK), noting its text</summary>
         private static bool Answer(Form form, List<string> shown)

@@ -44,9 +44,11 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>the window on the configurator stand-in (serial pairs 130-139), its password given as the user does</summary>
-        internal static DeviceGUIBase OnSerial(string button, SerialDevice device)
+        internal static DeviceGUIBase OnSerial(string button, SerialDevice device) => OnSerial(OpenFromStart(button), device);
+
+        /// <summary>the window on the serial stand-in, shown, its password given</summary>
+        internal static DeviceGUIBase OnSerial(DeviceGUIBase window, SerialDevice device)
         {
-            var window = OpenFromStart(button);
             window.SetWorkingMode(Enum_DeviceMode.SERIAL, device.Port);
             window.Show();
             Application.DoEvents();
