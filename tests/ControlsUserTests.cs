@@ -236,5 +236,41 @@ namespace talribex.renteto.Tests
                 Assert.Equal("33", Stored(device)["CODE3"]);
             }
         }
+
+        /// <summary>keys typed on the display, as the user's (xdotool), and the window's answer to them</summary>
+        private static void Keys(string xdotool)
+        {
+            Process.Start(new ProcessStartInfo("xdotool", xdotool) { UseShellExecute = false }).WaitForExit();
+            for (var until = DateTime.Now.AddMilliseconds(300); DateTime.Now < until; Thread.Sleep(20)) Application.DoEvents();
+        }
+
+        [Fact]
+        public void ANumberTypedIntoTheVolteCliDurationIsTakenWhenTheBoxIsLeft()
+        {
+            using (var table = new Table(185, Device, NetTable.TrimEnd('}') + ", \"ATCLI\": \"20\"}"))
+            {
+                var device = table.Device;
+                using (var window = Gsm(Enum_Devices.T4GvolteBox, device))
+                {
+                    ReadAll(window, device, "ATCLI?");
+                    var duration = UiScript.Field<Control>(UiScript.Descendants<Panel_autotest>(window).Single(), "control_CLIcallDuration");
+                    var box = UiScript.Descendants<TextBox>(duration).Single();
+                    for (var c = duration.Parent; c != null; c = c.Parent) if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+                    window.Activate();
+                    Application.DoEvents();
+                    box.Focus();
+                    box.SelectAll();
+                    Keys("type 6");
+                    Assert.Equal("6", box.Text);   // half typed: not clamped to the minimum 10
+                    Keys("type 0");
+                    Keys("key Tab");
+                    Assert.Equal("60", box.Text);
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("ATCLI", out var v) && v.TrimStart('0') == "60");
+                    Assert.True(shown.Count == 1, string.Join(" | ", shown));
+                    window.Close();
+                }
+                Assert.Equal("60", Stored(device)["ATCLI"].TrimStart('0'));
+            }
+        }
     }
 }

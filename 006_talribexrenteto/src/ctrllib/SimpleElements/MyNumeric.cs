@@ -26,8 +26,19 @@ namespace talribex.renteto.controls.SimpleElements
         /// </summary>
         protected override void OnTextBoxTextChanged(object source, EventArgs e)
         {
-            base.OnTextBoxTextChanged(source, e);
+            _textChanging = true;
+            try { base.OnTextBoxTextChanged(source, e); } finally { _textChanging = false; }
             if (ContainsFocus) UserEdit = true;
+        }
+
+        /// <summary> while the text changes, Value is the one before it: a half-typed text is not taken (nor clamped to the range) </summary>
+        private bool _textChanging;
+
+        /// <summary> the typed text is taken, within Minimum..Maximum, when the box is left (Mono's NumericUpDown put the old value back) </summary>
+        protected override void OnLostFocus(EventArgs e)
+        {
+            if (UserEdit) ValidateEditText();
+            base.OnLostFocus(e);
         }
 
         /// <summary> raised when the value changes </summary>
@@ -36,7 +47,13 @@ namespace talribex.renteto.controls.SimpleElements
         /// <summary> the value; one outside Minimum..Maximum throws ArgumentOutOfRangeException, as NumericUpDown does </summary>
         public new int Value
         {
-            get { return (int)base.Value; }
+            get
+            {
+                if (!_textChanging) return (int)base.Value;
+                var typed = UserEdit;
+                UserEdit = false;
+                try { return (int)base.Value; } finally { UserEdit = typed; }
+            }
             set { base.Value = value; }
         }
 

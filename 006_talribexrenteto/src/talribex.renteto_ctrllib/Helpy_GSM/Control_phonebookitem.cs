@@ -256,7 +256,7 @@ namespace talribex.renteto.controls.Helpy_GSM
 
         protected override bool CheckValidity()
         {
-            if (combo_alarmMode.SelectedIndex == DefaultComboIndex && combo_alarmType.SelectedIndex == DefaultComboIndex && !tb_phone.Text.Any())
+            if (combo_alarmMode.SelectedIndex <= 0 && !tb_phone.Text.Any())    // mode "---" (0) or none, no number: an empty slot
             {
                 return (true);
             }
