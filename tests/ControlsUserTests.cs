@@ -95,9 +95,9 @@ namespace talribex.renteto.Tests
             return File.ReadAllLines(log).Skip(before).SelectMany(f => f.Substring(f.IndexOf('#') + 1).Split(';')).ToList();
         }
 
-        /// <summary>a Net model's table: its COMNet and DB9 values, APN user and password empty</summary>
+        /// <summary>a Net model's table: its COMNet and DB9 values, APN user and password empty, no CAN filter</summary>
         private const string NetTable = "{\"APN\": \"internet.it\", \"COMNETURL\": \"comnet.test\", \"COMNETPORT\": \"5000\", \"DB9SET\": \"300,OFF,BIC,CAN,\", \"CANID\": \",0001,0001\", "
-            + "\"CANFILTER\": \"00000000000000000000000000000000,00000000000000000000000000000000A1\", \"PHONE1P\": \"0211111111,0211111111\"}";
+            + "\"CANFILTER\": \"\", \"PHONE1P\": \"0211111111,0211111111\"}";
 
         [Theory]
         [InlineData(Enum_Devices.Gsm500Fcontrollo, 170, "{\"PHONE1P\": \"0211111111,0211111111\"}", "DEVPWD?", "PHONE", "control_nationalPrefix", "NATPREFIX")]
@@ -138,9 +138,9 @@ namespace talribex.renteto.Tests
         [Fact]
         public void HelpyGsmWritesAnEmptyPhonebookSlotAndAnIdAfterAReadOfEmptyValues()
         {
-            var values = "{\"DATE\": \"111226\", \"SIMDATE\": \"111226\", \"PIN\": \"1234,1234\", \"PINM\": \"1234,1234\", \"APN\": \"internet.it,web\", "
-                + "\"MCCMNC\": \"22201\", \"MLANG\": \"2,3\", \"IDP100\": \"1234\", \"IDET\": \"1234\", \"IDADEMCO\": \"1234\", \"OUT1\": \"0,0,\", \"OUT2\": \"0,0,\", \"OUT3\": \"0,0,\", "
-                + "\"COD1\": \"1111\", \"COD2\": \"2222\", \"COD3\": \"3333\", \"COD4\": \"4444\", \"TEL01\": \"1,1,0211111111\"}";
+            var values = "{\"DATE\": \"111226\", \"SIMDATE\": \"111226\", \"PIN\": \"1234,1234\", \"PINM\": \"1234,1234\", \"APN\": \"web.omnitel.it,\", "
+                + "\"MCCMNC\": \"22201\", \"MLANG\": \"2,3\", \"IDP100\": \"\", \"IDET\": \"\", \"IDADEMCO\": \"\", \"OUT1\": \"0,0,\", \"OUT2\": \"0,0,\", \"OUT3\": \"0,0,\", "
+                + "\"COD1\": \"1111\", \"COD2\": \"2222\", \"COD3\": \"3333\", \"COD4\": \"4444\", " + EmptySlots(12) + "\"TEL01\": \"1,1,0211111111\"}";
             using (var table = new Table(171, "helpy/helpy_gsm_configurator.py", values))
             {
                 var device = table.Device;
@@ -165,20 +165,25 @@ namespace talribex.renteto.Tests
                 Assert.Equal("0,1,+393331234567", Stored(device)["TEL03"]);
                 Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
                 Assert.Equal("5679", Stored(device)["IDP100"]);
+                Assert.Equal("web.omnitel.it,", Stored(device)["APN"]);   // read, not typed: as it was
+                Assert.Equal("0,0,", Stored(device)["TEL05"]);
             }
         }
 
+        /// <summary>a device's empty phonebook slots 2..n as it answers them: mode "---", type Voice, no number</summary>
+        private static string EmptySlots(int slots) => string.Concat(Enumerable.Range(2, slots - 1).Select(n => $"\"TEL{n:00}\": \"0,0,\", "));
+
         /// <summary>a 2W table with a value in each setting that can't be empty (date, PIN, hands-free units, message language,
-        /// alarm codes) and phone number 1; the other phone numbers and settings empty</summary>
+        /// alarm codes) and phone number 1; the other phone numbers empty slots, the other settings empty</summary>
         private static string Table2W() => "{\"DT\": \"0111226\", \"PI\": \"1234-1234\", \"PM\": \"1234-1234\", \"ALBTN\": \"0,1,\", \"AUX2MSG\": \"0,0,\", "
             + string.Concat(Enumerable.Range(1, 16).Select(n => $"\"HF{n:00}\": \"0,0,0,\", "))
-            + "\"LANG\": \"1\", \"MLMSG\": \"0\", \"CODE1\": \"11\", \"CODE2\": \"22\", \"CODE3\": \"33\", \"CODE4\": \"44\", \"TEL01\": \"1,1,0211111111\"}";
+            + "\"LANG\": \"1\", \"MLMSG\": \"0\", \"CODE1\": \"11\", \"CODE2\": \"22\", \"CODE3\": \"33\", \"CODE4\": \"44\", \"AVV\": \"03,04,\", " + EmptySlots(16) + "\"TEL01\": \"1,1,0211111111\"}";
 
-        /// <summary>the xg models' further values: the P100 alarm thresholds (HiHi 90-92, LoLo 91-93) and speakers, SMS texts,
+        /// <summary>the xg models' further values: the P100 alarm thresholds (HiHi 90-92, LoLo 91-93) and speakers, empty SMS texts,
         /// timers, COMNet and DB9</summary>
         private static string TableXg() => Table2W().TrimEnd('}') + ", "
             + string.Concat(Enumerable.Range(2, 23).Select(n => $"\"PAL{n}\": \"{(n == 15 || n == 16 ? 91 : n == 17 || n == 18 ? 92 : 10)}\", "))
-            + string.Concat(Enumerable.Range(1, 16).Select(n => $"\"SPK{n}\": \"1\", ")) + string.Concat(Enumerable.Range(1, 24).Select(n => $"\"SMS{n}\": \"msg\", "))
+            + string.Concat(Enumerable.Range(1, 16).Select(n => $"\"SPK{n}\": \"1\", ")) + string.Concat(Enumerable.Range(1, 24).Select(n => $"\"SMS{n}\": \"\", "))
             + string.Concat(Enumerable.Range(1, 4).Select(n => $"\"TIM{n}\": \"M00\", ")) + "\"COMNETURL\": \"comnet.test\", \"COMNETPORT\": \"5000\", "
             + "\"CANFILTER\": \"00000000000000000000000000000000,00000000000000000000000000000000A1\", \"DB9SET\": \"19200,OFF,BIC,CAN,\"}";
 
@@ -194,6 +199,8 @@ namespace talribex.renteto.Tests
                 using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart(button), device))
                 {
                     var shown = ReadAll(window, device, last);
+                    foreach (var levels in UiScript.Descendants<Control_base>(window).Where(c => c.Command == "AVV="))   // the Device tab's audio pair, hands-free unit 1
+                        Assert.Equal(new[] { 3, 4 }, new[] { "numeric_component_1", "numeric_component_2" }.Select(n => UiScript.Field<talribex.renteto.controls.SimpleElements.MyNumeric>(levels, n).Value));
                     var threshold = UiScript.Descendants<Control_textbox>(window).SingleOrDefault(c => c.Command == "PAL3=");   // the xg models' P100 alarms page
                     if (threshold != null) Typable(threshold, "tb_component").Text = "20";
                     var slot = UiScript.Descendants<talribex.renteto.controls.Helpy_GSM.Control_phonebookitem>(window).Single(c => c.Command.StartsWith("TEL03"));
@@ -203,6 +210,7 @@ namespace talribex.renteto.Tests
                     shown.AddRange(Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("TEL03", out var v) && v != "" && (threshold == null || Stored(device).TryGetValue("PAL3", out var t) && t == "20")));
                     Assert.True(shown.Count == 2, string.Join(" | ", shown));   // the two questions, no refusal
                     Quiet(device);   // the send's last frames answered before the read
+                    Assert.Single(System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(Path.Combine(device.Store, "frames.log")), "AVV="));
                     ReadAll(window, device, last);
                     Assert.Equal("+393331234567", UiScript.Field<Control>(slot, "tb_phone").Text);
                     if (threshold != null) Assert.Equal("20", UiScript.Field<TextBox>(threshold, "tb_component").Text);
@@ -212,6 +220,8 @@ namespace talribex.renteto.Tests
                 }
                 Assert.Equal("0,1,+393337654321", Stored(device)["TEL03"]);
                 Assert.Equal("1,1,0211111111", Stored(device)["TEL01"]);
+                Assert.Equal("0,0,", Stored(device)["TEL05"]);   // an empty slot read and not touched is not written
+                Assert.Equal("03,04,", Stored(device)["AVV"]);
                 Assert.Equal(button.Contains("controller") ? null : "20", Stored(device).TryGetValue("PAL3", out var pal) ? pal : null);
             }
         }
@@ -228,9 +238,10 @@ namespace talribex.renteto.Tests
                     var alarms = UiScript.Descendants<talribex.renteto.devlib.helpy2w.Pages.Page_alarms>(window).Single();
                     Typable(UiScript.Field<Control>(alarms, "control_code3"), "tb_component").Text = "11";
                     var until = DateTime.Now.AddSeconds(3);
+                    var read = File.ReadAllText(Path.Combine(device.Store, "params.json"));
                     var shown = Toolbar(window, "butt_serial_sendAll", () => DateTime.Now > until);
                     Assert.Contains(shown, m => m.Contains("Technician button code and Alarm code 3 have the same code"));
-                    Assert.False(Stored(device).ContainsKey("TEL02"));
+                    Assert.Equal(read, File.ReadAllText(Path.Combine(device.Store, "params.json")));   // nothing written
                     window.Close();
                 }
                 Assert.Equal("33", Stored(device)["CODE3"]);

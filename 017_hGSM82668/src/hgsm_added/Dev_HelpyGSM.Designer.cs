@@ -95,7 +95,7 @@ namespace talribex.renteto.devlib.helpygsm
             label3 = Title(tableLayoutPanel3, "SIM");
             control_InsertPIN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8 }, "control_InsertPIN", "PIN", "Insert PIN");
             control_modifyPin = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8 }, "control_modifyPin", "PINM", "Modify PIN");
-            control_APN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 40, MaxLength_2 = 20 }, "control_APN", "APN", "APN");
+            control_APN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 40, MaxLength_2 = 20, Text_AllowEmpty = true }, "control_APN", "APN", "APN");
             control_NMCMCC = Row(tableLayoutPanel3, new Control_textbox_readOnlySlide(), "control_NMCMCC", "MCCMNC", "Network MCC/MNC");
             label4 = Title(tableLayoutPanel3, "Codes");
             control_code1 = Row(tableLayoutPanel3, new SpecialControl_textboxFilled { Text_title_text = "Code 1", Text_MaxLen = 4 }, "control_code1", "COD1", "Code 1");
@@ -108,9 +108,9 @@ namespace talribex.renteto.devlib.helpygsm
             combo_TypeOfInstallation = Row(tableLayoutPanel3, Combo("Single line|Multilink", "0", "1"), "combo_TypeOfInstallation", "INST", "Type of installation");
             tof_multilink = Row(tableLayoutPanel3, Switch(), "tof_multilink", "MLINK", "Multilink terminal");
             label6 = Title(tableLayoutPanel3, "Protocol identifiers");
-            ctrlID_P100Protocol = Row(tableLayoutPanel3, new Control_protocolID(), "ctrlID_P100Protocol", "IDP100", "P100 identifier");
-            ctrlID_ETprotocol = Row(tableLayoutPanel3, new Control_protocolID(), "ctrlID_ETprotocol", "IDET", "ET identifier");
-            ctrlID_AdemcoProtocol = Row(tableLayoutPanel3, new Control_protocolID(), "ctrlID_AdemcoProtocol", "IDADEMCO", "Ademco identifier");
+            ctrlID_P100Protocol = Row(tableLayoutPanel3, new Control_protocolID { Optional = 1 }, "ctrlID_P100Protocol", "IDP100", "P100 identifier");
+            ctrlID_ETprotocol = Row(tableLayoutPanel3, new Control_protocolID { Optional = 1 }, "ctrlID_ETprotocol", "IDET", "ET identifier");
+            ctrlID_AdemcoProtocol = Row(tableLayoutPanel3, new Control_protocolID { Optional = 1 }, "ctrlID_AdemcoProtocol", "IDADEMCO", "Ademco identifier");
 
             // phonebook: 12 entries; item 1 holds the type list the constructor shares with the others
             tableLayoutPanel2 = Table(tab_phonebook, "tableLayoutPanel2");

@@ -28,12 +28,12 @@ namespace talribex.renteto.controls.gsm500
         /// <summary> the command with its checksum at the end </summary>
         private static string InsertChecksum(string command) => command + Checksum(command);
 
-        /// <summary> the reply's checksum matches its text </summary>
-        private static ReverseParseResult CheckChecksum(string str) =>
-            str.Length >= 2 && Checksum(str.Substring(0, str.Length - 2)) == str.Substring(str.Length - 2)
+        /// <summary> the reply's checksum matches its text; a bare head (a device that holds no filter) is the control switched off </summary>
+        private ReverseParseResult CheckChecksum(string str) =>
+            str == Common_Prefix + Common_Suffix || str.Length >= 2 && Checksum(str.Substring(0, str.Length - 2)) == str.Substring(str.Length - 2)
                 ? ReverseParseResult.PARSED_AND_EQUAL : ReverseParseResult.PARSE_ERROR;
 
-        private static void RemoveChecksum(ref string str) => str = str.Length >= 2 ? str.Substring(0, str.Length - 2) : str;
+        private void RemoveChecksum(ref string str) => str = str.Length >= 2 && str != Common_Prefix + Common_Suffix ? str.Substring(0, str.Length - 2) : str;
 
         /// <summary> the reply is this control's (starts with its head) </summary>
         private bool AllPresent(string str, bool readFromDevice) => PartsAreEqual(str, readFromDevice);

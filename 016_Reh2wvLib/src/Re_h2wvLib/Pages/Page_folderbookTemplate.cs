@@ -581,7 +581,7 @@ namespace Re_h2wvLib
     }
     internal sealed class TemplateLayoutDeploymentList {
         protected internal static readonly TemplateLayoutDeploymentList childQuery;
-        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool allowEmpty) => c.Text_AllowEmpty = allowEmpty;
+        internal static void AllocateClient(talribex.renteto.controls.Control_textbox c, bool allowEmpty) => c.Optional = allowEmpty ? 1 : 0;   // what CheckValidity reads
     }
     internal sealed class TemplateOptionsDeploymentList {
         protected internal static readonly TemplateOptionsDeploymentList childQuery;

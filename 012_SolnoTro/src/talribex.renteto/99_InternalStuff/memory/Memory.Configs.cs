@@ -23,9 +23,12 @@ namespace talribex.renteto.devlib
             commandList = new List<CodeRequest>();
             explicitMessagesList = new List<Tuple<string, string>>();
             errors = new List<string>();
+            // one value shown by two controls (the 2W's AVV: the Device tab's audio pair and hands-free unit 1) is written once, as typed or as read
+            var twins = new HashSet<MemoryElement>(memoryDataList.Where(x => x.THECONTROL.IsActive && !string.IsNullOrEmpty(x.Code)).GroupBy(x => x.Code)
+                .SelectMany(g => g.OrderBy(x => x.ActualCommand == x.OriginalCommand).Skip(1)));
             foreach (var item in memoryDataList)
             {
-                if (!item.THECONTROL.IsActive || item.IsReadonly) continue;
+                if (!item.THECONTROL.IsActive || item.IsReadonly || twins.Contains(item)) continue;
                 if (string.IsNullOrEmpty(item.Code)) continue;   // no command: not a device parameter (the 2W protocols page's boxes)
                 if (onlySelected && !item.THECONTROL.IsSelected) continue;
                 if (item.IsSuperpippoControl && !includeSuperpippo) continue;

@@ -175,11 +175,12 @@ namespace talribex.renteto.devlib
             {
                 if (toParse.StartsString(item.Code + FirstArgumentSeparator))
                 {
-                    item.ReverseParse(toParse, readFromDevice);
+                    foreach (var twin in this.memoryDataList.Where(x => x.Code == item.Code)) twin.ReverseParse(toParse, readFromDevice);   // each control showing that value
                     return true;
                 }
                 else if (item.ReverseParse(toParse, readFromDevice))
                 {
+                    foreach (var twin in this.memoryDataList.Where(x => x != item && x.Code == item.Code)) twin.ReverseParse(toParse, readFromDevice);
                     if (giveGUIFeedback)
                         T_controls.T_messageBox.Show("" + item.THECONTROL.OriginalCommand);
                     return true;
