@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -119,9 +121,25 @@ namespace talribex.renteto.controls
         [Category("Z Programmazione"), DefaultValue(",")]
         public string ArgumentsSeparatorString { get => _argumentsSeparatorString; set => _argumentsSeparatorString = value; }
 
-        /// <summary> title of the parameter (explicit strings, PDF) </summary>
+        private string _title = string.Empty;
+
+        /// <summary> title of the parameter (explicit strings, PDF); also shown on the control's own first label that still reads its
+        /// designer's placeholder ("[Text]", "[Title]") or the title before, as the pages that set only Title (rows laid out in code) expect </summary>
         [Category("Z Informazioni"), Localizable(true), DefaultValue("")]
-        public string Title { get; set; } = string.Empty;
+        public string Title
+        {
+            get => _title;
+            set
+            {
+                var label = OwnLabels(this).FirstOrDefault(l => _title != string.Empty && l.Text == _title || !string.IsNullOrEmpty(value) && (l.Text == "[Text]" || l.Text == "[Title]"));
+                _title = value ?? string.Empty;
+                if (label != null) label.Text = _title;
+            }
+        }
+
+        /// <summary> the labels of the control, not those of the parameter controls inside it </summary>
+        private static IEnumerable<Label> OwnLabels(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => c is Label l ? new[] { l } : c is Control_base ? new Label[0] : OwnLabels(c));
 
         /// <summary> longest reply this control accepts </summary>
         [Browsable(false)]

@@ -16,7 +16,7 @@ namespace talribex.renteto.devlib.helpygsm
     {
         private static readonly string[] NUMBERS_1_TO_6 = { "1", "2", "3", "4", "5", "6" };
 
-        /// <summary>names the control, gives it its command and read request, and adds it to the next row of the table</summary>
+        /// <summary>names the control, gives it its command and read request and its title (Control_base shows it on the control's title label), and adds it to the next row of the table</summary>
         private static T Row<T>(TableLayoutPanel table, T control, string name, string code, string title) where T : Control_base
         {
             control.Name = name;
@@ -93,9 +93,9 @@ namespace talribex.renteto.devlib.helpygsm
             control_date1 = Row(tableLayoutPanel3, new Control_date(), "control_date1", "DATE", "Device date");
             control_SimDate = Row(tableLayoutPanel3, new Control_date(), "control_SimDate", "SIMDATE", "SIM date");
             label3 = Title(tableLayoutPanel3, "SIM");
-            control_InsertPIN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8 }, "control_InsertPIN", "PIN", "Insert PIN");
-            control_modifyPin = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8 }, "control_modifyPin", "PINM", "Modify PIN");
-            control_APN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 40, MaxLength_2 = 20 }, "control_APN", "APN", "APN");
+            control_InsertPIN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8, text_title_text_2 = "Confirm" }, "control_InsertPIN", "PIN", "Insert PIN");
+            control_modifyPin = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8, text_title_text_2 = "Confirm" }, "control_modifyPin", "PINM", "Modify PIN");
+            control_APN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 40, MaxLength_2 = 20, text_title_text_2 = "User" }, "control_APN", "APN", "APN");
             control_NMCMCC = Row(tableLayoutPanel3, new Control_textbox_readOnlySlide(), "control_NMCMCC", "MCCMNC", "Network MCC/MNC");
             label4 = Title(tableLayoutPanel3, "Codes");
             control_code1 = Row(tableLayoutPanel3, new SpecialControl_textboxFilled { Text_title_text = "Code 1", Text_MaxLen = 4 }, "control_code1", "COD1", "Code 1");
@@ -104,7 +104,7 @@ namespace talribex.renteto.devlib.helpygsm
             control_code4 = Row(tableLayoutPanel3, new SpecialControl_textboxFilled { Text_title_text = "Code 4", Text_MaxLen = 4 }, "control_code4", "COD4", "Code 4");
             label5 = Title(tableLayoutPanel3, "Messages and installation");
             control_messagesLanguage = Row(tableLayoutPanel3, Combo("1|2|3|4|5|6", NUMBERS_1_TO_6), "control_messagesLanguage", "LANG", "Messages language");
-            control_multiLanguageMessage = Row(tableLayoutPanel3, new Control_MultiLanguageRelaxMessage { Combo_strings_list = "1|2|3|4|5|6", Combo_value = NUMBERS_1_TO_6 }, "control_multiLanguageMessage", "MLANG", "Multi-language message");
+            control_multiLanguageMessage = Row(tableLayoutPanel3, new Control_MultiLanguageRelaxMessage { Combo_strings_list = "1|2|3|4|5|6", Combo_value = NUMBERS_1_TO_6, combo_title_combo_2 = "Second language" }, "control_multiLanguageMessage", "MLANG", "Multi-language message");
             combo_TypeOfInstallation = Row(tableLayoutPanel3, Combo("Single line|Multilink", "0", "1"), "combo_TypeOfInstallation", "INST", "Type of installation");
             tof_multilink = Row(tableLayoutPanel3, Switch(), "tof_multilink", "MLINK", "Multilink terminal");
             label6 = Title(tableLayoutPanel3, "Protocol identifiers");
@@ -162,8 +162,8 @@ namespace talribex.renteto.devlib.helpygsm
             control_speakingUnitTimoeut = Row(tableLayoutPanel6, Combo("30 s|60 s|120 s|180 s", "030", "060", "120", "180"), "control_speakingUnitTimoeut", "SPKTO", "Speaking unit timeout");
             control_comboWithSwitch6 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch6", "SNFA", "SNF alarm");
             control_snfs = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_snfs", "SNFS", "SNFS");
-            control_snfo = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99 }, "control_snfo", "SNFO", "SNFO");
-            control_moreNumerics1 = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99 }, "control_moreNumerics1", "VOL", "Volumes");
+            control_snfo = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99, Numeric_title_text_2 = "Second value" }, "control_snfo", "SNFO", "SNFO");
+            control_moreNumerics1 = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99, Numeric_title_text_2 = "Second value" }, "control_moreNumerics1", "VOL", "Volumes");
             control_moreCombos1 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos1", "OUT1", "Output 1");
             control_moreCombos2 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos2", "OUT2", "Output 2");
             control_moreCombos3 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos3", "OUT3", "Output 3");

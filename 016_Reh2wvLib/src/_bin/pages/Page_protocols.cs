@@ -5,6 +5,9 @@ namespace talribex.renteto.devlib.helpy2w.Pages {
 
         public Page_protocols() {
             InitializeComponent();
+            ctrlID_ETprotocol.Title = "ET identifier";   // the designer's "first module" is the same on both
+            ctrlID_P100Protocol.Title = "P100 identifier";
+            control_phoneNumber1.Title = "Phone number";
         }
 
         public override void SetExtraControls(talribex.renteto.general.Enum_Devices devType, bool isRealTimeConnection) {
