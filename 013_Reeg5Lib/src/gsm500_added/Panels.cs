@@ -137,7 +137,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             control_Codec = PlainPage.Combo(tableLayoutPanel1, "control_Codec", "CODEC", "Codec", "AMR|EFR|FR", "0", "1", "2");
             control_technology = PlainPage.Combo(tableLayoutPanel1, "control_technology", "TECH", "Technology", "automatic|2G|3G|4G", "0", "2", "3", "4");
             _controlSmSadminPhoneCommunicationRestriction = new controls.gsm500.ControlGsm500DoublePhoneCommunicationText
-                { Name = "_controlSmSadminPhoneCommunicationRestriction", Command = "ADMINSMS", Command_fill = "ADMINSMS?", intro_text = "SMS admin phone", Width = 420, Height = 52 };
+                { Name = "_controlSmSadminPhoneCommunicationRestriction", Command = "ADMINSMS", Command_fill = "ADMINSMS?", intro_text = "SMS admin phone", Text_title_text = "Number", Width = 420, Height = 52 };
             tableLayoutPanel1.Controls.Add(_controlSmSadminPhoneCommunicationRestriction);
             control_devPsw = PlainPage.DoubleTextbox(tableLayoutPanel1, "control_devPsw", "DEVPWD", "Device password", "New", "Again");
             control_devPsw.FieldMustBeEquals = true;

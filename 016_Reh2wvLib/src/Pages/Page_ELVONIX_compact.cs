@@ -11,6 +11,8 @@ namespace talribex.renteto.devlib.helpy2w.Pages
         public Page_ELVONIX_compact ()
         {
             InitializeComponent ();
+            control_audio_vv1.Title = control_audio_vv1.Text;   // the designer gives this row's title as its Text
+            control_audio_vv1.Numeric_title_text_2 = "Second value";
 
             VisualMode = Enum_visualMode.compact;
 

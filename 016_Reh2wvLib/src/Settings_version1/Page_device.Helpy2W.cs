@@ -6,7 +6,13 @@ namespace talribex.renteto.devlib.helpy2w.Pages
     /// </summary>
     public partial class Page_device
     {
-        internal void Helpy2W_Designer() => InitializeComponent();
+        /// <summary>the designer; it empties the PIN rows' first titles after their .resx: their Title shows there</summary>
+        internal void Helpy2W_Designer()
+        {
+            InitializeComponent();
+            control_InsertPIN.text_title_text_1 = control_InsertPIN.Title;
+            control_modifyPin.text_title_text_1 = control_modifyPin.Title;
+        }
 
         internal void Helpy2W_BaseDispose(bool disposing) => base.Dispose(disposing);
 

@@ -40,7 +40,7 @@ namespace talribex.renteto.controls {
 
     [Category("Z Layout")]
     [Localizable(true)]
-    [DefaultValue("[Text]")]
+    [DefaultValue("")]   // no placeholder before the reply: the button names the command
     public string Description_text {
       get { return lbl_description.Text; }
       set { lbl_description.Text = value; }

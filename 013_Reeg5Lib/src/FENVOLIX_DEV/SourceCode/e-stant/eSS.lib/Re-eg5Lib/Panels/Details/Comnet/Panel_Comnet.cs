@@ -14,6 +14,7 @@ namespace talribex.renteto.devlib.gsm3g4g {
 
         public Panel_Comnet() {
             InitializeComponent();
+            label7.Text = "SIM"; lbl_device.Text = "Device"; lbl_comnet.Text = "ComNet";   // the designer's are keys of a string table not in the repo
             if (!string.IsNullOrEmpty(DeviceBranding.ComnetName)) {
                 control_comnetUrl.TitleLbl = control_comnetUrl.TitleLbl.Replace("ComNet", DeviceBranding.ComnetName);
                 control_comnetPort.TitleLbl = control_comnetPort.TitleLbl.Replace("ComNet", DeviceBranding.ComnetName);
