@@ -284,6 +284,19 @@ namespace talribex.renteto.Tests
             }
         }
 
+        /// <summary>issue 30: on a real-time channel (every tab, the commands too) each row shows its title, no placeholder</summary>
+        [Fact]
+        public void EveryRowOfEveryTabShowsItsTitle()
+        {
+            var (window, peer, store) = OnHeControl("HELPY GSM 4G (V3.2)");
+            try
+            {
+                var found = WindowsUserTests.Placeholders(window);
+                Assert.True(found.Count == 0, string.Join("\n", found));
+            }
+            finally { window.Dispose(); peer.Kill(); }
+        }
+
         [Fact]
         public void TheCommandsTabReachesTheStandInInRealTime()
         {

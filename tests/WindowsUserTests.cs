@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -226,6 +227,44 @@ namespace talribex.renteto.Tests
                 var frames = File.ReadAllText(Path.Combine(device.Store, "frames.log"));
                 Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(frames, "ATFREQ=").Count);
                 Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(frames, "ATCLI=").Count);
+                window.Close();
+            }
+        }
+
+        /// <summary>the control and its parents up to the page have a size (a zero-wide row shows nothing)</summary>
+        private static bool Sized(Control c, Control page) => c == page || c.Width > 1 && c.Height > 1 && Sized(c.Parent, page);
+
+        /// <summary>the visible labels, check boxes and buttons of every tab (each shown in turn) that read a placeholder or a raw key</summary>
+        internal static List<string> Placeholders(Control window)
+        {
+            var found = new List<string>();
+            foreach (var page in UiScript.Descendants<TabPage>(window).ToList())
+            {
+                for (Control c = page; c != null; c = c.Parent)
+                    if (c is TabPage p && p.Parent is TabControl tabs) tabs.SelectedTab = p;
+                Application.DoEvents();
+                found.AddRange(UiScript.Descendants<Control>(page).Where(c => (c is Label || c is ButtonBase) && c.Visible && Sized(c, page)
+                        && (new[] { "[Text]", "[Title]", "[Unchecked]" }.Contains(c.Text) || c.Text.StartsWith("title.")))
+                    .Select(c => $"{page.Name}/{c.Parent.Parent?.Name}/{c.Parent.Name}/{c.Name}: {c.Text}"));
+            }
+            return found.Distinct().ToList();
+        }
+
+        /// <summary>issue 30: each window from the start (offline; the Helpy GSM's on a real-time channel: HelpyGsmWindowTests) shows a title on each row</summary>
+        [Theory]
+        [InlineData("butt_helpy2wcontroller")]
+        [InlineData("butt_helpy2w4g")]
+        [InlineData("butt_helpycompact")]
+        [InlineData("butt_gsm500net")]
+        [InlineData("butt_4Gvolte")]
+        public void EachRowOfTheWindowShowsItsTitle(string button)
+        {
+            using (var window = OpenFromStart(button))
+            {
+                window.SetWorkingMode(Enum_DeviceMode.OFFLINE);
+                window.Show();
+                var found = Placeholders(window);
+                Assert.True(found.Count == 0, string.Join("\n", found));
                 window.Close();
             }
         }
