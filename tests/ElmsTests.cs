@@ -66,6 +66,20 @@ namespace talribex.renteto.Tests
             Assert.Equal(new[] { "Main", "Sensors", "Counters", "Settings", "Inputs" }, tabs);
         }
 
+        /// <summary>issue 30: each row shows its title, and each PDF line (a control's explicit strings) names its values: no "[Text]: 0"</summary>
+        [Fact]
+        public void EveryRowAndPdfLineHasItsTitle()
+        {
+            System.Collections.Generic.List<string> found = null;
+            Start(new string[0], "butt_offline", W(w =>
+            {
+                found = WindowsUserTests.Placeholders(w);
+                found.AddRange(UiScript.Descendants<Control_base>(w).Select(c => c.Name + ": " + string.Join(" ", c.ExplicitString ?? new string[0])).Where(l => l.Contains("[Text]")));
+                return true;
+            }));
+            Assert.True(found.Count == 0, string.Join("\n", found));
+        }
+
         private static Control_numeric_elms Floor(Form w, int n) => w.Controls.Find("page_floorsSettings", true).Single().Controls.Find("control_numeric_elms" + n, true).OfType<Control_numeric_elms>().Single();
 
         /// <summary>clicks the toolbar button once the step has returned (its confirmation is modal)</summary>

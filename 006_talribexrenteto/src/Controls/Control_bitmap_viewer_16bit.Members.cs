@@ -29,6 +29,7 @@ namespace talribex.renteto.controls
             }
             ApplyDefaultValues(this);
             IsReadonly = true; // a display: it reads, it sends nothing
+            for (int i = 0; i < 16; i++) _titles[i].Text = "Bit " + i;   // a bit no page names reads its number, not the placeholder (screen, PDF)
         }
 
         /// <summary> text between the command code and the bitmap in the reply </summary>

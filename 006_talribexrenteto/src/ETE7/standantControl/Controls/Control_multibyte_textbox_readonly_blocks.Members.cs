@@ -30,6 +30,7 @@ namespace talribex.renteto.controls
             Controls.Add(panel_inner);
             Size = new System.Drawing.Size(680, 25);
             ApplyDefaultValues(this);
+            for (int i = 0; i < 4; i++) _titles[i].Text = "Byte " + i;   // ApplyDefaultValues gives the titles their placeholder
         }
 
         private int GetCommonLength() => Command.Length;

@@ -26,6 +26,7 @@ namespace talribex.renteto.controls
                 for (int i = 0; i < 8; i++) panel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 50));
             }
             ApplyDefaultValues(this);
+            for (int i = 0; i < 16; i++) { _titles[i].Text = "Bit " + i; _controls[i].OnSymbol = _controls[i].OffSymbol = i.ToString(); }   // a bit no page names: its number, not the placeholder (screen, PDF)
         }
 
         /// <summary> text after the bitmask in the command </summary>
