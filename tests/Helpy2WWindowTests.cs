@@ -430,6 +430,26 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void EveryToolbarButtonIsShownApartAndAClickOnItReachesItAtTheWindowsSize()
+        {
+            using (var device = new SerialDevice(220, StandIn))
+            using (var window = OnSerial("butt_helpy2wcontroller", device))
+            {
+                var strip = UiScript.Field<ToolStrip>(window, "menu_local_icons");
+                var shown = strip.Items.Cast<ToolStripItem>().Where(i => i.Available).ToList();
+                Assert.Contains(shown, i => i.Name == "butt_serial_smart");
+                foreach (var item in shown)
+                {
+                    Assert.True(item.Placement == ToolStripItemPlacement.Main, item.Text + " overflowed");
+                    Assert.True(strip.DisplayRectangle.Contains(item.Bounds) && strip.Bottom <= strip.Parent.ClientSize.Height, item.Text + " outside the strip");
+                    Assert.DoesNotContain(shown, other => other != item && other.Bounds.IntersectsWith(item.Bounds));
+                    Assert.Same(item, strip.GetItemAt(item.Bounds.X + item.Width / 2, item.Bounds.Y + item.Height / 2));   // a click there
+                }
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void CommandsPageSendsVersionAndReportsTheDevicesReply()
         {
             using (var page = new Page_commands())

@@ -111,6 +111,7 @@ namespace talribex.renteto.devlib {
             // 
             resources.ApplyResources(this.menu_local_icons, "menu_local_icons");
             this.menu_local_icons.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.menu_local_icons.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.menu_local_icons.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.butt_QR_AskAll,
             this.butt_QR_AskSelected,
