@@ -168,6 +168,33 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void AHelpyGsmDateShowsItsDayMonthAndYearAndIsSetThroughThemWrittenAndReadBack()
+        {
+            using (var table = new Table(221, "helpy/helpy_gsm_configurator.py", ControlsValuesTests.HelpyGsmTable()))
+            {
+                var device = table.Device;
+                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart("butt_helpyGsm400"), device))
+                {
+                    var picker = UiScript.Field<Control>(UiScript.Field<Control>(window, "control_date1"), "dp_date");
+                    ComboBox Part(string name) => UiScript.Field<ComboBox>(picker, name);
+                    string[] Shown() => new[] { "combo_day", "combo_month", "combo_year" }.Select(n => Part(n).Visible ? Part(n).Text : "hidden").ToArray();
+                    ReadAll(window, device, "SMSNUM?");
+                    Assert.False(UiScript.Field<Control>(picker, "dt_picker").Visible);   // no time box over the date
+                    Assert.Equal(new[] { "11", "12", "2026" }, Shown());
+                    Part("combo_year").SelectedItem = 2028;
+                    Part("combo_month").SelectedIndex = 1;
+                    Part("combo_day").SelectedItem = 29;
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("DATE", out var v) && v == "290228");
+                    Assert.True(Stored(device)["DATE"] == "290228", string.Join(" | ", shown));
+                    Part("combo_year").SelectedItem = 2030;
+                    ReadAll(window, device, "SMSNUM?");
+                    Assert.Equal(new[] { "29", "2", "2028" }, Shown());
+                    window.Close();
+                }
+            }
+        }
+
         /// <summary>a 2W table with a value in each setting that can't be empty (date, PIN, hands-free units, message language,
         /// alarm codes) and phone number 1; the other phone numbers and settings empty</summary>
         private static string Table2W() => "{\"DT\": \"0111226\", \"PI\": \"1234-1234\", \"PM\": \"1234-1234\", \"ALBTN\": \"0,1,\", \"AUX2MSG\": \"0,0,\", "

@@ -217,7 +217,7 @@ namespace talribex.renteto.Tests
         }
 
         /// <summary>a Helpy GSM table every control of the window takes as valid, the multi-language message 2,3 (English, Deutsch)</summary>
-        private static string HelpyGsmTable() => "{\"DATE\": \"111226\", \"SIMDATE\": \"111226\", \"PIN\": \"1234,1234\", \"PINM\": \"1234,1234\", \"APN\": \"ibox.tim.it,tim\", "
+        internal static string HelpyGsmTable() => "{\"DATE\": \"111226\", \"SIMDATE\": \"111226\", \"PIN\": \"1234,1234\", \"PINM\": \"1234,1234\", \"APN\": \"ibox.tim.it,tim\", "
             + "\"MCCMNC\": \"22201\", \"MLANG\": \"2,3\", \"IDP100\": \"1234\", \"IDET\": \"1234\", \"IDADEMCO\": \"1234\", \"OUT1\": \"0,1,\", \"OUT2\": \"1,0,\", \"OUT3\": \"0,0,\", "
             + string.Join(", ", Enumerable.Range(1, 12).Select(i => $"\"TEL{i:00}\": \"1,1,+39333123456{i % 10}\"")) + "}";
 

@@ -50,6 +50,7 @@ namespace talribex.renteto.controls
 			this.dp_date.CalendarMonthBackground = System.Drawing.Color.White;
 			this.dp_date.Checked = true;
 			this.dp_date.Margin = new System.Windows.Forms.Padding(1);
+			this.dp_date.Mode = talribex.T_controls.T_DateTimePicker.Enum_mode.DATE;
 			this.dp_date.Name = "dp_date";
 			this.dp_date.ValueChanged += new System.EventHandler(this.Dp_date_ValueChanged);
 			// 
