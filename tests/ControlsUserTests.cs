@@ -170,6 +170,33 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void AHelpyGsmDateShowsItsDayMonthAndYearAndIsSetThroughThemWrittenAndReadBack()
+        {
+            using (var table = new Table(221, "helpy/helpy_gsm_configurator.py", ControlsValuesTests.HelpyGsmTable()))
+            {
+                var device = table.Device;
+                using (var window = OnSerial(Helpy2WWindowTests.OpenFromStart("butt_helpyGsm400"), device))
+                {
+                    var picker = UiScript.Field<Control>(UiScript.Field<Control>(window, "control_date1"), "dp_date");
+                    ComboBox Part(string name) => UiScript.Field<ComboBox>(picker, name);
+                    string[] Shown() => new[] { "combo_day", "combo_month", "combo_year" }.Select(n => Part(n).Visible ? Part(n).Text : "hidden").ToArray();
+                    ReadAll(window, device, "SMSNUM?");
+                    Assert.False(UiScript.Field<Control>(picker, "dt_picker").Visible);   // no time box over the date
+                    Assert.Equal(new[] { "11", "12", "2026" }, Shown());
+                    Part("combo_year").SelectedItem = 2028;
+                    Part("combo_month").SelectedIndex = 1;
+                    Part("combo_day").SelectedItem = 29;
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("DATE", out var v) && v == "290228");
+                    Assert.True(Stored(device)["DATE"] == "290228", string.Join(" | ", shown));
+                    Part("combo_year").SelectedItem = 2030;
+                    ReadAll(window, device, "SMSNUM?");
+                    Assert.Equal(new[] { "29", "2", "2028" }, Shown());
+                    window.Close();
+                }
+            }
+        }
+
         /// <summary>a device's empty phonebook slots 2..n as it answers them: mode "---", type Voice, no number</summary>
         private static string EmptySlots(int slots) => string.Concat(Enumerable.Range(2, slots - 1).Select(n => $"\"TEL{n:00}\": \"0,0,\", "));
 
