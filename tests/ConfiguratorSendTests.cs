@@ -83,7 +83,7 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
-        public void QrSendHoldsBothTabsAndThePdfButtonWritesAPdf()
+        public void QrSendHoldsBothTabsAndThePdfButtonWritesAPdfWithEachLineWhole()
         {
             string[] texts = null;
             string pdf = null;
@@ -97,6 +97,24 @@ namespace talribex.renteto.Tests
             Assert.Contains("2W123", commands);
             Assert.Contains("101W6", commands);
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            // issue 33: each line whole (a 16-bit row wraps onto the next line), no ": " before a line without description, no bare ":"
+            var drawn = PdfLines(pdf);
+            Assert.Contains("Bit 0: 0 Bit 1: 0", string.Join(" ", drawn));
+            Assert.Contains("Bit 13: 0 Bit 14: 0 Bit 15: 0", string.Join(" ", drawn));
+            Assert.DoesNotContain(drawn, l => l.Contains("Bit 0:") && l.Contains("Bit 15:"));
+            Assert.Contains("101W6 Floor 1: 6", drawn);
+            Assert.DoesNotContain(drawn, l => l.StartsWith(":"));
+        }
+
+        /// <summary>the text each line of the PDF draws (PDFsharp's own reader: one string per line, in the fonts' WinAnsi encoding)</summary>
+        internal static string[] PdfLines(string file)
+        {
+            System.Collections.Generic.IEnumerable<string> Strings(PdfSharp.Pdf.Content.Objects.CObject o) =>
+                o is PdfSharp.Pdf.Content.Objects.CString text ? new[] { text.Value }
+                : o is PdfSharp.Pdf.Content.Objects.COperator op ? op.Operands.SelectMany(Strings)
+                : o is PdfSharp.Pdf.Content.Objects.CSequence sequence ? sequence.SelectMany(Strings) : new string[0];
+            using (var document = PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.ReadOnly))
+                return document.Pages.Cast<PdfSharp.Pdf.PdfPage>().SelectMany(p => Strings(PdfSharp.Pdf.Content.ContentReader.ReadContent(p))).ToArray();
         }
     }
 }

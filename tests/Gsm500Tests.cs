@@ -270,12 +270,21 @@ namespace talribex.renteto.Tests
         public void TheClipDateTimeRoamingAndDevicePasswordAreWrittenAndANewReadShowsThem()
         {
             TextBox Box(DeviceGUIBase window, string control, string box) => UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), box);
-            var date = new DateTime(2026, 12, 11, 3, 15, 0);
+            var date = new DateTime(2028, 2, 29, 5, 45, 0);
             using (var device = new SerialDevice(104, Device))
             {
                 using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
                 {
-                    UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date").Value = date;
+                    // issue 33: the day, month, year and time each show apart (no time box over the combos) and are set through them
+                    var picker = UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date");
+                    UiScript.Field<TabControl>(window, "tabBlock").SelectedIndex = 1;   // Settings
+                    Application.DoEvents();
+                    var parts = new[] { "combo_day", "combo_month", "combo_year", "dt_picker" }.Select(n => UiScript.Field<Control>(picker, n)).ToArray();
+                    Assert.All(parts, p => Assert.True(p.Visible && p.Width > 20 && p.Height > 15 && parts.All(q => q == p || !q.Bounds.IntersectsWith(p.Bounds)), p.Name + " " + p.Bounds));
+                    ((ComboBox)parts[2]).SelectedItem = 2028;
+                    ((ComboBox)parts[1]).SelectedIndex = 1;
+                    ((ComboBox)parts[0]).SelectedItem = 29;
+                    ((DateTimePicker)parts[3]).Value = new DateTime(2000, 1, 1, 5, 45, 0);
                     Box(window, "control_roaming", "tb_component1").Text = "22201";
                     Box(window, "control_roaming", "tb_component2").Text = "22210";
                     Box(window, "control_devPsw", "tb_component1").Text = "5678";
@@ -283,7 +292,7 @@ namespace talribex.renteto.Tests
                     Toolbar(window, "butt_serial_sendAll", () => Stored(device).ContainsKey("DEVPWD") && Stored(device).ContainsKey("CLIP"));
                     window.Close();
                 }
-                Assert.Equal("12341*111226*031500*", Stored(device)["CLIP"]);   // <password><on>*<date>*<time>*
+                Assert.Equal("12341*290228*054500*", Stored(device)["CLIP"]);   // <password><on>*<date>*<time>*
                 Assert.Equal("1,22201,22210", Stored(device)["ROAMING"]);
                 Assert.Equal("1,5678,5678", Stored(device)["DEVPWD"]);
                 using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))

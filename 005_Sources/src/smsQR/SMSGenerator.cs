@@ -167,11 +167,13 @@ namespace talribex.smsQR
                 }
                 gfx.DrawString(productorAddress ?? string.Empty, text, XBrushes.Black, 40, y); y += 24;
                 gfx.DrawString(product ?? string.Empty, title, XBrushes.Black, 40, y); y += 28;
-                foreach (var line in lines ?? new List<Tuple<string, string>>())
-                {
-                    if (y > page.Height.Point - 40) { page = document.AddPage(); gfx.Dispose(); gfx = XGraphics.FromPdfPage(page); y = 40; }
-                    gfx.DrawString(line.Item1 + ": " + line.Item2, text, XBrushes.Black, 40, y); y += 16;
-                }
+                // a line's whole text, wrapped within the margins: "description: value", the value alone when there is no description
+                foreach (var line in (lines ?? new List<Tuple<string, string>>()).Where(l => !string.IsNullOrWhiteSpace(l.Item1) || !string.IsNullOrWhiteSpace(l.Item2)))
+                    foreach (var part in Wrap(gfx, text, string.IsNullOrWhiteSpace(line.Item1) ? line.Item2 : line.Item1 + ": " + line.Item2, page.Width.Point - 80))
+                    {
+                        if (y > page.Height.Point - 40) { page = document.AddPage(); gfx.Dispose(); gfx = XGraphics.FromPdfPage(page); y = 40; }
+                        gfx.DrawString(part, text, XBrushes.Black, 40, y); y += 16;
+                    }
                 foreach (var sms in SMSes)
                 {
                     if (y + 180 > page.Height.Point - 40) { page = document.AddPage(); gfx.Dispose(); gfx = XGraphics.FromPdfPage(page); y = 40; }
@@ -188,6 +190,26 @@ namespace talribex.smsQR
 
         /// <summary>the PDF written last</summary>
         public string LastPdf { get; private set; }
+
+        /// <summary>the text in pieces no wider than <paramref name="width"/>: broken at spaces, a longer word at the width</summary>
+        static IEnumerable<string> Wrap(XGraphics gfx, XFont font, string text, double width)
+        {
+            string piece = string.Empty;
+            foreach (var word in text.Split(' '))
+            {
+                string next = piece.Length == 0 ? word : piece + " " + word;
+                if (piece.Length > 0 && gfx.MeasureString(next, font).Width > width) { yield return piece; next = word; }
+                while (next.Length > 1 && gfx.MeasureString(next, font).Width > width)
+                {
+                    int n = next.Length - 1;
+                    while (n > 1 && gfx.MeasureString(next.Substring(0, n), font).Width > width) n--;
+                    yield return next.Substring(0, n);
+                    next = next.Substring(n);
+                }
+                piece = next;
+            }
+            if (piece.Length > 0) yield return piece;
+        }
 
         static void DrawBitmap(XGraphics gfx, Bitmap bitmap, double x, double y, double width)
         {

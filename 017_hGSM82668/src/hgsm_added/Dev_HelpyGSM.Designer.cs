@@ -51,9 +51,9 @@ namespace talribex.renteto.devlib.helpygsm
         private static Control_comboWithSwitch Combo(string texts, params string[] values) =>
             new Control_comboWithSwitch { Combo_value = values, Combo_strings_list = texts };
 
-        /// <summary>an output: its mode and its state at start, each 0 / 1</summary>
-        private static Control_moreCombos OutputCombos() =>
-            new Control_moreCombos { combo_title_combo_1 = "Mode", Combo_strings_1_list = "0|1", combo_title_combo_2 = "At start", Combo_strings_2_list = "0|1" };
+        /// <summary>an output: its mode and its state at start, each 0 / 1, titled with the output's name (the control has no title label)</summary>
+        private static Control_moreCombos OutputCombos(string output) =>
+            new Control_moreCombos { combo_title_combo_1 = output + ": mode", Combo_strings_1_list = "0|1", combo_title_combo_2 = output + ": at start", Combo_strings_2_list = "0|1" };
 
         private static Control_singleSwitch Switch() => new Control_singleSwitch { SwitchOnCode = "1", SwitchOffCode = "0" };
 
@@ -164,9 +164,9 @@ namespace talribex.renteto.devlib.helpygsm
             control_snfs = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_snfs", "SNFS", "SNFS");
             control_snfo = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99, Numeric_title_text_2 = "Second value" }, "control_snfo", "SNFO", "SNFO");
             control_moreNumerics1 = Row(tableLayoutPanel6, new Control_moreNumerics { Maximum_1 = 99, Maximum_2 = 99, Numeric_title_text_2 = "Second value" }, "control_moreNumerics1", "VOL", "Volumes");
-            control_moreCombos1 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos1", "OUT1", "Output 1");
-            control_moreCombos2 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos2", "OUT2", "Output 2");
-            control_moreCombos3 = Row(tableLayoutPanel6, OutputCombos(), "control_moreCombos3", "OUT3", "Output 3");
+            control_moreCombos1 = Row(tableLayoutPanel6, OutputCombos("Output 1"), "control_moreCombos1", "OUT1", "Output 1");
+            control_moreCombos2 = Row(tableLayoutPanel6, OutputCombos("Output 2"), "control_moreCombos2", "OUT2", "Output 2");
+            control_moreCombos3 = Row(tableLayoutPanel6, OutputCombos("Output 3"), "control_moreCombos3", "OUT3", "Output 3");
             control_comboWithSwitch7 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch7", "ECHO", "Echo cancelling");
             control_comboWithSwitch8 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch8", "BEEP", "Beep");
             control_comboWithSwitch11 = Row(tableLayoutPanel6, Combo("Off|On", "0", "1"), "control_comboWithSwitch11", "LED", "LED");
