@@ -182,6 +182,24 @@ namespace talribex.renteto.Tests
             }
         }
 
+        [Fact]
+        public void AHelpyGsmReadAllWithTheWrongPasswordEndsInNoAnswerAndTheNextOneWithTheRightPasswordReads()
+        {
+            // each refused try waits for the answer the first group expects: the MCC/MNC row counts its own length, not 32767
+            using (var device = new SerialDevice(163, "helpy_gsm_configurator.py", "--preset MCCMNC=22201"))
+            {
+                var watch = Stopwatch.StartNew();
+                TimeSpan refused = TimeSpan.Zero;
+                string read = null;
+                Start(new[] { device.Port }, "butt_helpyGsm400", "butt_serial",
+                    Press("butt_serial_readAll", "9999"), Until(w => UiScript.Field<ToolStripItem>(w, "lbl_transmitState").Text == NoAnswer),
+                    W(w => { refused = watch.Elapsed; return true; }),
+                    Press("butt_serial_readAll"), Until(w => (read = UiScript.Field<Control>(UiScript.Field<Control>(w, "control_NMCMCC"), "tb_component").Text) == "22201"), Close);
+                Assert.InRange(refused.TotalSeconds, 1, 60);
+                Assert.Equal("22201", read);
+            }
+        }
+
     }
 
     /// <summary>002's SMS server example (smsserver/) in a runner of its own, as Gsm500SmsServerTests: SMS senders' threads must not run beside other tests</summary>

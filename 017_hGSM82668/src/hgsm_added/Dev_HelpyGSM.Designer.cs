@@ -96,7 +96,7 @@ namespace talribex.renteto.devlib.helpygsm
             control_InsertPIN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8, text_title_text_2 = "Confirm" }, "control_InsertPIN", "PIN", "Insert PIN");
             control_modifyPin = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 8, MaxLength_2 = 8, text_title_text_2 = "Confirm" }, "control_modifyPin", "PINM", "Modify PIN");
             control_APN = Row(tableLayoutPanel3, new Control_moreTextBoxes { CommandSeparator = ",", MaxLength_1 = 40, MaxLength_2 = 20, Text_AllowEmpty = true, text_title_text_2 = "User" }, "control_APN", "APN", "APN");
-            control_NMCMCC = Row(tableLayoutPanel3, new Control_textbox_readOnlySlide(), "control_NMCMCC", "MCCMNC", "Network MCC/MNC");
+            control_NMCMCC = Row(tableLayoutPanel3, new Control_textbox_readOnlySlide { Text_MaxLen = 6 }, "control_NMCMCC", "MCCMNC", "Network MCC/MNC");
             label4 = Title(tableLayoutPanel3, "Codes");
             control_code1 = Row(tableLayoutPanel3, new SpecialControl_textboxFilled { Text_title_text = "Code 1", Text_MaxLen = 4 }, "control_code1", "COD1", "Code 1");
             control_code2 = Row(tableLayoutPanel3, new SpecialControl_textboxFilled { Text_title_text = "Code 2", Text_MaxLen = 4 }, "control_code2", "COD2", "Code 2");
