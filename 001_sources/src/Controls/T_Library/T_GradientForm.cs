@@ -26,6 +26,7 @@ namespace talribex.T_controls
 
         public T_GradientForm()
         {
+            InitializeComponent();
         }
 
         #endregion
