@@ -433,23 +433,26 @@ namespace talribex.T_controls
 
         private void SayError()
         {
-            _isValid = false;
-
-            if (!firstView
-                    ? true
-                    : string.IsNullOrEmpty(Text) == false)
+            CrossThreadExecutor.SafeBeginExecution(new Action(() =>
             {
-                BackColor = ErrorBackColor;
-                ForeColor = ErrorForeColor;
-                ttpDetail.AutoPopDelay = 5000;
-                if (!UseToolTip
-                        ? false
-                        : string.IsNullOrEmpty(InvalidTip) == false)
-                    ttpDetail.Show(InvalidTip, this, 3000);
-            }
+                _isValid = false;
 
-            InvalidEvent?.Invoke(this, EventArgs.Empty);
-            firstView = true;
+                if (!firstView
+                        ? true
+                        : string.IsNullOrEmpty(Text) == false)
+                {
+                    BackColor = ErrorBackColor;
+                    ForeColor = ErrorForeColor;
+                    ttpDetail.AutoPopDelay = 5000;
+                    if (!UseToolTip
+                            ? false
+                            : string.IsNullOrEmpty(InvalidTip) == false)
+                        ttpDetail.Show(InvalidTip, this, 3000);
+                }
+
+                InvalidEvent?.Invoke(this, EventArgs.Empty);
+                firstView = true;
+            }));
         }
 
         private void SayOK()
