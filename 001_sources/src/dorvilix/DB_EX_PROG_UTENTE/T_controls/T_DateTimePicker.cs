@@ -216,6 +216,7 @@ namespace talribex.T_controls
 
 
                 dt_picker.Value = new DateTime(1900, 1, 1, 0, 0, 0);
+                ResumeLayout();
             }
             else
             {
