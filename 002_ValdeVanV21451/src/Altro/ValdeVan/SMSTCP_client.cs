@@ -345,6 +345,8 @@ namespace talribex.SMSsender2 {
 								// dimensione troppo grande
 								throw;
 							}
+							this.Log_error($"send failed: {msve.Message}");
+							this.RemoteDisconnectedEvent?.Invoke(this, new EventArgs());
 						}
 					}
 				} catch (Exception e) {
