@@ -33,7 +33,12 @@ namespace talribex.SMSsender2
                     return "<-113dB.";
                 }
 
-                var db = (2 * SignalLevel) - 115;
+                if (SignalLevel == 99)
+                {
+                    return "Unknown";
+                }
+
+                var db = (2 * SignalLevel) - 113;
                 return string.Format("{0} dB ({1})", db, SignalQualityString(SignalLevel));
             }
         }
