@@ -596,7 +596,7 @@ namespace talribex.SMSsender2
 
 		private void EvaluateIfIdleOrWait()
 		{
-			if (delayTimer != null && smsQueue.Count > 0)
+			if (delayTimer != null && smsQueue != null && smsQueue.Count > 0)
 			{
 				Log_debug("WAIT_DELAY started");
 				SendSmsUpdateEvent_modeAuto(Enum_answerType.WAITING);
@@ -803,7 +803,7 @@ namespace talribex.SMSsender2
 
 				if (delayTimerTimeout > 5000)	//delay tra messaggi
 				{
-					delayTimer = new SynchTimer(delayTimerTimeout * 60);
+					delayTimer = new SynchTimer(delayTimerTimeout);
 					_ = delayTimer.Elapsed(DelayTimer_Elapsed);
 					_ = delayTimer.SetAutoReload(false);
 				}
