@@ -313,7 +313,15 @@ namespace talribex.renteto.audio.wave
 
       public void PlayWave()
       {
-         PlaySound(Marshal.UnsafeAddrOfPinnedArrayElement(m_waveBytes, 0), (UIntPtr)0, (uint)(SoundFlags.SND_MEMORY));
+         GCHandle handle = GCHandle.Alloc(m_waveBytes, GCHandleType.Pinned);
+         try
+         {
+            PlaySound(Marshal.UnsafeAddrOfPinnedArrayElement(m_waveBytes, 0), (UIntPtr)0, (uint)(SoundFlags.SND_MEMORY));
+         }
+         finally
+         {
+            handle.Free();
+         }
       }
 
       public static void StopSound()
