@@ -55,6 +55,7 @@ namespace talribex.renteto.audio
 
         private void P_OutputDataReceived( object sender, DataReceivedEventArgs e )
         {
+            if ( e.Data != null ) Debug.WriteLine( "Converter: " + e.Data );
         }
 
         private string ConvertFileToVoxFormat( string inputFile, string outputFile )
@@ -96,6 +97,13 @@ namespace talribex.renteto.audio
             p.Start();
             p.BeginErrorReadLine();
             p.WaitForExit();
+
+            if ( p.ExitCode != 0 || !File.Exists( newFileName ) )
+            {
+                Debug.WriteLine( "Conversion failed for file: " + inputFile );
+                InputFileNotExistsEvent?.Invoke( this, inputFile );
+                return null;
+            }
 
             return newFileName;
         }
