@@ -23,9 +23,9 @@ namespace talribex.renteto.communicators
 
         protected override void SmsSender_MessageReceivedEvent(object sender, SMS e)
         {
-            if (AreCaseInsensitiveEqual(e.From, this.smsreply))
+            if (!AreCaseInsensitiveEqual(e.From, this.PhoneNumber))
             {
-                if (AreCaseInsensitiveEqual(e.From.Replace(params_names.E48, params_names.E49), this.smsreply))
+                if (!AreCaseInsensitiveEqual(e.From.Replace(params_names.E48, params_names.E49), this.PhoneNumber))
                     return;
             }
 
