@@ -196,12 +196,16 @@ namespace talribex.renteto.Tests
             var received = new List<string>();
             channel.DataReceivedEvent += (s, e) => received.Add(e);
 
-            channel.SendData(Commands("P1=5", "P2=abc"), Comm_sdCard.AccessDirection.TO_CARD);
+            string shown = null;
+            using (UiScript.Run(f => { shown = f.Controls["lbl_text"]?.Text; return UiScript.Click(f, "butt_OK"); }))
+                channel.SendData(Commands("P1=5", "P2=abc"), Comm_sdCard.AccessDirection.TO_CARD);
             var file = File.ReadAllLines(Path.Combine(card, "SETTINGS", "lastSentCodes.txt"));
             Assert.Equal("GSM600", file[1]);
             Assert.Equal(new[] { "P1=5", "P2=abc" }, file.Skip(3));
+            Assert.Equal(localization.T_Localizer_tags_renteto.COMM_SD_CARD_ALREADY_WRITTEN, shown);   // the write is read back and found on the card
 
-            string shown = null;
+            received.Clear();
+            shown = null;
             using (UiScript.Run(f => { shown = f.Controls["lbl_text"]?.Text; return UiScript.Click(f, "butt_OK"); }))
                 channel.SendData(new List<CodeRequest>(), Comm_sdCard.AccessDirection.FROM_CARD);
             Assert.Equal(new[] { "P1=5", "P2=abc" }, received);

@@ -132,7 +132,10 @@ namespace talribex.renteto.Tests
                 window.SetWorkingMode(Enum_DeviceMode.SECURE_DIGITAL, card);
                 window.Show();
                 Application.DoEvents();
-                window.SendAll();
+                string shown = null;
+                using (UiScript.Run(f => { shown = f.Controls["lbl_text"]?.Text; return UiScript.Click(f, "butt_OK"); }))
+                    window.SendAll();
+                Assert.Equal(localization.T_Localizer_tags_renteto.COMM_SD_CARD_ALREADY_WRITTEN, shown);   // the write is read back from the card
                 Assert.Contains("5849042", System.IO.File.ReadAllText(System.IO.Path.Combine(card, "SETTINGS", "lastSentCodes.txt")));
                 window.Close();
             }

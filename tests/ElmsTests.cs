@@ -175,7 +175,7 @@ namespace talribex.renteto.Tests
             if (Directory.Exists(card)) Directory.Delete(card, true);
             Directory.CreateDirectory(Path.Combine(card, "SETTINGS"));
             var file = Path.Combine(card, "SETTINGS", "lastSentCodes.txt");
-            Start(new[] { card }, "butt_SDCard", W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 3; Set(Floor(w, 1), 5); return true; }), Press("butt_sd_write"),
+            Start(new[] { card }, "butt_SDCard", W(w => { Control<TabControl>(w, "tabBlock").SelectedIndex = 3; Set(Floor(w, 1), 5); return true; }), Press("butt_sd_write"), Answer("OK"), Answer("Continue"),   // the write is read back from the card
                 Until(w => File.Exists(file) && File.ReadAllText(file).Contains("133W")));
             var lines = File.ReadAllLines(file);
             Assert.Contains("101W5", lines);

@@ -143,7 +143,7 @@ namespace talribex.renteto.communicators
             if ((AccessDirection)args[0] == AccessDirection.TO_CARD)
             {
 
-                if (this.WriteDataToSD(lines, out bool wrote, out string[] linesToMark))
+                if (!this.WriteDataToSD(lines, out bool wrote, out string[] linesToMark))
                 {
                     return;
                 }
