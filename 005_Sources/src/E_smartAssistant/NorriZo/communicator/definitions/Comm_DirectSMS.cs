@@ -69,7 +69,7 @@ namespace talribex.renteto.communicators
          {
             case Enum_answerType.Enum_SMS_SendOK:
             case Enum_answerType.Enum_SMS_SendFailed:
-               if (e.SMS.PhoneNumber.Replace("+", "00") == this.PhoneNumber)
+               if (e.SMS.PhoneNumber == this.PhoneNumber || e.SMS.PhoneNumber.Replace("+", "00") == this.PhoneNumber)
                {
                   if (useAlternateMode)
                   {
