@@ -263,6 +263,21 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
+        public void ConnectionSelectorWithAnOfflineCodeNotAmongTheVersionsSelectsTheFirst()
+        {
+            var versions = new Dictionary<int, string> { { 1, "v1.0" }, { 2, "v2.0" } };
+            using (var selector = new ConnectionSelector(Enum_Devices.HeControl, (versions, 9)))
+            {
+                var selected = -2;
+                using (UiScript.Run(
+                    f => UiScript.Click(f, "butt_HeControl"),
+                    f => { selected = UiScript.Descendants<ComboBox>(f).Single().SelectedIndex; return UiScript.Click(f, "but_OK"); }))
+                    selector.ShowDialog();
+                Assert.Equal(0, selected);
+            }
+        }
+
+        [Fact]
         public void DoubleClickOnAChannelChoosesItAndCloses()
         {
             using (var selector = new ConnectionSelector(Enum_Devices.SmaRt, (null, null)))

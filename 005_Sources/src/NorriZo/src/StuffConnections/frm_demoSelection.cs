@@ -169,7 +169,7 @@ namespace talribex.renteto.communicators {
                     this.combo_version.DataSource = new BindingSource(VersionData.version_dictionary, null);
                     this.combo_version.DisplayMember = "Value";
                     this.combo_version.ValueMember = "Key";
-                    if (VersionData.code_expid_from_offline != null) {
+                    if (VersionData.code_expid_from_offline != null && VersionData.version_dictionary.ContainsKey(VersionData.code_expid_from_offline.Value)) {
                         try {
                             this.combo_version.SelectedValue = VersionData.code_expid_from_offline;
                         } catch (Exception err) {
