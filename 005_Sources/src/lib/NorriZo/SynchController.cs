@@ -128,6 +128,10 @@ namespace talribex.renteto.communicators
 
         private void Timeout_Elapsed(object sender, ElapsedEventArgs e)
         {
+            lock (dataToSendQueue)
+            {
+            if (sender != this.timeout)
+                return; // timer già sostituito o scaricato
             switch (this.status)
             {
                 case EnumSendingStatus.IDLE:
@@ -154,6 +158,7 @@ namespace talribex.renteto.communicators
                 case EnumSendingStatus.TIMEOUT:
                     
                     return;
+            }
             }
             
         }
