@@ -487,7 +487,7 @@ namespace talribex.renteto.controls
 
                     if (!Ctrl_scramble.IsSupportOff) str = GetUnmaskString(str);
                     int value;
-                    if (!NumberConverter.TryParseHexValue(str, out value))
+                    if (!NumberConverter.TryParseHexValue(str.Substring(str.Length - 2, 2), out value))
                         return ReverseParseResult.Exception;
 
                     for (i = 0; i < 8; i++)
