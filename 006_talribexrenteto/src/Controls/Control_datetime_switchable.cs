@@ -158,7 +158,7 @@ namespace talribex.renteto.controls {
                 if (this.IsValidAnswerLen(str, readFromDevice) == false) {
                     return ReverseParseResult.NoMatch;
                 }
-                if (str.StartsWith(this.Cmd) && str.Length != this.Cmd.Length + this.DateFormat.Length) {
+                if (str.StartsWith(this.Cmd) && str.Length != this.Cmd.Length && str.Length != this.Cmd.Length + this.DateFormat.Length) {
                     return ReverseParseResult.BadLength;
                 }                
 
