@@ -181,7 +181,11 @@ namespace talribex.renteto.controls
                         str = _getStringTruncate(str, this.suffix.string_suffix);
                     }
                     // parse int
-                    if (int.TryParse(str, out v))
+                    if (this.DataMode == EnumDataMode.ASCII)
+                    {
+                        tb_component.Text = str;
+                    }
+                    else if (int.TryParse(str, out v))
                     {
                         string to_show = string.Empty;
                         switch (this.DataMode)
