@@ -86,7 +86,7 @@ namespace talribex.renteto.controls
             var date = DateTime.Now;
             if (date.Second == 0)
             {
-                updateTimer.Interval = 61000;
+                updateTimer.Interval = 60000;
                 updateTimer.Tick -= updateTimer_Tick;
                 updateTimer.Tick += updateTimer_Tick_2;
                 updateTimer_Tick_2(null, EventArgs.Empty);
