@@ -148,10 +148,10 @@ namespace talribex.renteto.controls
                 string[] separators = new string[1];
                 separators[0] = Separator;
                 string[] info_old_new = secondPart.Split(separators, StringSplitOptions.None);
-                if (info_old_new.Length == 3)
+                if (info_old_new.Length == 2)
                 {
-                    tb_old.Text = info_old_new[1];
-                    tb_new.Text = info_old_new[2];
+                    tb_old.Text = info_old_new[0];
+                    tb_new.Text = info_old_new[1];
                 }
                 else
                 {
