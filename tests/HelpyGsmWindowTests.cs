@@ -198,7 +198,8 @@ namespace talribex.renteto.Tests
             {
                 Directory.CreateDirectory(device.Store);
                 File.WriteAllText(Path.Combine(device.Store, "params.json"),
-                    "{\"PIN\": \"1234,1234\", \"APN\": \"ibox.tim.it,tim\", \"TEL05\": \"2,2,0212345678\", \"COD1\": \"9999\", \"LANG\": \"3\"}");
+                    "{\"PIN\": \"1234,1234\", \"APN\": \"ibox.tim.it,tim\", \"TEL05\": \"2,2,0212345678\", \"COD1\": \"9999\", \"LANG\": \"3\", "
+                    + "\"DATE\": \"111226\", \"SIMDATE\": \"111226\", \"PINM\": \"1234,1234\", \"MCCMNC\": \"22201\", \"OUT1\": \"0,1,\", \"OUT2\": \"1,0,\", \"OUT3\": \"0,0,\"}");
                 using (var standIn = Process.Start(new ProcessStartInfo("python3", $"{SerialDevice.Root}/stubs/helpy/{StandIn} /tmp/ttyDEVICE142 {device.Store}") { UseShellExecute = false }))
                 {
                     WaitFor(() => File.Exists(Path.Combine(device.Store, "ready")), 10000);
@@ -213,6 +214,17 @@ namespace talribex.renteto.Tests
                         Assert.Equal(2, F<ComboBox>(pb5, "combo_alarmMode").SelectedIndex);
                         Assert.Equal("9999", F<Control>(F<Control>(window, "control_code1"), "tb_component").Text);
                         Assert.Equal("3", F<Control_comboWithSwitch>(window, "control_messagesLanguage").ComboSelectedValue);
+                        // mode Mobile takes '*' in the number: leaving the box and sending all keeps it
+                        WaitFor(() => Frames(device.Store).Contains("SMSNUM?") && F<Control>(window, "mainControl").Visible);
+                        F<ComboBox>(pb5, "combo_alarmMode").SelectedIndex = 1;
+                        var box = F<TextBox>(F<Control>(pb5, "tb_phone"), "tb_phone");
+                        F<TabControl>(window, "tabBlock").SelectedTab = F<TabPage>(window, "tab_phonebook");
+                        window.Activate();
+                        box.Focus();
+                        box.Text = "0212345678*1";
+                        window.SelectNextControl(box, true, true, true, true);   // Tab
+                        Helpy2WWindowTests.Toolbar(window, "butt_serial_sendAll", () => Params(device.Store)["TEL05"] != "2,2,0212345678");
+                        Assert.Equal("2,1,0212345678*1", Params(device.Store)["TEL05"]);
                         window.Close();
                     }
                     standIn.Kill();

@@ -239,7 +239,7 @@ namespace talribex.renteto.controls.SimpleElements {
     }
 
     private void PhoneTextControl_Validated(object sender, EventArgs e) {
-      if (!this.AllowPlusChar) tb_phone.Text = tb_phone.Text.ReplaceWithPattern(@"[^0-9]", "");
+      if (!this.AllowPlusChar) tb_phone.Text = tb_phone.Text.ReplaceWithPattern(this.AllowAsterisk ? @"[^0-9*]" : @"[^0-9]", "");
 
       if (!this._warned && !this._regCode.isNullOrEmpty() && !this.tb_phone.Text.isNullOrEmpty()) {
         this._number = new PhoneNumberData(this.tb_phone.Text, this._regCode);
