@@ -44,7 +44,7 @@ namespace talribex.renteto.controls.Collaudo
 
 	    private void Collaudo_brandDefaultSelector_SizeChanged(object sender, EventArgs e)
 	    {
-	        flp_brands.Size = new Size(Width - 20, Height - 20);
+	        flp_brands.Size = new Size(Width - 20, Height - flp_brands.Top - 20);
 	    }
 
 	    #endregion
@@ -76,7 +76,7 @@ namespace talribex.renteto.controls.Collaudo
 						cmd.SendCommandRequestEvent += command_brandDefaultSave_SendCommandRequestEvent;
 						AddControlReceiverInMemory?.Invoke(this,cmd);
 	                    flp_brands.Controls.Add(cmd);
-	                    flp_brands.Size = new Size(Width - 20, Height - 20);
+	                    flp_brands.Size = new Size(Width - 20, Height - flp_brands.Top - 20);
 					}
 				}
 			}
