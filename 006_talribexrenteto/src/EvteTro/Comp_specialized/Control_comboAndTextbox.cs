@@ -185,7 +185,7 @@ namespace talribex.renteto.controls
 			combo_component.SelectedIndexChanged+=Combo_value_SelectedIndexChanged;
 			combo_component.SelectedIndex = 0;
 			List<int> temp=Combo_value.Select((t,i)=>t.Length+Text_MaxLen[i]).ToList();
-			MaxAnswerLen= GetFullCommand().Length + temp.Max(x=>x) + SerialNum.Length;
+			MaxAnswerLen= GetFullCommand().Length + temp.Max(x=>x) + Del.Length + SerialNum.Length;
 		}
 
 		public override string GetCompleteCommand(bool maskPassword) {
