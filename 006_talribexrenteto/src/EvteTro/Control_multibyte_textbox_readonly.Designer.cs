@@ -68,6 +68,10 @@ namespace talribex.renteto.controls {
         [System.ComponentModel.Category( "Z Layout" )]
         public bool Show_byte2 {
             get { return _show[2]; }
+            set {
+                _show[2] = value;
+                ChangeVisibility( 2, value & _use4Bytes );
+            }
         }
 
         [System.ComponentModel.Description( "Abilita la visibilità del campo byte 3" )]
@@ -75,6 +79,10 @@ namespace talribex.renteto.controls {
         [System.ComponentModel.DefaultValue( true )]
         public bool Show_byte3 {
             get { return _show[3]; }
+            set {
+                _show[3] = value;
+                ChangeVisibility( 3, value & _use4Bytes );
+            }
         }
 
         [System.ComponentModel.Category( "Z Informazioni" )]
