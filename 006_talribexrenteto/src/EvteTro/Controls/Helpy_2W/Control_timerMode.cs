@@ -118,7 +118,7 @@ namespace talribex.renteto.controls.Helpy_2W
         {
             string[] values = new string[3];
 
-            values[0] = string.Format("The duration is expressed in ", this.Title, this.numeric_component.Value, combo_component.Text);
+            values[0] = string.Format("{0}: the duration is expressed in {2}: {1}", this.Title, this.numeric_component.Value, combo_component.Text);
 
             return values;
         }
