@@ -238,6 +238,7 @@ namespace talribex.renteto.Tests
             TextBox Box(DeviceGUIBase window, string control, string box) =>
                 UiScript.Field<TextBox>(window.Controls.Find(control, true).Single(), box);
             ComboBox PortType(DeviceGUIBase window) => UiScript.Field<ComboBox>(Page<Panel_DB9>(window).control_portType, "combo_component");
+            TextBox[] Ids(DeviceGUIBase window) => Enumerable.Range(1, 8).Select(n => Box(window, "_controlGsm500IDfilter", "tb_id" + n)).ToArray();
             using (var device = new SerialDevice(103, Device))
             {
                 using (var window = OpenOnSerial(Enum_Devices.net500Fcontrollo, device))
@@ -248,7 +249,9 @@ namespace talribex.renteto.Tests
                     Box(window, "control_apnUrl", "tb_component").Text = "internet.test";
                     Box(window, "control_comnetPort", "tb_component").Text = "5000";
                     FillNetPages(window);
-                    var shown = Toolbar(window, "butt_serial_sendAll", () => new[] { "COMNETPORT", "CANID", "DB9PORT", "APN" }.All(Stored(device).ContainsKey));
+                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("_controlGsm500IDfilter", true).Single(), "tof_enable").Checked = true;
+                    for (var n = 0; n < 8; n++) Ids(window)[n].Text = "0A0" + (n + 1);
+                    var shown = Toolbar(window, "butt_serial_sendAll", () => new[] { "COMNETPORT", "CANID", "DB9PORT", "APN", "CANFILTER" }.All(Stored(device).ContainsKey));
                     window.Close();
                     Assert.True(Stored(device).ContainsKey("DB9PORT"), string.Join(" | ", shown));
                 }
@@ -261,6 +264,12 @@ namespace talribex.renteto.Tests
                     Assert.Equal("internet.test", Box(window, "control_apnUrl", "tb_component").Text);
                     Assert.Equal("5000", Box(window, "control_comnetPort", "tb_component").Text);
                     Assert.Equal("12AB", Box(window, "control_deviceCanID", "tb_component").Text);
+                    var ids = Ids(window);
+                    foreach (var id in ids.Skip(1)) id.Text = "";
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("CANFILTER", out var f) && f.StartsWith("0A01,"));
+                    ids[1].Text = "0B02";   // the device holds one id now; typed, not sent: a new read shows the device's one id alone
+                    Toolbar(window, "butt_serial_readAll", () => ids[1].Text != "0B02");
+                    Assert.Equal(new[] { "0A01", "", "", "", "", "", "", "" }, ids.Select(b => b.Text));
                     window.Close();
                 }
             }

@@ -172,11 +172,11 @@ namespace talribex.renteto.controls.gsm500
 
 				SetDisabledPanelRules(true);
 				tof_enable.Checked = ids.Count > 0;
-				for (int i = 0; i < ids.Count; i++)
+				for (int i = 0; i < Math.Max(ids.Count, 8); i++)
 				{
 					var x = Controls.Find($"{BN}{i + 1}", true);
 					if (x.Length == 1)
-						x[0].Text = ids[i];
+						x[0].Text = i < ids.Count ? ids[i] : String.Empty;
 					else
 						throw new Exception();
 				}
