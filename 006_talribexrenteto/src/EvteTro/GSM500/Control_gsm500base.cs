@@ -96,7 +96,7 @@ namespace talribex.renteto.controls.gsm500
                     tof_enable.Checked = true;
                     SetGuiWithoutButton( IsEnabled );
                 }
-                base.Enabled = value;
+                base.Enabled = true;
             }
         }
         
