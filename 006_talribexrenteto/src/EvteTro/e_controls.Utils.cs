@@ -69,7 +69,7 @@ namespace talribex.renteto.controls {
         }
 
         public static void DestroyControl(System.Windows.Forms.Control element) {
-            foreach (var control in element?.Controls.OfType<System.Windows.Forms.Control>()) {
+            foreach (var control in element?.Controls.OfType<System.Windows.Forms.Control>().ToList()) {
                 DestroyControl(control);
             }
 
@@ -83,7 +83,7 @@ namespace talribex.renteto.controls {
         }
 
         public static void DestroyControlsFromContainer(System.Windows.Forms.Control container) {
-            foreach (var control in container?.Controls.OfType<System.Windows.Forms.Control>()) {
+            foreach (var control in container?.Controls.OfType<System.Windows.Forms.Control>().ToList()) {
                 DestroyControl(control);
             }
         }
