@@ -291,6 +291,7 @@ namespace talribex.renteto.controls.gsm500
                             }
                             break;
                     }
+                    tof_enable.SuppressEvents = wasSuppressed;
                 }
                 else
                 {
