@@ -309,7 +309,7 @@ namespace talribex.renteto.controls
                 this.lbl_combo_4.SetVisible(value);
                 this.combo_component_4.SetVisible(value);
 
-                if (value)
+                if (value == false)
                 {
                     SetData_inArea(false, false);
                 }
