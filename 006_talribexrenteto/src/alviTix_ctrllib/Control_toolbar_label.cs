@@ -77,6 +77,8 @@ namespace talribex.renteto.controls
                 System.Timers.Timer t = m_timer;
                 if (t != null) 
                 {
+                    t.Interval = Timeout;
+                    t.SynchronizingObject = Owner;
                     t.Start();
                 }
             }
