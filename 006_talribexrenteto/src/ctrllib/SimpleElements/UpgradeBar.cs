@@ -35,7 +35,7 @@ namespace talribex.renteto.controls.SimpleElements
 		public void ShowRemaining(Boolean value) {
 			if (value) {
 				if (etaCalculator == null) {
-					etaCalculator = new ETA_calculator(10000);
+					etaCalculator = new ETA_calculator(_maximumValue_primary);
 				}
 				etaCalculator.CurrVal = this.Primary_Value;
 				etaCalculator.Start();
