@@ -182,6 +182,10 @@ namespace talribex.renteto.controls.Helpy_2W
                     combo_component.SelectedIndex = 2;
                     v = v / 3600;
                 }
+                else if (v > 60)
+                {
+                    combo_component.SelectedIndex = 0;
+                }
                 else
                 {
                     combo_component.SelectedIndex = 1;
