@@ -244,7 +244,10 @@ namespace talribex.renteto.controls
           }
           InvokeBypassCheck(false, false);
           this.tof_value.Checked = value;
-          this.numeric_component.Value = defMin;
+          if (!value)
+          {
+            this.numeric_component.Value = defMin;
+          }
           return result;
         }
       }
