@@ -51,7 +51,7 @@ namespace talribex.renteto.controls.InputForm
 		
 		private void InitializeComponent()
 		{
-			System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(ComboSelector));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ComboSelector));
 			this.lbl_text = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.combo_control = new talribex.T_controls.T_Combo();
