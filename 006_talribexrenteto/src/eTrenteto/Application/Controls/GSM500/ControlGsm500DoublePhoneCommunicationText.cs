@@ -135,7 +135,7 @@ namespace talribex.renteto.controls.gsm500 {
                     // tolgo la parte di risposta
                     var lessAnswer = str.StrCutTail(AnswerPart.Length); 
                     var partLess = lessAnswer.Split(new string[] { HeadPart, PartSeparator }, StringSplitOptions.None);
-                    switch (partLess.Length)
+                    switch (AllowCodeOnly && lessAnswer.Length == 0 ? 0 : partLess.Length)
                     {
                         case 0:
                             if (!AllowCodeOnly)
