@@ -146,6 +146,8 @@ namespace talribex.renteto.controls
         protected override void Clear(bool locked, bool clearData = true)
         {
             level_component.Value = this.Level_minimum;
+            level_component.BackColorForLessLevel = this.normal_level_control;
+            text_component.Text = string.Empty;
         }
 
         protected override bool CheckValidity() { return true; }
