@@ -307,10 +307,15 @@ namespace talribex.renteto.Tests
                 using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
                 {
                     var clip = UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date");
+                    UiScript.Field<talribex.T_controls.T_OnOffSwitch>(window.Controls.Find("control_CLIPDateTime", true).Single(), "t_OnOffSwitch1").Checked = true;
                     Toolbar(window, "butt_serial_readAll", () => Box(window, "control_devPsw", "tb_component1").Text != "" && clip.Value == date);
                     Assert.Equal(date, clip.Value);
                     Assert.Equal("22210", Box(window, "control_roaming", "tb_component2").Text);
                     Assert.Equal("5678", Box(window, "control_devPsw", "tb_component1").Text);
+                    // the "current time" switch on: the write sends the time of the send, not the device's time the read put in the picker
+                    Toolbar(window, "butt_serial_sendAll", () => Stored(device).TryGetValue("CLIP", out var c) && c != "12341*290228*054500*");
+                    var sent = DateTime.ParseExact(Stored(device)["CLIP"].Substring(6, 13).Replace("*", ""), "ddMMyyHHmmss", CultureInfo.InvariantCulture);
+                    Assert.InRange(sent, DateTime.Now.AddMinutes(-2), DateTime.Now.AddMinutes(1));
                     window.Close();
                 }
             }

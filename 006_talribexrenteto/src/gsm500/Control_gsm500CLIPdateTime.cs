@@ -90,7 +90,7 @@ namespace talribex.renteto.controls.gsm500
           pwd,                                                                   // {pwd}
           "1",                                                                   // {enable}
           this.ParamSeparator,
-          dp_date.Value.ToString(_dateFormat) + "00" + this.ParamSeparator,      // {date}
+          (t_OnOffSwitch1.IsOn ? DateTime.Now : dp_date.Value).ToString(_dateFormat) + "00" + this.ParamSeparator,      // {date}
           this.CommandTerminator
         }));
       }
