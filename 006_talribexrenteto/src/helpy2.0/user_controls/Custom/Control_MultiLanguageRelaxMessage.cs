@@ -189,7 +189,7 @@ namespace talribex.renteto.controls.Helpy_2W
             int codeQtt = 2;
             string[] codes = this.Combo_value;
             int codeLen = codes.Max(x => x.Length);
-            maxChars = preLen + codeQtt * codeLen + this.post_command.GetLength();
+            maxChars = preLen + codeQtt * codeLen + this.middle_command.GetLength() + this.post_command.GetLength();
         }
 
         public void ElementsRefresh()
@@ -238,7 +238,7 @@ namespace talribex.renteto.controls.Helpy_2W
             foreach (var item in codes)
             {
                 var index = currentListCode.IndexOf(item);
-                if (index > 0)
+                if (index >= 0)
                 {
                     currentListCode.RemoveAt(index);
                     listElements.RemoveAt(index);
