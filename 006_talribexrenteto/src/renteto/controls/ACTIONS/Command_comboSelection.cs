@@ -66,6 +66,9 @@ namespace talribex.renteto.controls {
     #region Implementazione ICommandControl
 
     public override String GetCompleteCommand() {
+      if (this.Combo_value == null || this.combo_component.SelectedIndex < 0) {
+        return String.Empty;
+      }
       return this.RequestCommand + this.SeparatorChar + this.Combo_value[this.combo_component.SelectedIndex] + this.PostFix;
     }
 
