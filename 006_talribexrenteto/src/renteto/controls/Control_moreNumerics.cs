@@ -260,6 +260,7 @@ namespace talribex.renteto.controls
             cglen += this.numeric_component_2.Maximum.ToString().Length;
             cglen += (this.ShowGroup3) ? this.numeric_component_3.Maximum.ToString().Length : 0;
             cglen += (this.ShowGroup4) ? this.numeric_component_4.Maximum.ToString().Length : 0;
+            cglen += (2 + (this.ShowGroup3 ? 1 : 0) + (this.ShowGroup4 ? 1 : 0)) * this.SeparatorChar.ToString().Length;
             ctrl.MaxAnswerLen = cglen + this.TerminationChar.ToString().Length;
         }
 
@@ -293,7 +294,6 @@ namespace talribex.renteto.controls
 
             ret[0] = string.Format
                 (Properties.Settings.Default.Control_base_ResourceExplicit,
-                this.GetCMDString(),
                 this.Numeric_title_text_1,
                 (object)this.numeric_component_1.Value);
             ret[1] = string.Format
@@ -350,12 +350,12 @@ namespace talribex.renteto.controls
 
                 numeric_component_2.Value = (TreatOutSelectionCode(GetSelectionPart(str, ref temp, numeric_component_2)));
 
-                if (TestInverseMethod_WithCount(str, ref temp, GetSelectionCode(numeric_component_3.Value)))
+                if (ShowGroup3 && TestInverseMethod_WithCount(str, ref temp, GetSelectionCode(numeric_component_3.Value)))
                 {
                     numeric_component_3.Value = TreatOutSelectionCode(GetSelectionPart(str, ref temp, numeric_component_3));
                     temp += 1;
                 }
-                else
+                else if (ShowGroup3)
                 {
                     temp += GetSelectionCode(numeric_component_3.Value).Length;
                 }
