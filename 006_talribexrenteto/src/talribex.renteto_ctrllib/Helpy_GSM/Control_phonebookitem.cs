@@ -261,9 +261,9 @@ namespace talribex.renteto.controls.Helpy_GSM
                 return (true);
             }
 
-            if (combo_alarmMode.SelectedIndex >= DefaultComboIndex)    // 0 o -1
+            if (combo_alarmMode.SelectedIndex >= 0)    // 0 o più
             {
-                if (combo_alarmType.SelectedIndex >= DefaultComboIndex)    // 0 o -1
+                if (combo_alarmType.SelectedIndex >= 0)    // 0 o più
                 {
                     if (!tb_phone.Text.IsEmpty())
                         return ((!_forbiddenCouplesList.Contains((combo_alarmType.SelectedIndex, combo_alarmMode.SelectedIndex))));
@@ -337,9 +337,9 @@ namespace talribex.renteto.controls.Helpy_GSM
 
         public override string[] GetExplicitString()
         {
-            if (combo_alarmType.SelectedIndex >= DefaultComboIndex)       //esiste la possibilità 
+            if (combo_alarmType.SelectedIndex >= 0)       //esiste la possibilità 
             {
-                if (combo_alarmMode.SelectedIndex >= DefaultComboIndex)   //il numero viene reso esplicito
+                if (combo_alarmMode.SelectedIndex >= 0)   //il numero viene reso esplicito
                 {
                     string[] FullExplicit_List = new string[1];
                     FullExplicit_List[0] = string.Format("Numero: {0} Tipo di telefonata: –> {1} –> {2} –> {3}",
