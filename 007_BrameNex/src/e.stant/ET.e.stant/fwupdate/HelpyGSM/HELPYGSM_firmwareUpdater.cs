@@ -24,6 +24,7 @@ namespace talribex.renteto.fwupdate.HelpyGSM
         protected readonly string fw_device_tempfile;
         protected readonly object[] SerialSettings;
         private HelpyGSMFirmwareSender fwsender;
+        private bool fwsender_tar;
         protected NameResourceClass NameResource;
 
 
@@ -291,10 +292,12 @@ namespace talribex.renteto.fwupdate.HelpyGSM
             progressBar.Description = string.Concat(Properties.Resources.Lbl_FirmwareVersion, fw.Version);
             progressBar.Reset();
             progressBar.Running = true;
-            if (fwsender == null)
+            if (fwsender == null || fwsender_tar != fw_file_valid)
             {
+                fwsender?.Dispose();
                 fwsender = new HelpyGSMFirmwareSender(DeviceSettings, SerialSettings, commandCode,
                     combo_ports.SelectedPort, tb_password.Text, fw.Firmware, fw_file_valid);
+                fwsender_tar = fw_file_valid;
                 fwsender.percentageUpdateEvent += Fwsender_percentageUpdateEvent;
                 fwsender.updateDone += Fwsender_updateDone;
                 fwsender.updateSuccess += Fwsender_updateSuccess;
