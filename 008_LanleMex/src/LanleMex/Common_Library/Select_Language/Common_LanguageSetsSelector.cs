@@ -109,7 +109,7 @@ namespace talribex.renteto.msgupdate.Common
             catch (Exception)
             {
                 Message_Handler.ShowError("The server for languages set is currently\r\nnot available. The program may work better\r\nif you stop or pause any running antivirus or\r\nfirewall settings. However probably you\r\ndidn't connected to VPNClient.");
-                List<string> hmm = Directory.GetFiles(MessagesCacheFolder, LANGPACK_PREFIX + "*", SearchOption.TopDirectoryOnly).Select(x => Path.GetFileNameWithoutExtension(x)).ToList();
+                List<string> hmm = Directory.GetFiles(MessagesCacheFolder, LANGPACK_PREFIX + "*", SearchOption.TopDirectoryOnly).Select(x => Path.GetFileName(x)).ToList();
                 this.CreateButtonStructure(hmm, false);
 
                 if (Message_Handler.Show("Do you want to try again to reach the site?", Application.ProductName, T_MsgBoxButtons.RetryCancel, T_MsgBoxIcon.Question) == DialogResult.Retry)
