@@ -465,6 +465,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             catch (Exception ex)
             {
                 logger.T_logger.Log(ex);
+                SendStatus(Enum_operationStatus.ERROR, Enum_ErrorCodes.SERIAL_ERROR);
             }
 
         }
