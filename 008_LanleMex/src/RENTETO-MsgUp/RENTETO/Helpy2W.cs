@@ -120,8 +120,15 @@ namespace talribex.renteto.msgupdate.Helpy2W
             {
                 if (!_comport.IsOpen)
                 {
-                    _comport.Open();
-                    SerialPortPolling.PollOnMono(_comport, Comport_DataReceived);
+                    try
+                    {
+                        _comport.Open();
+                        SerialPortPolling.PollOnMono(_comport, Comport_DataReceived);
+                    }
+                    catch (Exception)
+                    {
+                        return false;
+                    }
                 }
                 return true;
             }
