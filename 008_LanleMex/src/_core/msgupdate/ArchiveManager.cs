@@ -98,6 +98,8 @@ namespace talribex.renteto.msgupdate.Common
 
 
             Task.Factory.StartNew(() => {
+              try
+              {
 
 
 
@@ -150,6 +152,12 @@ namespace talribex.renteto.msgupdate.Common
                 //and we finish adding an event or closing the progress bar
 
                 DoneEvent?.Invoke(this, null);
+              }
+              catch (Exception ex)
+              {
+                Console.WriteLine(ex);
+                CorruptedFileEvent?.Invoke(this, EventArgs.Empty);
+              }
 
             });
 
