@@ -162,8 +162,8 @@ namespace talribex.renteto.msgupdate.Helpy2W
 				if (readData.Contains("NO"))
 				{
 					var answ = readData.Split(new[] { '_', '\r' }, 4, StringSplitOptions.RemoveEmptyEntries);
-					int freeERamUnit;
-					var flag = int.TryParse(answ[2], out freeERamUnit);
+					int freeERamUnit = 0;
+					var flag = answ.Length > 2 && int.TryParse(answ[2], out freeERamUnit);
 					if (flag!=false)
 					{
 						if (answ.Length >= 4)
@@ -178,7 +178,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			}
 			if (readData.Contains("ERROR"))
 			{
-				SendStatus(Enum_operationStatus.ERROR, Enum_ErrorCodes.UNKNONW_ERROR, readData.Substring(readData.IndexOf("RROR", StringComparison.Ordinal) + 6));
+				SendStatus(Enum_operationStatus.ERROR, Enum_ErrorCodes.UNKNONW_ERROR, readData.Substring(readData.IndexOf("RROR", StringComparison.Ordinal) + 5));
 			}
 		}
 
@@ -203,9 +203,9 @@ namespace talribex.renteto.msgupdate.Helpy2W
 					if (str.Contains("OK - audio"))
 					{
 						var temp = str.Split('_');
-						if (temp.Length == 2)
+						if (temp.Length == 2 && int.TryParse(new string(temp[0].Reverse().TakeWhile(char.IsDigit).Reverse().ToArray()), out int done) && int.TryParse(temp[1], out int total))
 						{
-							SendStatus(Enum_operationStatus.ERASING, int.Parse(temp[0]), int.Parse(temp[1]));
+							SendStatus(Enum_operationStatus.ERASING, done, total);
 						}
 						return;
 					} break;
@@ -390,6 +390,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			} catch (Exception ex)
 			{
 				Trace.WriteLine(ex.Message);
+				SendStatus(Enum_operationStatus.ERROR, Enum_ErrorCodes.SERIAL_ERROR);
 			}
 		}
 
