@@ -81,7 +81,7 @@ namespace talribex.T_data.Phone
                             new T_Country(){Name="Nigeria", Code = "+234"},
                             new T_Country(){Name="Thailandia", Code = "+66"},
                             new T_Country(){Name="Myanmar", Code = "+95"},
-                            new T_Country(){Name="Congo, Repubblica Democratica del", Code = "+242"},
+                            new T_Country(){Name="Congo, Repubblica del", Code = "+242"},
                             new T_Country(){Name="Corea del Sud", Code = "+82"},
                             new T_Country(){Name="Sudan", Code = "+249"},
                             new T_Country(){Name="Kenya", Code = "+254"},
@@ -192,7 +192,7 @@ namespace talribex.T_data.Phone
                             new T_Country(){Name="Oman", Code = "+968"},
                             new T_Country(){Name="Emirati Arabi Uniti", Code = "+971"},
                             new T_Country(){Name="Bahrain", Code = "+973"},
-                            new T_Country(){Name="Dubai", Code = "+974"},
+                            new T_Country(){Name="Qatar", Code = "+974"},
                             new T_Country(){Name="Kuwait", Code = "+965"},
                             new T_Country(){Name="Singapore", Code = "+65"},
                         };
