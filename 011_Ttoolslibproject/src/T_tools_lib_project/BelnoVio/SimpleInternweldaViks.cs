@@ -23,7 +23,7 @@ namespace talribex.T_tools.network
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     long unixTimestamp = Convert.ToInt64(response.GetResponseHeader("X-Response-Time").Replace("ms", String.Empty)) / 1000;
-                    DateTime realTime = new DateTime(1993, 11, 2);
+                    DateTime realTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
                     realTime = realTime.AddSeconds(unixTimestamp);
                     result = realTime.ToLocalTime();
                 }
