@@ -203,7 +203,7 @@ namespace talribex.T_tools.network
                     }
 
                     var fileModifiedDateTime = myFtpInstance.GetModifiedTime(ftpFileNameToDownload);
-                    var fileSize = myFtpInstance.GetObjectInfo(ftpFileNameToDownload).Size;
+                    var fileSize = myFtpInstance.GetFileSize(ftpFileNameToDownload);
 
                     if (keepExistentIfSame && System.IO.File.Exists(pcLocalFileName))
                     {
@@ -347,7 +347,7 @@ namespace talribex.T_tools.network
                     ftp.Credentials = new System.Net.NetworkCredential(_Username, _Password);
                     string fileToTest = ("/" + _ftpFolder + "/" + destinationFileName).Replace("//", "/");
                     ftp.Connect();
-                    var result = ftp.UploadFile(fileToUpload, fileToTest, overwriteIfExists ? FtpRemoteExists.Overwrite : FtpRemoteExists.NoCheck);
+                    var result = ftp.UploadFile(fileToUpload, fileToTest, overwriteIfExists ? FtpRemoteExists.Overwrite : FtpRemoteExists.Skip);
                     ftp.Disconnect();
                     switch (result)
                     {
