@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -391,7 +392,7 @@ namespace talribex.renteto.devlib
                 {
                     ChangePhoneValidator(mainControl);
                 }
-            }));
+            }), CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
         private void ChangePhoneValidator(Control baseControl)
