@@ -139,6 +139,7 @@ namespace talribex.renteto.devlib
         protected void CloseCommunicationWithDevice()
         {
             logger.Log("");
+            if (communication == null) return;
             if (_connectionMode == Enum_DeviceMode.smsMode || _connectionMode == Enum_DeviceMode.smsModeFixedTimings)
             {
                 Comm_DirectSMS smscomm = (Comm_DirectSMS)communication;
