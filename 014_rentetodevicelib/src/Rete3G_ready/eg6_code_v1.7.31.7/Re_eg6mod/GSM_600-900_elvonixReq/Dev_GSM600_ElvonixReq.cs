@@ -56,12 +56,14 @@ namespace talribex.renteto.devlib.gsm3gmod
                                                                                                             true
                                                                                                             );
 
+            bool figuresUpdated = false;
             try
             {
                 serial.stopPolling();
                 serial.chronoInhibit(true);
                 fwUpdate.SetUpdatedFiguresUpdateFunction((s, args) =>
                 {
+                    figuresUpdated = true;
                     serial.chronoInhibit(false);
                     serial.resetResponseTimers();
                     this.AddTraceMessage();
@@ -75,6 +77,12 @@ namespace talribex.renteto.devlib.gsm3gmod
             }
             finally
             {
+                if (!figuresUpdated)
+                {
+                    serial.chronoInhibit(false);
+                    serial.resetResponseTimers();
+                    cntrl.ProgramCounter(true, this.mainControl);
+                }
                 if (fwUpdate != null) fwUpdate.Dispose();
             }
         }
