@@ -230,16 +230,16 @@ namespace talribex.renteto.Tests
         }
 
         [Fact]
-        public void AnApnTheControlRefusesStopsTheWriteWithItsMessage()
+        public void AnApnNameOfLettersAndDotsIsWritten()
         {
             using (var device = new SerialDevice(112, Device))
             using (var window = OnSerial(Enum_Devices.T4G_router_sodReq, device))
             {
                 Text(window, "control_apnUrl").Text = "internet.it";
                 var shown = new List<string>();
-                Toolbar(window, "butt_serial_sendAll", device, shown, answered: false);
-                Assert.Contains(shown, m => m.Contains("control_apnUrl"));
-                Assert.False(File.Exists(Path.Combine(device.Store, "params.json")));
+                Toolbar(window, "butt_serial_sendAll", device, shown);
+                Assert.DoesNotContain(shown, m => m.Contains("control_apnUrl"));
+                Assert.Equal("internet.it", Params(device)["APN"]);
                 window.Close();
             }
         }

@@ -102,7 +102,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             this.control_apnUrl.SynchValue = "";
             this.control_apnUrl.TabIndex = 3;
             this.control_apnUrl.TextInternal = "";
-            this.control_apnUrl.Type = talribex.renteto.controls.Control_textbox.kind.Numer;
+            this.control_apnUrl.Type = talribex.renteto.controls.Control_textbox.kind.Null;
             resources.ApplyResources(this.control_apnUrl, "control_apnUrl");
             // 
             // control_apnUsername
