@@ -98,7 +98,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                         MasterDevice.MemoryType.Fram
                         );
 
-                    tableLayoutPanel5.addRow(control_comboWithSwitch1);
+                    tableLayoutPanel5.addRow(control_comboWithSwitch3);
                     tableLayoutPanel5.addRow(control_comboWithSwitch4);
                     tableLayoutPanel5.addRow(control_rideCounter_actual);
 
@@ -198,7 +198,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                         );
 
                     tableLayoutPanel5.addRow(control_timerMinuteHour1, control_timerMinuteHour2);
-                    tableLayoutPanel5.addRow(control_timerMinuteHour1);
+                    tableLayoutPanel5.addRow(control_timerMinuteHour3);
                     control_timerMinuteHour2.switchMemories(
                         tableLayoutPanel5.getEditorValue(control_timerMinuteHour2),
                         MasterDevice.MemoryType.Eeprom,
@@ -211,6 +211,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
                         );
                     tableLayoutPanel5.addRow(control_timerMinuteHour4);
 
+                    tableLayoutPanel5.addRow(control_timerMode2);
                     tableLayoutPanel5.SetRow(control_timerMode2, tableLayoutPanel5.GetRow(control_timerMode2) - 3);
                     tableLayoutPanel5.addRow(control_timerMode4);
 
