@@ -181,7 +181,7 @@ namespace talribex.renteto.Tests
         [Fact]
         public void UpdateFirmwareOpensTheGsm600FirmwareDialogOnTheWindowsPort()
         {
-            using (var device = new SerialDevice(111, Device))
+            using (var device = new SerialDevice(111, Device, "--preset PRESET1=0212345678"))
             using (var window = OnSerial(Enum_Devices.GsmFgate_sodReq, device))
             {
                 string port = null;
@@ -197,6 +197,8 @@ namespace talribex.renteto.Tests
                     Assert.True(ui.Finished);
                 }
                 Assert.Equal(device.Port, port);
+                Toolbar(window, "butt_serial_readAll", device);   // the dialog closed without an update gives the port back
+                Assert.Equal("0212345678", Number(window, "control_preset1").Text);
                 window.Close();
             }
         }

@@ -135,9 +135,11 @@ namespace talribex.renteto.devlib.gsm3gmod
                 ETe_fup.stopPolling(serial);
 
                 ETe_fup.PassControl(serial, true);
+                bool completed = false;
 
                 f.UpdateCompleted += (s, args) =>
                 {
+                    completed = true;
                     ETe_fup.PassControl(serial, false);
                     ETe_fup.askVersion(serial);
                     this.RefreshDeviceStatus();
@@ -147,6 +149,11 @@ namespace talribex.renteto.devlib.gsm3gmod
                 this.SuspendCommunication();
 
                 f.ShowDialog();
+                if (!completed)
+                {
+                    ETe_fup.PassControl(serial, false);
+                    this.RefreshDeviceStatus();
+                }
             }
         }
 
