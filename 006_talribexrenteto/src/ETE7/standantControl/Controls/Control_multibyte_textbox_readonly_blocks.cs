@@ -75,14 +75,14 @@ namespace talribex.renteto.controls
         [Category("Z Layout")]
         [DefaultValue(true)]
         [Description("Abilita la visibilità del campo 3")]
-        public bool Show_byte2 => _show[2] ;
+        public bool Show_byte2 { get => _show[2]; set { _show[2] = value; ChangeVisibility(2, value & _use4Bytes); } }
 
 
         /// <summary>Abilita la visibilità del campo 4</summary>
         [Category("Z Layout")]
         [DefaultValue(true)]
         [Description("Abilita la visibilità del campo 4")]
-        public bool Show_byte3 => _show[3];
+        public bool Show_byte3 { get => _show[3]; set { _show[3] = value; ChangeVisibility(3, value & _use4Bytes); } }
 
         /// <summary>Intestazione controllo</summary>
         [Category("Z Informazioni"), Description("Intestazione text byte 0")]
