@@ -38,9 +38,6 @@ namespace talribex.renteto.communicators
         protected void OnStartCommandsReceived() => StartSendingCommandsBlock();
         protected void OnCommandReceived(string command) => CommandReceived(command);
         protected void OnEndCommandsReceived() => EndSendingCommandsBlock();
-        protected void ClearUserdefinedFunctions() => StartSendingCommandsBlock();
-        protected void UserdefinedFunctionsLoad(string command) => CommandReceived(command);
-        protected void SetRegional() => EndSendingCommandsBlock();
         protected void Clear() => StartSendingCommandsBlock();
         protected void console_writeline_write(string command) => CommandReceived(command);
         protected void OK() => EndSendingCommandsBlock();

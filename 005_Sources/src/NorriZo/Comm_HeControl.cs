@@ -258,12 +258,12 @@ namespace talribex.renteto.communicators {
    } else {
     var res2 = message.Split(new[] { this.CommandSeparator }, StringSplitOptions.RemoveEmptyEntries);
 
-    this.ClearUserdefinedFunctions();
+    this.StartSendingCommandsBlock();
     foreach (var s in res2) {
-     this.UserdefinedFunctionsLoad(s);
+     this.CommandReceived(s);
     }
 
-    this.SetRegional();
+    this.EndSendingCommandsBlock();
 
     // the ack is the controller's answer below (the manager touches no link)
 
