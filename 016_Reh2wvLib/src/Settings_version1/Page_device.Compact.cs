@@ -7,9 +7,6 @@ namespace talribex.renteto.devlib.helpy2w.Pages
     /// </summary>
     public partial class Page_device
     {
-        /// <summary>the compact's setup of the page: no night mode (RemoveNightMode)</summary>
-        public void SweldaVikUiEnabled() => RemoveNightMode();
-
         /// <summary>the 2W windows' setup of the page: the door opener timeouts go (RemoveDoorOpenerTimeout)</summary>
         public void SetComponentDictionariesAndNAT() => RemoveDoorOpenerTimeout();
 

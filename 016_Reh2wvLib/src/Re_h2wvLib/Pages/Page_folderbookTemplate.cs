@@ -271,7 +271,7 @@ namespace Re_h2wvLib
     }
     internal sealed class ResourceDeploymentList {
         protected internal static readonly ResourceDeploymentList childQuery;
-        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.SweldaVikUiEnabled();
+        internal static void AllocateClient(talribex.renteto.devlib.helpy2w.Pages.Page_device page) => page.RemoveNightMode();
     }
     internal sealed class ResourceLayoutDeploymentList {
         internal static readonly ResourceLayoutDeploymentList childQuery;

@@ -53,7 +53,7 @@ namespace talribex.renteto.devlib.helpy2w
 
             SetPhonebookControl(page_phonebook, "84");
 
-            page_device.SweldaVikUiEnabled();
+            page_device.RemoveNightMode();
             page_device.SetComponentDictionariesAndNAT();
         }
 
