@@ -7,7 +7,7 @@ using System.Globalization;
 
 namespace talribex.T_tools.network
 {
-    public static class SimpleInternweldaViks
+    public static class SimpleInternetHelpers
     {
         [Obsolete("Use GetTimeFromInternet")]
         public static DateTime GetInternetTime()
