@@ -38,9 +38,6 @@ namespace talribex.renteto.communicators
         protected void OnStartCommandsReceived() => StartSendingCommandsBlock();
         protected void OnCommandReceived(string command) => CommandReceived(command);
         protected void OnEndCommandsReceived() => EndSendingCommandsBlock();
-        protected void Clear() => StartSendingCommandsBlock();
-        protected void console_writeline_write(string command) => CommandReceived(command);
-        protected void OK() => EndSendingCommandsBlock();
 
         // Comm_DirectSMS: the separator after the reply, after the password, between the commands; its raise helpers
         protected string FullGuid => IntroAndPasswordSeparator;

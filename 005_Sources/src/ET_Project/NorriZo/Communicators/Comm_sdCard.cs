@@ -45,7 +45,7 @@ namespace talribex.renteto.communicators
                 // rimuovo i primi 2 elementi dalla stringa, ovvero la data e il deviceId
                 res = res.Skip(3).ToArray();
                 // metto i dati nella coda di scrittura su data writers
-                foreach (string ar in res) { console_writeline_write(ar); }
+                foreach (string ar in res) { CommandReceived(ar); }
 
                 return true;
 
@@ -113,9 +113,9 @@ namespace talribex.renteto.communicators
         {
             var linesOfTextToDisplay = e.Text.Split(new string[] { this.CommandSeparator }, StringSplitOptions.RemoveEmptyEntries);
 
-            this.Clear();
-            foreach (string line in linesOfTextToDisplay) { console_writeline_write(line); }
-            this.OK();
+            this.StartSendingCommandsBlock();
+            foreach (string line in linesOfTextToDisplay) { CommandReceived(line); }
+            this.EndSendingCommandsBlock();
             return;
         }
         protected override void ManagedCodeDestroyer()
