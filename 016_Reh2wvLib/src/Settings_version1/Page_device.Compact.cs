@@ -7,9 +7,6 @@ namespace talribex.renteto.devlib.helpy2w.Pages
     /// </summary>
     public partial class Page_device
     {
-        /// <summary>the 2W windows' setup of the page: the door opener timeouts go (RemoveDoorOpenerTimeout)</summary>
-        public void SetComponentDictionariesAndNAT() => RemoveDoorOpenerTimeout();
-
         /// <summary>the Comnet panel's APN button: the APN fields shown (SelectApnSettings)</summary>
         public void SetInfoFromDTD4() => SelectApnSettings();
 

@@ -54,7 +54,7 @@ namespace talribex.renteto.devlib.helpy2w
             SetPhonebookControl(page_phonebook, "84");
 
             page_device.RemoveNightMode();
-            page_device.SetComponentDictionariesAndNAT();
+            page_device.RemoveDoorOpenerTimeout();
         }
 
         /// <summary>
