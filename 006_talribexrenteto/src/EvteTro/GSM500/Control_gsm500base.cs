@@ -43,10 +43,10 @@ namespace talribex.renteto.controls.gsm500
         {
             get
             {
-                var tlink = _code;
+                var code = _code;
                 var state = IsEnabled ? MessageChecked : MessageUnchecked;
-                var dmetoo = DefaultValueCheckStatus && IsEnabled ? _password + AlternativeCommandSeparator : string.Empty;
-                var ret = tlink + state + dmetoo;
+                var passwordPart = DefaultValueCheckStatus && IsEnabled ? _password + AlternativeCommandSeparator : string.Empty;
+                var ret = code + state + passwordPart;
                 return ret;
                 
             }
