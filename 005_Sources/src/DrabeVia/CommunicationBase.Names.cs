@@ -40,9 +40,6 @@ namespace talribex.renteto.communicators
         protected void OnEndCommandsReceived() => EndSendingCommandsBlock();
 
         // Comm_DirectSMS: the separator after the reply, after the password, between the commands; its raise helpers
-        protected string FullGuid => IntroAndPasswordSeparator;
-        protected string AppKey => PasswordAndCommandSeparator;
-        protected string ActionId => CommandsSeparator;
         protected string Commands => CommandsSeparator;
         protected string Commandseparator { get => CommandsSeparator; set => CommandsSeparator = value; }
         protected bool InsertLastSeparator { get => InsertLastCommandSeparator; set => InsertLastCommandSeparator = value; }

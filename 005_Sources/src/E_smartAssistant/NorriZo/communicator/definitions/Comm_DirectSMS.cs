@@ -110,7 +110,7 @@ namespace talribex.renteto.communicators
          foreach( string replytest in smsreply.Split(',').Where(replytest => e.Text.StartsWith(replytest, StringComparison.OrdinalIgnoreCase)) )
          {
             found   = true      ;
-            foundname = replytest + this.FullGuid;
+            foundname = replytest + this.IntroAndPasswordSeparator;
             break               ;
          }
 
@@ -128,7 +128,7 @@ namespace talribex.renteto.communicators
                && txt.Contains(parameters[0])        
                && ((this.password != null && txt.Contains(this.password)) || txt.Contains(this.passwordHider) ) 
                && txt.Contains(parameters[parameters.Length - 1]) 
-               && txt.Contains(this.AppKey)
+               && txt.Contains(this.PasswordAndCommandSeparator)
                 )
             )
          {
@@ -136,7 +136,7 @@ namespace talribex.renteto.communicators
             return;
          }
 
-         string[] commands = txt.Split(new string[] { this.FullGuid, this.AppKey, this.ActionId }, StringSplitOptions.RemoveEmptyEntries);
+         string[] commands = txt.Split(new string[] { this.IntroAndPasswordSeparator, this.PasswordAndCommandSeparator, this.CommandsSeparator }, StringSplitOptions.RemoveEmptyEntries);
 
          BeginReceivedCommands();
          foreach (string command in commands)
@@ -186,7 +186,7 @@ namespace talribex.renteto.communicators
 
          List<string> invocations;
          using (var generator = new SMSGenerator())
-            invocations = generator.BuildSMSes(smsintro, this.FullGuid, this.AppKey, password, passwordScheme, requests.ToArray(), Commands);
+            invocations = generator.BuildSMSes(smsintro, this.IntroAndPasswordSeparator, this.PasswordAndCommandSeparator, password, passwordScheme, requests.ToArray(), Commands);
 
          if ( useAlternateMode ) 
          {
