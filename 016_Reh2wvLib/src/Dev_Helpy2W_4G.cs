@@ -50,7 +50,7 @@ namespace talribex.renteto.devlib.helpy2w {
       if( panel_Comnet1 != null )
         panel_Comnet1.SetCallBackForProgrees( new System.EventHandler(
           delegate ( object sender, System.EventArgs args ) {
-            page_device.SetInfoFromDTD4();
+            page_device.SelectApnSettings();
             tabBlock.SelectedTab = tab_device;
           }
         ) );
