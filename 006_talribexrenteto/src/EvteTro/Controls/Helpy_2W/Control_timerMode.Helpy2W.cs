@@ -15,7 +15,6 @@ namespace talribex.renteto.controls.Helpy_2W
 
         private string SetString => PasswordPrefix(false) + Command;
         private string SetStringMask => PasswordPrefix(true) + Command;
-        private string CemeStringFooter => Suffix;
         private string AnswerStringFooter => Suffix;
         private int ANSWER_MAX_LEN { get => MaxAnswerLen; set => MaxAnswerLen = value; }
 

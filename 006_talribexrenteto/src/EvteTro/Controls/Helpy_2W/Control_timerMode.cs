@@ -76,7 +76,7 @@ namespace talribex.renteto.controls.Helpy_2W
 
         public override void CalculateMaxAnswerLen()
         {
-            this.ANSWER_MAX_LEN = this.SetString.Length + 8 + this.CemeStringFooter.Length;
+            this.ANSWER_MAX_LEN = this.SetString.Length + 8 + this.Suffix.Length;
         }
 
         public override string GetCompleteCommand(bool maskPassword)
@@ -108,7 +108,7 @@ namespace talribex.renteto.controls.Helpy_2W
 
 
             // aggiungo il termination character
-            add_footer(returnedStr, this.CemeStringFooter);
+            add_footer(returnedStr, this.Suffix);
 
             // ritorno la stringa come valore
             return end_comandStr(returnedStr);
@@ -135,7 +135,7 @@ namespace talribex.renteto.controls.Helpy_2W
                 base.SetUpDownMyValueChangedHandler(false);
 
                 // get il numero
-                string value = str.Substring(this.SetString.Length).Replace(this.CemeStringFooter, "");
+                string value = str.Substring(this.SetString.Length).Replace(this.Suffix, "");
 
                 this.SetValue(value);
 
