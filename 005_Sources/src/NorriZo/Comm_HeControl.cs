@@ -138,7 +138,7 @@ namespace talribex.renteto.communicators {
    // this raw make the device do start sending data
    // also to write or keep the connection alive
 
-   this.controller.AppendDataRequestInvoke(data, res.Item2);
+   this.controller.Send(data, res.Item2);
   }
 
   /// <summary>
@@ -254,7 +254,7 @@ namespace talribex.renteto.communicators {
     this.LogReceivedEvent?.Invoke(this,
      Tuple.Create(res, /* log fetched*/ i1, /* total log*/ i2));
 
-    this.controller.AppendEndOfLogMessageToSend();
+    this.controller.MachineStateAnswerReceived();
    } else {
     var res2 = message.Split(new[] { this.CommandSeparator }, StringSplitOptions.RemoveEmptyEntries);
 
@@ -267,7 +267,7 @@ namespace talribex.renteto.communicators {
 
     // the ack is the controller's answer below (the manager touches no link)
 
-    this.controller.AppendEndOfLogMessageToSend();
+    this.controller.MachineStateAnswerReceived();
    }
   }
 
@@ -413,7 +413,7 @@ namespace talribex.renteto.communicators {
 
    try {
     // actually sends the data reqested
-    this.controller.AppendDataRequestInvoke(dataTotal, len);
+    this.controller.Send(dataTotal, len);
    } catch (IOException) {
     // if so check if port is open anyway
     if (this.tcpPort.IsConnected) {

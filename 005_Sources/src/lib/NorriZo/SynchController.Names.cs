@@ -8,9 +8,7 @@ namespace talribex.renteto.communicators
     internal sealed partial class SynchController
     {
         public void CoordinateAndSend(byte[] data, int maxLength) => Send(data, maxLength);
-        public void AppendDataRequestInvoke(byte[] data, int maxLength) => Send(data, maxLength);
         public void SendSynchronize() => MachineStateAnswerReceived();
-        public void AppendEndOfLogMessageToSend() => MachineStateAnswerReceived();
 
         public event EventHandler CodeGenerationEndReceivedEvent
         {
