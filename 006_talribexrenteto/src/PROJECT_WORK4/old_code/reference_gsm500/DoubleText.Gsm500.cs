@@ -35,7 +35,6 @@ namespace talribex.renteto.controls.gsm500
         private string Separator => string.IsNullOrEmpty(PartSeparator) ? "," : PartSeparator;
         private string CommandEnd => EndPart;
         private bool IsEnabledChecked => tof_enable.Checked;
-        private string CaronteNextAction => DisabledMarker;
         private string ExplicitCommandStart => Command;
         private string ExplicitTextSeparator => " ";
         private string ExplicitEnableSeparator => " ";

@@ -168,7 +168,7 @@ namespace talribex.renteto.controls.gsm500
             }
             else
             {
-                command = ActionCode + CaronteNextAction;
+                command = ActionCode + DisabledMarker;
             }
 
             return this.FinalizeCommand(string.Concat(start, command, CommandEnd)); // construct the command
@@ -270,7 +270,7 @@ namespace talribex.renteto.controls.gsm500
                             }
                             else if (splittedEvaluated[0] == _password)
                             {
-                                strToAssign = CaronteNextAction;
+                                strToAssign = DisabledMarker;
                                 canParse = true;
                             }
                             else if (ShowsPrefixError)
