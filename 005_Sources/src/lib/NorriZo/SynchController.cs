@@ -7,9 +7,9 @@ namespace talribex.renteto.communicators
 {
 	internal sealed partial class SynchController : IDisposable
     {
-        public SynchController(int cypherTime, int extraTime)
+        public SynchController(int msPerByte, int extraTime)
         {
-            this.cypherTime = cypherTime;
+            this.msPerByte = msPerByte;
             this._extraTime = extraTime;
         }
         private Queue<Tuple<byte[], int>> dataToSendQueue = new Queue<Tuple<byte[], int>>();
@@ -26,7 +26,7 @@ namespace talribex.renteto.communicators
         private EnumSendingStatus status;
         private int attemptsCounter;
         private const int MAX_ATTEMPTS_NUMBER = 5;
-        private readonly int cypherTime;
+        private readonly int msPerByte;
         private readonly int _extraTime;
         private int sessionMessageCounter;
 		#endregion
@@ -101,7 +101,7 @@ namespace talribex.renteto.communicators
             UnloadWatchDog();
 
             timeout = new Timer() { AutoReset = false };
-            timeout.Interval = ((dataLength + 15) * cypherTime + _extraTime);
+            timeout.Interval = ((dataLength + 15) * msPerByte + _extraTime);
             timeout.Elapsed += this.Timeout_Elapsed;
             timeout.Start();
         }
