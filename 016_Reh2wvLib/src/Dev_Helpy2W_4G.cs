@@ -48,7 +48,7 @@ namespace talribex.renteto.devlib.helpy2w {
       if( panel_DB91 != null ) panel_DB91.SetLabelsAndVariables();
 
       if( panel_Comnet1 != null )
-        panel_Comnet1.SetCallBackForProgrees( new System.EventHandler(
+        panel_Comnet1.AddApnRequestHandler( new System.EventHandler(
           delegate ( object sender, System.EventArgs args ) {
             page_device.SelectApnSettings();
             tabBlock.SelectedTab = tab_device;

@@ -14,6 +14,6 @@ namespace talribex.renteto.devlib.helpy2w.Pages
     public partial class Panel_Comnet
     {
         /// <summary>the handler runs when the user asks for the APN settings (ShowAPNRequest)</summary>
-        public void SetCallBackForProgrees(EventHandler handler) => ShowAPNRequest += handler;
+        public void AddApnRequestHandler(EventHandler handler) => ShowAPNRequest += handler;
     }
 }
