@@ -59,7 +59,7 @@ namespace talribex.renteto.controls.Helpy_2W
         private bool ValidateExplicitString(string str, bool readFromDevice) => str != null && str.StartsWith(ExactText, StringComparison.Ordinal);
 
         /// <summary> the string builder of the command </summary>
-        private static class Vault
+        private static class CommandBuilder
         {
             public static StringBuilder InitializeStringBuilder(string head) => new StringBuilder(head);
 

@@ -208,15 +208,15 @@ namespace talribex.renteto.controls.Helpy_2W
                 return string.Empty;
             }
 
-            var stringBuilder = Vault.InitializeStringBuilder(exagit);
+            var stringBuilder = CommandBuilder.InitializeStringBuilder(exagit);
 
-            Vault.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_1.SelectedIndex]);
+            CommandBuilder.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_1.SelectedIndex]);
             if (combo_component_2.SelectedIndex >= 0)
             {
-                Vault.insertIntoStringBuilder(stringBuilder, this.middle_command);
-                Vault.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_2.SelectedIndex]);
+                CommandBuilder.insertIntoStringBuilder(stringBuilder, this.middle_command);
+                CommandBuilder.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_2.SelectedIndex]);
             }
-            Vault.insertIntoStringBuilder(stringBuilder, this.post_command);
+            CommandBuilder.insertIntoStringBuilder(stringBuilder, this.post_command);
 
             return stringBuilder.ToString();
         }
