@@ -338,7 +338,7 @@ namespace talribex.renteto.communicators
 
                     int read = mainSerialPort.ReadWithTimeout(SERIAL_BUFFER, 0, blocksize);
 
-                    PdataManager.FindIncomingPackage(SERIAL_BUFFER, read);
+                    PdataManager.DataReceived(SERIAL_BUFFER, read);
 
                     toread = (mainSerialPort == null) ? 0 : mainSerialPort.BytesToRead;
                 }

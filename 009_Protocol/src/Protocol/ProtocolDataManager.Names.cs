@@ -13,8 +13,6 @@ namespace talribex.renteto.protocol
         /// <summary>the frame of the characters of <paramref name="data"/> with the packet id <paramref name="service"/></summary>
         public byte[] GetRaw(byte service, char[] data, int len) => EncodeData(((char)service).ToString(), Encoding.ASCII.GetBytes(data, 0, len), len);
 
-        public void FindIncomingPackage(byte[] receivedData, int receivedDataLen) => DataReceived(receivedData, receivedDataLen);
-
         public void Invoke(byte[] receivedData, int receivedDataLen) => DataReceived(receivedData, receivedDataLen);
     }
 
