@@ -48,7 +48,7 @@ namespace talribex.renteto.devlib.helpy2w {
 
         public void SetSpecificDeviceControls() {
 
-            page_advanced_xg_P100_speaker1?.InvokeUpdateStream();
+            page_advanced_xg_P100_speaker1?.SetTo8Inputs();
 
 #if H2W_INVENTED_SPEC
             Setupper.Setup(this.page_device);
