@@ -202,13 +202,13 @@ namespace talribex.renteto.controls.Helpy_2W
 
         public override string GetCompleteCommand(bool maskPassword)
         {
-            var exagit = (maskPassword == false ? this.ExactText : this.ExactMaskedText);
+            var commandStart = (maskPassword == false ? this.ExactText : this.ExactMaskedText);
             if (!CheckValidity())
             {
                 return string.Empty;
             }
 
-            var stringBuilder = CommandBuilder.InitializeStringBuilder(exagit);
+            var stringBuilder = CommandBuilder.InitializeStringBuilder(commandStart);
 
             CommandBuilder.insertIntoStringBuilder(stringBuilder, this.Combo_value[this.combo_component_1.SelectedIndex]);
             if (combo_component_2.SelectedIndex >= 0)
