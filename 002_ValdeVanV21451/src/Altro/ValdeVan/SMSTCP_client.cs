@@ -100,8 +100,8 @@ namespace talribex.SMSsender2 {
 		}
 
 		internal void Register(string value) {
-			bool joll = value.Equals(SMSTCP_server.JOLLYNUMBER);
-			this.Log_info("Registering " + (joll ? "GLOBAL" : value));
+			bool isJollyNumber = value.Equals(SMSTCP_server.JOLLYNUMBER);
+			this.Log_info("Registering " + (isJollyNumber ? "GLOBAL" : value));
 
 			SendData($"<REGISTER {value}>");
 		}
