@@ -11,9 +11,6 @@ namespace talribex.renteto.devlib.helpy2w
     {
         internal const string PRODUCT_NAME = "Helpy 2W 4G";
 
-        /// <summary>the constructor's setup after the designer (the Controller's SetSpecificDeviceControls)</summary>
-        private void InitializeVector() => SetSpecificDeviceControls();
-
         private void InitDeviceTables(out NameResourceClass resource) =>
             resource = Helpy2W_Tables.Set(this, PRODUCT_NAME, "HELPY2W_4G", "MASTERVOICE");
     }

@@ -25,7 +25,7 @@ namespace talribex.renteto.devlib.helpy2w {
     public Dev_Helpy2W_4G( bool superpippo, CultureInfo culture, string region )
       : base( superpippo, culture, region, Enum_Devices.HELPY2W_4G ) {
       InitializeComponent();
-      InitializeVector();
+      SetSpecificDeviceControls();
     }
 
     public void InitNameResources( out NameResourceClass resource ) {
