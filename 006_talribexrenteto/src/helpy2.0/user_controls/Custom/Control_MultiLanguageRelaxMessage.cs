@@ -186,10 +186,10 @@ namespace talribex.renteto.controls.Helpy_2W
         public override void CalculateMaxAnswerLen()
         {
             int preLen = this.ExactText.Length;
-            int codeQtt = 2;
+            int codeCount = 2;
             string[] codes = this.Combo_value;
             int codeLen = codes.Max(x => x.Length);
-            maxChars = preLen + codeQtt * codeLen + this.middle_command.GetLength() + this.post_command.GetLength();
+            maxChars = preLen + codeCount * codeLen + this.middle_command.GetLength() + this.post_command.GetLength();
         }
 
         public void ElementsRefresh()
