@@ -254,14 +254,14 @@ namespace talribex.renteto.controls
         public override void CalculateMaxAnswerLen()
         {
             Control_moreNumerics ctrl = this;
-            int cglen = GetCMDString().Length;
+            int answerLen = GetCMDString().Length;
             
-            cglen += this.numeric_component_1.Maximum.ToString().Length;
-            cglen += this.numeric_component_2.Maximum.ToString().Length;
-            cglen += (this.ShowGroup3) ? this.numeric_component_3.Maximum.ToString().Length : 0;
-            cglen += (this.ShowGroup4) ? this.numeric_component_4.Maximum.ToString().Length : 0;
-            cglen += (2 + (this.ShowGroup3 ? 1 : 0) + (this.ShowGroup4 ? 1 : 0)) * this.SeparatorChar.ToString().Length;
-            ctrl.MaxAnswerLen = cglen + this.TerminationChar.ToString().Length;
+            answerLen += this.numeric_component_1.Maximum.ToString().Length;
+            answerLen += this.numeric_component_2.Maximum.ToString().Length;
+            answerLen += (this.ShowGroup3) ? this.numeric_component_3.Maximum.ToString().Length : 0;
+            answerLen += (this.ShowGroup4) ? this.numeric_component_4.Maximum.ToString().Length : 0;
+            answerLen += (2 + (this.ShowGroup3 ? 1 : 0) + (this.ShowGroup4 ? 1 : 0)) * this.SeparatorChar.ToString().Length;
+            ctrl.MaxAnswerLen = answerLen + this.TerminationChar.ToString().Length;
         }
 
         public override string GetCompleteCommand(bool maskPassword)
