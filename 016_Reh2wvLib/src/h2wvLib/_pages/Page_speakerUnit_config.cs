@@ -46,7 +46,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 					Where(item=>(item==multicombo_hf1)==false))
 				{
 					var ch=cg;
-					ch.SetStringByMsup(sss,g.c.ACTION_SETALL,false);	
+					ch.SetSelectedIndexes(sss,g.c.ACTION_SETALL,false);	
 					
 					set_threeCombos(cg,multicombo_hf1.GetCurrentFunction(),false);
 				}

@@ -73,7 +73,7 @@ namespace talribex.renteto.controls
         }
 
         /// <summary> selects the combos' items from a ',' list of indexes (the Helpy 2W hands-free clone) </summary>
-        public void SetStringByMsup(string indexes, int action, bool raiseEvents) =>
+        public void SetSelectedIndexes(string indexes, int action, bool raiseEvents) =>
             SelectedIndexes = Array.ConvertAll(indexes.Split(','), int.Parse);
 
         /// <summary> the speaker unit's function: the item of the first combo </summary>
