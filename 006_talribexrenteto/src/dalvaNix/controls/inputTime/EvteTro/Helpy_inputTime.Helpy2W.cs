@@ -23,7 +23,6 @@ namespace talribex.renteto.controls.Helpy_2W
         private string b_conditional_base_txt => PasswordPrefix(false) + Command;
         private string b_all_command_segment => PasswordPrefix(true) + Command;
         private string outputSegment => Suffix;
-        private bool b_there_is_a_connection => CheckValidity();
 
         private bool b_analizer_success(string str, bool readFromDevice) => CheckRightHeader(str, readFromDevice);
         private ReverseParseResult ReverseParseSetCommand(string str) => BaseReverseParse(str);

@@ -89,7 +89,7 @@ namespace talribex.renteto.controls.Helpy_2W
             if (maskPassword) gc = b_all_command_segment;
             else gc = b_conditional_base_txt;
 
-            if (!b_there_is_a_connection) return string.Empty;
+            if (!CheckValidity()) return string.Empty;
 
             StringBuilder ostr = new StringBuilder(gc);
 
