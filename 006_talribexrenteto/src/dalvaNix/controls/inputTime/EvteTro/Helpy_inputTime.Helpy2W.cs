@@ -20,7 +20,7 @@ namespace talribex.renteto.controls.Helpy_2W
         /// <summary> the most digits of a value </summary>
         private const int MAX_PARM_LEN = 8;
 
-        private string b_conditional_base_txt => PasswordPrefix(false) + Command;
+        private string SetString => PasswordPrefix(false) + Command;
         private string b_all_command_segment => PasswordPrefix(true) + Command;
         private string outputSegment => Suffix;
 

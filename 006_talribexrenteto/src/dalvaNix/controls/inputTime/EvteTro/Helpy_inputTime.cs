@@ -80,14 +80,14 @@ namespace talribex.renteto.controls.Helpy_2W
 
         public override void CalculateMaxAnswerLen()
         {
-            MaxAnswerLen = b_conditional_base_txt.Length + MAX_PARM_LEN + outputSegment.Length;
+            MaxAnswerLen = SetString.Length + MAX_PARM_LEN + outputSegment.Length;
         }
 
         public override string GetCompleteCommand(bool maskPassword)
         {
             string gc;
             if (maskPassword) gc = b_all_command_segment;
-            else gc = b_conditional_base_txt;
+            else gc = SetString;
 
             if (!CheckValidity()) return string.Empty;
 
@@ -125,13 +125,13 @@ namespace talribex.renteto.controls.Helpy_2W
 
                 if (!b_analizer_success(str, readFromDevice)) return ReverseParseResult.CannotDoIt;
 
-                if (str.Length > b_conditional_base_txt.Length + MAX_PARM_LEN + outputSegment.Length)
+                if (str.Length > SetString.Length + MAX_PARM_LEN + outputSegment.Length)
                 {
                     return ReverseParseResult.CannotDoIt;
                 }
 
                 AdjustFromExplicit(true, true);
-                string future = StreamConv.GetFirstDecimalValueFromString_AndRest(str.Substring(b_conditional_base_txt.Length), outputSegment, "");
+                string future = StreamConv.GetFirstDecimalValueFromString_AndRest(str.Substring(SetString.Length), outputSegment, "");
                 bool I_M_ok = SetValue(future);
                 return rpr;
             }
