@@ -21,7 +21,7 @@ namespace talribex.renteto.controls.Helpy_2W
         private const int MAX_PARM_LEN = 8;
 
         private string SetString => PasswordPrefix(false) + Command;
-        private string b_all_command_segment => PasswordPrefix(true) + Command;
+        private string SetStringMask => PasswordPrefix(true) + Command;
         private string outputSegment => Suffix;
 
         private bool b_analizer_success(string str, bool readFromDevice) => CheckRightHeader(str, readFromDevice);

@@ -86,7 +86,7 @@ namespace talribex.renteto.controls.Helpy_2W
         public override string GetCompleteCommand(bool maskPassword)
         {
             string gc;
-            if (maskPassword) gc = b_all_command_segment;
+            if (maskPassword) gc = SetStringMask;
             else gc = SetString;
 
             if (!CheckValidity()) return string.Empty;
