@@ -39,7 +39,7 @@ namespace talribex.renteto.controls
         public string Suffix { get; set; } = string.Empty;
 
         private CharCount _suffix, _value;
-        private CharCount custom_hmi_list => _suffix ?? (_suffix = new CharCount(() => Suffix));
+        private CharCount suffixChars => _suffix ?? (_suffix = new CharCount(() => Suffix));
         private CharCount guidPedix => _value ?? (_value = new CharCount(() => string.Empty));
 
         /// <summary> the start of the command: password and code </summary>

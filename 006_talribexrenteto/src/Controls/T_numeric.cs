@@ -81,7 +81,7 @@ namespace talribex.renteto.controls
         public override void CalculateMaxAnswerLen()
         {
             MaxAnswerLen = command.Length + numeric_component.Maximum.ToString().Length +
-                           custom_hmi_list.GetNumberOfCharacters();
+                           suffixChars.GetNumberOfCharacters();
         }
 
         public override string GetCompleteCommand(bool maskPassword)
@@ -89,7 +89,7 @@ namespace talribex.renteto.controls
             var completeCommand = maskPassword ? MaskedCommand : command;
 
             var completeValue = numeric_component.Value.ToString().PadLeft(Maximum.ToString().Length, '0');
-            var results = GetCompleteStringResult(completeCommand, completeValue, custom_hmi_list);
+            var results = GetCompleteStringResult(completeCommand, completeValue, suffixChars);
             return results;
         }
 
@@ -121,7 +121,7 @@ namespace talribex.renteto.controls
 
 
                 if (str.Length > prefix.Length + guidPedix.GetNumberOfCharacters(numeric_component.Maximum.ToString().Length)
-                    + custom_hmi_list.GetNumberOfCharacters())
+                    + suffixChars.GetNumberOfCharacters())
                     return ReverseParseResult.len_error;
 
 
