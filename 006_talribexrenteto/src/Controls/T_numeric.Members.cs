@@ -40,7 +40,7 @@ namespace talribex.renteto.controls
 
         private CharCount _suffix, _value;
         private CharCount suffixChars => _suffix ?? (_suffix = new CharCount(() => Suffix));
-        private CharCount guidPedix => _value ?? (_value = new CharCount(() => string.Empty));
+        private CharCount valueChars => _value ?? (_value = new CharCount(() => string.Empty));
 
         /// <summary> the start of the command: password and code </summary>
         private string command => PasswordPrefix(false) + Command;

@@ -120,7 +120,7 @@ namespace talribex.renteto.controls
                     return ReverseParseResult.doesnt_correspond;
 
 
-                if (str.Length > prefix.Length + guidPedix.GetNumberOfCharacters(numeric_component.Maximum.ToString().Length)
+                if (str.Length > prefix.Length + valueChars.GetNumberOfCharacters(numeric_component.Maximum.ToString().Length)
                     + suffixChars.GetNumberOfCharacters())
                     return ReverseParseResult.len_error;
 
