@@ -63,7 +63,7 @@ namespace talribex.renteto.fwupdate.HelpyGSM
     }
 
     /// <summary>The texts of the sender's trace.</summary>
-    internal static class ETR_esstFUPdate_str
+    internal static class FirmwareUpdateTexts
     {
         internal const string START_UPDATE = "Firmware update started";
         internal const string SENDING_DATA_TO_UPDATE = "Sending part {0} of {1}";

@@ -167,7 +167,7 @@ namespace talribex.renteto.fwupdate.HelpyGSM
             }
 
             //if we get here, we have something TO SEND
-            this.Log(string.Format(ETR_esstFUPdate_str.SENDING_DATA_TO_UPDATE, this.counter,
+            this.Log(string.Format(FirmwareUpdateTexts.SENDING_DATA_TO_UPDATE, this.counter,
                 this.DataToSend.Count()));
             this.percentageUpdateEvent?.Invoke(this, this.counter);
             this.SendData(this.DataToSend.ElementAt(this.counter++).ToArray());
@@ -192,7 +192,7 @@ namespace talribex.renteto.fwupdate.HelpyGSM
 
         internal void Start()
         {
-            this.Log(ETR_esstFUPdate_str.START_UPDATE);
+            this.Log(FirmwareUpdateTexts.START_UPDATE);
             this.counter = 0;
             this.communicator.Reset();
 
