@@ -15,7 +15,7 @@ namespace talribex.renteto.controls
             private readonly Func<string> text;
             internal CommandEnd(Func<string> text) { this.text = text; }
             /// <summary> characters the end adds to a reply </summary>
-            public int getBaseMalAnsLen() => (text() ?? string.Empty).Length;
+            public int getBaseMaxAnsLen() => (text() ?? string.Empty).Length;
             public override string ToString() => text() ?? string.Empty;
         }
 

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 // 2 - pict info
 // 3 - pict warn
 
-// maxAnsLen is filed by getBaseMalAnsLen when needed
+// maxAnsLen is filed by getBaseMaxAnsLen when needed
 
 #endregion structure01
 
@@ -118,7 +118,7 @@ namespace talribex.renteto.controls {
         }
 
         public override void CalculateMaxAnswerLen() {
-            maxAnsLen = command.Length + cmdCount + fun.getBaseMalAnsLen();
+            maxAnsLen = command.Length + cmdCount + fun.getBaseMaxAnsLen();
         }
 
         public override string GetCompleteCommand(bool maskPassword) {
