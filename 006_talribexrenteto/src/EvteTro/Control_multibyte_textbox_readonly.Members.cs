@@ -47,7 +47,7 @@ namespace talribex.renteto.controls
         private static string RemoveHeader(string str, string header, string replacement) =>
             string.IsNullOrEmpty(header) || !str.StartsWith(header, StringComparison.Ordinal) ? str : replacement + str.Substring(header.Length);
 
-        private bool GetValueFomHexString(string str, out int value)
+        private bool GetValueFromHexString(string str, out int value)
         {
             value = 0;
             if (str.Length == 0 || str.Length > GetAnswer_command_len()) return false;

@@ -55,7 +55,7 @@ namespace talribex.renteto.controls {
                         str = RemoveHeader( str, GetCommand_final_part(), "" );
                     }
 
-                    if ( GetValueFomHexString( str, out retVal ) ) {
+                    if ( GetValueFromHexString( str, out retVal ) ) {
                         for ( int i = (_use4Bytes ? 4 : 2), j = 0; j < i; j++ ) {
                             var k = Array.IndexOf( _values[j], (retVal >> (8 * j)) & 0xFF );
                             _controls[j].Text =
