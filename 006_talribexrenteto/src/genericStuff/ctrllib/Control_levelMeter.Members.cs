@@ -26,13 +26,11 @@ namespace talribex.renteto.controls
             set => BorderStyle = value ? BorderStyle.FixedSingle : BorderStyle.None;
         }
 
-        private string TextRename => Command;
-
         private int AnswerLen { get => MaxAnswerLen; set => MaxAnswerLen = value; }
 
         private static string[] CreateArrayOfString(int n) => new string[n];
 
-        private bool CheckInitialOkString(string str, bool readFromDevice) => !string.IsNullOrEmpty(str) && str.StartsWith(TextRename + unitString, StringComparison.Ordinal);
+        private bool CheckInitialOkString(string str, bool readFromDevice) => !string.IsNullOrEmpty(str) && str.StartsWith(Command + unitString, StringComparison.Ordinal);
 
         /// <summary> the warning picture off before a new reply is shown </summary>
         private void ResetStringHighlights(bool warning, bool level) => base_pict_warning.Visible = false;

@@ -154,7 +154,7 @@ namespace talribex.renteto.controls
 
         public override void CalculateMaxAnswerLen()
 		{
-			this.AnswerLen = TextRename.Length + 6 + RegexUtilities.MaxMatchLength(this.HighlightPassStrings);
+			this.AnswerLen = Command.Length + 6 + RegexUtilities.MaxMatchLength(this.HighlightPassStrings);
 		}
 
 		public override string GetCompleteCommand(bool maskPassword)
@@ -185,12 +185,12 @@ namespace talribex.renteto.controls
 				}
 
                 // cut the string with the dimension of prefix and unit
-                if (str.Length > this.TextRename.Length + (this.unitString?.Length ?? 0))
+                if (str.Length > this.Command.Length + (this.unitString?.Length ?? 0))
                 {
                     // remove existing highlight
                     this.ResetStringHighlights(true, true);
 					// taglio la stringa
-					str = str.Substring(this.TextRename.Length + (this.unitString?.Length ?? 0));
+					str = str.Substring(this.Command.Length + (this.unitString?.Length ?? 0));
 
 					if (!string.IsNullOrEmpty(this.HighlightPassStrings))
 					{
