@@ -19,7 +19,6 @@ namespace talribex.renteto.controls.gsm500
         private const string BN = "tb_id";
 
         private string Common_Prefix => AnswerPart;
-        private string FakePrefix => MaskedAnswerPart;
         private string Common_Suffix => EndPart;
         private string Common_Separator => string.IsNullOrEmpty(PartSeparator) ? "," : PartSeparator;
 

@@ -93,7 +93,7 @@ namespace talribex.renteto.controls.gsm500
 
 		public override string GetCompleteCommand(bool maskPassword)
 		{
-			var rawCommand = maskPassword ? this.FakePrefix : Common_Prefix;
+			var rawCommand = maskPassword ? this.MaskedAnswerPart : Common_Prefix;
 
 			if (!tof_enable.Checked)
 				return InsertChecksum(rawCommand + Common_Suffix);
