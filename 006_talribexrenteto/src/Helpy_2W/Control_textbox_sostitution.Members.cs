@@ -34,7 +34,7 @@ namespace talribex.renteto.controls.Helpy_2W
         private ReverseParseResult ReverseParse_begin(string str) => string.IsNullOrEmpty(str) ? ReverseParseResult.NOT_PARSABLE : ReverseParseResult.found;
 
         /// <summary> the reply is this control's: it starts with the command </summary>
-        private bool EasyReverseVoid(string str, bool readFromDevice) => str.StartsWith(Command, StringComparison.Ordinal);
+        private bool StartsWithCommand(string str, bool readFromDevice) => str.StartsWith(Command, StringComparison.Ordinal);
 
         /// <summary> a value came in (from the device or a default): the warning goes </summary>
         private void TriggerOnRichTextParse(bool found, bool returned) => base_pict_warning.Visible = false;

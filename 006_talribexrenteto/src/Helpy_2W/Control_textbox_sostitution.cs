@@ -73,7 +73,7 @@ namespace talribex.renteto.controls.Helpy_2W
 
                 this.GetDataSet(ref str);
 
-                if (!this.EasyReverseVoid(str, readFromDevice))
+                if (!this.StartsWithCommand(str, readFromDevice))
                     return ReverseParseResult.notFound;
 
                 if (str.Length > (this.GetDataSet_Content().Length + this.tb_component.MaxLength))
