@@ -37,7 +37,7 @@ namespace talribex.renteto.controls.Helpy_2W
         private bool StartsWithCommand(string str, bool readFromDevice) => str.StartsWith(Command, StringComparison.Ordinal);
 
         /// <summary> a value came in (from the device or a default): the warning goes </summary>
-        private void TriggerOnRichTextParse(bool found, bool returned) => base_pict_warning.Visible = false;
+        private void HideWarning(bool found, bool returned) => base_pict_warning.Visible = false;
 
         private string GetLabel() => Text_title_text;
 

@@ -81,7 +81,7 @@ namespace talribex.renteto.controls.Helpy_2W
                     return ReverseParseResult._return;
                 }
 
-                this.TriggerOnRichTextParse(
+                this.HideWarning(
                     (result == ReverseParseResult.found),
                     (result == ReverseParseResult._return));
 
@@ -108,7 +108,7 @@ namespace talribex.renteto.controls.Helpy_2W
 
         public override void SetDefaultValues(DefaultValueItem defVal)
         {
-            TriggerOnRichTextParse(false, false);
+            HideWarning(false, false);
             this.tb_component.Set_Value(this.GetDataSet_Content(defVal.GetValueFromDefaultString<string>()));
         }
 
