@@ -37,7 +37,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 		{
 			if(checkAndConfirm(multicombo_hf1)==false) return;
 
-			var sss=Convert_Array2String(multicombo_hf1,g.c.ACTION_GETALL);
+			var indexes=Convert_Array2String(multicombo_hf1,g.c.ACTION_GETALL);
 			try
 			{
 				this.table_handsfree.SuspendLayout();
@@ -46,7 +46,7 @@ namespace talribex.renteto.devlib.helpy2w.Pages
 					Where(item=>(item==multicombo_hf1)==false))
 				{
 					var ch=cg;
-					ch.SetSelectedIndexes(sss,g.c.ACTION_SETALL,false);	
+					ch.SetSelectedIndexes(indexes,g.c.ACTION_SETALL,false);	
 					
 					set_threeCombos(cg,multicombo_hf1.GetCurrentFunction(),false);
 				}
