@@ -340,12 +340,12 @@ namespace talribex.SMSsender2 {
 						try {
 							// send del socket di trasmissione
 							var rst = this.socketData.Send(msg, msg.Length, SocketFlags.None);
-						} catch (SocketException msve) {
-							if (msve.ErrorCode == SMSTCP_client.BUFFERSIZE) {
+						} catch (SocketException e) {
+							if (e.ErrorCode == SMSTCP_client.BUFFERSIZE) {
 								// dimensione troppo grande
 								throw;
 							}
-							this.Log_error($"send failed: {msve.Message}");
+							this.Log_error($"send failed: {e.Message}");
 							this.RemoteDisconnectedEvent?.Invoke(this, new EventArgs());
 						}
 					}
