@@ -97,7 +97,7 @@ namespace talribex.renteto.Tests
             Assert.Contains("2W123", commands);
             Assert.Contains("101W6", commands);
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-            // issue 33: each line whole (a 16-bit row wraps onto the next line), no ": " before a line without description, no bare ":"
+            // each line whole (a 16-bit row wraps onto the next line), no ": " before a line without description, no bare ":"
             var drawn = PdfLines(pdf);
             Assert.Contains("Bit 0: 0 Bit 1: 0", string.Join(" ", drawn));
             Assert.Contains("Bit 13: 0 Bit 14: 0 Bit 15: 0", string.Join(" ", drawn));

@@ -17,7 +17,7 @@ using Xunit;
 namespace talribex.renteto.Tests
 {
     /// <summary>
-    /// Issue 23: the device controls as a user meets them, from the configurator's start against the stand-ins, through the
+    /// The device controls as a user meets them, from the configurator's start against the stand-ins, through the
     /// window's own toolbar (read all, send all) after a read of a table with empty values (serial pairs 170-179).
     /// </summary>
     public class ControlsUserTests

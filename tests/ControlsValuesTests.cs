@@ -18,7 +18,7 @@ using Xunit;
 namespace talribex.renteto.Tests
 {
     /// <summary>
-    /// Issue 23, points 4-8: values of the device controls (multi-combos, lists, spin boxes, ELMS numerics, the Helpy GSM
+    /// Values of the device controls (multi-combos, lists, spin boxes, ELMS numerics, the Helpy GSM
     /// multi-language message) set as a user does, written with the toolbar's send all and read back with its read all,
     /// on the windows of the configurator's start against the device stand-ins (serial pairs 180-189).
     /// </summary>

@@ -66,7 +66,7 @@ namespace talribex.renteto.Tests
             Assert.Equal(new[] { "Main", "Sensors", "Counters", "Settings", "Inputs" }, tabs);
         }
 
-        /// <summary>issue 30: each row shows its title, and each PDF line (a control's explicit strings) names its values: no "[Text]: 0"</summary>
+        /// <summary>each row shows its title, and each PDF line (a control's explicit strings) names its values: no "[Text]: 0"</summary>
         [Fact]
         public void EveryRowAndPdfLineHasItsTitle()
         {

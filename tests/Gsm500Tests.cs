@@ -284,7 +284,7 @@ namespace talribex.renteto.Tests
             {
                 using (var window = OpenOnSerial(Enum_Devices.Gsm500Fcontrollo, device))
                 {
-                    // issue 33: the day, month, year and time each show apart (no time box over the combos) and are set through them
+                    // the day, month, year and time each show apart (no time box over the combos) and are set through them
                     var picker = UiScript.Field<talribex.T_controls.T_DateTimePicker>(window.Controls.Find("control_CLIPDateTime", true).Single(), "dp_date");
                     UiScript.Field<TabControl>(window, "tabBlock").SelectedIndex = 1;   // Settings
                     Application.DoEvents();

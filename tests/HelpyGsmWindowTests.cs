@@ -296,7 +296,7 @@ namespace talribex.renteto.Tests
             }
         }
 
-        /// <summary>issue 30: on a real-time channel (every tab, the commands too) each row shows its title, no placeholder</summary>
+        /// <summary>on a real-time channel (every tab, the commands too) each row shows its title, no placeholder</summary>
         [Fact]
         public void EveryRowOfEveryTabShowsItsTitle()
         {
@@ -305,7 +305,7 @@ namespace talribex.renteto.Tests
             {
                 var found = WindowsUserTests.Placeholders(window);
                 Assert.True(found.Count == 0, string.Join("\n", found));
-                // issue 33: each output row (Control_moreCombos: no title label of its own) names its output on its combos' labels
+                // each output row (Control_moreCombos: no title label of its own) names its output on its combos' labels
                 foreach (var n in new[] { 1, 2, 3 })
                     Assert.Equal(new[] { $"Output {n}: mode", $"Output {n}: at start" }, new[] { "lbl_combo_1", "lbl_combo_2" }.Select(l => UiScript.Field<Label>(F<Control_moreCombos>(window, "control_moreCombos" + n), l).Text));
             }

@@ -15,7 +15,7 @@ using static talribex.renteto.Tests.Helpy2WWindowTests;
 namespace talribex.renteto.Tests
 {
     /// <summary>
-    /// Issue 24: the Helpy 2W, Helpy GSM and GSM module windows as a new user tries them from the configurator's start
+    /// The Helpy 2W, Helpy GSM and GSM module windows as a new user tries them from the configurator's start
     /// (serial pairs 190-199).
     /// </summary>
     public class WindowsUserTests
@@ -250,7 +250,7 @@ namespace talribex.renteto.Tests
             return found.Distinct().ToList();
         }
 
-        /// <summary>issue 30: each window from the start (offline; the Helpy GSM's on a real-time channel: HelpyGsmWindowTests) shows a title on each row</summary>
+        /// <summary>each window from the start (offline; the Helpy GSM's on a real-time channel: HelpyGsmWindowTests) shows a title on each row</summary>
         [Theory]
         [InlineData("butt_helpy2wcontroller")]
         [InlineData("butt_helpy2w4g")]

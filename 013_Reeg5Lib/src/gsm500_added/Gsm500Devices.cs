@@ -10,7 +10,7 @@ namespace talribex.renteto.devlib.gsm3g4g
     /// The device tables of the GSM500 / GSM600 / 3G / 4G windows in the layout the base window reads
     /// (DEVICE_SPECIFIC_DATA: versions, USB only, channels, product name, PID, VID; SERIAL_CONNECTION_ARGS: 005's
     /// Comm_serial arguments in order). The first commit's *__spec classes hold them in four other layouts whose types
-    /// exist nowhere (gaps/devlib_012_013.md §13.5); their product names, six-numbers phonebook and frames are kept here.
+    /// exist nowhere; their product names, six-numbers phonebook and frames are kept here.
     /// </summary>
     internal static class Gsm500Devices
     {

@@ -55,7 +55,7 @@ namespace talribex.renteto.reDev
 {
     /// <summary>
     /// The obfuscator's string table of the 013 windows (the lost encrypted resource "Re_eg5Lib$"), in its plainest form:
-    /// offset → string, as the offsets decode (gaps/devlib_012_013.md §13.4).
+    /// offset → string, as the offsets decode.
     /// </summary>
     public sealed class Deprecated_point
     {

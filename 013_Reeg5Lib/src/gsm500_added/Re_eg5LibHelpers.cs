@@ -12,7 +12,7 @@ using talribex.renteto.general;
 // obfuscator's string and int tables in their plainest form (the encrypted resources "Re_eg5Lib$"/"%" are lost).
 namespace Re_eg5Lib
 {
-    /// <summary>The obfuscator's string table: offset → string (gaps/devlib_012_013.md §13.4; 922, 968, 1185 read from the twin designer).</summary>
+    /// <summary>The obfuscator's string table: offset → string (922, 968, 1185 read from the twin designer).</summary>
     internal static class ActivatorConverterMenuItemSet
     {
         private static readonly Dictionary<int, string> EXTRA = new Dictionary<int, string>

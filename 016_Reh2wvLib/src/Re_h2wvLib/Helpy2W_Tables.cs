@@ -5,8 +5,8 @@ using talribex.renteto.general;
 namespace talribex.renteto.devlib.helpy2w
 {
     /// <summary>
-    /// The device tables of the Helpy 2W windows whose first-commit specs (`*__spec`) are written in names that stand nowhere
-    /// (gaps/helpy2w_016.md §5): the Controller's tables (Dev_Helpy2W_Controller__spec, the base's layout) under each model's
+    /// The device tables of the Helpy 2W windows whose first-commit specs (`*__spec`) are written in names that stand nowhere:
+    /// the Controller's tables (Dev_Helpy2W_Controller__spec, the base's layout) under each model's
     /// product name and file markers.
     /// </summary>
     internal static class Helpy2W_Tables

@@ -5,7 +5,7 @@ namespace talribex.renteto.devlib.helpy2w
 {
     /// <summary>
     /// What the Helpy 2WV window's first-commit half calls under names of its own: its designer (the constructors call
-    /// InitializeIcons where InitializeComponent belongs, gaps/helpy2w_016.md §6), its setup, the caption of each page it
+    /// InitializeIcons where InitializeComponent belongs), its setup, the caption of each page it
     /// places, and its device tables (Helpy2W_Tables).
     /// </summary>
     public partial class Dev_Helpy2WV

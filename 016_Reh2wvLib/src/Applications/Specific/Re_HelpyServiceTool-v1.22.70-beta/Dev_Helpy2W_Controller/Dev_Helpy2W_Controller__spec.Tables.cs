@@ -9,8 +9,8 @@ namespace talribex.renteto.devlib.helpy2w
     /// <summary>
     /// The Helpy 2W Controller's device tables in the layouts the base reads (DEVICE_SPECIFIC_DATA: versions, USB only,
     /// channels, product name, PID, VID, SD folders; SERIAL_CONNECTION_ARGS: 005's Comm_serial arguments in order). The
-    /// first commit's half of this class (under #if H2W_INVENTED_SPEC) holds a 28-cell layout of resources that exist nowhere
-    /// (gaps/helpy2w_016.md §5); its serial settings (115200 8N1, RTS/CTS) and names are kept here.
+    /// first commit's half of this class (under #if H2W_INVENTED_SPEC) holds a 28-cell layout of resources that exist nowhere;
+    /// its serial settings (115200 8N1, RTS/CTS) and names are kept here.
     /// </summary>
     public static partial class Dev_Helpy2W_Controller__spec
     {
