@@ -64,13 +64,10 @@ namespace talribex.renteto.devlib
         }
     }
 
-    /// <summary>The Tools menu's "clean" job and the TCP device table.</summary>
+    /// <summary>The Tools menu's "clean" job.</summary>
     internal static class DatabaseHelper
     {
         internal static void CleanAndResetAllCombos(bool all, Control control) => DeviceGUIBase.Clean(!all, control);
-
-        internal static void Extended_DeleteDeviceTableAndRecreateItFromDevice(Control control, Enum_Devices device, object version, DeviceGUIBase gui, bool b) =>
-            DeviceGUIBase.Clean(false, control);
     }
 
     internal static class DeviceGUIBuilder

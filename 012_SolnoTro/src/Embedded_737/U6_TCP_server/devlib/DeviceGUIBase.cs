@@ -24,7 +24,7 @@ namespace talribex.renteto.devlib
         {
             if (T_MsgBox.Show("Non disponibile nella versione scaricata dai file del firmware in produzione", "Attenzione!",
                 T_MsgBoxButtons.OKCancel, T_MsgBoxIcon.Warning) == DialogResult.OK)
-                DatabaseHelper.Extended_DeleteDeviceTableAndRecreateItFromDevice(mainControl, devType, trUpdate_VersionPictureBox, this, false);
+                CleanControls(false, mainControl);
         }
 
         private void Butt_tcpSendConfig_Click(object sender, EventArgs e)
