@@ -17,7 +17,7 @@ namespace talribex.renteto.devlib
     /// <summary>
     /// The half of DeviceGUIBase the partials call but the first commit lacks: its start (designer, language, region),
     /// the toolbar's read/write jobs on the engines ReadProgrammation / SendProgrammation, and the names the partials
-    /// give to members that stand elsewhere under other names (ConfigureGUI, SelectAllControls, SetDefaultControls,
+    /// give to members that stand elsewhere under other names (ConfigureGUI, SelectAllControls, CleanControls,
     /// UpdateWaitPanel, ...). The window is the channel's context (IPhoneCommunicationCompliant).
     /// </summary>
     public partial class DeviceGUIBase : IPhoneCommunicationCompliant
@@ -253,8 +253,6 @@ namespace talribex.renteto.devlib
         internal static void SelectRead(bool state, Control control, SynchStatus status) => SelectReadControls(state, control, status);
 
         internal static void Clean(bool onlySelected, Control control) => CleanControls(onlySelected, control);
-
-        internal void SetDefaults(bool onlySelected, Control control) => SetDefaultControls(onlySelected, control);
 
         private void SetWaitingPanelStatus(WaitingPanel.EnumPanelStatus status, int value) => UpdateWaitPanel(status, value);
 

@@ -55,15 +55,6 @@ namespace talribex.renteto.devlib
         internal static void ChangeSelection(bool state, Control control, SynchStatus status) => DeviceGUIBase.SelectRead(state, control, status);
     }
 
-    /// <summary>The Tools menu's "set to default" job.</summary>
-    internal static class ControlHelper
-    {
-        internal static class TCP
-        {
-            internal static void SetDefauldValues(DeviceGUIBase gui, bool all, Control control) => gui.SetDefaults(!all, control);
-        }
-    }
-
     /// <summary>The Tools menu's "clean" job.</summary>
     internal static class DatabaseHelper
     {

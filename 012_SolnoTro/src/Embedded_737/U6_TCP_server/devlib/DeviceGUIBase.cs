@@ -297,12 +297,12 @@ namespace talribex.renteto.devlib
 
         private void setToDefaultAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ControlHelper.TCP.SetDefauldValues(this, true, mainControl);
+            SetDefaultControls(false, mainControl);
         }
 
         private void setToDefaultSelectedToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ControlHelper.TCP.SetDefauldValues(this, false, mainControl);
+            SetDefaultControls(true, mainControl);
         }
 
         private void spainToolStripMenuItem_Click(object sender, EventArgs e)
