@@ -315,9 +315,6 @@ namespace talribex.renteto.devlib
 
         private MemoryFile[] GetMemoryData() => new[] { new MemoryFile(), new MemoryFile() };
 
-        /// <summary>What the Load handler asks of the version picture box: the device's own checks and versions.</summary>
-        private DeviceGUIBase trUpdate_VersionPictureBox => this;
-
         private void VersionUpdate(Enum_Devices device, bool isRealTime) =>
             (this as IDeviceGUIBase)?.SetExtraControlsForAllPages_always(device, isRealTime);
 

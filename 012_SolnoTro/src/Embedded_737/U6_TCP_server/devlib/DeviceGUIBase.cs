@@ -147,7 +147,7 @@ namespace talribex.renteto.devlib
                 if ((this as IVersionReactive) is IVersionReactive vr)
                     vr.ApplyVersion_ToForm();
 
-                trUpdate_VersionPictureBox.VersionUpdate(devType, communication.IsRealTimeCommunication);
+                VersionUpdate(devType, communication.IsRealTimeCommunication);
 
                 if (commandSender != null)
                 {
@@ -158,7 +158,7 @@ namespace talribex.renteto.devlib
                 }
 
                 if (SelectedVersion != ConnectionSelector.AUTODETECT_VERSION_INDEX)
-                    trUpdate_VersionPictureBox.ApplyPage(devType, SelectedVersion);
+                    ApplyPage(devType, SelectedVersion);
 
                 ApplyChecksControlBehaviors(superpippo);
 
@@ -175,7 +175,7 @@ namespace talribex.renteto.devlib
                 mainControl.ResumeLayout();
 
                 deviceMemory = LoadDeviceMemory(GetMemoryData()[0].FilePath, GetMemoryData()[1].FilePath,
-                    new Func<string>(trUpdate_VersionPictureBox.ExtraCheckErrorFunction));
+                    new Func<string>(ExtraCheckErrorFunction));
 
                 deviceMemory?.LoadFromXml();
                 OpenCummunicationWithDevice();
@@ -196,8 +196,8 @@ namespace talribex.renteto.devlib
         {
             CrossThreadExecuter?.UpdateControl(() =>
             {
-                (trUpdate_VersionPictureBox.ControlList["lbl_packetSent"] as Label).Text = (e.Item1).ToString();
-                (trUpdate_VersionPictureBox.ControlList["lbl_packetDropped"] as Label).Text = (e.Item2).ToString();
+                (ControlList["lbl_packetSent"] as Label).Text = (e.Item1).ToString();
+                (ControlList["lbl_packetDropped"] as Label).Text = (e.Item2).ToString();
             });
         }
 
