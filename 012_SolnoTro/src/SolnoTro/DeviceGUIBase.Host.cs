@@ -27,7 +27,7 @@ namespace talribex.renteto.devlib
         private readonly DevlibLog logger = new DevlibLog();
         private readonly int _renderingMode = (int)Enum_ProgrammationMode.PDFMODE;
         private readonly Enum_ProductionGenerationMode _created = Enum_ProductionGenerationMode.ByFiles;
-        private EventHandler t;
+        private EventHandler reverseParseFailed;
         private bool TB_passwordChanging;
 
         #region start

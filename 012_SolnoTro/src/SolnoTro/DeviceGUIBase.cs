@@ -259,7 +259,7 @@ namespace talribex.renteto.devlib
 			if (!readFromDevice) code = code.Replace(talribex.renteto.general.Tools.PASSWORDMASK, GetCommunicatorPassword(communication));
 			if (!DeviceTreeParser.ReverseParse(deviceMemory, code, feedbackToGui, readFromDevice))
 			{
-				EventHandler tmpShowStatus = t;
+				EventHandler tmpShowStatus = reverseParseFailed;
 				tmpShowStatus?.Invoke(this, EventArgs.Empty);
 			}
 		}
