@@ -259,8 +259,7 @@ namespace talribex.renteto.devlib
 			if (!readFromDevice) code = code.Replace(talribex.renteto.general.Tools.PASSWORDMASK, GetCommunicatorPassword(communication));
 			if (!DeviceTreeParser.ReverseParse(deviceMemory, code, feedbackToGui, readFromDevice))
 			{
-				EventHandler tmpShowStatus = reverseParseFailed;
-				tmpShowStatus?.Invoke(this, EventArgs.Empty);
+				reverseParseFailed?.Invoke(this, EventArgs.Empty);
 			}
 		}
 		public void SetDefaultPassword(string str)
