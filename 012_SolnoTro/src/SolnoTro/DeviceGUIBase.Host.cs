@@ -59,7 +59,7 @@ namespace talribex.renteto.devlib
 
         private void setRegion(string defaultRegion) => LoadNumberValidatorLabels(defaultRegion);
 
-        private void exists(Enum_Devices device) => Logger.Log("device window: " + device);
+        private void LogDeviceWindow(Enum_Devices device) => Logger.Log("device window: " + device);
 
         private void setLanguageForDynamicMenuEntries() { }
 

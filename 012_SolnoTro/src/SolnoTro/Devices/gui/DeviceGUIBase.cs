@@ -170,7 +170,7 @@ namespace talribex.renteto.devlib
             fixComponents();
             setRegion(defaultRegion);
             this.DefaultRegion = defaultRegion;
-            Task.Factory.StartNew(() => this.exists(devType));
+            Task.Factory.StartNew(() => this.LogDeviceWindow(devType));
             Debug.WriteLine("Default region: " + (string.IsNullOrEmpty(DefaultRegion) ? "none" : DefaultRegion));
             deviceMemory?.Refresh();
             Text = DeviceProductName;
