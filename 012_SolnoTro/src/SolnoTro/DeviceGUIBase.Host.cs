@@ -153,7 +153,7 @@ namespace talribex.renteto.devlib
             if (function == UPDATE_MEMORIES) deviceMemory?.Refresh();
         }
 
-        private void message(ToolStripMenuItem item, bool alone, bool check) => item.Checked = check && !alone;
+        private void SetMenuItemChecked(ToolStripMenuItem item, bool alone, bool check) => item.Checked = check && !alone;
 
         private void ShowMemoryDump() => lbl_transmitState.Text = Messages.AnswerReceived;
 

@@ -265,7 +265,7 @@ namespace talribex.renteto.devlib
         {
             Log("Language selected");
             invokeFunction(CHANGE_LANGUAGE, this);
-            message(austriaToolStripMenuItem, Enum_Devices.csv700s_dev == devType, true);
+            SetMenuItemChecked(austriaToolStripMenuItem, Enum_Devices.csv700s_dev == devType, true);
         }
 
         private void Butt_askConfigSMS_Click(object sender, EventArgs e)
