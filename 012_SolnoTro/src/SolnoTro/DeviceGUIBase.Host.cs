@@ -48,8 +48,6 @@ namespace talribex.renteto.devlib
             if (SerialOnlyOnUSB) ChangeSerialPortImagesToUSB();
         }
 
-        private void messageOnForm() => lbl_transmitState.Text = string.Empty;
-
         private void setSuperPippoComponents()
         {
             if (mainControl != null && !superpippo) UnloadSuperpippoControls(mainControl);

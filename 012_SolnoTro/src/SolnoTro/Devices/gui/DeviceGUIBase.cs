@@ -165,7 +165,7 @@ namespace talribex.renteto.devlib
             this.initializeDevice();
             loadLanguageForGUI(out NameResource);
             this.initializeUpperPanel();
-            messageOnForm();
+            lbl_transmitState.Text = string.Empty;
             this.setSuperPippoComponents();
             fixComponents();
             setRegion(defaultRegion);
