@@ -53,8 +53,6 @@ namespace talribex.renteto.devlib
             if (mainControl != null && !superpippo) UnloadSuperpippoControls(mainControl);
         }
 
-        private void fixComponents() => RemovePdfButton();
-
         private void setRegion(string defaultRegion) => LoadNumberValidatorLabels(defaultRegion);
 
         private void LogDeviceWindow(Enum_Devices device) => Logger.Log("device window: " + device);

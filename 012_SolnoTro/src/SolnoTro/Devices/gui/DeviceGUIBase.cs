@@ -167,7 +167,7 @@ namespace talribex.renteto.devlib
             this.initializeUpperPanel();
             lbl_transmitState.Text = string.Empty;
             this.setSuperPippoComponents();
-            fixComponents();
+            RemovePdfButton();
             setRegion(defaultRegion);
             this.DefaultRegion = defaultRegion;
             Task.Factory.StartNew(() => this.LogDeviceWindow(devType));
