@@ -215,8 +215,6 @@ namespace talribex.renteto.devlib
 
         private void updateOnlyMemoriesVal(object container) => deviceMemory?.Refresh();
 
-        private void sendAskFieldCoords() => ReferenceMemoryToCommunicator();
-
         private void showAskStatus(ParseConfigResult result) => lbl_transmitState.Text = string.Format(Messages.AnswerReceived, result.msgSended.Count);
 
         private bool canInvokeReadSelMemGreen(Enum_ProgrammationMode mode, bool onlySelected, bool erase, out List<CodeRequest> requests, out List<Tuple<string, string>> fields, bool verbose) =>

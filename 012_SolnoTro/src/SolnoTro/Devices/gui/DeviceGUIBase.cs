@@ -277,7 +277,7 @@ namespace talribex.renteto.devlib
             {
                 ParseConfigResult val = GenerationManager.parseDeviceCredential(true, region, true, false);
                 updateOnlyMemoriesVal(val.msgContainer);
-                sendAskFieldCoords();
+                ReferenceMemoryToCommunicator();
                 SmsManager.sendAskCredentialsSMS(web_communication, true, val.msgSended, false);
                 showAskStatus(val);
                 bottomStrip.Update();
@@ -293,7 +293,7 @@ namespace talribex.renteto.devlib
             {
                 ParseConfigResult val = GenerationManager.parseDeviceCredential(true, region, true, false, true);
                 updateOnlyMemoriesVal(val.msgContainer);
-                sendAskFieldCoords();
+                ReferenceMemoryToCommunicator();
                 SmsManager.sendAskCredentialsSMS(web_communication, true, val.msgSended, true);
                 showAskStatus(val);
                 bottomStrip.Update();
