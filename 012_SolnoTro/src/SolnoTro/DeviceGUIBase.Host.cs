@@ -217,9 +217,6 @@ namespace talribex.renteto.devlib
 
         private void showAskStatus(ParseConfigResult result) => lbl_transmitState.Text = string.Format(Messages.AnswerReceived, result.msgSended.Count);
 
-        private bool canInvokeReadSelMemGreen(Enum_ProgrammationMode mode, bool onlySelected, bool erase, out List<CodeRequest> requests, out List<Tuple<string, string>> fields, bool verbose) =>
-            GetDeviceParameterList(mode, false, false, out requests, out fields, verbose);
-
         private void invokeQrManagerReadResponse(CommunicationBase comm, List<CodeRequest> requests) => comm?.SendData(requests);
 
         private void closing() => Close();

@@ -395,7 +395,7 @@ namespace talribex.renteto.devlib
             Log("TCP close BTN pressed");
             List<CodeRequest> codeRequests;
             List<Tuple<string, string>> fields;
-            if (canInvokeReadSelMemGreen((Enum_ProgrammationMode)DevelopmentMode, true, false,
+            if (GetDeviceParameterList((Enum_ProgrammationMode)DevelopmentMode, false, false,
                 out codeRequests, out fields, false))
                 invokeQrManagerReadResponse(communication, codeRequests);
             buttonClosePressed = true;
