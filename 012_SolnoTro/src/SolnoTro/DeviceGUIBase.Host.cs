@@ -219,8 +219,6 @@ namespace talribex.renteto.devlib
 
         private void invokeQrManagerReadResponse(CommunicationBase comm, List<CodeRequest> requests) => comm?.SendData(requests);
 
-        private void closing() => Close();
-
         private bool HandleBackupDownload(string code, string backupCommand) => false;
 
         private bool GetCodeRequestsForPDFdata(Enum_ProgrammationMode mode, bool clearMemory, bool saveTempFiles, out List<CodeRequest> data, out List<Tuple<string, string>> lines) =>

@@ -399,7 +399,7 @@ namespace talribex.renteto.devlib
                 out codeRequests, out fields, false))
                 invokeQrManagerReadResponse(communication, codeRequests);
             buttonClosePressed = true;
-            closing();
+            Close();
         }
         private void Butt_tcp_readAll_Click(object sender, EventArgs e)
         {
