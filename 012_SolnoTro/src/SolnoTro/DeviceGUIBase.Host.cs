@@ -245,8 +245,6 @@ namespace talribex.renteto.devlib
 
         private void SetWaitingPanelStatus(WaitingPanel.EnumPanelStatus status, int value) => UpdateWaitPanel(status, value);
 
-        private void WaitPanelTMP(WaitingPanel.EnumPanelStatus status, int value) => UpdateWaitPanel(status, value);
-
         private WaitingPanel _WaitPanel => waitPanel;
 
         private WaitingPanel StatusWaitingPanel => waitPanel;

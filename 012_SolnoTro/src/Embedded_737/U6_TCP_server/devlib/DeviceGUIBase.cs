@@ -334,7 +334,7 @@ namespace talribex.renteto.devlib
         private void tmp_MessageReceivedEvent(object sender, EventArgs e)
         {
             Debug.WriteLine("Message received");
-            this.WaitPanelTMP(WaitingPanel.EnumPanelStatus.HIDE, 0);
+            this.UpdateWaitPanel(WaitingPanel.EnumPanelStatus.HIDE, 0);
 
             CrossThreadExecuter?.UpdateControl(() =>
             {
