@@ -272,8 +272,6 @@ namespace talribex.renteto.devlib
 
         private static void FixMaxAnswerLength(DeviceGUIBase gui, Control control) => InitMaxAnswerLenght(control);
 
-        private static void SuperPFixSizes(Control control) => control.PerformLayout();
-
         private void SetBtnPdfExport(ToolStripButton button, bool hide) => button.Visible = !hide;
 
         private void SetBtnPasswordEdit(Control button, bool hide) => button.Visible = !hide;

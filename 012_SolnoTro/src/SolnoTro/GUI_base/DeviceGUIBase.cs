@@ -257,7 +257,7 @@ namespace talribex.renteto.devlib
             {
                 mainControl.Hide();
                 FixMaxAnswerLength(this, mainControl);
-                SuperPFixSizes(mainControl);
+                mainControl.PerformLayout();
             }
         }
 
