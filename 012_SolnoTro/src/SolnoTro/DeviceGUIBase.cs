@@ -146,7 +146,7 @@ namespace talribex.renteto.devlib
 			foreach (Control cont in toSuperpippoControls)
 			{
 				cont.Parent.Controls.Remove(cont);
-				cont.ResetToDefaultState();
+				cont.Dispose();
 			}
 
 
@@ -156,7 +156,7 @@ namespace talribex.renteto.devlib
 				if (superpippable.SendToControlAsProperty)
 				{
 					baseControl.Parent.Controls.Remove(baseControl);
-					baseControl.ResetToDefaultState();
+					baseControl.Dispose();
 				}
 				return;
 			}

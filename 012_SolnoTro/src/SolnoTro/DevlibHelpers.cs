@@ -184,7 +184,6 @@ namespace talribex.renteto.devlib
         internal static void HidingProgress(this WaitingPanel p) => p.Hide();
 
         internal static void ChangeTextEvent(this ToolStripItem item, string text) => item.Text = text;
-        internal static void ResetToDefaultState(this Control c) => c.Dispose();
         internal static IEnumerable<Control> GetAllControlsInit(this Control c) => c.Controls.Cast<Control>();
         internal static bool StartsString(this string s, string start) => s.StartsWith(start, StringComparison.Ordinal);
         internal static List<T> IfNullToList<T>(this IEnumerable<T> e) => e?.ToList();
