@@ -70,11 +70,6 @@ namespace talribex.renteto.devlib
         internal static void ResizeHeControlsToBits(Control control) => control?.PerformLayout();
     }
 
-    internal static class ComboBoxExtensions
-    {
-        internal static void ComboUpdateItems(Control control) => control.Enabled = true;
-    }
-
     internal static class TextBoxExtensions
     {
         internal static bool TBUpdateChanges(Control control) => true;

@@ -184,7 +184,7 @@ namespace talribex.renteto.devlib
 
         private void DeviceGUIBase_Shown(object sender, EventArgs e)
         {
-            ComboBoxExtensions.ComboUpdateItems(butt_changePassword);
+            butt_changePassword.Enabled = true;
         }
 
         private void DeviceGUIBase_TransmissionTimeout(object sender, EventArgs e)
@@ -320,7 +320,7 @@ namespace talribex.renteto.devlib
             butt_changePassword.Enabled = TextBoxExtensions.TBUpdateChanges(butt_changePassword);
             if (e.KeyCode == Keys.Enter)
             {
-                ComboBoxExtensions.ComboUpdateItems(butt_changePassword);
+                butt_changePassword.Enabled = true;
             }
         }
 
