@@ -70,11 +70,6 @@ namespace talribex.renteto.devlib
         internal static void ResizeHeControlsToBits(Control control) => control?.PerformLayout();
     }
 
-    internal static class TextBoxExtensions
-    {
-        internal static bool TBUpdateChanges(Control control) => true;
-    }
-
     internal static class ComponentInitializer
     {
         internal static void FillComboDeviceStrings(Form form) { }

@@ -317,7 +317,7 @@ namespace talribex.renteto.devlib
 
         private void Tb_password_KeyUp(object sender, KeyEventArgs e)
         {
-            butt_changePassword.Enabled = TextBoxExtensions.TBUpdateChanges(butt_changePassword);
+            butt_changePassword.Enabled = true;
             if (e.KeyCode == Keys.Enter)
             {
                 butt_changePassword.Enabled = true;
