@@ -29,11 +29,4 @@ namespace talribex.renteto.devlib
             if (channel is Comm_HeControl hecontrol) hecontrol.TransmissionTimeout += DeviceGUIBase_TransmissionTimeout;
         }
     }
-
-    /// <summary> a send on the QR-code channel (SendProgrammation: commands, their readable lines, the QR mode) in the order Comm_QRCode reads: mode, -, the PDF's lines </summary>
-    internal static class QRCodeChannelCommands
-    {
-        internal static void LoadCommandList(this Comm_QRCode c, List<talribex.smsQR.CodeRequest> list, List<System.Tuple<string, string>> lines, object mode) =>
-            c.SendData(list, mode ?? Enum_QRCODEMode.QRCODE, null, lines);
-    }
 }

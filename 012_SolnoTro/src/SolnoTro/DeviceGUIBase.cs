@@ -44,19 +44,19 @@ namespace talribex.renteto.devlib
 			switch (communication)
 			{
 				case Comm_serial com:
-					com.LoadCommandList(commandList);
+					com.SendData(commandList);
 					break;
 				case Comm_QRCode com:
-					com.LoadCommandList(commandList, DeviceGUIBaseStrings.QRCODEMODE);
+					com.SendData(commandList, DeviceGUIBaseStrings.QRCODEMODE);
 					break;
 				case Comm_sms com:
-					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
+					com.SendData(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
 				case Comm_sdCard com:
-					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_READDIRECTION);
+					com.SendData(commandList, DeviceGUIBaseStrings.SDCARD_READDIRECTION);
 					break;
 				case Comm_HeControl com:
-					com.LoadCommandList(commandList);
+					com.SendData(commandList);
 					break;
 			}
 
@@ -115,19 +115,19 @@ namespace talribex.renteto.devlib
 			switch (communication)
 			{
 				case Comm_serial com:
-					com.LoadCommandList(commandList);
+					com.SendData(commandList);
 					break;
 				case Comm_QRCode com:
-					com.LoadCommandList(commandList, explicitCommandList, option);
+					com.SendData(commandList, option ?? Enum_QRCODEMode.QRCODE, null, explicitCommandList);
 					break;
 				case Comm_sms com:
-					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
+					com.SendData(commandList, DeviceGUIBaseStrings.SMS_SENDMODALITY);
 					break;
 				case Comm_sdCard com:
-					com.LoadCommandList(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
+					com.SendData(commandList, DeviceGUIBaseStrings.SDCARD_ACCESSDIRECTION);
 					break;
 				case Comm_HeControl com:
-					com.LoadCommandList(commandList);
+					com.SendData(commandList);
 					break;
 			}
 

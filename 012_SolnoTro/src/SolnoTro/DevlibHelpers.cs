@@ -145,7 +145,6 @@ namespace talribex.renteto.devlib
     internal static class DevlibNames
     {
         // 005 CommunicationBase
-        internal static void LoadCommandList(this CommunicationBase c, List<CodeRequest> list, params object[] args) => c.SendData(list, args);
         internal static void OpenConnection(this CommunicationBase c) => c.OpenCommunication();
         internal static void CloseConnection(this CommunicationBase c) => c.CloseCommunication();
         internal static void ChangeCurrentPassword(this CommunicationBase c, string password) => c.ChangePassword(password);
