@@ -123,9 +123,9 @@ namespace talribex.renteto.devlib
                             ctr.CleanControl(!ctr.IsActive, true);   // emptied; locked only while switched off
                             return;
                         }
-                    case Command_base cmmbs:
+                    case Command_base command:
                         {
-                            cmmbs.CleanControl();
+                            command.CleanControl();
                             return;
                         }
                     default:
