@@ -145,7 +145,7 @@ namespace talribex.renteto.devlib
             foreach (var country in strCountries)
             {
                 otherToolStripMenuItem.DropDownItems.Add(country);
-                country.Click += Temp_Click;
+                country.Click += countryToolStripMenuItem_Click;
             }
 
             region = defaultRegion;

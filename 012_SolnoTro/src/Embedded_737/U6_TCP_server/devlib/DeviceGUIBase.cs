@@ -324,7 +324,7 @@ namespace talribex.renteto.devlib
             }
         }
 
-        private void Temp_Click(object sender, EventArgs e)
+        private void countryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var dV = (sender as ToolStripItem).Text;
 
