@@ -326,9 +326,9 @@ namespace talribex.renteto.devlib
 
         private void countryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var dV = (sender as ToolStripItem).Text;
+            var country = (sender as ToolStripItem).Text;
 
-            ApplyPhoneValidation(dV, otherToolStripMenuItem.CheckState != CheckState.Unchecked);
+            ApplyPhoneValidation(country, otherToolStripMenuItem.CheckState != CheckState.Unchecked);
         }
 
         private void tmp_MessageReceivedEvent(object sender, EventArgs e)
