@@ -378,12 +378,12 @@ namespace talribex.renteto.devlib
 
         protected virtual void OperationToDoBefore_SendingProgammation() { }
 
-        private void ApplyPhoneValidation(string force, bool avoidLayoutInteraction = false)
+        private void ApplyPhoneValidation(string regionCode, bool avoidLayoutInteraction = false)
         {
-            if (string.Equals(region, force))
+            if (string.Equals(region, regionCode))
                 return;
 
-            region = force;
+            region = regionCode;
             Debug.WriteLine("Phone validation region: " + region);
 
             Task task = Task.Factory.StartNew(new Action(() =>
