@@ -42,7 +42,7 @@ namespace talribex.renteto.devlib
         internal static SmsConfiguration Load() => new SmsConfiguration(stored);
 
         /// <summary>sets the channel's SMS sender going on the settings: through the SMS server where they name one, else on the module's port</summary>
-        internal static void UpdateStream(IReadWriteStream stream, SmsConfiguration settings)
+        internal static void StartSmsSender(IReadWriteStream stream, SmsConfiguration settings)
         {
             if (stream == null) return;
             settings.values.TryGetValue("password", out var password);

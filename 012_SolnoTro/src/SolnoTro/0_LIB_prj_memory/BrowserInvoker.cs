@@ -52,7 +52,7 @@ namespace talribex.renteto.devlib
       string text = talribex.renteto.workops.AppPaths.SMSCPath(this.tb_password);
       if (talribex.renteto.workops.AppPaths.isValidData(text))
         this.communication.LoadSMSConfigFromFile(text);
-      SmsConfiguration.UpdateStream(this.communication as IReadWriteStream, SmsConfiguration.Load());
+      SmsConfiguration.StartSmsSender(this.communication as IReadWriteStream, SmsConfiguration.Load());
       this.smsGeneratorForIndipendentPDF.AssignContext();
     }
 

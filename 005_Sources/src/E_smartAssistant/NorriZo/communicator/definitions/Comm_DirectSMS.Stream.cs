@@ -2,7 +2,7 @@ using talribex.SMSsender2;
 
 namespace talribex.renteto.communicators
 {
-    /// <summary>A channel whose messages go through a link the SMS settings set going (012's SmsConfiguration.UpdateStream).</summary>
+    /// <summary>A channel whose messages go through a link the SMS settings set going (012's SmsConfiguration.StartSmsSender).</summary>
     public interface IReadWriteStream
     {
         /// <summary>the SMS sender the channel's messages go through</summary>
