@@ -67,8 +67,5 @@ namespace talribex.renteto.workops
     {
         /// <summary>the SMS settings (SMSC) file beside the program, the same for every window</summary>
         internal static string SMSCPath(Control owner) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "smsc.config");
-
-        /// <summary>whether there are settings to read at the path</summary>
-        internal static bool isValidData(string path) => File.Exists(path);
     }
 }

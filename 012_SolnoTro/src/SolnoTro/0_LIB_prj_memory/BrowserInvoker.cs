@@ -50,7 +50,7 @@ namespace talribex.renteto.devlib
       this.ForwardDeviceLog();
       this.ShowTimeoutOf(this.communication);
       string text = talribex.renteto.workops.AppPaths.SMSCPath(this.tb_password);
-      if (talribex.renteto.workops.AppPaths.isValidData(text))
+      if (System.IO.File.Exists(text))
         this.communication.LoadSMSConfigFromFile(text);
       SmsConfiguration.StartSmsSender(this.communication as IReadWriteStream, SmsConfiguration.Load());
       this.smsGeneratorForIndipendentPDF.AssignContext();
