@@ -271,9 +271,9 @@ namespace talribex.renteto.devlib
         private void Butt_askConfigSMS_Click(object sender, EventArgs e)
         {
             Log("ASK SMS");
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_generateThenSend, languageClass.deviceSetup_msg_text2_title,
+            if (MsgBox(languageClass.deviceSetup_msg_text2_generateThenSend, languageClass.deviceSetup_msg_text2_title,
                 T_MsgBoxButtons.OkCancel,
-                T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+                T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 ParseConfigResult val = GenerationManager.parseDeviceCredential(true, region, true, false);
                 updateOnlyMemoriesVal(val.msgContainer);
@@ -286,10 +286,10 @@ namespace talribex.renteto.devlib
         private void Butt_askSelectedConfigSMS_Click(object sender, EventArgs e)
         {
             Log("Ask selected SMS");
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_generateThenSendSelected,
+            if (MsgBox(languageClass.deviceSetup_msg_text2_generateThenSendSelected,
                 languageClass.deviceSetup_msg_text2_title,
                 T_MsgBoxButtons.OkCancel,
-                T_MsgBoxIcon.Warning) == (int)DialogResult.OK)
+                T_MsgBoxIcon.Warning) == DialogResult.OK)
             {
                 ParseConfigResult val = GenerationManager.parseDeviceCredential(true, region, true, false, true);
                 updateOnlyMemoriesVal(val.msgContainer);
@@ -319,7 +319,7 @@ namespace talribex.renteto.devlib
         private void butt_QR_AskSelected_Click(object sender, EventArgs e)
         {
             Log("Ask selected QRs");
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_generateThenAskSelected, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_generateThenAskSelected, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 GenerateCredentialInBackgroundThread_QR(true, true, false, notifyPhoneNumber);
             }
@@ -335,7 +335,7 @@ namespace talribex.renteto.devlib
         private void Butt_readSerial_Click(object sender, EventArgs e)
         {
             Log("Read all serial");
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_readall, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_readall, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 readMemoryViaSerial(true, true);
             }
@@ -343,7 +343,7 @@ namespace talribex.renteto.devlib
         private void Butt_readSerialSelected_Click(object sender, EventArgs e)
         {
             Log("Read selected serial");
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_readsel, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_readsel, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 readMemoryViaSerial(true, false);
             }
@@ -353,38 +353,38 @@ namespace talribex.renteto.devlib
             Log("Sd Read");
             invokeFunction(UPDATE_MEMORIES);
 
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_readSD, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_readSD, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 readSD();
             }
         }
         private void Butt_sdWrite_Click(object sender, EventArgs e)
         {
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_writeSD, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_writeSD, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 createPDF((Enum_ProgrammationMode)DevelopmentMode, Enum_DeviceMode.SECURE_DIGITAL);
             }
         }
         private void Butt_sendAllSerial_Click(object sender, EventArgs e)
         {
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_sendall,
+            if (MsgBox(languageClass.deviceSetup_msg_text2_sendall,
                 languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel,
-                T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+                T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 sendMemoryViaSerial((Enum_ProgrammationMode)DevelopmentMode, MemoryManager.SERIAL_WHATPARAM);
             }
         }
         private void Butt_sendSMS_Click(object sender, EventArgs e)
         {
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_generateThenSend, languageClass.deviceSetup_msg_text2_title,
-                T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_generateThenSend, languageClass.deviceSetup_msg_text2_title,
+                T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 GenerateCredentialInBackgroundThread_SMS(true, true, false);
             }
         }
         private void Butt_SmartSendSerial_Click(object sender, EventArgs e)
         {
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_smartsend, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_smartsend, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 CheckLastChangesContainer((Enum_ProgrammationMode)DevelopmentMode);
             }
@@ -404,7 +404,7 @@ namespace talribex.renteto.devlib
         private void Butt_tcp_readAll_Click(object sender, EventArgs e)
         {
             Log("Read all TCP");
-            if ((int)MsgBox(languageClass.deviceSetup_msg_text2_readall, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == (int)DialogResult.OK)
+            if (MsgBox(languageClass.deviceSetup_msg_text2_readall, languageClass.deviceSetup_msg_text2_title, T_MsgBoxButtons.OkCancel, T_MsgBoxIcon.Question) == DialogResult.OK)
             {
                 readMemoryViaTcp(true, true);
             }
