@@ -13,7 +13,7 @@ namespace talribex.renteto.devlib
     public void SetWorkingMode(talribex.renteto.communicators.Enum_DeviceMode deviceMode, params object[] args)
     {
       if (args != null)
-        foreach (object obj in ((IEnumerable<object>) args).Where<object>((Func<object, bool>) (o => o is IPhoneCommunicationCompliant)))
+        foreach (object obj in args.Where(o => o is IPhoneCommunicationCompliant))
           lbl_productName.Text = (obj as Control)?.Name ?? obj.ToString();
       lbl_phoneNumber.Text = string.Empty;
       this._connectionMode = deviceMode;
@@ -46,7 +46,7 @@ namespace talribex.renteto.devlib
       }
       if (this.communication is talribex.renteto.communicators.IPhoneCommunicationCompliant communicationCompliant)
         lbl_phoneNumber.Text = communicationCompliant.PhoneNumber;
-      this.communication.AssignContext((IPhoneCommunicationCompliant) this);
+      this.communication.AssignContext(this);
       this.ForwardDeviceLog();
       this.ShowTimeoutOf(this.communication);
       string text = talribex.renteto.workops.AppPaths.SMSCPath(this.tb_password);
@@ -63,7 +63,7 @@ namespace talribex.renteto.devlib
         this.Cleanup();
       if (disposing && this.components != null)
         this.components.Dispose();
-      this.mainControl = (TabControl) null;
+      this.mainControl = null;
       talribex.T_tools.TUtils.Destroy<WaitingPanel>(ref this.waitPanel, GlobalOptions.useDebugForComDetoxManager);
       talribex.T_tools.TUtils.Destroy<talribex.renteto.communicators.CommunicationBase>(ref this.communication, GlobalOptions.useDebugForComDetoxManager);
       talribex.T_tools.TUtils.Destroy<talribex.renteto.communicators.CommunicationBase>(ref this.communication, GlobalOptions.useDebugForComDetoxManager);
