@@ -144,7 +144,7 @@ namespace talribex.renteto.devlib
             if (!DesignMode)
             {
                 mainControl.SuspendLayout();
-                if ((this as IVersionReactive) is IVersionReactive vr)
+                if (this is IVersionReactive vr)
                     vr.ApplyVersion_ToForm();
 
                 VersionUpdate(devType, communication.IsRealTimeCommunication);
