@@ -215,7 +215,7 @@ namespace talribex.renteto.devlib
                     if (swVersions.Length > 2)
                     {
                         ProductCustomization custom;
-                        customization = Enum.TryParse(swVersions[swVersions.Length - 1], false, out custom) ? (ProductCustomization)custom : ProductCustomization.customization1;
+                        customization = Enum.TryParse(swVersions[swVersions.Length - 1], false, out custom) ? custom : ProductCustomization.customization1;
                     }
                     else
                     {
