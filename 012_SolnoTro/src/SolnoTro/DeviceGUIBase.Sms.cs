@@ -16,11 +16,10 @@ namespace talribex.renteto.devlib
         protected CommunicationBase CreateSmsCommunication(object phoneNumber)
         {
             object A(Enum_SerialConnectionArgsNames n) => GetSerialConnectionArguments(n);
-            var channel = new Comm_DirectSMS(new SMSSender(), phoneNumber, A(Enum_SerialConnectionArgsNames.SmsIntro), A(Enum_SerialConnectionArgsNames.SmsReply),
+            return new Comm_DirectSMS(new SMSSender(), phoneNumber, A(Enum_SerialConnectionArgsNames.SmsIntro), A(Enum_SerialConnectionArgsNames.SmsReply),
                 ((string)A(Enum_SerialConnectionArgsNames.PasswordScheme)).Replace(Tools.PASSWORDMASK, "{password}"), A(Enum_SerialConnectionArgsNames.PasswordHider),
                 string.Empty, A(Enum_SerialConnectionArgsNames.PasswordAndCommandSeparator), A(Enum_SerialConnectionArgsNames.CommandSeparator),
                 A(Enum_SerialConnectionArgsNames.InsertLastCommandSeparator), false);
-            return channel;
         }
     }
 
