@@ -204,7 +204,7 @@ namespace talribex.renteto.devlib
         }
 
 
-        public bool SerialOnlyOnUSB => DEVICE_SPECIFIC_DATA !=null? (bool)(DEVICE_SPECIFIC_DATA[1]) : -1 !=1;
+        public bool SerialOnlyOnUSB => DEVICE_SPECIFIC_DATA !=null? (bool)(DEVICE_SPECIFIC_DATA[1]) : true;
         public Enum_DeviceMode DeviceModeFlags
         {
             get
