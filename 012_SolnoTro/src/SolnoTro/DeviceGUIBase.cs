@@ -30,10 +30,9 @@ namespace talribex.renteto.devlib
 			// Command List Generation
 			//
 			var commandList = DeviceTreeParser.GetDeviceCommands(deviceMemory, onlyIfSelected, ereaseDataInMemory);
-			var feedback = DialogResult.None;
 			if (commandList.Count == 0)
 			{
-				feedback = T_MsgBox.Show(Strings.General_NoParameter, Strings.General_NoParameterCaption, T_MsgBoxButtons.OK, T_MsgBoxIcon.Information);
+				T_MsgBox.Show(Strings.General_NoParameter, Strings.General_NoParameterCaption, T_MsgBoxButtons.OK, T_MsgBoxIcon.Information);
 
 				return;
 			}
