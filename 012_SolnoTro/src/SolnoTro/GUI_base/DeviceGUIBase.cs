@@ -100,7 +100,7 @@ namespace talribex.renteto.devlib
             {
                 this.butt_changePassword.Visible = (true);
                 TB_passwordChanging = true;
-                DialogResult dr = MBox(LanguageNames.DN_CompareWithTransmittedPassword.GetLabel(), LanguageNames.DN_PasswordRequired.GetLabel(), T_MsgBoxButtons.OK, T_MsgBoxIcon.Warning);
+                MBox(LanguageNames.DN_CompareWithTransmittedPassword.GetLabel(), LanguageNames.DN_PasswordRequired.GetLabel(), T_MsgBoxButtons.OK, T_MsgBoxIcon.Warning);
                 return true;
             }
             else
