@@ -232,7 +232,7 @@ namespace talribex.renteto.devlib
                 {
                     if (SelectedVersion == ConnectionSelector.NOT_KNOWN_VERSION_INDEX)
                     {
-                        var dlgRes = MessageBox.Show(
+                        MessageBox.Show(
                             "Per usare questo comando, la profondità della codifica deve essere maggiore/uguale a 0", "Attenzione!");
                         return;
                     }
