@@ -250,7 +250,7 @@ namespace talribex.renteto.devlib
 
         private void Page_commands_ParsedResetMessageEvent(object sender, EventArgs e)
         {
-            Task actionTask = Task.Factory.StartNew(new Action(RecreateTablesAfterReset));
+            Task.Factory.StartNew(new Action(RecreateTablesAfterReset));
 
             T_MsgBox.Show(MessageRegistry.GetItem(3), MessageRegistry.GetItem(4), T_MsgBoxButtons.OK, T_MsgBoxIcon.Information);
         }
