@@ -386,7 +386,7 @@ namespace talribex.renteto.devlib
             region = regionCode;
             Debug.WriteLine("Phone validation region: " + region);
 
-            Task task = Task.Factory.StartNew(new Action(() =>
+            Task.Factory.StartNew(new Action(() =>
             {
                 if (!avoidLayoutInteraction)
                 {
