@@ -406,8 +406,7 @@ namespace talribex.renteto.devlib
                 default:
                     foreach (Control control in baseControl.Controls)
                     {
-                        Control c1 = control;
-                        ChangePhoneValidator(c1);
+                        ChangePhoneValidator(control);
                     }
                     break;
             }
