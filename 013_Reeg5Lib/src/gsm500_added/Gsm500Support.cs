@@ -207,9 +207,6 @@ namespace talribex.renteto.devlib.gsm3g4g
         /// <summary>six numbers (preset and dialled) or five (Show6Numbers)</summary>
         public static void SetSixNumbersMode(this Panel_phonebook page, bool six) => page.Show6Numbers = six;
 
-        /// <summary>the window's six-numbers mode (SetSixNumbersMode)</summary>
-        public static void BackgroundSymbolFactoryAllocateClient(this Panel_phonebook page, bool six) => page.SetSixNumbersMode(six);
-
         /// <summary>every number of the phonebook shown and usable (six of each)</summary>
         public static void EnableAll(this Panel_phonebook page) => page.Show6Numbers = true;
     }

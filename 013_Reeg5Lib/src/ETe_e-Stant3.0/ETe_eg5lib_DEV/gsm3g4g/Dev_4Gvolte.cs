@@ -19,7 +19,7 @@ namespace talribex.renteto.devlib.gsm3g4g
              * ------------------------------------------------------ */
             InitializeComponent();
             this.SuspendLayout();
-            panel_phonebook.BackgroundSymbolFactoryAllocateClient(Common_point.Instance.GetMI352buffer());
+            panel_phonebook.SetSixNumbersMode(Common_point.Instance.GetMI352buffer());
             this.ResumeLayout();
         }
 

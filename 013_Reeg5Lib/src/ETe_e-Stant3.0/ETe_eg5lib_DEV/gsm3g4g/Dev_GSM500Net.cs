@@ -17,7 +17,7 @@ namespace talribex.renteto.devlib.gsm3g4g
              * ------------------------------------------------------ */
             InitializeComponent();
             this.SuspendLayout();
-            panel_phonebook.BackgroundSymbolFactoryAllocateClient(Common_point.Instance.GetMI440buffer());
+            panel_phonebook.SetSixNumbersMode(Common_point.Instance.GetMI440buffer());
 
             if (!attr.UseCOMNetBridge)
                 this.tab_COMNet.BackgroundDialogProviderRemoveClient(

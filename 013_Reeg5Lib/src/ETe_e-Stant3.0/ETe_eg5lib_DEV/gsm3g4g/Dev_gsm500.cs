@@ -18,7 +18,7 @@ namespace talribex.renteto.devlib.gsm3g4g
              * ------------------ needed specific  ------------------
              * ------------------------------------------------------ */
             this.SuspendLayout();
-            panel_phonebook.BackgroundSymbolFactoryAllocateClient(Common_point.Instance.GetMI380buffer());
+            panel_phonebook.SetSixNumbersMode(Common_point.Instance.GetMI380buffer());
             this.ResumeLayout();
         }
 
