@@ -140,7 +140,7 @@ namespace talribex.renteto.PI
         /// applies the attribute lines "control.Property=value" to the window's controls (the attribute resources of the
         /// first commit are lost: the .resx beside the window holds them, empty)
         /// </summary>
-        public void BackgroundAddinAttributeAllocateClient(Control window, string attributes)
+        public void ApplyAttributes(Control window, string attributes)
         {
             foreach (var line in (attributes ?? string.Empty).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
             {

@@ -78,7 +78,7 @@ namespace Re_eg5Lib
 
     internal static class AddinAttributeMenuItemSet
     {
-        internal static void AllocateClient(Control form, string attributes) => talribex.renteto.PI.Settings_point.Instance.BackgroundAddinAttributeAllocateClient(form, attributes);
+        internal static void AllocateClient(Control form, string attributes) => talribex.renteto.PI.Settings_point.Instance.ApplyAttributes(form, attributes);
     }
 
     internal static class FunctionDictionaryMenuItemSet

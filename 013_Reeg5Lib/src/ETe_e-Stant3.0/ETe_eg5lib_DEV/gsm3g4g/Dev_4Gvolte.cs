@@ -46,7 +46,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             /* 
              * load attributes 
              */
-            Settings_point.Instance.BackgroundAddinAttributeAllocateClient(this, Properties.Resources.Attributes_4Gvolte);
+            Settings_point.Instance.ApplyAttributes(this, Properties.Resources.Attributes_4Gvolte);
         }
 
         public override void SetSpecificDeviceControls()

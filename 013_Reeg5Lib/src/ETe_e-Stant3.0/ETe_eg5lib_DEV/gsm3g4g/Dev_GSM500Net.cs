@@ -56,7 +56,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             /* 
              * load attributes 
              */
-            Settings_point.Instance.BackgroundAddinAttributeAllocateClient(this, Properties.Resources.Attributes_gsm500_comnet);
+            Settings_point.Instance.ApplyAttributes(this, Properties.Resources.Attributes_gsm500_comnet);
         }
 
         public override void SetSpecificDeviceControls()

@@ -52,7 +52,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             /* 
              * load attributes 
              */
-            Settings_point.Instance.BackgroundAddinAttributeAllocateClient(this, Properties.Resources.Attributes_gsm500);
+            Settings_point.Instance.ApplyAttributes(this, Properties.Resources.Attributes_gsm500);
         }
 
 
