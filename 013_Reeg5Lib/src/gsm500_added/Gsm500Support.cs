@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using talribex.renteto.devlib;
 using talribex.renteto.devlib.gsm3g4g;
-using talribex.renteto.general;
 
 namespace talribex.renteto.common
 {
@@ -158,21 +157,6 @@ namespace talribex.renteto.devlib.gsm3g4g
     public interface IPasswordProtected
     {
         void SetOrChangePassword(string password);
-    }
-
-    /// <summary>The first name resource of a window, before its own resources override it.</summary>
-    internal static class Images
-    {
-        internal static readonly NameResources renteTo = new NameResources();
-
-        internal sealed class NameResources
-        {
-            public void BackroundServerInfoViewClient(out NameResourceClass resource) => resource = new NameResourceClass();
-
-            public void BackroundMenuItemQueueViewClient(out NameResourceClass resource) => resource = new NameResourceClass();
-
-            public void BackroundIconScopeAllocateClient(out NameResourceClass resource) => resource = new NameResourceClass();
-        }
     }
 
     /// <summary>The attributes of a window (its Attributes_* resource): whether it has the COMNet bridge.</summary>

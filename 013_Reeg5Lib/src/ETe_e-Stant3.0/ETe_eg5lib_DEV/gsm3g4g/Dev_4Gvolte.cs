@@ -27,7 +27,7 @@ namespace talribex.renteto.devlib.gsm3g4g
         {
             #region ------------------ resources ----------------------
 
-            Images.renteTo.BackroundIconScopeAllocateClient(out resource);
+            resource = new general.NameResourceClass();
 
             /* ------------------------------------------------------
              * ------------ specific for this device ----------------

@@ -37,7 +37,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             #region ------------------ resources ----------------------
 
 
-            Images.renteTo.BackroundMenuItemQueueViewClient(out resource);
+            resource = new general.NameResourceClass();
 
             /* ------------------------------------------------------
              * ------------ specific for this device ----------------

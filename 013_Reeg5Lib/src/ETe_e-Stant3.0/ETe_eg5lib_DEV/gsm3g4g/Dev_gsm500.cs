@@ -32,7 +32,7 @@ namespace talribex.renteto.devlib.gsm3g4g
             #region ------------------ resources ----------------------
 
 
-            Images.renteTo.BackroundServerInfoViewClient(out resource);
+            resource = new general.NameResourceClass();
 
             /* ------------------------------------------------------
              * ------------ specific for this device ----------------
