@@ -31,11 +31,6 @@ namespace talribex.renteto.devlib.gsm3gmod
         /// <summary>the command that asks the module its version</summary>
         internal const string VERSION_REQUEST = "VER?";
 
-        internal static class seriHelper
-        {
-            internal static Comm_serial getCOM(CommunicationBase communication) => communication as Comm_serial;
-        }
-
         internal static string getenv(Comm_serial serial) => serial.PortName;
 
         internal static void stopPolling(Comm_serial serial) => serial.stopPolling();

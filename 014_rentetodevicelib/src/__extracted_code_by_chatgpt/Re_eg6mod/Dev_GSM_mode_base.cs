@@ -122,7 +122,7 @@ namespace talribex.renteto.devlib.gsm3gmod
 
         private void UpdateFirmwareToolStripMenuItemOnClick(object sender, EventArgs eventArgs)
         {
-            Comm_serial serial = ETe_fup.seriHelper.getCOM(this.communication);
+            Comm_serial serial = this.communication as Comm_serial;
             if (serial == null)
             {
                 return;
