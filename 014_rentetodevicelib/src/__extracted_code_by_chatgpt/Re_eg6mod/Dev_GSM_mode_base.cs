@@ -128,7 +128,7 @@ namespace talribex.renteto.devlib.gsm3gmod
                 return;
             }
 
-            string path = ETe_fup.getenv(serial);
+            string path = serial.PortName;
 
             using (GSM600_sodreq_firmwareUpdate_serial f = new GSM600_sodreq_firmwareUpdate_serial(this.NameResource, this.FirmwareSettings, this.SERIAL_CONNECTION_ARGS, path, ETe_fup_globals_gsmmod.isQuectel()))
             {
