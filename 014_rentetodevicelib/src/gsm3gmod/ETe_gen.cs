@@ -55,10 +55,4 @@ namespace talribex.renteto.devlib.gsm3gmod
     {
         internal static void InitializeControlPassword(string password, Control control) => (control as Control_base)?.SetPassword(password);
     }
-
-    /// <summary>The GSM600 window's name for enabling its pages after an update.</summary>
-    internal static class cntrl
-    {
-        internal static void ProgramCounter(bool enabled, Control control) => control.Enabled = enabled;
-    }
 }

@@ -67,7 +67,7 @@ namespace talribex.renteto.devlib.gsm3gmod
                     serial.chronoInhibit(false);
                     serial.resetResponseTimers();
                     this.AddTraceMessage();
-                    cntrl.ProgramCounter(true, this.mainControl);
+                    ETe_gen.SetControlEnabled(true, this.mainControl);
                 });
 
                 this.ResetUpdateDataFigures();
@@ -81,7 +81,7 @@ namespace talribex.renteto.devlib.gsm3gmod
                 {
                     serial.chronoInhibit(false);
                     serial.resetResponseTimers();
-                    cntrl.ProgramCounter(true, this.mainControl);
+                    ETe_gen.SetControlEnabled(true, this.mainControl);
                 }
                 if (fwUpdate != null) fwUpdate.Dispose();
             }
