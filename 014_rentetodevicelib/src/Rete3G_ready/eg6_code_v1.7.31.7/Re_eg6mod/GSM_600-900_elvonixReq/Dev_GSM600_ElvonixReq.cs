@@ -47,12 +47,12 @@ namespace talribex.renteto.devlib.gsm3gmod
             Comm_serial serial = this.communication as Comm_serial;
             if (serial == null) return;
 
-            var strippedDeviceID = serial.PortName;
+            var portName = serial.PortName;
 
             talribex.renteto.fwupdate.gsmmod.GSM600_sodreq_firmwareUpdate_serial fwUpdate = new talribex.renteto.fwupdate.gsmmod.GSM600_sodreq_firmwareUpdate_serial_selector(this.NameResource,
                                                                                                             this.FW_FILE_MARKER_PRODUCT_CODE,
                                                                                                             this.FW_CUSTOM_FILE_MARKER,
-                                                                                                            strippedDeviceID,
+                                                                                                            portName,
                                                                                                             true
                                                                                                             );
 
