@@ -18,8 +18,6 @@ namespace talribex.renteto.communicators
         /// <summary>Stops reading the port: the polling ends with the closed line.</summary>
         public void stopPolling() => CloseCommunication();
 
-        public void chronoInhibit(bool inhibit) => Suspended = inhibit;
-
         /// <summary>Drops the exchange the answer timers wait for.</summary>
         public void resetResponseTimers() => synchController.Refresh();
     }

@@ -60,11 +60,11 @@ namespace talribex.renteto.devlib.gsm3gmod
             try
             {
                 serial.stopPolling();
-                serial.chronoInhibit(true);
+                serial.Suspended = true;
                 fwUpdate.SetUpdatedFiguresUpdateFunction((s, args) =>
                 {
                     figuresUpdated = true;
-                    serial.chronoInhibit(false);
+                    serial.Suspended = false;
                     serial.resetResponseTimers();
                     this.AddTraceMessage();
                     ETe_gen.SetControlEnabled(true, this.mainControl);
@@ -79,7 +79,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             {
                 if (!figuresUpdated)
                 {
-                    serial.chronoInhibit(false);
+                    serial.Suspended = false;
                     serial.resetResponseTimers();
                     ETe_gen.SetControlEnabled(true, this.mainControl);
                 }
