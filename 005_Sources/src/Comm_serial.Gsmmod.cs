@@ -2,7 +2,7 @@ namespace talribex.renteto.communicators
 {
     /// <summary>
     /// The names the gsm3gmod windows (014) give to the serial channel's members: the port's name, closing and opening
-    /// the line, and the steps around a firmware update (stop polling the port, hold the line closed, reset the timers).
+    /// the line, and the steps around a firmware update (hold the line closed, reset the timers).
     /// </summary>
     public sealed partial class Comm_serial
     {
@@ -14,9 +14,6 @@ namespace talribex.renteto.communicators
 
         /// <summary>While set, the channel keeps its line closed (another dialog uses the port).</summary>
         public bool Suspended { get => DisableOpenCommunicationCommand; set => DisableOpenCommunicationCommand = value; }
-
-        /// <summary>Stops reading the port: the polling ends with the closed line.</summary>
-        public void stopPolling() => CloseCommunication();
 
         /// <summary>Drops the exchange the answer timers wait for.</summary>
         public void resetResponseTimers() => synchController.Refresh();

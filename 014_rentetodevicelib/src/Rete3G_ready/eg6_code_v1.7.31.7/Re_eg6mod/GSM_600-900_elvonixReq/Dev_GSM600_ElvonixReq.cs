@@ -59,7 +59,7 @@ namespace talribex.renteto.devlib.gsm3gmod
             bool figuresUpdated = false;
             try
             {
-                serial.stopPolling();
+                serial.Close();
                 serial.Suspended = true;
                 fwUpdate.SetUpdatedFiguresUpdateFunction((s, args) =>
                 {
