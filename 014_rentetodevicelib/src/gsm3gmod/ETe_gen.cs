@@ -31,8 +31,6 @@ namespace talribex.renteto.devlib.gsm3gmod
         /// <summary>the command that asks the module its version</summary>
         internal const string VERSION_REQUEST = "VER?";
 
-        internal static void stopPolling(Comm_serial serial) => serial.Close();
-
         /// <summary>passes the port to the firmware dialog (true: the channel closes it and keeps it closed) or takes it back</summary>
         internal static void PassControl(Comm_serial serial, bool toDialog)
         {

@@ -132,7 +132,7 @@ namespace talribex.renteto.devlib.gsm3gmod
 
             using (GSM600_sodreq_firmwareUpdate_serial f = new GSM600_sodreq_firmwareUpdate_serial(this.NameResource, this.FirmwareSettings, this.SERIAL_CONNECTION_ARGS, path, ETe_fup_globals_gsmmod.isQuectel()))
             {
-                ETe_fup.stopPolling(serial);
+                serial.Close();
 
                 ETe_fup.PassControl(serial, true);
                 bool completed = false;
