@@ -86,12 +86,6 @@ namespace talribex.renteto.devlib.elms
         internal static bool canModify() => true;
     }
 
-    /// <summary> makes the control the window's version control (the one whose answer is the firmware version) </summary>
-    internal sealed class Editor_Tree
-    {
-        internal Editor_Tree(DeviceGUIBase form, IReceiverControl control) => form.UseAsVersionControl(control);
-    }
-
     /// <summary> the pages' layout on the channel: the values only a device gives (read-only) are shown on a live channel only </summary>
     internal sealed class ConnectionLayout
     {

@@ -53,7 +53,7 @@ namespace talribex.renteto.devlib.elms
 
 		public void SetVersionController()
 		{
-			new Editor_Tree( this, this.page_main.cro_firmVersion );
+			this.UseAsVersionControl( this.page_main.cro_firmVersion );
 		}
 
 		public void SetWorking_specific( CommunicationBase comm )
