@@ -119,7 +119,7 @@ namespace talribex.renteto.devlib.elms
 			if( command == null )
 				return;
 
-			string customCommand = command.ViewQueue();
+			string customCommand = command.GetCompleteCommand();
 
 			if( !communication.IsRealTimeCommunication )
 				return;
