@@ -134,14 +134,14 @@ namespace talribex.renteto.devlib.elms
 		{
 			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
 			num_pwd.resetLastErrorNumber();
-			num_pwd.setConnectionLayout();
+			num_pwd.Selected = true;
 		}
 
 		protected override void OperationToDoBefore_SendingProgammation()
 		{
 			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
 			num_pwd.resetLastErrorNumber();
-			num_pwd.setConnectionLayout();
+			num_pwd.Selected = true;
 		}
 	}
 

@@ -12,8 +12,5 @@ namespace talribex.renteto.controls
         public uint StatusValue { get; set; }
 
         public void resetLastErrorNumber() => ErrorCode = 0;
-
-        /// <summary> the value goes with every read and send (the board's password) </summary>
-        public void setConnectionLayout() => Selected = true;
     }
 }
