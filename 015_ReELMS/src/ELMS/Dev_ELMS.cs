@@ -132,14 +132,14 @@ namespace talribex.renteto.devlib.elms
 
 		protected override void OperationToDoBefore_ReadingProgammation()
 		{
-			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
+			page_alarms1.ApplyUserRights( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
 			num_pwd.resetLastErrorNumber();
 			num_pwd.Selected = true;
 		}
 
 		protected override void OperationToDoBefore_SendingProgammation()
 		{
-			page_alarms1.set( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
+			page_alarms1.ApplyUserRights( num_pwd, DomainUser.canMove(), DomainUser.canModify() );
 			num_pwd.resetLastErrorNumber();
 			num_pwd.Selected = true;
 		}
