@@ -40,7 +40,7 @@ namespace talribex.renteto.devlib.elms.Pages
 
             this.Controls.Add(this.tempPanel);
 
-            this.InitAddictions();
+            this.ExtendSuperstrings();
         }
         private void ExtendSuperstring(Control_superstring_elms control, int start, int total)
         {
@@ -61,7 +61,7 @@ namespace talribex.renteto.devlib.elms.Pages
             control.InsertControl(temp);
         }
         
-        private void InitAddictions()
+        private void ExtendSuperstrings()
         {
             this.ExtendSuperstring(control_superstring_elms1, 3000, 8);
             this.ExtendSuperstring(control_superstring_elms2, 3016, 8);
