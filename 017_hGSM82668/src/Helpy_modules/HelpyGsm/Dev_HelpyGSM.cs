@@ -327,7 +327,7 @@ namespace talribex.renteto.devlib.helpygsm
         public void SetSpecificDeviceControls()
         {
             #region FOR MORE TEXTBOX
-            ElveVex.LineSetDeploymentList.AllocateClient(control_InsertPIN, new Func<bool>(d));
+            ElveVex.LineSetDeploymentList.AllocateClient(control_InsertPIN, new Func<bool>(CanInsertPin));
 
             ElveVex.LineSetDeploymentList.AllocateClient(control_modifyPin, new Func<bool>(f));
             #endregion
