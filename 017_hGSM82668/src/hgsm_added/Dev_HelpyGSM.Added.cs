@@ -8,7 +8,7 @@ namespace talribex.renteto.devlib.helpygsm
 {
     /// <summary>
     /// The half of Dev_HelpyGSM its obfuscated halves reach through ElveVex proxies but the first commit lacks: the base's
-    /// protected members the proxies call (a proxy stands outside the class), the PIN fields' rules CanInsertPin() and f(), and the
+    /// protected members the proxies call (a proxy stands outside the class), the PIN fields' rules CanInsertPin() and CanModifyPin(), and the
     /// step after the version is read.
     /// </summary>
     public partial class Dev_HelpyGSM
@@ -47,6 +47,6 @@ namespace talribex.renteto.devlib.helpygsm
         // the rules of the PIN fields are lost with the obfuscated original: both stay editable
         private bool CanInsertPin() => true;
 
-        private bool f() => true;
+        private bool CanModifyPin() => true;
     }
 }

@@ -329,7 +329,7 @@ namespace talribex.renteto.devlib.helpygsm
             #region FOR MORE TEXTBOX
             ElveVex.LineSetDeploymentList.AllocateClient(control_InsertPIN, new Func<bool>(CanInsertPin));
 
-            ElveVex.LineSetDeploymentList.AllocateClient(control_modifyPin, new Func<bool>(f));
+            ElveVex.LineSetDeploymentList.AllocateClient(control_modifyPin, new Func<bool>(CanModifyPin));
             #endregion
 
             if (!Dev_HelpyGSM__spec.SHOW_RIDES_COUNTER)
