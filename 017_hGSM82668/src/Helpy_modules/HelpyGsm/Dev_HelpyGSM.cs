@@ -327,9 +327,9 @@ namespace talribex.renteto.devlib.helpygsm
         public void SetSpecificDeviceControls()
         {
             #region FOR MORE TEXTBOX
-            ElveVex.LineSetDeploymentList.AllocateClient(control_InsertPIN, new Func<bool>(CanInsertPin));
+            ElveVex.LineSetDeploymentList.AllocateClient(control_InsertPIN, CanInsertPin);
 
-            ElveVex.LineSetDeploymentList.AllocateClient(control_modifyPin, new Func<bool>(CanModifyPin));
+            ElveVex.LineSetDeploymentList.AllocateClient(control_modifyPin, CanModifyPin);
             #endregion
 
             if (!Dev_HelpyGSM__spec.SHOW_RIDES_COUNTER)
