@@ -167,7 +167,7 @@ namespace talribex.renteto.msgupdate.Common
 			var x =  Tuple.Create(lang, langCode);
 			
 			
-			ct(x);
+			FillLanguagePanel(x);
 			
 		}
 		
@@ -209,7 +209,7 @@ namespace talribex.renteto.msgupdate.Common
 			}
 		}
 		
-		void ct(object arg){
+		void FillLanguagePanel(object arg){
 			var argConv = (Tuple<TableLayoutPanel, int>) arg;
 			var ci = GetLangCode(argConv.Item2);
 			argConv.Item1.SuspendLayout();
