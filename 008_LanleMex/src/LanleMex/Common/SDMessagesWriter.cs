@@ -172,7 +172,7 @@ namespace talribex.renteto.msgupdate.Common
 		}
 		
 		
-		private CultureInfo GetLangCode(int cultureIndex)
+		private CultureInfo GetCulture(int cultureIndex)
 		{
 			switch(cultureIndex)
 			{
@@ -211,7 +211,7 @@ namespace talribex.renteto.msgupdate.Common
 		
 		void FillLanguagePanel(object arg){
 			var argConv = (Tuple<TableLayoutPanel, int>) arg;
-			var ci = GetLangCode(argConv.Item2);
+			var ci = GetCulture(argConv.Item2);
 			argConv.Item1.SuspendLayout();
 			
 			for(int j=0; j<this.messageList.Length; j+=1){
@@ -431,7 +431,7 @@ namespace talribex.renteto.msgupdate.Common
 								this.listOfMessages.Add(
 									source.Fill(source.Name.Remove(0, GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME.Length), 
 									            this.resourceManager, 
-									            GetLangCode(i), i));
+									            GetCulture(i), i));
 							}
 						}
 					}

@@ -1073,7 +1073,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
             this.mainPanel.Controls.Add(tablePanel);
             System.Globalization.CultureInfo langCulture;
-            langCulture = this.GetLangCode(langCodePassed);
+            langCulture = this.GetCulture(langCodePassed);
             Int32 temp = this._selectedMode == Common_ModeSelector.Enum_mode.CUSTOM
                 ? CUSTOM_LANG_CODE
                 : langCode;
@@ -1143,7 +1143,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
 
         /// <summary>given the index i build the culture</summary>
         /// <param name="cultureIndex"></param>
-        private System.Globalization.CultureInfo GetLangCode(Int32 cultureIndex) {
+        private System.Globalization.CultureInfo GetCulture(Int32 cultureIndex) {
             if (cultureIndex == CUSTOM_LANG_CODE) return System.Globalization.CultureInfo.ReadOnly(System.Globalization.CultureInfo.InstalledUICulture);
 
             switch (cultureIndex) {
