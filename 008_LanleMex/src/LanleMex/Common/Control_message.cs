@@ -49,7 +49,7 @@ namespace talribex.renteto.msgupdate.Common
         }
 
         /// <summary>the message item of this row (id = message code), null when no audio file has been chosen.</summary>
-        public MessageItem Fill(string id, ResourceManager resourceManager, CultureInfo culture, int language)
+        public MessageItem ToMessageItem(string id, ResourceManager resourceManager, CultureInfo culture, int language)
         {
             return File.Exists(WavFilename) ? new MessageItem(language, int.Parse(id), WavFilename, true) : null;
         }

@@ -429,7 +429,7 @@ namespace talribex.renteto.msgupdate.Common
 						if(source!=null){
 							if(source.Name.StartsWith(GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME, true, CultureInfo.InvariantCulture)){
 								this.listOfMessages.Add(
-									source.Fill(source.Name.Remove(0, GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME.Length), 
+									source.ToMessageItem(source.Name.Remove(0, GUI_MESSAGE_ELEMENT_PROGRAMMATICALLY_NAME.Length), 
 									            this.resourceManager, 
 									            GetCulture(i), i));
 							}
