@@ -181,23 +181,23 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>
         /// Creates an array of cluster, ready to be sent from a message
         /// </summary>
-        /// <param name="fileName">Name of the file to convert</param>
+        /// <param name="message">the message whose converted file to split</param>
         /// <param name="parts">portions of CLUSTERSIZE needed to hold the file</param>
         /// <param name="clusters">output</param>
         /// <returns>True if all parameters are valid, false in case of error</returns>
-        private static bool CreateClusters(MessageItem fileName, out int parts, List<byte[]> clusters)
+        private static bool CreateClusters(MessageItem message, out int parts, List<byte[]> clusters)
         {
             clusters.Clear();
-            if (fileName != null)
+            if (message != null)
             {
-                var fullpath = new FileInfo(fileName.ConvertedFilePath);
+                var fullpath = new FileInfo(message.ConvertedFilePath);
 
                 if (fullpath.Exists)
                 {
                     parts = (int)(fullpath.Length / CLUSTERSIZE);
                     if ((fullpath.Length % CLUSTERSIZE) != 0) parts = parts + 1;
 
-                    FileToClusters(fileName.ConvertedFilePath, parts, clusters);
+                    FileToClusters(message.ConvertedFilePath, parts, clusters);
                     return true;
                 }
             }

@@ -135,18 +135,18 @@ namespace talribex.renteto.msgupdate.Helpy2W
 			_comport = null;
 		}
 
-		private static bool CreateClusters(MessageItem fileName, out int parts, List<byte[]> clusters)
+		private static bool CreateClusters(MessageItem message, out int parts, List<byte[]> clusters)
 		{
 			clusters.Clear();
-			if (fileName != null)
+			if (message != null)
 			{
-				FileInfo fileinfo = new FileInfo(fileName.ConvertedFilePath);
+				FileInfo fileinfo = new FileInfo(message.ConvertedFilePath);
 				if (fileinfo.Exists)
 				{
 					parts = (int)(fileinfo.Length / (2 * 1024));
 					if (fileinfo.Length % (2 * 1024) != 0)
 						++parts;
-					FileToClusters(fileName.ConvertedFilePath, parts, clusters);
+					FileToClusters(message.ConvertedFilePath, parts, clusters);
 					return true;
 				}
 			}
