@@ -190,12 +190,12 @@ namespace talribex.renteto.msgupdate.HelpyGSM
             clusters.Clear();
             if (message != null)
             {
-                var fullpath = new FileInfo(message.ConvertedFilePath);
+                var fileInfo = new FileInfo(message.ConvertedFilePath);
 
-                if (fullpath.Exists)
+                if (fileInfo.Exists)
                 {
-                    parts = (int)(fullpath.Length / CLUSTERSIZE);
-                    if ((fullpath.Length % CLUSTERSIZE) != 0) parts = parts + 1;
+                    parts = (int)(fileInfo.Length / CLUSTERSIZE);
+                    if ((fileInfo.Length % CLUSTERSIZE) != 0) parts = parts + 1;
 
                     FileToClusters(message.ConvertedFilePath, parts, clusters);
                     return true;
