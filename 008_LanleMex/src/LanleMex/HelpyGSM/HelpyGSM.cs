@@ -305,19 +305,19 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <param name="readData">string send on serial channel</param>
         private void DecodeError(string readData)
         {
-            int left = 0;
+            int errorCode = 0;
             if (readData.StartsWith(ANSW_ERROR ))//there has been an error during writing
             {
                 if (readData.Contains("-"))
                 {
                     string [] parts =readData.Split(new []{':', ' '}, 3, StringSplitOptions.None);
-                    bool intparse = Int32.TryParse(parts[1], out left);
+                    bool intparse = Int32.TryParse(parts[1], out errorCode);
                     if (intparse && parts.Length >= 3)
                     {
-                        SendStatus(Enum_operationStatus.ERROR,  left, parts[2]);
+                        SendStatus(Enum_operationStatus.ERROR,  errorCode, parts[2]);
                         return;
                     }
-                    SendStatus(Enum_operationStatus.ERROR,  intparse? left:-1);
+                    SendStatus(Enum_operationStatus.ERROR,  intparse? errorCode:-1);
                     return;
                     
                 }
