@@ -31,9 +31,6 @@ namespace talribex.T_controls
         [System.ComponentModel.DefaultValue(false)]
         public bool AutoWidth { get; set; }
 
-        [System.ComponentModel.Browsable(false)]
-        public bool enablee { get => Enabled; set => Enabled = value; }
-
         /// <summary> designer settings of the list; the combo keeps them </summary>
         [System.ComponentModel.Browsable(false)]
         public bool OnlyChangeOnClick { get; set; }

@@ -410,7 +410,7 @@ namespace talribex.renteto.controls
                 combo_component_3.selectedIndex64 =
                 combo_component_4.selectedIndex64 = -1;
             }
-            combo_component_1.enablee = combo_component_2.enablee = combo_component_3.enablee = combo_component_4.enablee = (locked == false);
+            combo_component_1.Enabled = combo_component_2.Enabled = combo_component_3.Enabled = combo_component_4.Enabled = (locked == false);
         }
 
         public override void CalculateMaxAnswerLen()
