@@ -8,6 +8,6 @@ namespace talribex.T_data.Phone
         public string Name { get; set; }
         public string Code { get; set; }
         /// <summary>The name followed by the prefix, as lists show it.</summary>
-        public string CodeEn => Name + " (" + Code + ")";
+        public string NameWithCode => Name + " (" + Code + ")";
     }
 }

@@ -254,7 +254,7 @@ namespace talribex.T_data.Phone
             }
             var countriesFound = Countries.FirstOrDefault(c => c.Code == "+" + code);
             if (countriesFound == null) return null;
-            return countriesFound.CodeEn;
+            return countriesFound.NameWithCode;
         }
 
         public static bool SetCustomCode(string code)
