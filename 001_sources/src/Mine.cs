@@ -388,7 +388,7 @@ namespace talribex.T_controls
 
         private void AdvTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((int)e.KeyCode == (int)Keys.Enter) OnValidated(EventArgs.Empty);
+            if (e.KeyCode == Keys.Enter) OnValidated(EventArgs.Empty);
         }
 
         /// <inheritdoc />
@@ -411,7 +411,7 @@ namespace talribex.T_controls
         /// <inheritdoc />
         protected override void OnPreviewKeyDown(PreviewKeyDownEventArgs e)
         {
-            if ((int)e.KeyCode == (int)Keys.Enter) CheckValidity(false);
+            if (e.KeyCode == Keys.Enter) CheckValidity(false);
             base.OnPreviewKeyDown(e);
         }
 
