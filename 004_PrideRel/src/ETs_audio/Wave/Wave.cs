@@ -62,7 +62,7 @@ namespace talribex.renteto.audio.wave
          Array.Resize(ref returnValue.m_waveBytes, returnValue.DataSize + HEADER_SIZE);
 
          Array.Copy(p_waveA.Data, HEADER_SIZE, returnValue.m_waveBytes, HEADER_SIZE, p_waveA.DataSize);
-         Array.Copy(p_waveB.Data, HEADER_SIZE, returnValue.m_waveBytes, (int)p_waveA.Data.Length, p_waveB.Data.Length - HEADER_SIZE);
+         Array.Copy(p_waveB.Data, HEADER_SIZE, returnValue.m_waveBytes, p_waveA.Data.Length, p_waveB.Data.Length - HEADER_SIZE);
 
          Console.WriteLine("@@@@@@@@@@@@@@@ " + (returnValue.Data.Length));
          Console.WriteLine("@@@@@@@@@@@@@@@ " + (returnValue.DataSize));
