@@ -434,7 +434,7 @@ namespace talribex.renteto.msgupdate.HelpyGSM
                     ErrorEvent?.Invoke(this, Tuple.Create((int)args[0], msg));
                     break;
                 default:
-                    throw new ArgumentOutOfRangeException(nameof(value), (object)value, null);
+                    throw new ArgumentOutOfRangeException(nameof(value), value, null);
 
             }
         }
