@@ -41,7 +41,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
             if (InStudyMode) return ;
 
             this.InitializeComponent ();
-            if ((int)this._selectedMode != 1)
+            if (this._selectedMode != Common.Common_ModeSelector.Enum_mode.CUSTOM)
             {
                 this.butt_readList.Hide ();
                 this.butt_stopAudio.Hide ();
@@ -84,7 +84,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
         /// </summary>
         void butt_readList_Click ( object sender , EventArgs e )
         {
-            if ((int)this._selectedMode != 1) return;
+            if (this._selectedMode != Common.Common_ModeSelector.Enum_mode.CUSTOM) return;
 
             if (serial_selector.tryAcquire() || this.messageCommander != null)
             {
@@ -162,7 +162,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
         /// </summary>
         protected override void NeedSerialPort ()
         {
-            if ((int)this._selectedMode != 1) return;
+            if (this._selectedMode != Common.Common_ModeSelector.Enum_mode.CUSTOM) return;
             this.messageCommander?.StopCommander ();
 
             this.butt_readList.Enabled = false;
@@ -175,7 +175,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
         /// </summary>
         protected override void FreeSerialPort ()
         {
-            if ((int)this._selectedMode != 1) return;
+            if (this._selectedMode != Common.Common_ModeSelector.Enum_mode.CUSTOM) return;
 
             this.messageCommander?.UpdateStream(serial_selector.getPort());
 
