@@ -140,7 +140,7 @@ namespace talribex.renteto.msgupdate.Helpy2W
 
         protected override string GetMessageByCode ( int msgCode , CultureInfo culture )
         {
-            string message = Helpy2W_messages.ResourceManager.GetString(string.Format("MSG_{0}", (object)(msgCode + 0)), culture);
+            string message = Helpy2W_messages.ResourceManager.GetString(string.Format("MSG_{0}", msgCode), culture);
 
             return message;
 
