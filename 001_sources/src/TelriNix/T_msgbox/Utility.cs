@@ -29,8 +29,7 @@ namespace talribex.T_controls
                 }
             }
 
-            var result = firstContainer.Controls.OfType<Control>().Where(x => x.Controls.Count > 0).Aggregate(valid, (current, con) => current && CheckAllControlsAreValid(con));
-            return result;
+            return firstContainer.Controls.OfType<Control>().Where(x => x.Controls.Count > 0).Aggregate(valid, (current, con) => current && CheckAllControlsAreValid(con));
         }
         /// <summary>
         /// center a child control in a parent control
