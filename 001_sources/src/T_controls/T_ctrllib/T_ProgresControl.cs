@@ -21,8 +21,7 @@ namespace talribex.T_controls
 
             // label title 
             lbl_title.Text = title;
-            Font df = new Font(this.Font.FontFamily, 10, this.Font.Style);
-            lbl_title.Font = df;
+            lbl_title.Font = new Font(this.Font.FontFamily, 10, this.Font.Style);
             lbl_title.ForeColor = Consts.DEFAULT_COLOR;
 
             // progress bar
