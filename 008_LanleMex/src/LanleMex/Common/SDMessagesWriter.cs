@@ -149,13 +149,11 @@ namespace talribex.renteto.msgupdate.Common
 		private void CreatePagesList(int langCode){
 			if(PanelReadyFlags[langCode]) return;
 			
-			var l0 = new TableLayoutPanel();
-			l0.Dock = DockStyle.Top;
-			l0.AutoSize = true;
-			l0.Visible = false;
-			l0.Name = LANGUAGES[langCode];
-			
-			var lang = l0;
+			var lang = new TableLayoutPanel();
+			lang.Dock = DockStyle.Top;
+			lang.AutoSize = true;
+			lang.Visible = false;
+			lang.Name = LANGUAGES[langCode];
 			
 			lang.RowStyles.Clear();
 			
