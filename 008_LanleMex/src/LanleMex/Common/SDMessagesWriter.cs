@@ -162,10 +162,7 @@ namespace talribex.renteto.msgupdate.Common
 			this.panelsList[langCode]=lang;
 			this.panel1.Controls.Add(lang);
 			
-			var x =  Tuple.Create(lang, langCode);
-			
-			
-			FillLanguagePanel(x);
+			FillLanguagePanel(Tuple.Create(lang, langCode));
 			
 		}
 		
