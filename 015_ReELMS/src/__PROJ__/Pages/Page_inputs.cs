@@ -54,8 +54,7 @@ namespace talribex.renteto.devlib.elms.Pages
                 v.UseBCD = control.UseBCD;
                 v.Command_window = string.Format("W{0}", start + 2 * i);
 
-                Control_hiddenString cont = v;
-                temp.Add(cont);
+                temp.Add(v);
             }
             this.tempPanel.Controls.AddRange(temp.ToArray());
             control.InsertControl(temp);
