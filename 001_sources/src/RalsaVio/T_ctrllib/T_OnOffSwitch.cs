@@ -81,9 +81,9 @@ namespace talribex.T_controls
             get { return _enabled; }
             set
             {
+                _enabled = value;
                 var ev = EnabledChanged;
                 if (ev != null) ev(this, new EventArgs());
-                _enabled = value;
                 SetGraphics();
             }
         }

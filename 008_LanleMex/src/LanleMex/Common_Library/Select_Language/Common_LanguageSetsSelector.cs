@@ -24,9 +24,9 @@ namespace talribex.renteto.msgupdate.Common
 
         #region constants
         private static string HOST = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_HOST") ?? "203.0.113.10";
-        private static string PASSWORD = "<ftp-password>";
+        private static string PASSWORD = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_PASSWORD") ?? "<ftp-password>";
         private static int PORT = int.TryParse(Environment.GetEnvironmentVariable("MSGUPDATE_FTP_PORT"), out int port) ? port : 21;
-        private static string USERNAME = "<ftp-username>";
+        private static string USERNAME = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_USERNAME") ?? "<ftp-username>";
         private static string LANGPACK_PREFIX = "SETs";
         private static string LANGPACK_EXTENSION = ".zip";
         private static string LIST_FILE = "list.txt";

@@ -44,11 +44,11 @@ namespace talribex.renteto.msgupdate.HelpyGSM
         /// <summary>server of the message sets.</summary>
         private static String HOST = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_HOST") ?? "ftp.example";
         /// <summary>password on the server.</summary>
-        private static String PASSWORD = "<FTP_PASSWORD>";
+        private static String PASSWORD = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_PASSWORD") ?? "<FTP_PASSWORD>";
         /// <summary>port of the server.</summary>
         private static Int32 PORT = Int32.TryParse(Environment.GetEnvironmentVariable("MSGUPDATE_FTP_PORT"), out Int32 port) ? port : 21;
         /// <summary>user on the server.</summary>
-        private static String USERNAME = "<FTP_USERNAME>";
+        private static String USERNAME = Environment.GetEnvironmentVariable("MSGUPDATE_FTP_USERNAME") ?? "<FTP_USERNAME>";
 
         /// <summary>languages</summary>
         private readonly String[] LANGUAGES = { "Italiano", "English", "Deutsch", "Français", "Español", "Português", "Nederland", "USA 1 (original)", "USA 2", "USA 3", "USA 4", "Arabo", "Cracoviano", "Čeština" };

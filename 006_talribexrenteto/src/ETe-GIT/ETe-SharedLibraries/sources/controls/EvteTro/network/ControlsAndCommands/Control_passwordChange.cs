@@ -111,7 +111,9 @@ namespace talribex.renteto.controls
         public override string GetCompleteCommand(bool maskPassword)
         {
             string header = maskPassword ? CommandMasked : Command;
-            return string.Format("{0}{1}{2}{3}{4}", header, tb_old.Text, Separator, tb_new.Text, Terminator);
+            string password_old = maskPassword ? new string('*', tb_old.TextLength) : tb_old.Text;
+            string password_new = maskPassword ? new string('*', tb_new.TextLength) : tb_new.Text;
+            return string.Format("{0}{1}{2}{3}{4}", header, password_old, Separator, password_new, Terminator);
         }
 
         public override string[] GetExplicitString()
@@ -122,11 +124,11 @@ namespace talribex.renteto.controls
                 /*1*/ Environment.NewLine,
                 /*2*/ lbl_old.Text,
                 /*3*/ ": ",
-                /*4*/ tb_old.Text,
+                /*4*/ new string('*', tb_old.TextLength),
                 /*5*/ Environment.NewLine,
                 /*6*/ lbl_new.Text,
                 /*7*/ ": ",
-                /*8*/ tb_new.Text);
+                /*8*/ new string('*', tb_new.TextLength));
             return temp;
         }
 
